@@ -1,0 +1,14 @@
+using RenriNo;
+
+namespace SolnoRo.Events
+{
+	public sealed class ValidateProfanityTextEvent : EventBase<ValidateProfanityTextEvent>
+	{
+		public string Text;
+		protected override void Reset()
+		{
+			// Reset sets Text back to null so no earlier text stays on this instance.
+			Text = null;
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine.UIElements;
+namespace SolnoRo
+{
+    public sealed partial class SISlider
+        : Slider
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using UnityEngine.AddressableAssets;
+using UnityEngine.InputSystem;
+
+namespace ObdaLio
+{
+	/// <summary>
+	/// Static holder with no members; nothing can be instantiated.
+	/// </summary>
+	public static class ObdaLioManager
+	{
+	}
+}

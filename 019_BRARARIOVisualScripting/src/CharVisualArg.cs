@@ -1,0 +1,18 @@
+using UnityEngine;
+
+namespace BRARARIO.VisualScripting;
+
+/// <summary>
+///     Represents a <see cref="char"/> visual scripting argument.
+/// </summary>
+[System.Serializable]
+public class CharVisualArg : VisualArg<char>
+{
+    #region Methods
+    /// <inheritdoc />
+    public override IVisualArg CreateInstance() => new CharVisualArg();
+
+    /// <inheritdoc />
+    public override void Deserialize(Il2CppSystem.IO.BinaryReader reader) => Value = reader.ReadChar();
+    #endregion
+}

@@ -1,0 +1,25 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.Attributes;
+using UnityEngine;
+
+namespace BRARARIO.Audio;
+
+public static class AudioExtensions
+{
+    private static readonly IntPtr NativeMethodInfoPtr_StopAndDisable_Internal_Static_Void_AudioSource_0;
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 978890, XrefRangeEnd = 978893, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    public unsafe static void StopAndDisable(this AudioSource source)
+    {
+        // One-slot argument array on the stack for the single native parameter.
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(AudioExtensions.NativeMethodInfoPtr_StopAndDisable_Internal_Static_Void_AudioSource_0, IntPtr.Zero, (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+}
