@@ -39,7 +39,7 @@ namespace BRARARIO.Interop
             public __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::BRARARIO.Interop.InteropReference.__c>.NativeClassPtr))
             {
                 System.IntPtr exc = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             

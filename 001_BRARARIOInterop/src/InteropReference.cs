@@ -41,7 +41,7 @@ namespace BRARARIO.Interop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default;
-                var ___retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_ID_Public_Abstract_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                var ___retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_ID_Public_Abstract_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime hands value-type results back boxed. Unboxing yields a pointer to
                 // the ReferenceID payload, which is copied out here.
@@ -58,7 +58,7 @@ namespace BRARARIO.Interop
         public InteropReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::BRARARIO.Interop.InteropReference>.NativeClassPtr))
         {
             System.IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // If the native constructor throws, the error is rethrown here as a managed exception,
             // after the native object has already been allocated.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -76,7 +76,7 @@ namespace BRARARIO.Interop
             var ___args = stackalloc void*[1];
             // A null list is passed as a zero pointer.
             ___args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(ids);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -92,7 +92,7 @@ namespace BRARARIO.Interop
             System.IntPtr exc = default;
             var ___args = stackalloc void*[1];
             ___args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(binaryWriter);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pack_Public_Void_BinaryWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pack_Public_Void_BinaryWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -107,7 +107,7 @@ namespace BRARARIO.Interop
             System.IntPtr exc = default;
             var ___args = stackalloc void*[1];
             ___args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(reader);
-            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadIDList_Public_Static_List_1_Pair_BinaryReader_0, IntPtr.Zero, ___args, ref exc);
+            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadIDList_Public_Static_List_1_Pair_BinaryReader_0, IntPtr.Zero, ___args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return ___retval == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::BRARARIO.Interop.InteropReference.Pair>>(___retval);
         }
@@ -124,7 +124,7 @@ namespace BRARARIO.Interop
             System.IntPtr exc = default;
             var ___args = stackalloc void*[1];
             ___args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(other);
-            var ___retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Equals_Public_Virtual_New_Boolean_InteropReference_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, ref exc);
+            var ___retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Equals_Public_Virtual_New_Boolean_InteropReference_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The bool result arrives boxed and is unboxed before being read.
             return *(bool*) IL2CPP.il2cpp_object_unbox(___retval);
@@ -142,7 +142,7 @@ namespace BRARARIO.Interop
             System.IntPtr exc = default;
             var ___args = stackalloc void*[1];
             ___args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(obj);
-            var ___retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, ref exc);
+            var ___retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*) IL2CPP.il2cpp_object_unbox(___retval);
         }
@@ -157,7 +157,7 @@ namespace BRARARIO.Interop
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
-            var ___retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ___retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*) IL2CPP.il2cpp_object_unbox(___retval);
         }
@@ -174,7 +174,7 @@ namespace BRARARIO.Interop
             var ___args = stackalloc void*[1];
             // The list is passed by pointer, so the results land in that same native list.
             ___args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(properties);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetProperties_Public_Abstract_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetProperties_Public_Abstract_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

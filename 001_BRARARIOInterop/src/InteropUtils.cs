@@ -65,7 +65,7 @@ public abstract class InteropUtils : Il2CppSystem.Object
         IntPtr* arguments = stackalloc IntPtr[1];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(factory);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterFactory_Public_Static_Void_IInteropReferenceFactory_0, IntPtr.Zero, (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterFactory_Public_Static_Void_IInteropReferenceFactory_0, IntPtr.Zero, (void**)arguments, out exception);
         // A native exception comes back through the out pointer and is rethrown here as a managed
         // exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -80,7 +80,7 @@ public abstract class InteropUtils : Il2CppSystem.Object
         IntPtr* arguments = stackalloc IntPtr[1];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(factory);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterFactory_Public_Static_Void_IInteropReferenceFactory_0, IntPtr.Zero, (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterFactory_Public_Static_Void_IInteropReferenceFactory_0, IntPtr.Zero, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -36,7 +36,7 @@ namespace BRARARIO.Interop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* native_method_info = (IntPtr*)null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ID_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)native_method_info, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ID_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)native_method_info, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns the uint boxed, so it is unboxed and read here.
                 return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -52,7 +52,7 @@ namespace BRARARIO.Interop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* native_method_info = (IntPtr*)null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)native_method_info, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)native_method_info, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr ptr = intPtr;
                 RenriNo.TypedValue typedValue;
@@ -81,7 +81,7 @@ namespace BRARARIO.Interop
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr* native_method_info = ptr;
-                _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Value_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)native_method_info, ref exc);
+                _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Value_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)native_method_info, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -94,7 +94,7 @@ namespace BRARARIO.Interop
             IntPtr exc = default;
             IntPtr* native_method_info = (IntPtr*)null;
             // The native method is virtual, so the invoke lets native dispatch pick the override.
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)native_method_info, ref exc);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)native_method_info, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -105,7 +105,7 @@ namespace BRARARIO.Interop
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             IntPtr* native_method_info = (IntPtr*)null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_EventFromPlugin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)native_method_info, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_EventFromPlugin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)native_method_info, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr ptr = intPtr;
             global::BRARARIO.Interop.EventFromPlugin result;
@@ -128,7 +128,7 @@ namespace BRARARIO.Interop
         {
             IntPtr exc = default;
             IntPtr* native_method_info = (IntPtr*)null;
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)native_method_info, ref exc);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)native_method_info, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

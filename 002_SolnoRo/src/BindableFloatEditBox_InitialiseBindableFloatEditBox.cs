@@ -176,7 +176,7 @@ namespace SolnoRo {
 				// The native constructor takes no arguments, so no argument array is built.
 				void** __args = null;
 				IntPtr __exception = IntPtr.Zero;
-				il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+				il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
 				// An exception thrown on the native side comes back through __exception and is
 				// raised here as a managed exception. Every invoke in this class follows the same
 				// pattern.
@@ -213,7 +213,7 @@ namespace SolnoRo {
 				// is passed to the native method as a zero pointer.
 				__args[0] = (void*)Il2CppObjectBaseToPtr(context);
 				IntPtr __exception = IntPtr.Zero;
-				il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+				il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
 				Il2CppException.RaiseExceptionIfNecessary(__exception);
 			}
 		}
@@ -223,7 +223,7 @@ namespace SolnoRo {
 				Il2CppObjectBaseToPtrNotNull(this);
 				void** __args = null;
 				IntPtr __exception = IntPtr.Zero;
-				var res = il2cpp_runtime_invoke(method, Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+				var res = il2cpp_runtime_invoke(method, Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
 				Il2CppException.RaiseExceptionIfNecessary(__exception);
 				return res;
 			}

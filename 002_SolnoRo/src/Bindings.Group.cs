@@ -19,7 +19,7 @@ public partial class Bindings
 			// Group is a value type, so the managed wrapper holds a boxed copy; unboxing passes
 			// the native method a pointer to that box's payload, so Dispose acts on the box this
 			// wrapper owns.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 			// A managed exception thrown inside the native call only comes back through exc;
 			// without this check a failure in Dispose would go unseen.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -64,7 +64,7 @@ public partial class PanelSubtabInfo
 			// constructor.
 			Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 			IntPtr num = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 

@@ -513,7 +513,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 			// il2cpp_runtime_invoke reports a thrown native exception through num instead of
 			// unwinding. The next line turns it into a managed exception, so the result must not
 			// be used before that check.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSanitized_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSanitized_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Value-type results come back boxed. Unboxing gives the address of the bool inside
 			// the box, which is then read.
@@ -530,7 +530,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 			Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 			IntPtr num = default(IntPtr);
 			IntPtr intPtr = default(IntPtr);
-			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBound_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBound_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -545,7 +545,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 			Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 			IntPtr num = default(IntPtr);
 			IntPtr intPtr = default(IntPtr);
-			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TranslationString_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TranslationString_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The result is a native string. A zero pointer converts to null.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -565,7 +565,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 			Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 			IntPtr num = default(IntPtr);
 			IntPtr intPtr = default(IntPtr);
-			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PanelIDRef_Public_get_AssetReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PanelIDRef_Public_get_AssetReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr intPtr2 = intPtr;
 			// A null native result maps to null rather than to a wrapper over a zero pointer.
@@ -581,7 +581,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 			Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 			IntPtr num = default(IntPtr);
 			IntPtr intPtr = default(IntPtr);
-			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectUniqueID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectUniqueID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -595,7 +595,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 			Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 			IntPtr num = default(IntPtr);
 			IntPtr intPtr = default(IntPtr);
-			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PanelUID_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PanelUID_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -610,7 +610,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 			Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 			IntPtr num = default(IntPtr);
 			IntPtr intPtr = default(IntPtr);
-			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOpeningCard_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOpeningCard_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -624,7 +624,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 			Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 			IntPtr num = default(IntPtr);
 			IntPtr intPtr = default(IntPtr);
-			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValidForProductType_Public_get_SIProductTypeFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValidForProductType_Public_get_SIProductTypeFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(SIProductTypeFlags*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -639,7 +639,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 			Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 			IntPtr num = default(IntPtr);
 			IntPtr intPtr = default(IntPtr);
-			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValidForHumanJobState_Public_get_HumanJobState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValidForHumanJobState_Public_get_HumanJobState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(HumanJobState*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -653,7 +653,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 			Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 			IntPtr num = default(IntPtr);
 			IntPtr intPtr = default(IntPtr);
-			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FMCOrderOverride_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FMCOrderOverride_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -667,7 +667,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 			Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 			IntPtr num = default(IntPtr);
 			IntPtr intPtr = default(IntPtr);
-			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OpenEvent_Public_get_OpenPanelEventContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OpenEvent_Public_get_OpenPanelEventContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr intPtr2 = intPtr;
 			// As with PanelIDRef, a zero result gives null instead of a wrapper.
@@ -684,7 +684,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 			Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 			IntPtr num = default(IntPtr);
 			IntPtr intPtr = default(IntPtr);
-			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -699,7 +699,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 			Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 			IntPtr num = default(IntPtr);
 			IntPtr obj = default(IntPtr);
-			obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectUniqueIDBindingPath_Public_get_BindingPath_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+			obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectUniqueIDBindingPath_Public_get_BindingPath_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native result is already a boxed BindingPath, so it is wrapped as is without
 			// unboxing. The wrapper holds a copy, not the stored field.
@@ -722,7 +722,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 		};
 		// Runs the native add accessor, so subscribers are combined by native code rather than by
 		// a managed delegate.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnConditionChanged_Public_add_Void_Action_1_PanelSubtabInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnConditionChanged_Public_add_Void_Action_1_PanelSubtabInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -739,7 +739,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value).ToPointer()
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnConditionChanged_Public_rem_Void_Action_1_PanelSubtabInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnConditionChanged_Public_rem_Void_Action_1_PanelSubtabInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -750,7 +750,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 		Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 		IntPtr num = default(IntPtr);
 		// No arguments and no result. Only a thrown native exception comes back, via num.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -761,7 +761,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 		Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 		IntPtr num = default(IntPtr);
 		IntPtr intPtr = default(IntPtr);
-		intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectUniqueIDToCheck_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+		intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectUniqueIDToCheck_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -773,7 +773,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 		Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 		IntPtr num = default(IntPtr);
 		IntPtr intPtr = default(IntPtr);
-		intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSubtabHash_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+		intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSubtabHash_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -784,7 +784,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 	{
 		Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 		IntPtr num = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnbindEntry_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnbindEntry_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -796,7 +796,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 		{
 			IntPtr num = default(IntPtr);
 			// Static call, so the instance argument is a zero pointer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -813,7 +813,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 			// Looks up the override for the object's runtime class first, so a derived native type
 			// answers with its own ID. Invoking the base pointer directly would always run this
 			// class's version.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(val), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(val), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -833,7 +833,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 		};
 		// Dispatched virtually, like ID, so a derived native type fills the list with its own
 		// override.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(val), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(val), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -847,7 +847,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)properties).ToPointer()
 		};
 		// Static counterpart of GetProperties, so no instance pointer is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -857,7 +857,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 	{
 		IntPtr num = default(IntPtr);
 		// Static call. The boxed int result is unboxed the same way as instance getters.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -867,7 +867,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 	public unsafe static PanelSubtabInfo GetInstance()
 	{
 		IntPtr num = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PanelSubtabInfo_0, IntPtr.Zero, (void**)null, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PanelSubtabInfo_0, IntPtr.Zero, (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		IntPtr intPtr2 = intPtr;
 		// Returns null when the native call yields a zero pointer.
@@ -885,7 +885,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 	{
 		Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 		IntPtr num = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -901,7 +901,7 @@ public partial class PanelSubtabInfo : Il2CppSystem.Object
 		{
 			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)group)).ToPointer()
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BindEntry_b__60_3_Private_Void_Group_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BindEntry_b__60_3_Private_Void_Group_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(val), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

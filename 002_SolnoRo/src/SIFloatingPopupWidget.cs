@@ -89,7 +89,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 			IntPtr* intPtr2 = null;
 			// The method is resolved through the object's own virtual table, so an override on a
 			// native subclass runs instead of this base implementation.
-			IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::SolnoRo.SIFloatingPopupWidget.UxmlSerializedData.NativeMethodInfoPtr_CreateInstance_Public_Virtual_Object_0), intPtr, (void**)intPtr2, ref zero);
+			IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::SolnoRo.SIFloatingPopupWidget.UxmlSerializedData.NativeMethodInfoPtr_CreateInstance_Public_Virtual_Object_0), intPtr, (void**)intPtr2, out zero);
 			// Any native exception lands in "zero" and is rethrown here as a managed exception.
 			// This has to happen before the result pointer is used, because the result is
 			// undefined after a throw.
@@ -113,7 +113,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 			// with the object pointer of obj.
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::SolnoRo.SIFloatingPopupWidget.UxmlSerializedData.NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_Object_0), intPtr, (void**)intPtr2, ref zero);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::SolnoRo.SIFloatingPopupWidget.UxmlSerializedData.NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_Object_0), intPtr, (void**)intPtr2, out zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -138,7 +138,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 			IntPtr* ptr = null;
 			// The constructor is invoked directly with no arguments. A native exception is
 			// rethrown below, leaving this wrapper around a partly constructed object.
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__ctor_Public_Void_, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__ctor_Public_Void_, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -408,7 +408,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 			IntPtr* ptr = null;
 			// Non-virtual invoke with no arguments. The pointer array is null because the getter
 			// takes none.
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_get_ContentTemplate_Public_get_AssetReferenceT_1_VisualTreeAsset_0, intPtr, (void**)ptr, ref zero);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_get_ContentTemplate_Public_get_AssetReferenceT_1_VisualTreeAsset_0, intPtr, (void**)ptr, out zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			return (intPtr2 != IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.AddressableAssets.AssetReferenceT<global::UnityEngine.UIElements.VisualTreeAsset>>(intPtr2) : null;
 		}
@@ -421,7 +421,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 			// One-slot argument array. A null value is passed as a zero pointer.
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_set_ContentTemplate_Public_set_Void_AssetReferenceT_1_VisualTreeAsset_0, intPtr, (void**)intPtr2, ref zero);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_set_ContentTemplate_Public_set_Void_AssetReferenceT_1_VisualTreeAsset_0, intPtr, (void**)intPtr2, out zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}
@@ -438,7 +438,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_get_Anchor_Public_get_Anchor_0, intPtr, (void**)ptr, ref zero);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_get_Anchor_Public_get_Anchor_0, intPtr, (void**)ptr, out zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			// A value-type result comes back boxed from the runtime invoke, so it is unboxed and
 			// dereferenced to copy out the Anchor.
@@ -458,7 +458,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_get_FloatingElementStyle_Public_get_String_0, intPtr, (void**)ptr, ref zero);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_get_FloatingElementStyle_Public_get_String_0, intPtr, (void**)ptr, out zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -471,7 +471,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
 			// Passes the native copy of the managed string as the single argument.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_set_FloatingElementStyle_Private_set_Void_String_0, intPtr, (void**)intPtr2, ref zero);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_set_FloatingElementStyle_Private_set_Void_String_0, intPtr, (void**)intPtr2, out zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}
@@ -489,7 +489,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_get_InputActionCallbacks_Public_Virtual_Final_New_get_List_1_InputActionCallbackData_0, intPtr, (void**)ptr, ref zero);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_get_InputActionCallbacks_Public_Virtual_Final_New_get_List_1_InputActionCallbackData_0, intPtr, (void**)ptr, out zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			return (intPtr2 != IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<InputActionCallbackData>>(intPtr2) : null;
 		}
@@ -506,7 +506,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_get_HasInputActionCallbacks_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)ptr, ref zero);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_get_HasInputActionCallbacks_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)ptr, out zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The native bool is returned boxed. Unboxing gives a pointer to its payload, which is
 			// read as one managed bool.
@@ -526,7 +526,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_get_IsScopeValid_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)ptr, ref zero);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_get_IsScopeValid_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)ptr, out zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -543,7 +543,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_get_RegisteredAsShortcutElement_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)ptr, ref zero);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_get_RegisteredAsShortcutElement_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)ptr, out zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -560,7 +560,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = null;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)ptr, ref zero);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)ptr, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -574,7 +574,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = null;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_InitialiseFloatingPart_Private_Void_0, intPtr, (void**)ptr, ref zero);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_InitialiseFloatingPart_Private_Void_0, intPtr, (void**)ptr, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -593,7 +593,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 		intPtr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(element);
 		// Static methods are invoked with a zero instance pointer. The two-slot array carries evt
 		// first, then element.
-		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_OnAttachToPanel_Private_Static_Void_AttachToPanelEvent_SIFloatingPopupWidget_, IntPtr.Zero, (void**)intPtr, ref zero);
+		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_OnAttachToPanel_Private_Static_Void_AttachToPanelEvent_SIFloatingPopupWidget_, IntPtr.Zero, (void**)intPtr, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -608,7 +608,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(evt);
 		intPtr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(element);
-		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_OnDetachFromPanel_Private_Static_Void_DetachFromPanelEvent_SIFloatingPopupWidget_, IntPtr.Zero, (void**)intPtr, ref zero);
+		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_OnDetachFromPanel_Private_Static_Void_DetachFromPanelEvent_SIFloatingPopupWidget_, IntPtr.Zero, (void**)intPtr, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -622,7 +622,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = null;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_HandleFloatingPart_Private_Void_0, intPtr, (void**)ptr, ref zero);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_HandleFloatingPart_Private_Void_0, intPtr, (void**)ptr, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -640,7 +640,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 		*ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		// The method is invoked directly rather than through the virtual table, so a native
 		// override of this private method is never picked.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_OnCloseInputAction_Private_Void_CallbackContext_0, intPtr, (void**)ptr, ref zero);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_OnCloseInputAction_Private_Void_CallbackContext_0, intPtr, (void**)ptr, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -656,7 +656,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(clicked);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_Clicked_Private_Void_VisualElement_0, intPtr, (void**)intPtr2, ref zero);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_Clicked_Private_Void_VisualElement_0, intPtr, (void**)intPtr2, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -670,7 +670,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = null;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_ShowFloatingPart_Private_Void_0, intPtr, (void**)ptr, ref zero);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_ShowFloatingPart_Private_Void_0, intPtr, (void**)ptr, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -684,7 +684,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = null;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_HideFloatingPart_Private_Void_0, intPtr, (void**)ptr, ref zero);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_HideFloatingPart_Private_Void_0, intPtr, (void**)ptr, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -698,7 +698,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = null;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_BindFloatingElement_Private_Void_0, intPtr, (void**)ptr, ref zero);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_BindFloatingElement_Private_Void_0, intPtr, (void**)ptr, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -712,7 +712,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = null;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_UnbindFloatingElement_Private_Void_0, intPtr, (void**)ptr, ref zero);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_UnbindFloatingElement_Private_Void_0, intPtr, (void**)ptr, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -727,7 +727,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(evt);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_OnClickFloatingRoot_Private_Void_ClickEvent_0, intPtr, (void**)intPtr2, ref zero);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_OnClickFloatingRoot_Private_Void_ClickEvent_0, intPtr, (void**)intPtr2, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -743,7 +743,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_OnContentTemplateLoaded_Private_Void_byref_ResourceHandle_1_VisualTreeAsset_0, intPtr, (void**)intPtr2, ref zero);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_OnContentTemplateLoaded_Private_Void_byref_ResourceHandle_1_VisualTreeAsset_0, intPtr, (void**)intPtr2, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -1086,7 +1086,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.BindFloatingElementClosure.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)ptr, ref zero);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.BindFloatingElementClosure.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)ptr, out zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 

@@ -231,7 +231,7 @@ public sealed class SITextTooltipManipulator : Manipulator
 		IntPtr exc = default(IntPtr);
 		// The runtime stores any native exception in exc instead of throwing across the boundary.
 		// The next line rethrows it as a managed exception.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCallbacksOnTarget_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCallbacksOnTarget_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -241,7 +241,7 @@ public sealed class SITextTooltipManipulator : Manipulator
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterCallbacksFromTarget_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterCallbacksFromTarget_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -255,7 +255,7 @@ public sealed class SITextTooltipManipulator : Manipulator
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInputActionExecuted_Private_Static_Void_InputActionExecutedEvent_SITextTooltipManipulator_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInputActionExecuted_Private_Static_Void_InputActionExecutedEvent_SITextTooltipManipulator_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -267,7 +267,7 @@ public sealed class SITextTooltipManipulator : Manipulator
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(enterEvent);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseEnter_Private_Static_Void_MouseEnterEvent_SITextTooltipManipulator_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseEnter_Private_Static_Void_MouseEnterEvent_SITextTooltipManipulator_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -279,7 +279,7 @@ public sealed class SITextTooltipManipulator : Manipulator
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(outEvent);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseOut_Private_Static_Void_MouseOutEvent_SITextTooltipManipulator_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseOut_Private_Static_Void_MouseOutEvent_SITextTooltipManipulator_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -292,7 +292,7 @@ public sealed class SITextTooltipManipulator : Manipulator
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowFloatingElement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowFloatingElement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -301,7 +301,7 @@ public sealed class SITextTooltipManipulator : Manipulator
 	public unsafe static FloatingElement CreateFloatingElement()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFloatingElement_Private_Static_FloatingElement_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFloatingElement_Private_Static_FloatingElement_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result comes back as null, even though the return type is not marked nullable.
 		return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<FloatingElement>(intPtr) : null;
@@ -317,7 +317,7 @@ public sealed class SITextTooltipManipulator : Manipulator
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SITextTooltipManipulator>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

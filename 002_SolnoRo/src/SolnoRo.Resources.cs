@@ -94,7 +94,7 @@ namespace SolnoRo
 				IntPtr val2 = IntPtr.Zero;
 				// The fourth argument receives any native exception, and the return value is
 				// meaningful only when that stays zero.
-				IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, val, (void**)null, ref val2);
+				IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, val, (void**)null, out val2);
 				// This must run before the result is used: it rethrows a native exception as a
 				// managed one, so the return value is never touched when the call failed.
 				Il2CppException.RaiseExceptionIfNecessary(val2);
@@ -112,7 +112,7 @@ namespace SolnoRo
 			{
 				IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val2 = IntPtr.Zero;
-				IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, val, (void**)null, ref val2);
+				IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, val, (void**)null, out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				// A zero native result becomes null rather than a wrapper around a zero pointer.
 				// The same guard is used by every reference-returning member below.
@@ -128,7 +128,7 @@ namespace SolnoRo
 			{
 				IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val2 = IntPtr.Zero;
-				IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, val, (void**)null, ref val2);
+				IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, val, (void**)null, out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				return val3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IInputDelegateSocket>(val3);
 			}
@@ -145,7 +145,7 @@ namespace SolnoRo
 			{
 				IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val2 = IntPtr.Zero;
-				IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, val, (void**)null, ref val2);
+				IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, val, (void**)null, out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				return val3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket>>(val3);
 			}
@@ -159,7 +159,7 @@ namespace SolnoRo
 			{
 				IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val2 = IntPtr.Zero;
-				IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, val, (void**)null, ref val2);
+				IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, val, (void**)null, out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				return val3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket>>(val3);
 			}
@@ -173,7 +173,7 @@ namespace SolnoRo
 			{
 				IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val2 = IntPtr.Zero;
-				IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, val, (void**)null, ref val2);
+				IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, val, (void**)null, out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				return val3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket>>(val3);
 			}
@@ -186,7 +186,7 @@ namespace SolnoRo
 			{
 				IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val2 = IntPtr.Zero;
-				IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, val, (void**)null, ref val2);
+				IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, val, (void**)null, out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				return val3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket>>(val3);
 			}
@@ -200,7 +200,7 @@ namespace SolnoRo
 			{
 				IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val2 = IntPtr.Zero;
-				IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, val, (void**)null, ref val2);
+				IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, val, (void**)null, out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				return val3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket>>(val3);
 			}
@@ -219,7 +219,7 @@ namespace SolnoRo
 			IntPtr val = IntPtr.Zero;
 			// The instance pointer is already attached by the chained constructor, so the not-null
 			// conversion cannot see an unattached wrapper here.
-			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -233,7 +233,7 @@ namespace SolnoRo
 		{
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val2 = IntPtr.Zero;
-			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, val, (void**)null, ref val2);
+			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, val, (void**)null, out val2);
 			Il2CppException.RaiseExceptionIfNecessary(val2);
 		}
 
@@ -247,7 +247,7 @@ namespace SolnoRo
 		{
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val2 = IntPtr.Zero;
-			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, val, (void**)null, ref val2);
+			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, val, (void**)null, out val2);
 			Il2CppException.RaiseExceptionIfNecessary(val2);
 		}
 
@@ -257,7 +257,7 @@ namespace SolnoRo
 		{
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val2 = IntPtr.Zero;
-			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, val, (void**)null, ref val2);
+			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, val, (void**)null, out val2);
 			Il2CppException.RaiseExceptionIfNecessary(val2);
 		}
 
@@ -267,7 +267,7 @@ namespace SolnoRo
 		{
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val2 = IntPtr.Zero;
-			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, val, (void**)null, ref val2);
+			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, val, (void**)null, out val2);
 			Il2CppException.RaiseExceptionIfNecessary(val2);
 		}
 
@@ -285,7 +285,7 @@ namespace SolnoRo
 			// that invoke needs.
 			IntPtr* arguments = stackalloc IntPtr[1];
 			*arguments = IL2CPP.Il2CppObjectBaseToPtr(context);
-			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, val, (void**)arguments, ref val2);
+			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, val, (void**)arguments, out val2);
 			Il2CppException.RaiseExceptionIfNecessary(val2);
 		}
 

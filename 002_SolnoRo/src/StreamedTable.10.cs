@@ -18,7 +18,7 @@ namespace SolnoRo
 					nint exception = IntPtr.Zero;
 					// Runs the native getter on the game side; a null method pointer or a
 					// destroyed native object fails inside the runtime, not here.
-					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WeakRightDirectionElement_Public_Virtual_Final_New_get_WeakReference_1_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WeakRightDirectionElement_Public_Virtual_Final_New_get_WeakReference_1_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					// This rethrows any managed exception the native getter raised, before the
 					// result is used, so a failed call never yields a stale or partial wrapper.
 					Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -40,7 +40,7 @@ namespace SolnoRo
 					// receiver, by contrast, goes through the NotNull conversion because a call on
 					// no instance is not allowed.
 					arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WeakRightDirectionElement_Public_Virtual_Final_New_set_Void_WeakReference_1_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WeakRightDirectionElement_Public_Virtual_Final_New_set_Void_WeakReference_1_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 			}
@@ -51,7 +51,7 @@ namespace SolnoRo
 				get
 				{
 					nint exception = IntPtr.Zero;
-					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WeakDownDirectionElement_Public_Virtual_Final_New_get_WeakReference_1_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WeakDownDirectionElement_Public_Virtual_Final_New_get_WeakReference_1_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.WeakReference<VisualElement>>(result);
 				}
@@ -64,7 +64,7 @@ namespace SolnoRo
 					// match the native signature.
 					nint* arguments = stackalloc nint[1];
 					arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WeakDownDirectionElement_Public_Virtual_Final_New_set_Void_WeakReference_1_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WeakDownDirectionElement_Public_Virtual_Final_New_set_Void_WeakReference_1_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 			}
@@ -75,7 +75,7 @@ namespace SolnoRo
 				get
 				{
 					nint exception = IntPtr.Zero;
-					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowsInsideElementsNavigation_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowsInsideElementsNavigation_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The invoke returns a boxed native bool, so the result is unboxed and read as
 					// one byte. A zero result would be dereferenced here, so this relies on the
@@ -90,7 +90,7 @@ namespace SolnoRo
 				get
 				{
 					nint exception = IntPtr.Zero;
-					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasInitialFocus_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasInitialFocus_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// This is unboxed in the same way as AllowsInsideElementsNavigation and relies
 					// on the same assumption that the getter always returns a box.
@@ -103,7 +103,7 @@ namespace SolnoRo
             public unsafe SelectionCell() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SelectionCell>.NativeClassPtr))
             {
 				nint exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -116,7 +116,7 @@ namespace SolnoRo
 				// A null visuals value is passed as a zero pointer; how that is handled is up to
 				// the native override.
 				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(visuals);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetVisuals_Protected_Virtual_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetVisuals_Protected_Virtual_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

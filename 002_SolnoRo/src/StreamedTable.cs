@@ -25,7 +25,7 @@ namespace SolnoRo
             {
                 IntPtr num = IntPtr.Zero;
                 // Static getter: the instance argument is zero because there is no receiver.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_InputActionSort_Private_Static_get_ObdaLioActionReference_0, IntPtr.Zero, null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_InputActionSort_Private_Static_get_ObdaLioActionReference_0, IntPtr.Zero, null, out num);
                 // Any exception thrown on the native side is rethrown here as a managed exception,
                 // so a failed call never returns a value.
                 Il2CppException.RaiseExceptionIfNecessary(num);
@@ -44,7 +44,7 @@ namespace SolnoRo
             get
             {
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_InputActionJumpToTopOfTable_Private_Static_get_ObdaLioActionReference_0, IntPtr.Zero, null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_InputActionJumpToTopOfTable_Private_Static_get_ObdaLioActionReference_0, IntPtr.Zero, null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ObdaLioActionReference>(intPtr);
             }
@@ -66,7 +66,7 @@ namespace SolnoRo
                 // single setter argument.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_InitFunction_Public_set_Void_DataDrivenVisualRunnerConfig_2_VisualArgs_2_BindingBag_StreamedTable_VisualArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_InitFunction_Public_set_Void_DataDrivenVisualRunnerConfig_2_VisualArgs_2_BindingBag_StreamedTable_VisualArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -80,7 +80,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_SelectionLimitBinding_Public_get_BindingPath_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_SelectionLimitBinding_Public_get_BindingPath_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The getter result is wrapped directly without a null check, unlike the
                 // reference-typed properties, because BindingPath is treated as a value coming
@@ -94,7 +94,7 @@ namespace SolnoRo
                 IntPtr num = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_SelectionLimitBinding_Public_set_Void_BindingPath_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_SelectionLimitBinding_Public_set_Void_BindingPath_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -109,7 +109,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_IsSelectionCellActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_IsSelectionCellActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The native getter returns a boxed bool; unboxing yields a pointer to its value,
                 // so a null result here would fault rather than read false.
@@ -127,7 +127,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_ActiveSelectionCellID_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_ActiveSelectionCellID_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // A null native string converts to a null managed string.
                 return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -144,7 +144,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_SelectionCellID_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_SelectionCellID_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -155,7 +155,7 @@ namespace SolnoRo
                 IntPtr num = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_SelectionCellID_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_SelectionCellID_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -169,7 +169,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_DragCellID_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_DragCellID_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -180,7 +180,7 @@ namespace SolnoRo
                 IntPtr num = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_DragCellID_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_DragCellID_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -191,7 +191,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_IsDragCellActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_IsDragCellActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
             }
@@ -206,7 +206,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_RemoveCellID_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_RemoveCellID_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -217,7 +217,7 @@ namespace SolnoRo
                 IntPtr num = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_RemoveCellID_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_RemoveCellID_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -228,7 +228,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_IsRemoveCellActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_IsRemoveCellActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
             }
@@ -243,7 +243,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_AddEvents_Public_get_EventList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_AddEvents_Public_get_EventList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<EventList>(intPtr);
             }
@@ -254,7 +254,7 @@ namespace SolnoRo
                 IntPtr num = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_AddEvents_Public_set_Void_EventList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_AddEvents_Public_set_Void_EventList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -271,7 +271,7 @@ namespace SolnoRo
                 IntPtr num = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_MigrateAddEvent_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_MigrateAddEvent_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -285,7 +285,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_RowElementAsset_Public_get_AssetReferenceT_1_VisualTreeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_RowElementAsset_Public_get_AssetReferenceT_1_VisualTreeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<AssetReferenceT<VisualTreeAsset>>(intPtr);
             }
@@ -296,7 +296,7 @@ namespace SolnoRo
                 IntPtr num = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_RowElementAsset_Public_set_Void_AssetReferenceT_1_VisualTreeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_RowElementAsset_Public_set_Void_AssetReferenceT_1_VisualTreeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -310,7 +310,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_FactoryAsset_Public_get_AssetReferenceT_1_TableTemplate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_FactoryAsset_Public_get_AssetReferenceT_1_TableTemplate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<AssetReferenceT<TableTemplate>>(intPtr);
             }
@@ -321,7 +321,7 @@ namespace SolnoRo
                 IntPtr num = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_FactoryAsset_Public_set_Void_AssetReferenceT_1_TableTemplate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_FactoryAsset_Public_set_Void_AssetReferenceT_1_TableTemplate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -335,7 +335,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_ContextMenuData_Public_get_AssetReferenceT_1_StreamedTableContextMenuData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_ContextMenuData_Public_get_AssetReferenceT_1_StreamedTableContextMenuData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<AssetReferenceT<StreamedTableContextMenuData>>(intPtr);
             }
@@ -345,7 +345,7 @@ namespace SolnoRo
                 IntPtr num = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_ContextMenuData_Public_set_Void_AssetReferenceT_1_StreamedTableContextMenuData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_set_ContextMenuData_Public_set_Void_AssetReferenceT_1_StreamedTableContextMenuData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -359,7 +359,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_DisableRowContextMenu_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StreamedTable.NativeMethodInfoPtr_get_DisableRowContextMenu_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
             }

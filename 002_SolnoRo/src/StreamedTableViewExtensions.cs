@@ -26,7 +26,7 @@ public abstract class StreamedTableViewExtensions : Il2CppSystem.Object
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)path));
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasValidConfigCondition_Public_Static_Boolean_BindingPath_0, IntPtr.Zero, (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasValidConfigCondition_Public_Static_Boolean_BindingPath_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native result comes back boxed, so it is unboxed and read as a single bool.
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);

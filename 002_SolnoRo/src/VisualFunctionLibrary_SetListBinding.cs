@@ -351,7 +351,7 @@ namespace SolnoRo
 				IntPtr exception = default(IntPtr);
 				// Native exceptions come back through the out pointer rather than being thrown, so
 				// it must be checked right after the call.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// Rethrows a native exception as a managed one; skipping this would let a failed
 				// call return a meaningless result.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -367,7 +367,7 @@ namespace SolnoRo
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr value = intPtr;
 				IInputExecSocket result;
@@ -392,7 +392,7 @@ namespace SolnoRo
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr value = intPtr;
 				IInputDelegateSocket result;
@@ -415,7 +415,7 @@ namespace SolnoRo
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr value = intPtr;
 				Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket> result;
@@ -438,7 +438,7 @@ namespace SolnoRo
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr value = intPtr;
 				Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket> result;
@@ -460,7 +460,7 @@ namespace SolnoRo
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr value = intPtr;
 				Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket> result;
@@ -483,7 +483,7 @@ namespace SolnoRo
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr value = intPtr;
 				Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket> result;
@@ -505,7 +505,7 @@ namespace SolnoRo
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr value = intPtr;
 				Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket> result;
@@ -527,7 +527,7 @@ namespace SolnoRo
 			IntPtr intPtr = default(IntPtr);
 			// The native constructor is what fills the node's fields; an object made only by
 			// allocation would have them all unset.
-			IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		[CallerCount(0)]
@@ -536,7 +536,7 @@ namespace SolnoRo
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		[CallerCount(0)]
@@ -545,7 +545,7 @@ namespace SolnoRo
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_ValidateSockets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_ValidateSockets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		[CallerCount(2)]
@@ -554,7 +554,7 @@ namespace SolnoRo
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		[CallerCount(20)]
@@ -563,7 +563,7 @@ namespace SolnoRo
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		[CallerCount(0)]
@@ -576,7 +576,7 @@ namespace SolnoRo
 			// order, as the native invoke expects.
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(context);
-			IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(VisualFunctionLibrary_SetListBinding.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			// Raises any exception thrown while the node ran, so a failed binding is not silently
 			// ignored.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

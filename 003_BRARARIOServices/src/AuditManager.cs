@@ -38,7 +38,7 @@ public class AuditManager : RenriNo.ManualSingleton<AuditManager>
             IntPtr* args = null;
             // A native exception is written to exceptionPtr instead of unwinding through this
             // frame, and the next line rethrows it as a managed exception.
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Public_Virtual_Final_New_get_InitialisationStepState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Public_Virtual_Final_New_get_InitialisationStepState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // The result comes back boxed, so it is unboxed and dereferenced to get the enum
             // value.
@@ -55,7 +55,7 @@ public class AuditManager : RenriNo.ManualSingleton<AuditManager>
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
             IntPtr* args = null;
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProgressMessage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProgressMessage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // Converts the native string to a managed string on every read.
             return IL2CPP.Il2CppStringToManaged(resultPtr);
@@ -69,7 +69,7 @@ public class AuditManager : RenriNo.ManualSingleton<AuditManager>
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exceptionPtr = default(IntPtr);
         IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Run_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Run_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -81,7 +81,7 @@ public class AuditManager : RenriNo.ManualSingleton<AuditManager>
         IntPtr exceptionPtr = default(IntPtr);
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFeaturesLoaded_Private_Void_byref_ResourceHandle_1_AuditFeatures_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFeaturesLoaded_Private_Void_byref_ResourceHandle_1_AuditFeatures_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -93,7 +93,7 @@ public class AuditManager : RenriNo.ManualSingleton<AuditManager>
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
         // Static method, so there is no instance pointer.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAuditEvent_Private_Static_Void_AuditEvent_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAuditEvent_Private_Static_Void_AuditEvent_0, IntPtr.Zero, (void**)args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -104,7 +104,7 @@ public class AuditManager : RenriNo.ManualSingleton<AuditManager>
     {
         IntPtr exceptionPtr = default(IntPtr);
         IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 

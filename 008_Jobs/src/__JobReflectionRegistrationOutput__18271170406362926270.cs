@@ -23,7 +23,7 @@ public class __JobReflectionRegistrationOutput__18271170406362926270 : Il2CppSys
 		IntPtr exc = default(IntPtr);
 		// Static native method, so the instance pointer is zero and no arguments are passed; any
 		// native exception comes back through exc.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		// Turns a native exception into a managed throw; without it a failure in registration
 		// would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -34,7 +34,7 @@ public class __JobReflectionRegistrationOutput__18271170406362926270 : Il2CppSys
 	public unsafe static void EarlyInit()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

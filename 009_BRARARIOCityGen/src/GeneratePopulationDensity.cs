@@ -38,7 +38,7 @@ public sealed class GeneratePopulationDensity : Il2CppSystem.Object
 			// Its result is discarded.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneratePopulationDensity.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneratePopulationDensity.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			// A native exception comes back through exc and is rethrown as a managed exception
 			// before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -58,7 +58,7 @@ public sealed class GeneratePopulationDensity : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		// The method is static, so IntPtr.Zero is passed as the instance.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneratePopulationDensity.NativeMethodInfoPtr_AppendStep_Public_Static_Void_Context_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneratePopulationDensity.NativeMethodInfoPtr_AppendStep_Public_Static_Void_Context_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -74,7 +74,7 @@ public sealed class GeneratePopulationDensity : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(context);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneratePopulationDensity.NativeMethodInfoPtr_ExecuteAsync_Public_Virtual_Final_New_Awaitable_GeneratorContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneratePopulationDensity.NativeMethodInfoPtr_ExecuteAsync_Public_Virtual_Final_New_Awaitable_GeneratorContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		Awaitable result;
@@ -102,7 +102,7 @@ public sealed class GeneratePopulationDensity : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(context);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneratePopulationDensity.NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_GeneratorContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneratePopulationDensity.NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_GeneratorContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -170,7 +170,7 @@ public sealed class GeneratePopulationDensity : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GeneratePopulationDensity>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(GeneratePopulationDensity.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(GeneratePopulationDensity.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -208,7 +208,7 @@ public sealed class GeneratePopulationDensity : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// The native method runs on the unboxed struct data. Whatever it changes stays in this
 			// wrapper's box.
-			IL2CPP.il2cpp_runtime_invoke(GeneratePopulationDensity._ExecuteAsync_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(GeneratePopulationDensity._ExecuteAsync_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -222,7 +222,7 @@ public sealed class GeneratePopulationDensity : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// The native method receives this box's struct data as its instance, the same way
 			// MoveNext does.
-			IL2CPP.il2cpp_runtime_invoke(GeneratePopulationDensity._ExecuteAsync_d__5.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(GeneratePopulationDensity._ExecuteAsync_d__5.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

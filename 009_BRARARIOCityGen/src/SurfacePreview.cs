@@ -60,7 +60,7 @@ public sealed class SurfacePreview : GeneratorPreviewComponent
 		IntPtr exception = IntPtr.Zero;
 		// A native exception is stored in the out slot instead of unwinding. The next line
 		// rethrows it as a managed exception.
-		IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr_Initialise_Public_Virtual_Void_GeneratorContext_CommandProcessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr_Initialise_Public_Virtual_Void_GeneratorContext_CommandProcessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -72,7 +72,7 @@ public sealed class SurfacePreview : GeneratorPreviewComponent
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(commandProcessor);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_CommandProcessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_CommandProcessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -82,7 +82,7 @@ public sealed class SurfacePreview : GeneratorPreviewComponent
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr_Activated_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr_Activated_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -92,7 +92,7 @@ public sealed class SurfacePreview : GeneratorPreviewComponent
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr_Deactivated_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr_Deactivated_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -102,7 +102,7 @@ public sealed class SurfacePreview : GeneratorPreviewComponent
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr_PopulateRenderPass_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr_PopulateRenderPass_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -115,7 +115,7 @@ public sealed class SurfacePreview : GeneratorPreviewComponent
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(edges);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr_FindOuterSurface_Private_Static_RoadEdge_List_1_RoadEdge_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr_FindOuterSurface_Private_Static_RoadEdge_List_1_RoadEdge_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return new RoadEdge(result);
 	}
@@ -128,7 +128,7 @@ public sealed class SurfacePreview : GeneratorPreviewComponent
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(points);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr_ShowDebugRect_Private_Void_List_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr_ShowDebugRect_Private_Void_List_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -138,7 +138,7 @@ public sealed class SurfacePreview : GeneratorPreviewComponent
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr_GenerateRandomColor_Private_float3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr_GenerateRandomColor_Private_float3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns the float3 boxed. Its bytes are copied out of the box into the
 		// managed return value.
@@ -150,7 +150,7 @@ public sealed class SurfacePreview : GeneratorPreviewComponent
 	public unsafe SurfacePreview() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SurfacePreview>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SurfacePreview.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -23,7 +23,7 @@ public class Character : UnityEngine.MonoBehaviour
             // exc starts at zero. The runtime stores a native exception object in it when the
             // invoked method throws.
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Initialised_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Initialised_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
             // This check must run before the result is unboxed. When the call threw, the returned
             // pointer is not a valid boxed value, so reading it first would dereference garbage.
             // Every method below keeps the same order.
@@ -40,7 +40,7 @@ public class Character : UnityEngine.MonoBehaviour
         get
         {
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterID_Public_get_CharacterID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterID_Public_get_CharacterID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The payload is copied out through a raw pointer cast. The managed CharacterID layout
             // must therefore match the native struct byte for byte.
@@ -57,7 +57,7 @@ public class Character : UnityEngine.MonoBehaviour
         get
         {
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Skeleton_Public_get_CharacterSkeleton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Skeleton_Public_get_CharacterSkeleton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer maps to null, and any other pointer is handed back as a managed
             // object for the native skeleton. Callers must allow for null.
@@ -71,7 +71,7 @@ public class Character : UnityEngine.MonoBehaviour
         get
         {
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RootTransform_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RootTransform_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // As with Skeleton, the result is null when the native getter returns no transform.
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityEngine.Transform>(intPtr);
@@ -87,7 +87,7 @@ public class Character : UnityEngine.MonoBehaviour
         IntPtr exc = default;
         // The method is resolved against the object's runtime class rather than this class. A
         // native subclass that overrides Awake therefore runs its own version.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CallerCount(1)]
@@ -98,7 +98,7 @@ public class Character : UnityEngine.MonoBehaviour
         // subclass is the one invoked.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>
@@ -109,7 +109,7 @@ public class Character : UnityEngine.MonoBehaviour
     public unsafe void Initialize()
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CallerCount(1)]
@@ -117,7 +117,7 @@ public class Character : UnityEngine.MonoBehaviour
     public unsafe void Clear()
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(RefRangeStart = 968186, RefRangeEnd = 968187, XrefRangeStart = 968184, XrefRangeEnd = 968186, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -125,7 +125,7 @@ public class Character : UnityEngine.MonoBehaviour
     public unsafe void SetFaceOffsets()
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFaceOffsets_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFaceOffsets_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(XrefRangeStart = 968187, XrefRangeEnd = 968193, RefRangeStart = 0, RefRangeEnd = 0, MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L)]
@@ -133,7 +133,7 @@ public class Character : UnityEngine.MonoBehaviour
     public unsafe void Release()
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(RefRangeStart = 968203, RefRangeEnd = 968204, XrefRangeStart = 968193, XrefRangeEnd = 968203, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -141,7 +141,7 @@ public class Character : UnityEngine.MonoBehaviour
     public unsafe void ApplySkeletonSettings()
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplySkeletonSettings_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplySkeletonSettings_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(XrefRangeStart = 968204, XrefRangeEnd = 968207, RefRangeStart = 0, RefRangeEnd = 0, MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L)]
@@ -149,7 +149,7 @@ public class Character : UnityEngine.MonoBehaviour
     public unsafe void ReleaseCharacter()
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseCharacter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseCharacter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 968207, XrefRangeEnd = 968210, MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L)]
@@ -157,14 +157,14 @@ public class Character : UnityEngine.MonoBehaviour
     public unsafe void PluginShuttingDown()
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PluginShuttingDown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PluginShuttingDown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CallerCount(0)]
     public unsafe bool IsCreated()
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCreated_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCreated_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -179,7 +179,7 @@ public class Character : UnityEngine.MonoBehaviour
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)characterSample);
         // The sample goes in as its native object pointer without unboxing, because it is handled
         // as a reference to a native object.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppendSample_Public_Void_CharacterSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppendSample_Public_Void_CharacterSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 968221, XrefRangeEnd = 968223, MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L)]
@@ -187,7 +187,7 @@ public class Character : UnityEngine.MonoBehaviour
     public unsafe void CloseLoop()
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseLoop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseLoop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(XrefRangeStart = 968223, XrefRangeEnd = 968225, RefRangeStart = 0, RefRangeEnd = 0, MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L)]
@@ -195,7 +195,7 @@ public class Character : UnityEngine.MonoBehaviour
     public unsafe void DiscardAnimationTracksPast()
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DiscardAnimationTracksPast_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DiscardAnimationTracksPast_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 968234, XrefRangeEnd = 968236, MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L)]
@@ -203,7 +203,7 @@ public class Character : UnityEngine.MonoBehaviour
     public unsafe float GetTime()
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTime_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTime_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -212,7 +212,7 @@ public class Character : UnityEngine.MonoBehaviour
     public unsafe float GetAnimationTracksDuration()
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimationTracksDuration_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimationTracksDuration_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -221,7 +221,7 @@ public class Character : UnityEngine.MonoBehaviour
     public unsafe byte GetBonesCount()
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBonesCount_Public_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBonesCount_Public_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The bone count is a single byte, so it ranges from 0 to 255. A buffer sized from it
         // never needs more than 255 entries.
@@ -234,7 +234,7 @@ public class Character : UnityEngine.MonoBehaviour
         IntPtr exc = default;
         var intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)scalesArray));
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBonesScales_Public_Void_NativeArray_1_float3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBonesScales_Public_Void_NativeArray_1_float3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(XrefRangeStart = 968247, XrefRangeEnd = 968249, RefRangeStart = 968249, RefRangeEnd = 968250, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -242,7 +242,7 @@ public class Character : UnityEngine.MonoBehaviour
     public unsafe float GetHeightScale()
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHeightScale_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHeightScale_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -257,7 +257,7 @@ public class Character : UnityEngine.MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Character>.NativeClassPtr))
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>

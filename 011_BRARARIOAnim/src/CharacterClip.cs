@@ -27,7 +27,7 @@ public sealed class CharacterClip : PlayableAsset
 			IntPtr exception = default;
 			// Runs the native parameterless constructor on the object just allocated above. It
 			// takes no arguments, hence the null argument array.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// Turns a native exception into a managed throw. Without this, a failed constructor
 			// would return a half-built object silently.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -115,7 +115,7 @@ public sealed class CharacterClip : PlayableAsset
 		public unsafe Node() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Node>.NativeClassPtr))
 		{
 			IntPtr exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -164,7 +164,7 @@ public sealed class CharacterClip : PlayableAsset
 	public unsafe CharacterClip() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterClip>.NativeClassPtr))
 	{
 		IntPtr exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -24,7 +24,7 @@ namespace BRARARIO.Anim
                 void** voidPtr = null;
                 // The native getter takes no arguments, so a null argument array is passed and
                 // only the instance pointer matters.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Character_Public_get_Character_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Character_Public_get_Character_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out num);
                 // This must run before the return pointer is used, because when the native call
                 // throws, the returned pointer carries no meaning.
                 Il2CppException.RaiseExceptionIfNecessary(num);
@@ -52,7 +52,7 @@ namespace BRARARIO.Anim
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // A null value converts to a zero pointer and clears the reference. A null or
                 // released wrapper for this instance throws instead.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Character_Public_set_Void_Character_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Character_Public_set_Void_Character_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -63,7 +63,7 @@ namespace BRARARIO.Anim
             {
                 IntPtr num = default(IntPtr);
                 void** voidPtr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrackName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrackName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // Each read converts the native string into a fresh managed string, so repeated
                 // reads allocate.
@@ -76,7 +76,7 @@ namespace BRARARIO.Anim
                 // string, which is passed as the single argument.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TrackName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TrackName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -87,7 +87,7 @@ namespace BRARARIO.Anim
             {
                 IntPtr num = default(IntPtr);
                 void** voidPtr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterClip_Public_get_CharacterClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterClip_Public_get_CharacterClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 IntPtr intPtr2 = intPtr;
                 CharacterClip result;
@@ -106,7 +106,7 @@ namespace BRARARIO.Anim
                 IntPtr num = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CharacterClip_Public_set_Void_CharacterClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CharacterClip_Public_set_Void_CharacterClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -117,7 +117,7 @@ namespace BRARARIO.Anim
             {
                 IntPtr num = default(IntPtr);
                 void** voidPtr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BindingFrame_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BindingFrame_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The native invoke returns value types boxed, so the result has to be unboxed
                 // before the int is read.
@@ -135,7 +135,7 @@ namespace BRARARIO.Anim
             IntPtr num = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnPrepareFrame_Public_add_Void_Action_2_Double_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnPrepareFrame_Public_add_Void_Action_2_Double_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -149,7 +149,7 @@ namespace BRARARIO.Anim
             IntPtr num = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnPrepareFrame_Public_rem_Void_Action_2_Double_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnPrepareFrame_Public_rem_Void_Action_2_Double_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -161,7 +161,7 @@ namespace BRARARIO.Anim
         {
             IntPtr num = default(IntPtr);
             void** voidPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

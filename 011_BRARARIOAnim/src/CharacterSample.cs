@@ -34,7 +34,7 @@ namespace BRARARIO.Anim
 		{
 			IntPtr obj = default(IntPtr);
 			void* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(CharacterSample.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(CharacterSample.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 

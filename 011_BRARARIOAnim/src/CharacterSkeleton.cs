@@ -34,7 +34,7 @@ namespace BRARARIO.Anim
 				// The getter takes no arguments, so a null argument array is passed. The exception
 				// slot is checked before unboxing, so a native throw surfaces as a managed
 				// exception instead of an unbox of a failed call's result.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CharacterSkeleton.NativeMethodInfoPtr_get_BoneCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CharacterSkeleton.NativeMethodInfoPtr_get_BoneCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr3));
 			}
@@ -50,7 +50,7 @@ namespace BRARARIO.Anim
 		{
 			IntPtr obj = default(IntPtr);
 			void* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(CharacterSkeleton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(CharacterSkeleton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 

@@ -58,7 +58,7 @@ public class CharacterTrack : TrackAsset
 			// object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterRole_Public_get_Role_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterRole_Public_get_Role_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// This must come before unboxing, because after a native exception the returned box is
 			// not usable.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -78,7 +78,7 @@ public class CharacterTrack : TrackAsset
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TeamResult_Public_get_TeamResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TeamResult_Public_get_TeamResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(TeamResult*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -122,7 +122,7 @@ public class CharacterTrack : TrackAsset
 		// The native constructor runs on the freshly allocated object, and a native exception is
 		// rethrown by the next line.
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

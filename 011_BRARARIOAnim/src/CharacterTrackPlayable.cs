@@ -17,7 +17,7 @@ public sealed unsafe class CharacterTrackPlayable : global::UnityEngine.Playable
             // Rejects a wrapper with no native object before any native call is made.
             var ___0_il2cpp_this = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ___0_il2cpp_exc = IntPtr.Zero;
-            var ___0_il2cpp_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Character_Public_get_Character_0, ___0_il2cpp_this, (void**)null, ref ___0_il2cpp_exc);
+            var ___0_il2cpp_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Character_Public_get_Character_0, ___0_il2cpp_this, (void**)null, out ___0_il2cpp_exc);
             // A native exception comes back in the out pointer rather than being thrown, so it has
             // to be raised here before the result is used.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___0_il2cpp_exc);
@@ -43,7 +43,7 @@ public sealed unsafe class CharacterTrackPlayable : global::UnityEngine.Playable
             IntPtr ___0_il2cpp_exc = IntPtr.Zero;
             // The argument array is the address of the single pointer parameter. It must stay in
             // scope until the call returns.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Character_Public_set_Void_Character_0, ___0_il2cpp_this, (void**)&___0_il2cpp_param, ref ___0_il2cpp_exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Character_Public_set_Void_Character_0, ___0_il2cpp_this, (void**)&___0_il2cpp_param, out ___0_il2cpp_exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___0_il2cpp_exc);
         }
     }
@@ -56,7 +56,7 @@ public sealed unsafe class CharacterTrackPlayable : global::UnityEngine.Playable
         {
             var ___0_il2cpp_this = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ___0_il2cpp_exc = IntPtr.Zero;
-            var ___0_il2cpp_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrackName_Public_get_String_0, ___0_il2cpp_this, (void**)null, ref ___0_il2cpp_exc);
+            var ___0_il2cpp_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrackName_Public_get_String_0, ___0_il2cpp_this, (void**)null, out ___0_il2cpp_exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___0_il2cpp_exc);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(___0_il2cpp_result);
         }
@@ -71,7 +71,7 @@ public sealed unsafe class CharacterTrackPlayable : global::UnityEngine.Playable
             // native setter cannot take a managed string.
             ___0_il2cpp_param = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
             IntPtr ___0_il2cpp_exc = IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TrackName_Public_set_Void_String_0, ___0_il2cpp_this, (void**)&___0_il2cpp_param, ref ___0_il2cpp_exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TrackName_Public_set_Void_String_0, ___0_il2cpp_this, (void**)&___0_il2cpp_param, out ___0_il2cpp_exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___0_il2cpp_exc);
         }
     }
@@ -89,7 +89,7 @@ public sealed unsafe class CharacterTrackPlayable : global::UnityEngine.Playable
         ___0_il2cpp_miRet = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0
             , ___0_il2cpp_this
             , (void**)null
-            , ref ___0_il2cpp_exc);
+            , out ___0_il2cpp_exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___0_il2cpp_exc);
     }
 

@@ -23,7 +23,7 @@ public class ICharacter : Il2CppObjectBase
 			IntPtr exc = default;
 			// Resolves the override on the object's actual native class, so implementing types run
 			// their own accessor rather than the abstract one.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AnimCharacter_Public_Abstract_Virtual_New_get_Character_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AnimCharacter_Public_Abstract_Virtual_New_get_Character_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer maps to null; otherwise the pool returns the managed wrapper for that
 			// native object.

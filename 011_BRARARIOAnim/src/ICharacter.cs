@@ -21,7 +21,7 @@ public unsafe class ICharacter : global::Il2CppInterop.Runtime.InteropTypes.Il2C
             ___0_il2cpp_miRet = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AnimCharacter_Public_Abstract_Virtual_New_get_Character_0)
             , ___0_il2cpp_this
             , (void**)null
-            , ref ___0_il2cpp_exc);
+            , out ___0_il2cpp_exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___0_il2cpp_exc);
             // Zero means the implementation returned null.
             if (___0_il2cpp_miRet == IntPtr.Zero)

@@ -142,7 +142,7 @@ namespace BRARARIO.Anim
 			// service are dispatched correctly.
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Create);
 			// Passes null because Create takes no arguments.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
 			// Raises a native exception before unboxing, because the result is not valid when the
 			// call threw.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -18,7 +18,7 @@ namespace BRARARIO.Anim
             void** args = null;
             // Runs the native constructor on the object allocated in the initializer; args stays
             // null because it takes no parameters.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -22,7 +22,7 @@ namespace BRIDEZA
 				void* ptr = null;
 				// Instance methods of a value type expect a pointer to its unboxed data, so the
 				// box is unboxed before the call, not passed as is.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AnimationKey.NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AnimationKey.NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -37,7 +37,7 @@ namespace BRIDEZA
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AnimationKey.NativeMethodInfoPtr_get_Trigger_Public_get_AnimationTriggers_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AnimationKey.NativeMethodInfoPtr_get_Trigger_Public_get_AnimationTriggers_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The trigger comes back boxed and is read by unboxing it to the AnimationTriggers
 				// layout.
@@ -54,7 +54,7 @@ namespace BRIDEZA
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AnimationKey.NativeMethodInfoPtr_get_Duration_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AnimationKey.NativeMethodInfoPtr_get_Duration_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// Duration is read from the boxed float result; its units are whatever the native
 				// getter returns.
@@ -69,7 +69,7 @@ namespace BRIDEZA
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AnimationKey.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AnimationKey.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}

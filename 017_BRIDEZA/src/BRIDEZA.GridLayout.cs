@@ -391,7 +391,7 @@ public partial class GridLayout : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// No arguments are passed, so the argument array is null; any native exception comes
 			// back through the out pointer.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// Rethrows a native exception as a managed one so callers see failures from handlers.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -222,7 +222,7 @@ public sealed class CascadingMenuPopup : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
       // The getter takes no parameters, so the argument array is null.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_get_HideOnFocusLoss_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_get_HideOnFocusLoss_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
       // Must run before the result is read, since a native exception leaves no boxed value to
       // unbox.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -239,7 +239,7 @@ public sealed class CascadingMenuPopup : Il2CppSystem.Object
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_get_IsVisible_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_get_IsVisible_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return *(bool*) IL2CPP.il2cpp_object_unbox(result);
     }
@@ -259,7 +259,7 @@ public sealed class CascadingMenuPopup : Il2CppSystem.Object
     // One slot per native parameter, each holding an object pointer.
     IntPtr* arguments = stackalloc IntPtr[1];
     *arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_add_BeforeVisibilityChanged_Public_add_Void_VisibilityChangedCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_add_BeforeVisibilityChanged_Public_add_Void_VisibilityChangedCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -276,7 +276,7 @@ public sealed class CascadingMenuPopup : Il2CppSystem.Object
     IntPtr exception = IntPtr.Zero;
     IntPtr* arguments = stackalloc IntPtr[1];
     *arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_remove_BeforeVisibilityChanged_Public_rem_Void_VisibilityChangedCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_remove_BeforeVisibilityChanged_Public_rem_Void_VisibilityChangedCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -290,7 +290,7 @@ public sealed class CascadingMenuPopup : Il2CppSystem.Object
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_get_WantsToShow_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_get_WantsToShow_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return *(bool*) IL2CPP.il2cpp_object_unbox(result);
     }
@@ -304,7 +304,7 @@ public sealed class CascadingMenuPopup : Il2CppSystem.Object
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_get_Menu_Private_get_CascadingMenu_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_get_Menu_Private_get_CascadingMenu_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // A zero result maps to null, so callers must handle a popup that has no menu.
       return result == IntPtr.Zero ? (CascadingMenu) null : Il2CppObjectPool.Get<CascadingMenu>(result);
@@ -321,7 +321,7 @@ public sealed class CascadingMenuPopup : Il2CppSystem.Object
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CascadingMenuPopup>.NativeClassPtr))
   {
     IntPtr exception = IntPtr.Zero;
-    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -333,7 +333,7 @@ public sealed class CascadingMenuPopup : Il2CppSystem.Object
     IntPtr exception = IntPtr.Zero;
     IntPtr* arguments = stackalloc IntPtr[1];
     *arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) evt);
-    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_OnRootClick_Private_Void_ClickEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_OnRootClick_Private_Void_ClickEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -343,7 +343,7 @@ public sealed class CascadingMenuPopup : Il2CppSystem.Object
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exception = IntPtr.Zero;
-    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_OnItemClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_OnItemClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -355,7 +355,7 @@ public sealed class CascadingMenuPopup : Il2CppSystem.Object
     IntPtr exception = IntPtr.Zero;
     IntPtr* arguments = stackalloc IntPtr[1];
     *arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) description);
-    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_SetMenuDescription_Public_Void_MenuDescription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_SetMenuDescription_Public_Void_MenuDescription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -367,7 +367,7 @@ public sealed class CascadingMenuPopup : Il2CppSystem.Object
     IntPtr exception = IntPtr.Zero;
     IntPtr* arguments = stackalloc IntPtr[1];
     *arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) contextTarget);
-    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_UpdateContextTarget_Public_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_UpdateContextTarget_Public_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -377,7 +377,7 @@ public sealed class CascadingMenuPopup : Il2CppSystem.Object
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exception = IntPtr.Zero;
-    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_Show_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_Show_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -387,7 +387,7 @@ public sealed class CascadingMenuPopup : Il2CppSystem.Object
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exception = IntPtr.Zero;
-    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_Hide_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_Hide_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -397,7 +397,7 @@ public sealed class CascadingMenuPopup : Il2CppSystem.Object
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exception = IntPtr.Zero;
-    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_ShowOrWaitForEntries_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_ShowOrWaitForEntries_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -409,7 +409,7 @@ public sealed class CascadingMenuPopup : Il2CppSystem.Object
     IntPtr exception = IntPtr.Zero;
     IntPtr* arguments = stackalloc IntPtr[1];
     *arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) closeAllEvent);
-    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_OnFullScreenFloatingBlockCloseAll_Private_Void_FullScreenFloatingBlockAnchorCloseAllEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr_OnFullScreenFloatingBlockCloseAll_Private_Void_FullScreenFloatingBlockAnchorCloseAllEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -421,7 +421,7 @@ public sealed class CascadingMenuPopup : Il2CppSystem.Object
     IntPtr exception = IntPtr.Zero;
     IntPtr* arguments = stackalloc IntPtr[1];
     *arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) entry);
-    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr___ctor_b__25_0_Private_Void_IReadOnlyEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(CascadingMenuPopup.NativeMethodInfoPtr___ctor_b__25_0_Private_Void_IReadOnlyEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 

@@ -160,7 +160,7 @@ public partial class GridLayoutElement : VisualElement
             // the call signals an exception thrown in native code.
             nint exception = 0;
             // The native constructor takes no arguments, hence the null argument array.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             // Rethrows a native exception as a managed one, so a failing native constructor
             // surfaces here instead of passing silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -176,7 +176,7 @@ public partial class GridLayoutElement : VisualElement
             nint exception = 0;
             // The address of the single local serves as the argument array. This holds only
             // because the native method takes exactly one argument.
-            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__204_1_Internal_VisualElement_GridElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), ref exception);
+            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__204_1_Internal_VisualElement_GridElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result means the native method returned null, which maps to a null managed
             // reference.
@@ -191,7 +191,7 @@ public partial class GridLayoutElement : VisualElement
             // rather than wrapped.
             nint value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)element);
             nint exception = 0;
-            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Reset_b__232_0_Internal_Boolean_INavigatable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), ref exception);
+            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Reset_b__232_0_Internal_Boolean_INavigatable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // il2cpp_runtime_invoke returns value-type results boxed, so the bool is read by
             // unboxing the returned object.
@@ -204,7 +204,7 @@ public partial class GridLayoutElement : VisualElement
         {
             nint value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)element);
             nint exception = 0;
-            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetTileNavigation_b__245_0_Internal_Boolean_INavigatable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), ref exception);
+            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetTileNavigation_b__245_0_Internal_Boolean_INavigatable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -217,7 +217,7 @@ public partial class GridLayoutElement : VisualElement
             // rethrown, and the boxed bool unboxed.
             nint value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)placementInfo);
             nint exception = 0;
-            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetTileNavigatableFromDirection_b__247_0_Internal_Boolean_GridComponentPlacementInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), ref exception);
+            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetTileNavigatableFromDirection_b__247_0_Internal_Boolean_GridComponentPlacementInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -228,7 +228,7 @@ public partial class GridLayoutElement : VisualElement
         {
             nint value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)element);
             nint exception = 0;
-            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetTileNavigatableFromDirection_b__247_11_Internal_Boolean_INavigatable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), ref exception);
+            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetTileNavigatableFromDirection_b__247_11_Internal_Boolean_INavigatable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -308,7 +308,7 @@ public partial class GridLayoutElement : VisualElement
             // Same allocate-then-construct sequence as the __c constructor, with native failures
             // rethrown as managed exceptions.
             nint exception = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -45,7 +45,7 @@ namespace BRIDEZA
             var ptr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_AddDependent_Public_Abstract_Virtual_New_Void_Object_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             // A managed exception thrown natively comes back through ptr and is rethrown here; the
             // invoke result itself is not used.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -62,7 +62,7 @@ namespace BRIDEZA
             var ptr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_RemoveDependent_Public_Abstract_Virtual_New_Void_Object_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -104,7 +104,7 @@ namespace BRIDEZA
                 // without a virtual lookup.
                 var ptr2 = IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_IUISection_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 

@@ -30,7 +30,7 @@ namespace BRIDEZA
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(sendEvent);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleEventBubbleUpExt_Public_Void_EventBase_0, il2CppObject, (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleEventBubbleUpExt_Public_Void_EventBase_0, il2CppObject, (void**)ptr, out exc);
 				// The runtime fills exc when the native call throws. It is rethrown here as a
 				// managed exception before anything else runs.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -46,7 +46,7 @@ namespace BRIDEZA
 			public unsafe PopupListView() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PopupListView>.NativeClassPtr))
 			{
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -79,7 +79,7 @@ namespace BRIDEZA
 			get
 			{
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FloatingElement_Public_get_FloatingElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FloatingElement_Public_get_FloatingElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr value = intPtr2;
 				// A zero pointer becomes null. Any other pointer is wrapped as a managed
@@ -95,7 +95,7 @@ namespace BRIDEZA
 			get
 			{
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ListElement_Public_get_PopupListView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ListElement_Public_get_PopupListView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr value = intPtr2;
 				return (intPtr2 == IntPtr.Zero) ? ((PopupListView)null) : Il2CppObjectPool.Get<PopupListView>(value);
@@ -108,7 +108,7 @@ namespace BRIDEZA
 		public unsafe bool IsVisible { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsVisible_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsVisible_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns value-type results boxed, so the bool is read from the unboxed
 			// payload.
@@ -123,7 +123,7 @@ namespace BRIDEZA
 		public unsafe ListPopup() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ListPopup>.NativeClassPtr))
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -131,7 +131,7 @@ namespace BRIDEZA
 		public unsafe void Hide()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hide_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hide_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -144,7 +144,7 @@ namespace BRIDEZA
 			// rather than to the boxed object, which is how the runtime expects struct arguments.
 			IntPtr* ptr2 = stackalloc IntPtr[1];
 			*ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__14_0_Private_Void_AsyncOperationHandle_1_StyleSheet_0, il2CppObject, (void**)ptr2, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__14_0_Private_Void_AsyncOperationHandle_1_StyleSheet_0, il2CppObject, (void**)ptr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -30,7 +30,7 @@ public sealed class SILongField : LongField
 		// Single argument slot for the native string made from str.
 		void* ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(str);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StringToValue_Protected_Virtual_Int64_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StringToValue_Protected_Virtual_Int64_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		// Checked before unboxing, because a failed call leaves no valid boxed long.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The result comes back boxed; the long is read from its payload.
@@ -46,7 +46,7 @@ public sealed class SILongField : LongField
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SILongField>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -127,7 +127,7 @@ public partial class VirtualisedList : VisualElement
 			IntPtr intPtr2 = default(IntPtr);
 			// Unlike the other calls, this one looks up the override on the object's runtime type
 			// first, so a derived controller's UpdatePaginationInfo runs instead of the base one.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdatePaginationInfo_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdatePaginationInfo_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 			// A native exception is rethrown here as a managed one. Callers see the failure only
 			// after the call has returned.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -141,7 +141,7 @@ public partial class VirtualisedList : VisualElement
 			IntPtr result = default(IntPtr);
 			unsafe
 			{
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanUpdatePaginationInfo_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanUpdatePaginationInfo_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				// The native call returns the bool boxed, so it is unboxed and read here. This
 				// comes after the exception check because a failed call gives no boxed value to
@@ -158,7 +158,7 @@ public partial class VirtualisedList : VisualElement
 			IntPtr result = default(IntPtr);
 			// This calls the exact method pointer with no virtual lookup, so overrides of this
 			// method are not dispatched.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitialiseSelection_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitialiseSelection_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 
@@ -168,7 +168,7 @@ public partial class VirtualisedList : VisualElement
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr result = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCurrentPage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCurrentPage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 
@@ -182,7 +182,7 @@ public partial class VirtualisedList : VisualElement
 			// order.
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(focusedElement);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFocussedElementChanged_Public_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFocussedElementChanged_Public_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 
@@ -192,7 +192,7 @@ public partial class VirtualisedList : VisualElement
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr result = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFocussedElement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFocussedElement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 
@@ -206,7 +206,7 @@ public partial class VirtualisedList : VisualElement
 			{
 				void** ptr = stackalloc void*[1];
 				*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(element);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindItem_Private_VirtualisedElement_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref result);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindItem_Private_VirtualisedElement_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				nint intPtr2 = intPtr;
 				// A zero return, meaning no matching item, becomes null for the caller.
@@ -228,7 +228,7 @@ public partial class VirtualisedList : VisualElement
 				*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(list);
 				// This is a static method, so the instance pointer is zero and no controller is
 				// needed.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindItemContent_Private_Static_VisualElement_VisualElement_VirtualisedList_0, IntPtr.Zero, ptr, ref result);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindItemContent_Private_Static_VisualElement_VisualElement_VirtualisedList_0, IntPtr.Zero, ptr, out result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				nint intPtr2 = intPtr;
 				// A zero return becomes null.
@@ -242,7 +242,7 @@ public partial class VirtualisedList : VisualElement
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr result = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearFocus_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearFocus_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 
@@ -252,7 +252,7 @@ public partial class VirtualisedList : VisualElement
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr result = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsOutOfSyncWithSource_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsOutOfSyncWithSource_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// The result comes back boxed and is read only after the exception check, since a
 			// failed call leaves no boxed value.
@@ -268,7 +268,7 @@ public partial class VirtualisedList : VisualElement
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(element);
 			// This is a static call with a zero instance pointer, and it passes the element as its
 			// only argument.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_VisualElement_0, IntPtr.Zero, ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_VisualElement_0, IntPtr.Zero, ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 

@@ -35,7 +35,7 @@ public class ContextIDInfo : IdentifierInfo<ContextID>
         nint exc = default;
         // Resolves the override on the object's actual native class, so a subclass implementation
         // is the one that runs.
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetID_Public_Virtual_ContextID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetID_Public_Virtual_ContextID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed result is unboxed and copied; ContextID must keep the same layout as its
         // native counterpart.

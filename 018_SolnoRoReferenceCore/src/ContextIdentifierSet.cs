@@ -29,7 +29,7 @@ public class ContextIdentifierSet : IdentifierSet<ContextIdentifierSet, ContextI
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ContextIdentifierSet>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out intPtr);
 		// il2cpp_runtime_invoke only stores a native exception in intPtr, so this call is what
 		// turns it into a thrown managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -37,7 +37,7 @@ namespace SolnoRo.Reference.Core
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr value = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+                IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 // A uint result comes back boxed and is unboxed to read the value.
                 return *(uint*)(IL2CPP.il2cpp_object_unbox(value2));
@@ -50,7 +50,7 @@ namespace SolnoRo.Reference.Core
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetIdentifierSet_Public_Abstract_Virtual_New_IIdentifierSet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetIdentifierSet_Public_Abstract_Virtual_New_IIdentifierSet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             IntPtr value3 = value2;
             // A zero pointer is returned as null. Otherwise the object pool supplies the wrapper,

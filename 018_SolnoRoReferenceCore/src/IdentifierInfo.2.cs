@@ -35,7 +35,7 @@ public class IdentifierInfo<TIdentifier> : IdentifierInfo
         nint exc = default;
         // Virtual lookup picks the subclass override, since the base method is abstract on the
         // native side.
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetID_Public_Abstract_Virtual_New_TIdentifier_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetID_Public_Abstract_Virtual_New_TIdentifier_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // PointerToValueGeneric handles both value and reference type arguments, unlike the direct
         // unbox used by the concrete subclasses.

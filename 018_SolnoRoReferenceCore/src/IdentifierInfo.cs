@@ -48,7 +48,7 @@ public class IdentifierInfo : Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
             // ID is not virtual, so the method handle is invoked directly with no virtual lookup.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ID_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ID_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A uint comes back boxed; unboxing gives a pointer to its four bytes.
             return *(uint*)IL2CPP.il2cpp_object_unbox(result);
@@ -63,7 +63,7 @@ public class IdentifierInfo : Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Converts the native string to a managed one; a null native string comes back as
             // null.
@@ -79,7 +79,7 @@ public class IdentifierInfo : Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(result);
         }

@@ -112,7 +112,7 @@ public class IdentifierSet<TDerived, TIdentifier, TIdentifierInfo> : Il2CppSyste
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_TDerived_0, (IntPtr)0, (void**)null, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_TDerived_0, (IntPtr)0, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.PointerToValueGeneric<TDerived>(obj, false, true);
 		}
@@ -133,7 +133,7 @@ public class IdentifierSet<TDerived, TIdentifier, TIdentifierInfo> : Il2CppSyste
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* arg = stackalloc IntPtr[1];
 		*arg = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)name));
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetID_Public_TIdentifier_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetID_Public_TIdentifier_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.PointerToValueGeneric<TIdentifier>(obj, false, true);
 	}
@@ -150,7 +150,7 @@ public class IdentifierSet<TDerived, TIdentifier, TIdentifierInfo> : Il2CppSyste
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* arg = stackalloc IntPtr[1];
 		*arg = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)name));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasID_Public_Virtual_Final_New_Boolean_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasID_Public_Virtual_Final_New_Boolean_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -167,7 +167,7 @@ public class IdentifierSet<TDerived, TIdentifier, TIdentifierInfo> : Il2CppSyste
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* arg = stackalloc IntPtr[1];
 		*arg = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)name));
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInfo_Public_TIdentifierInfo_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInfo_Public_TIdentifierInfo_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.PointerToValueGeneric<TIdentifierInfo>(obj, false, true);
 	}
@@ -185,7 +185,7 @@ public class IdentifierSet<TDerived, TIdentifier, TIdentifierInfo> : Il2CppSyste
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* arg = stackalloc IntPtr[1];
 		*arg = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)span));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HashName_Private_UInt64_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HashName_Private_UInt64_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -201,7 +201,7 @@ public class IdentifierSet<TDerived, TIdentifier, TIdentifierInfo> : Il2CppSyste
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -90,7 +90,7 @@ namespace SolnoRo.Reference.Core
                 IntPtr* intPtr = null;
                 // A static method takes no instance, so IntPtr.Zero is passed as the target and no
                 // arguments are given.
-                IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Invalid_Public_Static_get_PropertyID_0, IntPtr.Zero, (void**)intPtr, ref value);
+                IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Invalid_Public_Static_get_PropertyID_0, IntPtr.Zero, (void**)intPtr, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 // The struct comes back boxed. The unboxed data is copied into a managed
                 // PropertyID.

@@ -34,7 +34,7 @@ public class PropertyIDInfo : IdentifierInfo<PropertyID>
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
         // Virtual dispatch through the object's native class lets a further override run.
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetID_Public_Virtual_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetID_Public_Virtual_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // PropertyID is copied out of the unboxed result, so its managed layout must match the
         // native one.

@@ -29,7 +29,7 @@ public class PropertyIdentifierSet : IdentifierSet<PropertyIdentifierSet, Proper
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PropertyIdentifierSet>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out intPtr);
 		// Required after the invoke, because il2cpp_runtime_invoke reports a native exception
 		// through intPtr instead of throwing.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -74,7 +74,7 @@ public struct ReferenceID
         {
             nint exc = default;
             // Static getter, so no instance pointer is passed and the argument array is null.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Invalid_Public_Static_get_ReferenceID_0, 0, null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Invalid_Public_Static_get_ReferenceID_0, 0, null, out exc);
             // Turns a native exception reported through exc into a managed throw before the result
             // is touched.
             Il2CppException.RaiseExceptionIfNecessary(exc);

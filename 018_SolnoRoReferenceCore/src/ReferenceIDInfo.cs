@@ -90,7 +90,7 @@ namespace SolnoRo.Reference.Core
                 IntPtr intPtr = default(IntPtr);
                 // The getter takes no parameters, so a null argument array is passed.
                 System.IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReferenceIDInfo.NativeMethodInfoPtr_get_GetInstanceFunc_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReferenceIDInfo.NativeMethodInfoPtr_get_GetInstanceFunc_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 // Native exceptions arrive through the out pointer rather than as managed throws.
                 // This check rethrows them on the managed side and must run before the result is
                 // used.
@@ -116,7 +116,7 @@ namespace SolnoRo.Reference.Core
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 System.IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReferenceIDInfo.NativeMethodInfoPtr_get_AcceptsPropertyFunc_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReferenceIDInfo.NativeMethodInfoPtr_get_AcceptsPropertyFunc_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -136,7 +136,7 @@ namespace SolnoRo.Reference.Core
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 System.IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReferenceIDInfo.NativeMethodInfoPtr_get_GetPropertyTypeFunc_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReferenceIDInfo.NativeMethodInfoPtr_get_GetPropertyTypeFunc_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -155,7 +155,7 @@ namespace SolnoRo.Reference.Core
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 System.IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReferenceIDInfo.NativeMethodInfoPtr_get_GetPropertiesFunc_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReferenceIDInfo.NativeMethodInfoPtr_get_GetPropertiesFunc_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -173,7 +173,7 @@ namespace SolnoRo.Reference.Core
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 System.IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReferenceIDInfo.NativeMethodInfoPtr_get_GetContextsFunc_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReferenceIDInfo.NativeMethodInfoPtr_get_GetContextsFunc_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -194,7 +194,7 @@ namespace SolnoRo.Reference.Core
             // GetID is the only call here resolved through il2cpp_object_get_virtual_method on the
             // actual instance. That way a native subclass override runs. Calling the stored method
             // pointer directly would always run this class's own implementation.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReferenceIDInfo.NativeMethodInfoPtr_GetID_Public_Virtual_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReferenceIDInfo.NativeMethodInfoPtr_GetID_Public_Virtual_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -209,7 +209,7 @@ namespace SolnoRo.Reference.Core
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             System.IntPtr* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReferenceIDInfo.NativeMethodInfoPtr_GetInstance_Public_IDataReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReferenceIDInfo.NativeMethodInfoPtr_GetInstance_Public_IDataReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             IDataReference result;
@@ -243,7 +243,7 @@ namespace SolnoRo.Reference.Core
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
             // The method returns void, so the boxed result is ignored. Only the exception pointer
             // matters.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReferenceIDInfo.NativeMethodInfoPtr_GetProperties_Public_Void_List_1_PropertyID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReferenceIDInfo.NativeMethodInfoPtr_GetProperties_Public_Void_List_1_PropertyID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             // Results come back by the native method filling the caller's list. Nothing is
             // returned.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

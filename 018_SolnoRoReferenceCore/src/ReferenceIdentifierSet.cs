@@ -32,7 +32,7 @@ public class ReferenceIdentifierSet : IdentifierSet<ReferenceIdentifierSet, Refe
 		// non-zero exc becomes a managed exception.
 		IntPtr exc = (IntPtr)0;
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -28,7 +28,7 @@ namespace SolnoRo.Reference.Core
 				IntPtr intPtr = IntPtr.Zero;
 				// A value type's methods take a pointer to its unboxed data, not the boxed object,
 				// so the instance argument is unboxed first.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr_get_Kind_Public_get_Kind_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr_get_Kind_Public_get_Kind_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
 				// The native call hands back any exception through intPtr. A non-zero value is
 				// rethrown here as a managed exception, so the unboxed result below is only read
 				// after a call that succeeded.
@@ -48,7 +48,7 @@ namespace SolnoRo.Reference.Core
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr_get_Reference_Public_get_ReferenceID_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr_get_Reference_Public_get_ReferenceID_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(ReferenceID*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 			}
@@ -62,7 +62,7 @@ namespace SolnoRo.Reference.Core
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr_get_Type_Public_get_Type_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr_get_Type_Public_get_Type_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A zero pointer means a null native Type and maps to null. Any other pointer goes
 				// through the object pool to get its managed wrapper.
@@ -76,7 +76,7 @@ namespace SolnoRo.Reference.Core
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr_set_Type_Public_set_Void_Type_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr_set_Type_Public_set_Void_Type_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -88,7 +88,7 @@ namespace SolnoRo.Reference.Core
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(type);
-			IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr__ctor_Public_Void_Type_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr__ctor_Public_Void_Type_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -100,7 +100,7 @@ namespace SolnoRo.Reference.Core
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr_Equals_Public_Boolean_BindingKind_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr_Equals_Public_Boolean_BindingKind_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -113,7 +113,7 @@ namespace SolnoRo.Reference.Core
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -124,7 +124,7 @@ namespace SolnoRo.Reference.Core
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -140,7 +140,7 @@ namespace SolnoRo.Reference.Core
 			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(right));
 			// This is a static operator, so the instance pointer is zero and both operands go in
 			// the argument array in order: left, then right. A null operand throws.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_BindingKind_BindingKind_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindingKind.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_BindingKind_BindingKind_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -301,7 +301,7 @@ namespace SolnoRo.Reference.Core
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(message);
 			// Static method, so the instance pointer is zero.
-			IL2CPP.il2cpp_runtime_invoke(Diagnostics.NativeMethodInfoPtr_Error_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Diagnostics.NativeMethodInfoPtr_Error_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -312,7 +312,7 @@ namespace SolnoRo.Reference.Core
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(message));
-			IL2CPP.il2cpp_runtime_invoke(Diagnostics.NativeMethodInfoPtr_Error_Public_Static_Void_ReadOnlySpan_1_Char_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Diagnostics.NativeMethodInfoPtr_Error_Public_Static_Void_ReadOnlySpan_1_Char_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -323,7 +323,7 @@ namespace SolnoRo.Reference.Core
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(listener);
-			IL2CPP.il2cpp_runtime_invoke(Diagnostics.NativeMethodInfoPtr_RegisterListener_Public_Static_Void_IListener_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Diagnostics.NativeMethodInfoPtr_RegisterListener_Public_Static_Void_IListener_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

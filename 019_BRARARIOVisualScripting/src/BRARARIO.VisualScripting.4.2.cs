@@ -267,7 +267,7 @@ namespace BRARARIO.VisualScripting
                     // No arguments are passed, so the argument array is null. The runtime fills
                     // __exc with any native exception instead of letting it unwind through managed
                     // frames.
-                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, __0, (void**) null, ref __exc);
+                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, __0, (void**) null, out __exc);
                     // This must run before __result is used. If the native call threw, the result
                     // is not a valid value, and this line rethrows the native exception as a
                     // managed one.
@@ -292,7 +292,7 @@ namespace BRARARIO.VisualScripting
                 {
                     var __0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exc = IntPtr.Zero;
-                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, __0, (void**) null, ref __exc);
+                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, __0, (void**) null, out __exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
                     // The wrapper comes from the object pool keyed on the native pointer. It is
                     // typed as the interface, not as a concrete socket class.
@@ -314,7 +314,7 @@ namespace BRARARIO.VisualScripting
                 {
                     var __0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exc = IntPtr.Zero;
-                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, __0, (void**) null, ref __exc);
+                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, __0, (void**) null, out __exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
                     return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BRARARIO.VisualScripting.IInputDelegateSocket>(__result);
                 }
@@ -333,7 +333,7 @@ namespace BRARARIO.VisualScripting
                 {
                     var __0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exc = IntPtr.Zero;
-                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, __0, (void**) null, ref __exc);
+                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, __0, (void**) null, out __exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
                     return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputExecSocket>>(__result);
                 }
@@ -349,7 +349,7 @@ namespace BRARARIO.VisualScripting
                 {
                     var __0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exc = IntPtr.Zero;
-                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, __0, (void**) null, ref __exc);
+                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, __0, (void**) null, out __exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
                     return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputAsyncExecSocket>>(__result);
                 }
@@ -364,7 +364,7 @@ namespace BRARARIO.VisualScripting
                 {
                     var __0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exc = IntPtr.Zero;
-                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, __0, (void**) null, ref __exc);
+                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, __0, (void**) null, out __exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
                     return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDelegateSocket>>(__result);
                 }
@@ -379,7 +379,7 @@ namespace BRARARIO.VisualScripting
                 {
                     var __0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exc = IntPtr.Zero;
-                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, __0, (void**) null, ref __exc);
+                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, __0, (void**) null, out __exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
                     return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IInputDataSocket>>(__result);
                 }
@@ -395,7 +395,7 @@ namespace BRARARIO.VisualScripting
                 {
                     var __0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exc = IntPtr.Zero;
-                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, __0, (void**) null, ref __exc);
+                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, __0, (void**) null, out __exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
                     return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDataSocket>>(__result);
                 }
@@ -416,7 +416,7 @@ namespace BRARARIO.VisualScripting
                 IntPtr __exc = IntPtr.Zero;
                 // If the native constructor throws, the exception is rethrown here. The wrapper is
                 // already bound to the allocated object by then.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __0, (void**) null, ref __exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __0, (void**) null, out __exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
         }
@@ -432,7 +432,7 @@ namespace BRARARIO.VisualScripting
             {
                 var __0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exc = IntPtr.Zero;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, __0, (void**) null, ref __exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, __0, (void**) null, out __exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
         }
@@ -448,7 +448,7 @@ namespace BRARARIO.VisualScripting
             {
                 var __0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exc = IntPtr.Zero;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, __0, (void**) null, ref __exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, __0, (void**) null, out __exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
         }
@@ -464,7 +464,7 @@ namespace BRARARIO.VisualScripting
             {
                 var __0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exc = IntPtr.Zero;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, __0, (void**) null, ref __exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, __0, (void**) null, out __exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
         }
@@ -480,7 +480,7 @@ namespace BRARARIO.VisualScripting
             {
                 var __0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exc = IntPtr.Zero;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, __0, (void**) null, ref __exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, __0, (void**) null, out __exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
         }
@@ -504,7 +504,7 @@ namespace BRARARIO.VisualScripting
                 IntPtr __exc = IntPtr.Zero;
                 // The native method may write outputs into the context or into this node's
                 // sockets. Nothing is returned here.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, __0, (void**) __args, ref __exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, __0, (void**) __args, out __exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
         }

@@ -174,7 +174,7 @@ public sealed class GeneralVisualFunction_CalculatePercentBetweenValuesAndDiffer
             // managed code. RaiseExceptionIfNecessary turns a non-zero value into a managed
             // exception, so the result must not be used before that check.
             IntPtr exc = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, ptr, (void**)null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, ptr, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native string is converted to a managed string, and a null native string gives
             // null.
@@ -190,7 +190,7 @@ public sealed class GeneralVisualFunction_CalculatePercentBetweenValuesAndDiffer
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, ptr, (void**)null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, ptr, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero result from the native getter maps to null rather than to a wrapper, so
             // callers of these socket and list accessors must handle null.
@@ -206,7 +206,7 @@ public sealed class GeneralVisualFunction_CalculatePercentBetweenValuesAndDiffer
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, ptr, (void**)null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, ptr, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IInputDelegateSocket>(result);
         }
@@ -219,7 +219,7 @@ public sealed class GeneralVisualFunction_CalculatePercentBetweenValuesAndDiffer
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, ptr, (void**)null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, ptr, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IReadOnlyList<IOutputExecSocket>>(result);
         }
@@ -233,7 +233,7 @@ public sealed class GeneralVisualFunction_CalculatePercentBetweenValuesAndDiffer
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, ptr, (void**)null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, ptr, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IReadOnlyList<IOutputAsyncExecSocket>>(result);
         }
@@ -247,7 +247,7 @@ public sealed class GeneralVisualFunction_CalculatePercentBetweenValuesAndDiffer
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, ptr, (void**)null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, ptr, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IReadOnlyList<IOutputDelegateSocket>>(result);
         }
@@ -260,7 +260,7 @@ public sealed class GeneralVisualFunction_CalculatePercentBetweenValuesAndDiffer
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, ptr, (void**)null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, ptr, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IReadOnlyList<IInputDataSocket>>(result);
         }
@@ -274,7 +274,7 @@ public sealed class GeneralVisualFunction_CalculatePercentBetweenValuesAndDiffer
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, ptr, (void**)null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, ptr, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IReadOnlyList<IOutputDataSocket>>(result);
         }
@@ -413,7 +413,7 @@ public sealed class GeneralVisualFunction_CalculatePercentBetweenValuesAndDiffer
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GeneralVisualFunction_CalculatePercentBetweenValuesAndDifference_int_int_int_int_bool>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -427,7 +427,7 @@ public sealed class GeneralVisualFunction_CalculatePercentBetweenValuesAndDiffer
     {
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, ptr, (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, ptr, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -442,7 +442,7 @@ public sealed class GeneralVisualFunction_CalculatePercentBetweenValuesAndDiffer
     {
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, ptr, (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, ptr, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -452,7 +452,7 @@ public sealed class GeneralVisualFunction_CalculatePercentBetweenValuesAndDiffer
     {
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, ptr, (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, ptr, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -466,7 +466,7 @@ public sealed class GeneralVisualFunction_CalculatePercentBetweenValuesAndDiffer
     {
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, ptr, (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, ptr, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -486,7 +486,7 @@ public sealed class GeneralVisualFunction_CalculatePercentBetweenValuesAndDiffer
         // on as a zero pointer and does not throw here.
         IntPtr* ptr2 = stackalloc IntPtr[1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(context);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, ptr, (void**)ptr2, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, ptr, (void**)ptr2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

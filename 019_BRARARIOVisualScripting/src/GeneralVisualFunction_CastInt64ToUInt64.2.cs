@@ -31,7 +31,7 @@ namespace BRARARIO.VisualScripting
                 IntPtr val = default;
                 // The getter takes no arguments, so the argument array is null. The out slot
                 // receives a native exception pointer, or stays zero on success.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, ptr, null, ref val);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, ptr, null, out val);
                 // Must run before the result is used, because the return value is not meaningful
                 // when the native call threw.
                 Il2CppException.RaiseExceptionIfNecessary(val);
@@ -49,7 +49,7 @@ namespace BRARARIO.VisualScripting
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr val = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, ptr, null, ref val);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, ptr, null, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 IntPtr intPtr2 = intPtr;
                 IInputExecSocket inputExecSocket;
@@ -76,7 +76,7 @@ namespace BRARARIO.VisualScripting
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr val = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, ptr, null, ref val);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, ptr, null, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 IntPtr intPtr2 = intPtr;
                 IInputDelegateSocket inputDelegateSocket;
@@ -104,7 +104,7 @@ namespace BRARARIO.VisualScripting
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr val = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, ptr, null, ref val);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, ptr, null, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket> readOnlyList;
@@ -129,7 +129,7 @@ namespace BRARARIO.VisualScripting
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr val = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, ptr, null, ref val);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, ptr, null, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket> readOnlyList;
@@ -153,7 +153,7 @@ namespace BRARARIO.VisualScripting
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr val = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, ptr, null, ref val);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, ptr, null, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket> readOnlyList;
@@ -177,7 +177,7 @@ namespace BRARARIO.VisualScripting
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr val = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, ptr, null, ref val);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, ptr, null, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket> readOnlyList;
@@ -202,7 +202,7 @@ namespace BRARARIO.VisualScripting
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr val = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, ptr, null, ref val);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, ptr, null, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket> readOnlyList;
@@ -232,7 +232,7 @@ namespace BRARARIO.VisualScripting
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr val = default;
             // Constructor arguments are null because the native constructor takes no parameters.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, out val);
             // If the native constructor throws, the exception surfaces here and the wrapper is
             // left bound to an object whose construction did not finish.
             Il2CppException.RaiseExceptionIfNecessary(val);
@@ -246,7 +246,7 @@ namespace BRARARIO.VisualScripting
             IntPtr val = default;
             // The native method is protected; it is reachable from here only through this
             // method-info pointer.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, ptr, null, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, ptr, null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -258,7 +258,7 @@ namespace BRARARIO.VisualScripting
             IntPtr val = default;
             // This forwards to a private native method, so its behaviour comes entirely from
             // native code.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, ptr, null, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, ptr, null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -268,7 +268,7 @@ namespace BRARARIO.VisualScripting
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr val = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, ptr, null, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, ptr, null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -280,7 +280,7 @@ namespace BRARARIO.VisualScripting
             IntPtr val = default;
             // Takes no arguments and returns nothing. Its only observable effect is whatever it
             // changes on the native object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, ptr, null, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, ptr, null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -296,7 +296,7 @@ namespace BRARARIO.VisualScripting
             IntPtr val = default;
             // The native side receives the same blackboard object, so any values it writes to the
             // context can be seen through the caller's wrapper afterwards.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, ptr, (void**)ptr2, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, ptr, (void**)ptr2, out val);
             // A native exception comes back through the out slot rather than as a managed throw.
             // This call rethrows it on the managed side, so it has to run before anything depends
             // on the call having succeeded.

@@ -114,7 +114,7 @@ public sealed class GeneralVisualFunction_ResourceExists : Node
             IntPtr val = IntPtr.Zero;
             // Invokes the native getter with no arguments. Because it goes through the runtime,
             // the native class's own implementation decides the name.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
             // The runtime reports native exceptions through the out value rather than by throwing.
             // This turns a non-zero value into a managed exception before the return value is
             // used.
@@ -152,7 +152,7 @@ public sealed class GeneralVisualFunction_ResourceExists : Node
             IntPtr val = IntPtr.Zero;
             // This reads through the native getter, not the m_execInExecInput field, so it returns
             // whatever the native implementation chooses to expose.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr2 = intPtr;
             IInputExecSocket result;
@@ -203,7 +203,7 @@ public sealed class GeneralVisualFunction_ResourceExists : Node
             IntPtr val = IntPtr.Zero;
             // The native getter decides which delegate input socket the node exposes. A zero
             // result is returned as null.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr2 = intPtr;
             IInputDelegateSocket result;
@@ -251,7 +251,7 @@ public sealed class GeneralVisualFunction_ResourceExists : Node
             IntPtr val = IntPtr.Zero;
             // This reads through the native getter, not the m_outputExecutes field, so any
             // filtering or wrapping done natively applies here.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr2 = intPtr;
             Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket> result;
@@ -299,7 +299,7 @@ public sealed class GeneralVisualFunction_ResourceExists : Node
             IntPtr val = IntPtr.Zero;
             // This reads through the native getter rather than m_asyncExecutes. A zero result
             // comes back as null, not as an empty list.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr2 = intPtr;
             Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket> result;
@@ -344,7 +344,7 @@ public sealed class GeneralVisualFunction_ResourceExists : Node
             IntPtr val = IntPtr.Zero;
             // This reads through the native getter rather than m_outputDelegates. A zero result
             // comes back as null, not as an empty list.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr2 = intPtr;
             Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket> result;
@@ -389,7 +389,7 @@ public sealed class GeneralVisualFunction_ResourceExists : Node
             IntPtr val = IntPtr.Zero;
             // This reads through the native getter rather than m_dataInputs. A zero result comes
             // back as null, not as an empty list.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr2 = intPtr;
             Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket> result;
@@ -433,7 +433,7 @@ public sealed class GeneralVisualFunction_ResourceExists : Node
             IntPtr val = IntPtr.Zero;
             // This reads through the native getter rather than m_dataOutputs. A zero result comes
             // back as null, not as an empty list.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr2 = intPtr;
             Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket> result;
@@ -524,7 +524,7 @@ public sealed class GeneralVisualFunction_ResourceExists : Node
         // Runs the native parameterless constructor on the freshly allocated object. The native
         // allocation step alone does not run it, so skipping this call leaves the node's native
         // fields unset.
-        IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+        IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
     
@@ -536,7 +536,7 @@ public sealed class GeneralVisualFunction_ResourceExists : Node
         IntPtr val = IntPtr.Zero;
         // Forwards to the native override of Setup with no arguments. Native exceptions are
         // rethrown as managed ones.
-        IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+        IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
     
@@ -548,7 +548,7 @@ public sealed class GeneralVisualFunction_ResourceExists : Node
         // relies on is not enforced by this wrapper.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr val = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_ValidateSockets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+        IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_ValidateSockets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
     
@@ -560,7 +560,7 @@ public sealed class GeneralVisualFunction_ResourceExists : Node
         // sequence the native class uses it in.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr val = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+        IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
     
@@ -572,7 +572,7 @@ public sealed class GeneralVisualFunction_ResourceExists : Node
         // native side are rethrown.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr val = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+        IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
     
@@ -588,7 +588,7 @@ public sealed class GeneralVisualFunction_ResourceExists : Node
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)context);
         // The node's actual work, the resource check and writing its boolean output, takes place
         // in native code. This call only passes the context across.
-        IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+        IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_ResourceExists.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
         // A native exception raised during execution is rethrown here as a managed exception, so
         // the caller sees the failure instead of a silent return.
         Il2CppException.RaiseExceptionIfNecessary(val);

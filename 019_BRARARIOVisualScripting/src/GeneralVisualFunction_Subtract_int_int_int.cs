@@ -102,7 +102,7 @@ namespace BRARARIO.VisualScripting
                 void** intPtr3 = (void**)(void*)(IntPtr)0;
                 // Parameterless call, so the argument pointer is zero. intPtr2 receives the native
                 // exception object if the getter throws.
-                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, intPtr, intPtr3, ref intPtr2);
+                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, intPtr, intPtr3, out intPtr2);
                 // Must run before the result is used, because after a native exception the
                 // returned pointer carries no usable string.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -120,7 +120,7 @@ namespace BRARARIO.VisualScripting
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = (IntPtr)0;
                 void** intPtr3 = (void**)(void*)(IntPtr)0;
-                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, intPtr, intPtr3, ref intPtr2);
+                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, intPtr, intPtr3, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 IntPtr intPtr5 = intPtr4;
                 IInputExecSocket result;
@@ -147,7 +147,7 @@ namespace BRARARIO.VisualScripting
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = (IntPtr)0;
                 void** intPtr3 = (void**)(void*)(IntPtr)0;
-                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, intPtr, intPtr3, ref intPtr2);
+                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, intPtr, intPtr3, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 IntPtr intPtr5 = intPtr4;
                 IInputDelegateSocket result;
@@ -241,7 +241,7 @@ namespace BRARARIO.VisualScripting
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = (IntPtr)0;
                 void** intPtr3 = (void**)(void*)(IntPtr)0;
-                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, intPtr, intPtr3, ref intPtr2);
+                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, intPtr, intPtr3, out intPtr2);
                 // Raised before the result is checked, so a native failure never returns as null.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 IntPtr intPtr5 = intPtr4;
@@ -269,7 +269,7 @@ namespace BRARARIO.VisualScripting
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = (IntPtr)0;
                 void** intPtr3 = (void**)(void*)(IntPtr)0;
-                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, intPtr, intPtr3, ref intPtr2);
+                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, intPtr, intPtr3, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 IntPtr intPtr5 = intPtr4;
                 Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket> result;
@@ -296,7 +296,7 @@ namespace BRARARIO.VisualScripting
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = (IntPtr)0;
                 void** intPtr3 = (void**)(void*)(IntPtr)0;
-                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, intPtr, intPtr3, ref intPtr2);
+                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, intPtr, intPtr3, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 IntPtr intPtr5 = intPtr4;
                 Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket> result;
@@ -367,7 +367,7 @@ namespace BRARARIO.VisualScripting
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = (IntPtr)0;
                 void** intPtr3 = (void**)(void*)(IntPtr)0;
-                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, intPtr, intPtr3, ref intPtr2);
+                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, intPtr, intPtr3, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 IntPtr intPtr5 = intPtr4;
                 Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket> result;
@@ -396,7 +396,7 @@ namespace BRARARIO.VisualScripting
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = (IntPtr)0;
                 void** intPtr3 = (void**)(void*)(IntPtr)0;
-                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, intPtr, intPtr3, ref intPtr2);
+                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, intPtr, intPtr3, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 IntPtr intPtr5 = intPtr4;
                 Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket> result;
@@ -423,7 +423,7 @@ namespace BRARARIO.VisualScripting
         {
             IntPtr intPtr = (IntPtr)0;
             void** intPtr2 = (void**)(void*)(IntPtr)0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -438,7 +438,7 @@ namespace BRARARIO.VisualScripting
         {
             IntPtr intPtr = (IntPtr)0;
             void** intPtr2 = (void**)(void*)(IntPtr)0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
             // A native failure during setup is raised here, before the caller goes on with a node
             // that may be partly set up.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -450,7 +450,7 @@ namespace BRARARIO.VisualScripting
         {
             IntPtr intPtr = (IntPtr)0;
             void** intPtr2 = (void**)(void*)(IntPtr)0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -460,7 +460,7 @@ namespace BRARARIO.VisualScripting
         {
             IntPtr intPtr = (IntPtr)0;
             void** intPtr2 = (void**)(void*)(IntPtr)0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -470,7 +470,7 @@ namespace BRARARIO.VisualScripting
         {
             IntPtr intPtr = (IntPtr)0;
             void** intPtr2 = (void**)(void*)(IntPtr)0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -485,7 +485,7 @@ namespace BRARARIO.VisualScripting
             // pointer.
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             // Checked straight after the call, so a failure inside the native method is raised
             // here as a managed exception instead of passing unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

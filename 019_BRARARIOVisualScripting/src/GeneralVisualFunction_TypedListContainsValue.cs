@@ -49,7 +49,7 @@ public sealed class GeneralVisualFunction_TypedListContainsValue : Node
             IntPtr exc = default(IntPtr);
             // The native getter takes no arguments, so a null argument array is passed.
             IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
             // Native exceptions come back through exc rather than being thrown. Without this call
             // a failed invocation would go unnoticed and its return value would be used as if
             // valid.
@@ -71,7 +71,7 @@ public sealed class GeneralVisualFunction_TypedListContainsValue : Node
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             // Only non-zero pointers go to the pool, which hands back a wrapper for that native
@@ -95,7 +95,7 @@ public sealed class GeneralVisualFunction_TypedListContainsValue : Node
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             if (!(intPtr == IntPtr.Zero))
@@ -117,7 +117,7 @@ public sealed class GeneralVisualFunction_TypedListContainsValue : Node
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             if (!(intPtr == IntPtr.Zero))
@@ -139,7 +139,7 @@ public sealed class GeneralVisualFunction_TypedListContainsValue : Node
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             if (!(intPtr == IntPtr.Zero))
@@ -161,7 +161,7 @@ public sealed class GeneralVisualFunction_TypedListContainsValue : Node
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             if (!(intPtr == IntPtr.Zero))
@@ -182,7 +182,7 @@ public sealed class GeneralVisualFunction_TypedListContainsValue : Node
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             if (!(intPtr == IntPtr.Zero))
@@ -205,7 +205,7 @@ public sealed class GeneralVisualFunction_TypedListContainsValue : Node
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             if (!(intPtr == IntPtr.Zero))
@@ -227,7 +227,7 @@ public sealed class GeneralVisualFunction_TypedListContainsValue : Node
     {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>
@@ -240,7 +240,7 @@ public sealed class GeneralVisualFunction_TypedListContainsValue : Node
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>
@@ -254,7 +254,7 @@ public sealed class GeneralVisualFunction_TypedListContainsValue : Node
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_ValidateSockets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_ValidateSockets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>
@@ -268,7 +268,7 @@ public sealed class GeneralVisualFunction_TypedListContainsValue : Node
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>
@@ -282,7 +282,7 @@ public sealed class GeneralVisualFunction_TypedListContainsValue : Node
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>
@@ -299,7 +299,7 @@ public sealed class GeneralVisualFunction_TypedListContainsValue : Node
         // only for the length of this call.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)context);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GeneralVisualFunction_TypedListContainsValue.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>

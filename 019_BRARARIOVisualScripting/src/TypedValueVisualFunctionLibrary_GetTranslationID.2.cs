@@ -82,7 +82,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTranslationID : Node
 			IntPtr val2 = NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
 			// This slot starts at zero and receives a native exception object if the call throws.
 			IntPtr val3 = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(val2, val, null, ref val3);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(val2, val, null, out val3);
 			// Rethrow any native exception as a managed one before the return value is used,
 			// because the value is not meaningful after a throw.
 			Il2CppException.RaiseExceptionIfNecessary(val3);
@@ -157,7 +157,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTranslationID : Node
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val2 = NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0;
 			IntPtr val3 = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(val2, val, null, ref val3);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(val2, val, null, out val3);
 			Il2CppException.RaiseExceptionIfNecessary(val3);
 			// A zero result from the native getter becomes null, so callers must handle a node
 			// with no input exec socket.
@@ -174,7 +174,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTranslationID : Node
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val2 = NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0;
 			IntPtr val3 = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(val2, val, null, ref val3);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(val2, val, null, out val3);
 			Il2CppException.RaiseExceptionIfNecessary(val3);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IInputDelegateSocket>(intPtr);
 		}
@@ -188,7 +188,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTranslationID : Node
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val2 = NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0;
 			IntPtr val3 = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(val2, val, null, ref val3);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(val2, val, null, out val3);
 			Il2CppException.RaiseExceptionIfNecessary(val3);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket>>(intPtr);
 		}
@@ -203,7 +203,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTranslationID : Node
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val2 = NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0;
 			IntPtr val3 = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(val2, val, null, ref val3);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(val2, val, null, out val3);
 			Il2CppException.RaiseExceptionIfNecessary(val3);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket>>(intPtr);
 		}
@@ -217,7 +217,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTranslationID : Node
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val2 = NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0;
 			IntPtr val3 = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(val2, val, null, ref val3);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(val2, val, null, out val3);
 			Il2CppException.RaiseExceptionIfNecessary(val3);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket>>(intPtr);
 		}
@@ -254,7 +254,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTranslationID : Node
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val2 = NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0;
 			IntPtr val3 = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(val2, val, null, ref val3);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(val2, val, null, out val3);
 			Il2CppException.RaiseExceptionIfNecessary(val3);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket>>(intPtr);
 		}
@@ -288,7 +288,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTranslationID : Node
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val2 = NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0;
 			IntPtr val3 = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(val2, val, null, ref val3);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(val2, val, null, out val3);
 			Il2CppException.RaiseExceptionIfNecessary(val3);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket>>(intPtr);
 		}
@@ -389,7 +389,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTranslationID : Node
 		IntPtr intPtr = NativeMethodInfoPtr__ctor_Public_Void_0;
 		IntPtr val2 = IntPtr.Zero;
 		// No arguments are passed, matching the parameterless native constructor.
-		IL2CPP.il2cpp_runtime_invoke(intPtr, val, null, ref val2);
+		IL2CPP.il2cpp_runtime_invoke(intPtr, val, null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -403,7 +403,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTranslationID : Node
 		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0;
 		IntPtr val2 = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(intPtr, val, null, ref val2);
+		IL2CPP.il2cpp_runtime_invoke(intPtr, val, null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -418,7 +418,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTranslationID : Node
 		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = NativeMethodInfoPtr_ValidateSockets_Private_Void_0;
 		IntPtr val2 = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(intPtr, val, null, ref val2);
+		IL2CPP.il2cpp_runtime_invoke(intPtr, val, null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -429,7 +429,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTranslationID : Node
 		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0;
 		IntPtr val2 = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(intPtr, val, null, ref val2);
+		IL2CPP.il2cpp_runtime_invoke(intPtr, val, null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -444,7 +444,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTranslationID : Node
 		IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0;
 		IntPtr val2 = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(intPtr, val, null, ref val2);
+		IL2CPP.il2cpp_runtime_invoke(intPtr, val, null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -465,7 +465,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTranslationID : Node
 		IntPtr intPtr = NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0;
 		IntPtr val2 = IntPtr.Zero;
 		// The argument block is on the stack, so it is valid only for the duration of this call.
-		IL2CPP.il2cpp_runtime_invoke(intPtr, val, (void**)argsPtr, ref val2);
+		IL2CPP.il2cpp_runtime_invoke(intPtr, val, (void**)argsPtr, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 

@@ -239,7 +239,7 @@ public sealed unsafe class TypedValueVisualFunctionLibrary_GetUint : Node
 			// success.
 			IntPtr exc = default(IntPtr);
 			// The method takes no arguments, so the argument array is null.
-			IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+			IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
 			// Rethrows a native exception as a managed one. This has to come before the return
 			// value is used, because the returned pointer means nothing when the call threw.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -259,7 +259,7 @@ public sealed unsafe class TypedValueVisualFunctionLibrary_GetUint : Node
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+			IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr resultPointer = returnedPointer;
 			IInputExecSocket result;
@@ -288,7 +288,7 @@ public sealed unsafe class TypedValueVisualFunctionLibrary_GetUint : Node
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+			IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr resultPointer = returnedPointer;
 			IInputDelegateSocket result;
@@ -314,7 +314,7 @@ public sealed unsafe class TypedValueVisualFunctionLibrary_GetUint : Node
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+			IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr resultPointer = returnedPointer;
 			Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket> result;
@@ -337,7 +337,7 @@ public sealed unsafe class TypedValueVisualFunctionLibrary_GetUint : Node
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+			IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr resultPointer = returnedPointer;
 			Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket> result;
@@ -359,7 +359,7 @@ public sealed unsafe class TypedValueVisualFunctionLibrary_GetUint : Node
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+			IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr resultPointer = returnedPointer;
 			Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket> result;
@@ -381,7 +381,7 @@ public sealed unsafe class TypedValueVisualFunctionLibrary_GetUint : Node
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+			IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr resultPointer = returnedPointer;
 			Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket> result;
@@ -404,7 +404,7 @@ public sealed unsafe class TypedValueVisualFunctionLibrary_GetUint : Node
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+			IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr resultPointer = returnedPointer;
 			Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket> result;
@@ -432,7 +432,7 @@ public sealed unsafe class TypedValueVisualFunctionLibrary_GetUint : Node
 		// The constructor's exception slot. A native failure surfaces as a managed exception out
 		// of `new`, after the native object has already been allocated.
 		IntPtr exc = default(IntPtr);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -444,7 +444,7 @@ public sealed unsafe class TypedValueVisualFunctionLibrary_GetUint : Node
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -457,7 +457,7 @@ public sealed unsafe class TypedValueVisualFunctionLibrary_GetUint : Node
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_ValidateSockets_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_ValidateSockets_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -470,7 +470,7 @@ public sealed unsafe class TypedValueVisualFunctionLibrary_GetUint : Node
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -483,7 +483,7 @@ public sealed unsafe class TypedValueVisualFunctionLibrary_GetUint : Node
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -503,7 +503,7 @@ public sealed unsafe class TypedValueVisualFunctionLibrary_GetUint : Node
 		*arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)context);
 		// A null context is passed on as a zero pointer, not rejected here. Whether that is
 		// allowed is up to native code.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arguments, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_GetUint.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arguments, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>

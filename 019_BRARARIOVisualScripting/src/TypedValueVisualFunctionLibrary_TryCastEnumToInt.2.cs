@@ -78,7 +78,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryCastEnumToInt : Node
 			// The native call reports exceptions through this out value, not through its return
 			// value. Zero means no exception was thrown.
 			global::System.IntPtr result = default(global::System.IntPtr);
-			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref result);
+			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out result);
 			// Must come before the return value is used. If the native side threw, its return
 			// value is not meaningful, and this line turns the native exception into a managed
 			// one.
@@ -101,7 +101,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryCastEnumToInt : Node
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref result);
+			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out result);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 			global::System.IntPtr intPtr2 = intPtr;
 			object obj;
@@ -129,7 +129,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryCastEnumToInt : Node
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref result);
+			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out result);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 			global::System.IntPtr intPtr2 = intPtr;
 			object obj;
@@ -157,7 +157,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryCastEnumToInt : Node
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref result);
+			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out result);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 			global::System.IntPtr intPtr2 = intPtr;
 			object obj;
@@ -181,7 +181,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryCastEnumToInt : Node
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref result);
+			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out result);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 			global::System.IntPtr intPtr2 = intPtr;
 			object obj;
@@ -205,7 +205,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryCastEnumToInt : Node
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref result);
+			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out result);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 			global::System.IntPtr intPtr2 = intPtr;
 			object obj;
@@ -228,7 +228,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryCastEnumToInt : Node
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref result);
+			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out result);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 			global::System.IntPtr intPtr2 = intPtr;
 			object obj;
@@ -252,7 +252,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryCastEnumToInt : Node
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref result);
+			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out result);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 			global::System.IntPtr intPtr2 = intPtr;
 			object obj;
@@ -281,7 +281,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryCastEnumToInt : Node
 		// constructor on the new object, without which the object exists but has never been
 		// initialized.
 		global::System.IntPtr result = default(global::System.IntPtr);
-		global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref result);
+		global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out result);
 		// Any exception thrown by the native constructor is raised here as a managed exception, so
 		// a caller never receives a half-built instance without being told.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
@@ -297,7 +297,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryCastEnumToInt : Node
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		global::System.IntPtr result = default(global::System.IntPtr);
-		global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref result);
+		global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out result);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
@@ -311,7 +311,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryCastEnumToInt : Node
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		global::System.IntPtr result = default(global::System.IntPtr);
-		global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_ValidateSockets_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref result);
+		global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_ValidateSockets_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out result);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
@@ -325,7 +325,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryCastEnumToInt : Node
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		global::System.IntPtr result = default(global::System.IntPtr);
-		global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref result);
+		global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out result);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
@@ -339,7 +339,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryCastEnumToInt : Node
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		global::System.IntPtr result = default(global::System.IntPtr);
-		global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref result);
+		global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out result);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
@@ -363,7 +363,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryCastEnumToInt : Node
 		// The argument array has exactly one entry, which matches the one parameter of the native
 		// method. Adding a parameter to the native method means growing this array and filling it
 		// in the same order.
-		global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref result);
+		global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryCastEnumToInt.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out result);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 

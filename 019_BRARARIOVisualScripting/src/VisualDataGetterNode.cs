@@ -119,7 +119,7 @@ public sealed class VisualDataGetterNode : Node
 			// The native getter takes no arguments, so a null argument array is passed.
 			var ptr = (void**)null;
 			var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Any exception raised in native code is left in intPtr. It is rethrown here as a
 			// managed exception, before the return value is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -139,7 +139,7 @@ public sealed class VisualDataGetterNode : Node
 			var ptr = (void**)null;
 			var num = IL2CPP.il2cpp_runtime_invoke(
 				NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			var intPtr2_ = num;
 			// A zero result maps to null. Otherwise the object pool supplies the wrapper for the
@@ -159,7 +159,7 @@ public sealed class VisualDataGetterNode : Node
 			var ptr = (void**)null;
 			var num = IL2CPP.il2cpp_runtime_invoke(
 				NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			var intPtr2_ = num;
 			return (intPtr2_ == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IInputDelegateSocket>(intPtr2_);
@@ -177,7 +177,7 @@ public sealed class VisualDataGetterNode : Node
 			var ptr = (void**)null;
 			var num = IL2CPP.il2cpp_runtime_invoke(
 				NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			var intPtr2_ = num;
 			// The list arrives as a native object wrapped through the pool, with the same null
@@ -199,7 +199,7 @@ public sealed class VisualDataGetterNode : Node
 			var ptr = (void**)null;
 			var num = IL2CPP.il2cpp_runtime_invoke(
 				NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			var intPtr2_ = num;
 			return (intPtr2_ == IntPtr.Zero)
@@ -219,7 +219,7 @@ public sealed class VisualDataGetterNode : Node
 			var ptr = (void**)null;
 			var num = IL2CPP.il2cpp_runtime_invoke(
 				NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			var intPtr2_ = num;
 			return (intPtr2_ == IntPtr.Zero)
@@ -239,7 +239,7 @@ public sealed class VisualDataGetterNode : Node
 			var ptr = (void**)null;
 			var num = IL2CPP.il2cpp_runtime_invoke(
 				NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			var intPtr2_ = num;
 			return (intPtr2_ == IntPtr.Zero)
@@ -260,7 +260,7 @@ public sealed class VisualDataGetterNode : Node
 			var ptr = (void**)null;
 			var num = IL2CPP.il2cpp_runtime_invoke(
 				NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			var intPtr2_ = num;
 			return (intPtr2_ == IntPtr.Zero)
@@ -281,7 +281,7 @@ public sealed class VisualDataGetterNode : Node
 			var intPtr = IntPtr.Zero;
 			var ptr = (void**)null;
 			var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_VisualData_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			var intPtr2_ = num;
 			return (intPtr2_ == IntPtr.Zero) ? null : Il2CppObjectPool.Get<VisualData>(intPtr2_);
@@ -300,7 +300,7 @@ public sealed class VisualDataGetterNode : Node
 		var intPtr = IntPtr.Zero;
 		var ptr = (void**)null;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0,
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -317,7 +317,7 @@ public sealed class VisualDataGetterNode : Node
 		var intPtr = IntPtr.Zero;
 		var ptr = (void**)null;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateName_Private_Void_0,
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

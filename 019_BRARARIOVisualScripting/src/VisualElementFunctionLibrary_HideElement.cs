@@ -286,7 +286,7 @@ public sealed class VisualElementFunctionLibrary_HideElement : Node
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			// The getter takes no arguments, so the argument array is null.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Converts the returned native string to a managed string.
 			return IL2CPP.Il2CppStringToManaged(value);
@@ -305,7 +305,7 @@ public sealed class VisualElementFunctionLibrary_HideElement : Node
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero result maps to null. Otherwise the pool returns a wrapper typed as the
 			// interface.
@@ -321,7 +321,7 @@ public sealed class VisualElementFunctionLibrary_HideElement : Node
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IInputDelegateSocket>(num);
 		}
@@ -338,7 +338,7 @@ public sealed class VisualElementFunctionLibrary_HideElement : Node
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket>>(num);
 		}
@@ -352,7 +352,7 @@ public sealed class VisualElementFunctionLibrary_HideElement : Node
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket>>(num);
 		}
@@ -366,7 +366,7 @@ public sealed class VisualElementFunctionLibrary_HideElement : Node
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket>>(num);
 		}
@@ -379,7 +379,7 @@ public sealed class VisualElementFunctionLibrary_HideElement : Node
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket>>(num);
 		}
@@ -393,7 +393,7 @@ public sealed class VisualElementFunctionLibrary_HideElement : Node
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket>>(num);
 		}
@@ -412,7 +412,7 @@ public sealed class VisualElementFunctionLibrary_HideElement : Node
 		IntPtr exc = default(IntPtr);
 		// The native constructor runs only after the wrapper is bound to the new object, because
 		// it is invoked on this.Pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -426,7 +426,7 @@ public sealed class VisualElementFunctionLibrary_HideElement : Node
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -439,7 +439,7 @@ public sealed class VisualElementFunctionLibrary_HideElement : Node
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -449,7 +449,7 @@ public sealed class VisualElementFunctionLibrary_HideElement : Node
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -462,7 +462,7 @@ public sealed class VisualElementFunctionLibrary_HideElement : Node
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -482,7 +482,7 @@ public sealed class VisualElementFunctionLibrary_HideElement : Node
 		IntPtr exc = default(IntPtr);
 		// Any exception thrown natively is not raised here. It is passed back through exc and
 		// rethrown on the next line, so that check must stay directly after the invoke.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -48,7 +48,7 @@ public struct PartitionRange
 		{
 			IntPtr exc = default(IntPtr);
 			// A static getter, so no instance pointer and no arguments are passed.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Empty_Public_Static_get_PartitionRange_0, IntPtr.Zero, null, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Empty_Public_Static_get_PartitionRange_0, IntPtr.Zero, null, out exc);
 			// Rethrows any native exception as a managed one; without this the zeroed or invalid
 			// return pointer would be unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

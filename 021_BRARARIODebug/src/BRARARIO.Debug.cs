@@ -63,7 +63,7 @@ namespace BRARARIO.Debug
             var __methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetFontTextureAlpha8_Public_Abstract_Virtual_New_NativeArray_1_Byte_0);
             // A null argument array is passed because the method takes no parameters. Any native
             // exception is written to __exceptionPtr rather than thrown across the boundary.
-            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, ref __exceptionPtr);
+            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, out __exceptionPtr);
             // This must run before ret is used. If the call threw, ret is not a valid result, and
             // this rethrows the exception as a managed one.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
@@ -78,7 +78,7 @@ namespace BRARARIO.Debug
             var __thisIl2CppObject = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exceptionPtr = default(global::System.IntPtr);
             var __methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetFontTextureSize_Public_Abstract_Virtual_New_int2_0);
-            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, ref __exceptionPtr);
+            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, out __exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
             // The result comes back boxed. il2cpp_object_unbox gives a pointer to the boxed int2,
             // and dereferencing it copies the value out. The copy stays valid after the box is
@@ -92,7 +92,7 @@ namespace BRARARIO.Debug
             var __thisIl2CppObject = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exceptionPtr = default(global::System.IntPtr);
             var __methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetLines2d_Public_Abstract_Virtual_New_NativeArray_1_Vertex2d_0);
-            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, ref __exceptionPtr);
+            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, out __exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
             return new global::Unity.Collections.NativeArray<global::BRARARIO.Debug.Vertex2d>(ret);
         }
@@ -103,7 +103,7 @@ namespace BRARARIO.Debug
             var __thisIl2CppObject = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exceptionPtr = default(global::System.IntPtr);
             var __methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetTris2d_Public_Abstract_Virtual_New_NativeArray_1_Vertex2d_0);
-            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, ref __exceptionPtr);
+            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, out __exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
             return new global::Unity.Collections.NativeArray<global::BRARARIO.Debug.Vertex2d>(ret);
         }
@@ -114,7 +114,7 @@ namespace BRARARIO.Debug
             var __thisIl2CppObject = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exceptionPtr = default(global::System.IntPtr);
             var __methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetLines3d_Public_Abstract_Virtual_New_NativeArray_1_Vertex3d_0);
-            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, ref __exceptionPtr);
+            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, out __exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
             return new global::Unity.Collections.NativeArray<global::BRARARIO.Debug.Vertex3d>(ret);
         }
@@ -125,7 +125,7 @@ namespace BRARARIO.Debug
             var __thisIl2CppObject = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exceptionPtr = default(global::System.IntPtr);
             var __methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetTris3d_Public_Abstract_Virtual_New_NativeArray_1_Vertex3d_0);
-            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, ref __exceptionPtr);
+            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, out __exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
             return new global::Unity.Collections.NativeArray<global::BRARARIO.Debug.Vertex3d>(ret);
         }
@@ -136,7 +136,7 @@ namespace BRARARIO.Debug
             var __thisIl2CppObject = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exceptionPtr = default(global::System.IntPtr);
             var __methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetText2d_Public_Abstract_Virtual_New_NativeArray_1_VertexText2d_0);
-            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, ref __exceptionPtr);
+            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, out __exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
             return new global::Unity.Collections.NativeArray<global::BRARARIO.Debug.VertexText2d>(ret);
         }
@@ -153,7 +153,7 @@ namespace BRARARIO.Debug
             var __methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Flush_Public_Abstract_Virtual_New_Void_0);
             // There is no return value to convert. The exception check still runs, so a failing
             // native Flush surfaces as a managed exception.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, ref __exceptionPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, out __exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
         }
     }
@@ -292,7 +292,7 @@ namespace BRARARIO.Debug
             var __thisIl2CppObject = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exceptionPtr = default(global::System.IntPtr);
             var __methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetCmdBuffer_Public_Abstract_Virtual_New_NativeArray_1_ImDrawCmd_0);
-            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, ref __exceptionPtr);
+            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, out __exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
             return new global::Unity.Collections.NativeArray<global::BRARARIO.Debug.ImDrawCmd>(ret);
         }
@@ -303,7 +303,7 @@ namespace BRARARIO.Debug
             var __thisIl2CppObject = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exceptionPtr = default(global::System.IntPtr);
             var __methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetIndexBuffer_Public_Abstract_Virtual_New_NativeArray_1_UInt32_0);
-            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, ref __exceptionPtr);
+            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, out __exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
             return new global::Unity.Collections.NativeArray<uint>(ret);
         }
@@ -314,7 +314,7 @@ namespace BRARARIO.Debug
             var __thisIl2CppObject = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exceptionPtr = default(global::System.IntPtr);
             var __methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetVertexBuffer_Public_Abstract_Virtual_New_NativeArray_1_ImDrawVert_0);
-            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, ref __exceptionPtr);
+            var ret = (global::System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__methodPtr, __thisIl2CppObject, (void**)null, out __exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
             return new global::Unity.Collections.NativeArray<global::BRARARIO.Debug.ImDrawVert>(ret);
         }

@@ -60,7 +60,7 @@ public sealed class DebugDrawRenderer : Il2CppSystem.Object
 			// State is a value type, so the native constructor must get a pointer to the unboxed
 			// data rather than to the box. Passing the box itself would make the constructor write
 			// its fields over the object header.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IDebugDrawPlugin_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IDebugDrawPlugin_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -592,7 +592,7 @@ public sealed class DebugDrawRenderer : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(debugDraw);
 		// This is a reference type, so the object pointer is passed directly, unlike State, which
 		// is unboxed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IDebugDrawPlugin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IDebugDrawPlugin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -611,7 +611,7 @@ public sealed class DebugDrawRenderer : Il2CppSystem.Object
 		// Only state is checked for null before the call; the other three arguments are passed on
 		// as they are. The slots follow the native parameter order: buffer, camera, plugin, state.
 		ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildCommandBuffer_Private_Void_CommandBuffer_Camera_IDebugDrawPlugin_byref_State_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildCommandBuffer_Private_Void_CommandBuffer_Camera_IDebugDrawPlugin_byref_State_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -627,7 +627,7 @@ public sealed class DebugDrawRenderer : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(camera);
 		// The camera is the only argument and is not checked for null here.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCameraParams_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCameraParams_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

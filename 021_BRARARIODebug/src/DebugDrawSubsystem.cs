@@ -73,7 +73,7 @@ public sealed class DebugDrawSubsystem : Il2CppSystem.Object
         nint exception = default;
         // The method takes no parameters, so no argument array is passed.
         void** args = null;
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         // An exception thrown inside the runtime comes back through exception and is rethrown
         // here. returnValue carries nothing because the method returns void.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -89,7 +89,7 @@ public sealed class DebugDrawSubsystem : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
         void** args = null;
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deinitialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deinitialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -104,7 +104,7 @@ public sealed class DebugDrawSubsystem : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
         void** args = null;
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleDevUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleDevUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -121,7 +121,7 @@ public sealed class DebugDrawSubsystem : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             void** args = null;
-            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the bool boxed, so it is unboxed before the value is read.
             return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
@@ -138,7 +138,7 @@ public sealed class DebugDrawSubsystem : Il2CppSystem.Object
     {
         nint exception = default;
         void** args = null;
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -65,7 +65,7 @@ namespace BRARARIO.Debug
             // The method is declared abstract, so the override is first looked up on the object's
             // runtime type and that implementation is invoked. Invoking the declared method
             // pointer directly would reach a slot with no body.
-            IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetFontTextureAlpha8_Public_Abstract_Virtual_New_NativeArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)pMethodArgs, ref exc);
+            IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetFontTextureAlpha8_Public_Abstract_Virtual_New_NativeArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)pMethodArgs, out exc);
             // A native exception arrives only through exc, not as a thrown error. It is rethrown
             // here as a managed exception, and this must happen before the returned pointer is
             // read, because that pointer is not a valid result when exc is set.
@@ -78,7 +78,7 @@ namespace BRARARIO.Debug
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exc = default;
             IntPtr* pMethodArgs = null;
-            IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetFontTextureSize_Public_Abstract_Virtual_New_int2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)pMethodArgs, ref exc);
+            IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetFontTextureSize_Public_Abstract_Virtual_New_int2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)pMethodArgs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the int2 boxed. This unboxes it and copies it out by value,
             // so the caller keeps no reference into the native box.
@@ -90,7 +90,7 @@ namespace BRARARIO.Debug
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exc = default;
             IntPtr* pMethodArgs = null;
-            IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_NewFrame_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)pMethodArgs, ref exc);
+            IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_NewFrame_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)pMethodArgs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -99,7 +99,7 @@ namespace BRARARIO.Debug
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exc = default;
             IntPtr* pMethodArgs = null;
-            IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_BeginRendering_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)pMethodArgs, ref exc);
+            IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_BeginRendering_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)pMethodArgs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -108,7 +108,7 @@ namespace BRARARIO.Debug
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exc = default;
             IntPtr* pMethodArgs = null;
-            IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetDrawCmdListSize_Public_Abstract_Virtual_New_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)pMethodArgs, ref exc);
+            IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetDrawCmdListSize_Public_Abstract_Virtual_New_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)pMethodArgs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The count comes back boxed like any value-type result and is copied out as a uint,
             // so it can never be negative.
@@ -120,7 +120,7 @@ namespace BRARARIO.Debug
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exc = default;
             IntPtr* pMethodArgs = null;
-            IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_EndRendering_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)pMethodArgs, ref exc);
+            IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_EndRendering_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)pMethodArgs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -133,7 +133,7 @@ namespace BRARARIO.Debug
             // cannot read a managed string.
             IntPtr* pMethodArgs = stackalloc IntPtr[1];
             *pMethodArgs = IL2CPP.ManagedStringToIl2Cpp(stringInput);
-            IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_SetStringInput_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)pMethodArgs, ref exc);
+            IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_SetStringInput_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)pMethodArgs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>

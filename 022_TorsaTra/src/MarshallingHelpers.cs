@@ -200,7 +200,7 @@ public abstract class MarshallingHelpers : Il2CppSystem.Object
         // Single-argument array for runtime_invoke: a reference-type argument is passed as its
         // object pointer. A null obj becomes a zero pointer, not an exception.
         var vTable = stackalloc IntPtr[] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
-        var returnedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IDFromObject_Public_Static_IntPtr_Object_0, IntPtr.Zero, (void**) vTable, ref exception);
+        var returnedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IDFromObject_Public_Static_IntPtr_Object_0, IntPtr.Zero, (void**) vTable, out exception);
         // Turns a native exception into a managed throw before the return value is touched, so an
         // invalid result is never unboxed.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -221,7 +221,7 @@ public abstract class MarshallingHelpers : Il2CppSystem.Object
         // NativeArray is a value type, so the argument passed is a pointer to its unboxed data
         // rather than to the boxed object. A null wrapper throws here.
         var vTable = stackalloc IntPtr[] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(array)) };
-        var returnedException = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetCppArray_Public_Static_CppArray_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**) vTable, ref exception);
+        var returnedException = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetCppArray_Public_Static_CppArray_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**) vTable, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The struct comes back boxed. Copying it through an unboxed pointer relies on the
         // matching explicit layout of CppArray.
@@ -238,7 +238,7 @@ public abstract class MarshallingHelpers : Il2CppSystem.Object
     {
         var exception = IntPtr.Zero;
         var vTable = stackalloc IntPtr[] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(array)) };
-        var returnedException = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetCppArray_Public_Static_CppArray_Span_1_T_0<T>.Pointer, IntPtr.Zero, (void**) vTable, ref exception);
+        var returnedException = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetCppArray_Public_Static_CppArray_Span_1_T_0<T>.Pointer, IntPtr.Zero, (void**) vTable, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(Structs.CppArray*) IL2CPP.il2cpp_object_unbox(returnedException);
     }

@@ -62,7 +62,7 @@ public sealed class NativeExceptionsQueue : Il2CppSystem.Object
             nint exc = default(nint);
             // Static getter, so it is invoked with a zero instance and no arguments. A native
             // exception is returned in exc and rethrown as managed before the result is used.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_NativeExceptionsQueue_0, (nint)0, null, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_NativeExceptionsQueue_0, (nint)0, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer becomes null. Otherwise the pool hands back a wrapper for that native
             // object.
@@ -78,7 +78,7 @@ public sealed class NativeExceptionsQueue : Il2CppSystem.Object
         // object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -88,7 +88,7 @@ public sealed class NativeExceptionsQueue : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deinitialise_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deinitialise_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -98,7 +98,7 @@ public sealed class NativeExceptionsQueue : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
-        nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WasAnExceptionRaisedSinceLastUpdate_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WasAnExceptionRaisedSinceLastUpdate_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native bool comes back boxed, and unboxing yields a pointer to its value.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -110,7 +110,7 @@ public sealed class NativeExceptionsQueue : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstException_Public_ExceptionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstException_Public_ExceptionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new ExceptionData(intPtr);
     }
@@ -125,7 +125,7 @@ public sealed class NativeExceptionsQueue : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeExceptionsQueue>.NativeClassPtr))
     {
         nint exc = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -155,7 +155,7 @@ public class Plugin : Il2CppSystem.Object
         void** ptrToValue = (void**)(&intPtr);
         // Static calls pass a zero instance pointer, and any native exception is reported through
         // the out value checked next.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_PluginAboutToShutdownCallback_Public_Static_add_Void_Action_0, IntPtr.Zero, ptrToValue, ref intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_PluginAboutToShutdownCallback_Public_Static_add_Void_Action_0, IntPtr.Zero, ptrToValue, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -168,7 +168,7 @@ public class Plugin : Il2CppSystem.Object
         void** ptrToValue = (void**)(&intPtr);
         // Removal goes through the native accessor, so it only matches a delegate that compares
         // equal on the native side to one previously added.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_PluginAboutToShutdownCallback_Public_Static_rem_Void_Action_0, IntPtr.Zero, ptrToValue, ref intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_PluginAboutToShutdownCallback_Public_Static_rem_Void_Action_0, IntPtr.Zero, ptrToValue, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -182,7 +182,7 @@ public class Plugin : Il2CppSystem.Object
             void** ptrToValue = null;
             // The native getter returns a boxed boolean, which is unboxed below; the backing-field
             // property reads the same state without a call.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Disposed_Protected_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValue, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Disposed_Protected_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValue, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -198,7 +198,7 @@ public class Plugin : Il2CppSystem.Object
         void** ptrToValue = (void**)(&intPtr2);
         // The native constructor receives the name converted to a native string; construction
         // fails with the raised exception if it throws.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValue, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValue, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -210,7 +210,7 @@ public class Plugin : Il2CppSystem.Object
         void** ptrToValue = null;
         // The open generic handle cannot be invoked directly, so the per-T closed handle from the
         // nested store class is used instead.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetSingletonInstance_Public_Static_T_0<T>.Pointer, IntPtr.Zero, ptrToValue, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetSingletonInstance_Public_Static_T_0<T>.Pointer, IntPtr.Zero, ptrToValue, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Converts the returned native pointer to the managed T; a zero pointer comes back as null
         // rather than throwing.
@@ -225,7 +225,7 @@ public class Plugin : Il2CppSystem.Object
         void** ptrToValue = null;
         // Same shape as GetSingletonInstance, so any difference between required and optional
         // lookups lies entirely in the native method.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetOptionalSingletonInstance_Public_Static_T_0<T>.Pointer, IntPtr.Zero, ptrToValue, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetOptionalSingletonInstance_Public_Static_T_0<T>.Pointer, IntPtr.Zero, ptrToValue, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
     }
@@ -239,7 +239,7 @@ public class Plugin : Il2CppSystem.Object
         void** ptrToValue = null;
         // Resolves the override on the object's runtime class before invoking, so a native
         // subclass's Dispose runs instead of this base implementation.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValue, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValue, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -250,7 +250,7 @@ public class Plugin : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(assembly);
         void** ptrToValue = (void**)(&intPtr2);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPluginMarshallingWrapper_Internal_Static_Type_Assembly_0, IntPtr.Zero, ptrToValue, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPluginMarshallingWrapper_Internal_Static_Type_Assembly_0, IntPtr.Zero, ptrToValue, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val = intPtr;
         global::Il2CppSystem.Type result;
@@ -277,7 +277,7 @@ public class Plugin : Il2CppSystem.Object
         void** ptrToValue = null;
         // Invokes the native method non-virtually with this instance; a native exception surfaces
         // as a managed one on the next line.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitPlugin_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValue, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitPlugin_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValue, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -288,7 +288,7 @@ public class Plugin : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptrToValue = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownPlugin_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValue, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownPlugin_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValue, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -301,7 +301,7 @@ public class Plugin : Il2CppSystem.Object
         void** ptrToValue = (void**)(&intPtr2);
         // The assembly is passed as a native pointer; a null argument is sent as zero and handled
         // by the native method.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StorePrimaryAssembly_Private_Static_Void_Assembly_0, IntPtr.Zero, ptrToValue, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StorePrimaryAssembly_Private_Static_Void_Assembly_0, IntPtr.Zero, ptrToValue, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -38,7 +38,7 @@ namespace TorsaTra
             // A static method, so no instance is passed; the single argument slot holds the native
             // pointer of the sampler. A null sampler becomes a zero pointer rather than an
             // immediate managed exception.
-            nint obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Auto_Public_Static_CustomSamplerAutoScope_CustomSampler_0, IntPtr.Zero, (void**)ptr, ref exc);
+            nint obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Auto_Public_Static_CustomSamplerAutoScope_CustomSampler_0, IntPtr.Zero, (void**)ptr, out exc);
             // Any exception raised inside the runtime comes back through exc and is rethrown here
             // as a managed exception before the result is read.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -53,7 +53,7 @@ namespace TorsaTra
             nint exc = default(nint);
             // The method takes no parameters, so a null argument array is passed.
             nint* args = null;
-            nint obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProfileInteropOverhead_Public_Static_CustomSamplerAutoScope_0, IntPtr.Zero, (void**)args, ref exc);
+            nint obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProfileInteropOverhead_Public_Static_CustomSamplerAutoScope_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(CustomSamplerAutoScope*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
         }

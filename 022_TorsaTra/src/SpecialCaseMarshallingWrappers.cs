@@ -44,7 +44,7 @@ public abstract class SpecialCaseMarshallingWrappers : Il2CppSystem.Object
         // A managed string is copied into a new IL2CPP string before the call. A null input gives
         // a zero pointer.
         var vTable = stackalloc IntPtr[] { IL2CPP.ManagedStringToIl2Cpp(nativeStr) };
-        var returnedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Marshal_string_FromNative_Public_Static_String_String_0, IntPtr.Zero, (void**) vTable, ref exception);
+        var returnedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Marshal_string_FromNative_Public_Static_String_String_0, IntPtr.Zero, (void**) vTable, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The returned object is an IL2CPP string pointer, not an exception. It is converted back
         // into a managed string.
@@ -61,7 +61,7 @@ public abstract class SpecialCaseMarshallingWrappers : Il2CppSystem.Object
     {
         var exception = IntPtr.Zero;
         var vTable = stackalloc IntPtr[] { IL2CPP.ManagedStringToIl2Cpp(managedStr) };
-        var returnedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Marshal_string_ToNative_Public_Static_String_String_0, IntPtr.Zero, (void**) vTable, ref exception);
+        var returnedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Marshal_string_ToNative_Public_Static_String_String_0, IntPtr.Zero, (void**) vTable, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(returnedException);
     }

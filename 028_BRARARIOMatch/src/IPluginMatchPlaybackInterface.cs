@@ -42,7 +42,7 @@ namespace BRARARIO.Match
             // The virtual method is resolved against the runtime object on every call, so an
             // override in the concrete native class runs instead of the abstract slot. Passing a
             // null argument pointer is valid only because this method takes no parameters.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PluginDataUpdate_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg_IL2CPP_Il2CppException);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PluginDataUpdate_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out arg_IL2CPP_Il2CppException);
             // A native exception is reported through the out pointer instead of being thrown
             // across the boundary. This call converts it into a managed throw, and it must come
             // before any result is used.
@@ -58,7 +58,7 @@ namespace BRARARIO.Match
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg_IL2CPP_Il2CppException = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMaxMatchTime_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg_IL2CPP_Il2CppException);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMaxMatchTime_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out arg_IL2CPP_Il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(arg_IL2CPP_Il2CppException);
             // A value-type result comes back boxed, so it is unboxed and read as int. Reading it
             // as any other width would return garbage.
@@ -74,7 +74,7 @@ namespace BRARARIO.Match
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg_IL2CPP_Il2CppException = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetServerHighlightMode_Public_Abstract_Virtual_New_SByte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg_IL2CPP_Il2CppException);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetServerHighlightMode_Public_Abstract_Virtual_New_SByte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out arg_IL2CPP_Il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(arg_IL2CPP_Il2CppException);
             // The mode is a signed byte in the native signature, so the result is read as exactly
             // one byte.
@@ -90,7 +90,7 @@ namespace BRARARIO.Match
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg_IL2CPP_Il2CppException = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetServerMatchSpeedDuringHighlight_Public_Abstract_Virtual_New_SByte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg_IL2CPP_Il2CppException);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetServerMatchSpeedDuringHighlight_Public_Abstract_Virtual_New_SByte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out arg_IL2CPP_Il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(arg_IL2CPP_Il2CppException);
             // This speed is read as a single signed byte, matching the native return type.
             return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -105,7 +105,7 @@ namespace BRARARIO.Match
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg_IL2CPP_Il2CppException = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetServerMatchSpeedBetweenHighlights_Public_Abstract_Virtual_New_SByte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg_IL2CPP_Il2CppException);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetServerMatchSpeedBetweenHighlights_Public_Abstract_Virtual_New_SByte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out arg_IL2CPP_Il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(arg_IL2CPP_Il2CppException);
             // This speed is also read as a single signed byte to match the native signature.
             return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -120,7 +120,7 @@ namespace BRARARIO.Match
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg_IL2CPP_Il2CppException = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetClearSyncRequest_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg_IL2CPP_Il2CppException);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetClearSyncRequest_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out arg_IL2CPP_Il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(arg_IL2CPP_Il2CppException);
             // The boolean is unboxed from the returned object, and the read must stay one byte
             // wide.
@@ -136,7 +136,7 @@ namespace BRARARIO.Match
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg_IL2CPP_Il2CppException = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHighlightPeriodEndTime_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg_IL2CPP_Il2CppException);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHighlightPeriodEndTime_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out arg_IL2CPP_Il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(arg_IL2CPP_Il2CppException);
             // The end time comes back as a boxed Int32 and is unboxed here.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -153,7 +153,7 @@ namespace BRARARIO.Match
             IntPtr* intPtr = null;
             // Nothing is returned, so the result pointer is ignored. The exception check on the
             // next line is still required.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RemoveControlFromUser_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg_IL2CPP_Il2CppException);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RemoveControlFromUser_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out arg_IL2CPP_Il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(arg_IL2CPP_Il2CppException);
         }
 
@@ -166,7 +166,7 @@ namespace BRARARIO.Match
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg_IL2CPP_Il2CppException = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPreviousAutoHighlightTimeSlice_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg_IL2CPP_Il2CppException);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPreviousAutoHighlightTimeSlice_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out arg_IL2CPP_Il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(arg_IL2CPP_Il2CppException);
             // The previous time slice comes back as a boxed Int32 and is read here.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -181,7 +181,7 @@ namespace BRARARIO.Match
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg_IL2CPP_Il2CppException = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNextAutoHighlightTimeSlice_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg_IL2CPP_Il2CppException);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNextAutoHighlightTimeSlice_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out arg_IL2CPP_Il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(arg_IL2CPP_Il2CppException);
             // The next time slice is read from the boxed Int32 result.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -198,7 +198,7 @@ namespace BRARARIO.Match
             IntPtr* intPtr = null;
             // Nothing is returned, but a native failure is still raised by the exception check
             // that follows.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SkipDeadSimTime_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg_IL2CPP_Il2CppException);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SkipDeadSimTime_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out arg_IL2CPP_Il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(arg_IL2CPP_Il2CppException);
         }
 
@@ -218,7 +218,7 @@ namespace BRARARIO.Match
             // The single argument slot holds the unboxed address of the array, not the boxed
             // object, because the native method takes the value type by value. The returned
             // unsigned count is read from the boxed result exactly like the other getters.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RequestMatchEventsUpdate_Public_Abstract_Virtual_New_UInt32_NativeArray_1_MatchEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg_IL2CPP_Il2CppException);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RequestMatchEventsUpdate_Public_Abstract_Virtual_New_UInt32_NativeArray_1_MatchEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg_IL2CPP_Il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(arg_IL2CPP_Il2CppException);
             return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(value);
         }
@@ -236,7 +236,7 @@ namespace BRARARIO.Match
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)stopTimeInfos));
             // This follows the same calling pattern as RequestMatchEventsUpdate. The argument slot
             // carries the unboxed array and the result is an unboxed uint.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RequestMatchStopTimeInfosUpdate_Public_Abstract_Virtual_New_UInt32_NativeArray_1_StopTimeInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg_IL2CPP_Il2CppException);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RequestMatchStopTimeInfosUpdate_Public_Abstract_Virtual_New_UInt32_NativeArray_1_StopTimeInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg_IL2CPP_Il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(arg_IL2CPP_Il2CppException);
             return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(value);
         }

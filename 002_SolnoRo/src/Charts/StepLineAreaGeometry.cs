@@ -22,7 +22,7 @@ namespace SolnoRo.Charts
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(path);
 			args[2] = IL2CPP.Il2CppObjectBaseToPtr(segment);
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(StepLineAreaGeometry.NativeMethodInfoPtr_OnDrawSegment_Protected_Virtual_Void_UITKDrawingContext_UITKPath_StepLineSegment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(StepLineAreaGeometry.NativeMethodInfoPtr_OnDrawSegment_Protected_Virtual_Void_UITKDrawingContext_UITKPath_StepLineSegment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			// A native exception is captured in ex during the invoke and rethrown here as a
 			// managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -38,7 +38,7 @@ namespace SolnoRo.Charts
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(path);
 			args[2] = IL2CPP.Il2CppObjectBaseToPtr(segment);
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(StepLineAreaGeometry.NativeMethodInfoPtr_OnOpen_Protected_Virtual_Void_UITKDrawingContext_UITKPath_StepLineSegment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(StepLineAreaGeometry.NativeMethodInfoPtr_OnOpen_Protected_Virtual_Void_UITKDrawingContext_UITKPath_StepLineSegment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -52,7 +52,7 @@ namespace SolnoRo.Charts
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(path);
 			args[2] = IL2CPP.Il2CppObjectBaseToPtr(segment);
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(StepLineAreaGeometry.NativeMethodInfoPtr_OnClose_Protected_Virtual_Void_UITKDrawingContext_UITKPath_StepLineSegment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(StepLineAreaGeometry.NativeMethodInfoPtr_OnClose_Protected_Virtual_Void_UITKDrawingContext_UITKPath_StepLineSegment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -61,7 +61,7 @@ namespace SolnoRo.Charts
 		public unsafe StepLineAreaGeometry() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StepLineAreaGeometry>.NativeClassPtr))
 		{
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(StepLineAreaGeometry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(StepLineAreaGeometry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 

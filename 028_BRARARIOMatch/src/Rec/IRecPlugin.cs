@@ -30,7 +30,7 @@ public class IRecPlugin : Il2CppObjectBase
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(path);
 		// The virtual slot is resolved on the object itself, so the implementing class's override
 		// runs.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetRecPlayPath_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetRecPlayPath_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Rethrows any native exception as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -26,7 +26,7 @@ namespace UnityEngine.UIElements
 				void* ptr = null;
 				// No arguments are passed, so the argument array is null; any native exception is
 				// written into zero rather than thrown.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsignedShortField.NativeMethodInfoPtr_get_unsignedShortInput_Private_get_UnsignedShortInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsignedShortField.NativeMethodInfoPtr_get_unsignedShortInput_Private_get_UnsignedShortInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				// This must run before the result is used, since on a native exception the
 				// returned pointer carries no valid object.
 				Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -62,7 +62,7 @@ namespace UnityEngine.UIElements
 			// this call.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(str);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsignedShortField.NativeMethodInfoPtr_StringToValue_Protected_Virtual_UInt16_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsignedShortField.NativeMethodInfoPtr_StringToValue_Protected_Virtual_UInt16_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The native call returns a boxed ushort; unboxing and reading two bytes yields the
 			// value, for example "42" gives 42.
@@ -80,7 +80,7 @@ namespace UnityEngine.UIElements
 		{
 			IntPtr zero = IntPtr.Zero;
 			void* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsignedShortField.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsignedShortField.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -193,7 +193,7 @@ namespace UnityEngine.UIElements
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
 					void* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsignedShortField.UnsignedShortInput.NativeMethodInfoPtr_get_parentField_Private_get_UnsignedShortField_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsignedShortField.UnsignedShortInput.NativeMethodInfoPtr_get_parentField_Private_get_UnsignedShortField_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr2 = intPtr;
 					UnsignedShortField result;
@@ -216,7 +216,7 @@ namespace UnityEngine.UIElements
 			{
 				IntPtr zero = IntPtr.Zero;
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsignedShortField.UnsignedShortInput.NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsignedShortField.UnsignedShortInput.NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -229,7 +229,7 @@ namespace UnityEngine.UIElements
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
 					void* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsignedShortField.UnsignedShortInput.NativeMethodInfoPtr_get_allowedCharacters_Protected_Virtual_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsignedShortField.UnsignedShortInput.NativeMethodInfoPtr_get_allowedCharacters_Protected_Virtual_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					// The characters this input accepts come from the native override and are
 					// returned as a managed copy.
@@ -245,7 +245,7 @@ namespace UnityEngine.UIElements
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(str);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsignedShortField.UnsignedShortInput.NativeMethodInfoPtr_StringToValue_Protected_Virtual_UInt16_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsignedShortField.UnsignedShortInput.NativeMethodInfoPtr_StringToValue_Protected_Virtual_UInt16_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(ushort*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 			}

@@ -43,7 +43,7 @@ public abstract class EmbeddedDataUtilities : Il2CppSystem.Object
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(str);
 		// Static call, so the instance slot is IntPtr.Zero. On a native exception the result is
 		// not usable, so the exception is raised before unboxing.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsEmbeddedData_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsEmbeddedData_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime returns the bool boxed; it is unboxed and read in place.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(num);
@@ -56,7 +56,7 @@ public abstract class EmbeddedDataUtilities : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(buffer));
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRecordFromEmbeddedData_Public_Static_Record_Span_1_Byte_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRecordFromEmbeddedData_Public_Static_Record_Span_1_Byte_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result maps to null. A non-zero result is wrapped by the object pool.
 		return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Record>(ptr);
@@ -69,7 +69,7 @@ public abstract class EmbeddedDataUtilities : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(record);
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PutRecordToEmbeddedDataStream_Public_Static_Il2CppStructArray_1_Byte_Record_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PutRecordToEmbeddedDataStream_Public_Static_Il2CppStructArray_1_Byte_Record_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(ptr);
 	}
@@ -81,7 +81,7 @@ public abstract class EmbeddedDataUtilities : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(str);
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveEmbeddedData_Public_Static_String_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveEmbeddedData_Public_Static_String_String_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(ptr);
 	}
@@ -93,7 +93,7 @@ public abstract class EmbeddedDataUtilities : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(parser);
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_ReadOnlySpan_1_Char_byref_EmbeddedDataParser_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_ReadOnlySpan_1_Char_byref_EmbeddedDataParser_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned pointer is wrapped as a span without further checks.
 		return new Il2CppSystem.ReadOnlySpan<char>(ptr);
