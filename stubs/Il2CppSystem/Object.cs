@@ -1,0 +1,94 @@
+// Stand-in for the game runtime's corlib as Il2CppInterop shows it (Il2CppSystem.Object and the other
+// base types): wrappers over objects of the runtime stand-in. Il2CppSystem.Object derives
+// Il2CppObjectBase, so every proxy and engine object goes through the pool and the pointer calls.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppSystem
+{
+    public class Object : Il2CppObjectBase
+    {
+        public Object(IntPtr pointer) : base(pointer) { }
+
+        public Object() { }
+
+        public override string ToString() => GetType().FullName;
+
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+
+        public override bool Equals(object obj) => obj is Object other && Equals(other);
+
+        public override int GetHashCode() => Pointer.GetHashCode();
+
+        public Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ObjectClass));
+
+        public static implicit operator Object(string value) => value == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(value));
+    }
+
+    public class ValueType : Object
+    {
+        public ValueType(IntPtr pointer) : base(pointer) { }
+        public ValueType() { }
+    }
+
+    public class Enum : ValueType
+    {
+        public Enum(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Attribute : Object
+    {
+        public Attribute(IntPtr pointer) : base(pointer) { }
+        public Attribute() { }
+    }
+
+    public sealed class String : Object
+    {
+        public String(IntPtr pointer) : base(pointer) { }
+
+        public override string ToString() => IL2CPP.Il2CppStringToManaged(Pointer);
+
+        public static implicit operator string(String value) => value?.ToString();
+    }
+
+    public class Exception : Object
+    {
+        public Exception(IntPtr pointer) : base(pointer) { }
+
+        public virtual string Message => NativeRuntime.ExceptionMessage(Pointer);
+    }
+
+    /// <summary>The runtime's Type object for a class of the runtime stand-in.</summary>
+    public class Type : Object
+    {
+        private static readonly System.Collections.Generic.Dictionary<IntPtr, Type> Types = new();
+
+        public Type(IntPtr pointer) : base(pointer) { }
+
+        public IntPtr TypeHandlePointer { get; private set; }
+
+        public static Type internal_from_handle(IntPtr handle)
+        {
+            if (handle == IntPtr.Zero) return null;
+            lock (Types)
+            {
+                if (!Types.TryGetValue(handle, out var type))
+                {
+                    type = new Type(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "RuntimeType"))) { TypeHandlePointer = handle };
+                    Types[handle] = type;
+                }
+                return type;
+            }
+        }
+
+        private NativeRuntime.NativeClass Class => NativeRuntime.FindClass(IL2CPP.il2cpp_class_from_type(TypeHandlePointer));
+
+        public string Name => Class?.Name;
+        public string Namespace => Class?.Namespace;
+        public string FullName => Class?.FullName;
+        public override string ToString() => FullName;
+        public override bool Equals(Object other) => other is Type t && t.TypeHandlePointer == TypeHandlePointer;
+        public override int GetHashCode() => TypeHandlePointer.GetHashCode();
+    }
+}

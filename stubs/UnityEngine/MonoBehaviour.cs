@@ -1,0 +1,81 @@
+// Stand-in for the engine's MonoBehaviour and its coroutines. A coroutine runs to its first yield
+// at once, then one step a frame: the host (or a test doing the host's part) steps frames with
+// PlayerLoop.Frame(), which also sends Update to the enabled scripts.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class YieldInstruction : Il2CppSystem.Object
+    {
+        public YieldInstruction(IntPtr pointer) : base(pointer) { }
+        public YieldInstruction() { }
+    }
+
+    public sealed class WaitForEndOfFrame : YieldInstruction { }
+
+    public sealed class Coroutine : YieldInstruction
+    {
+        internal readonly IEnumerator Routine;
+        internal readonly MonoBehaviour Owner;
+        internal bool Done;
+
+        internal Coroutine(MonoBehaviour owner, IEnumerator routine)
+        {
+            Owner = owner;
+            Routine = routine;
+        }
+    }
+
+    public static class PlayerLoop
+    {
+        private static readonly List<Coroutine> Running = new();
+
+        public static int FrameCount { get; private set; }
+
+        internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine)
+        {
+            var c = new Coroutine(owner, routine);
+            Step(c);
+            if (!c.Done) lock (Running) Running.Add(c);
+            return c;
+        }
+
+        internal static void Stop(Coroutine c) => c.Done = true;
+
+        internal static void StopAll(MonoBehaviour owner)
+        {
+            lock (Running) Running.ForEach(c => { if (c.Owner == owner) c.Done = true; });
+        }
+
+        private static void Step(Coroutine c)
+        {
+            if (!c.Done && !c.Routine.MoveNext()) c.Done = true;
+        }
+
+        /// <summary>One frame: Update on every enabled script, then one step of every coroutine.</summary>
+        public static void Frame()
+        {
+            FrameCount++;
+            foreach (var go in GameObject.All.ToArray())
+                if (go && go.activeInHierarchy)
+                    foreach (var c in go.Components.ToArray())
+                        if (c is Behaviour { enabled: true }) Object.Send(c, "Update");
+            Coroutine[] now;
+            lock (Running) now = Running.ToArray();
+            foreach (var c in now) Step(c);
+            lock (Running) Running.RemoveAll(c => c.Done);
+        }
+    }
+
+    public partial class MonoBehaviour : Behaviour
+    {
+        public MonoBehaviour(IntPtr pointer) : base(pointer) { }
+        public MonoBehaviour() { }
+
+        public Coroutine StartCoroutine(IEnumerator routine) => PlayerLoop.Start(this, routine);
+        public void StopCoroutine(Coroutine routine) { if (routine != null) PlayerLoop.Stop(routine); }
+        public void StopAllCoroutines() => PlayerLoop.StopAll(this);
+    }
+}

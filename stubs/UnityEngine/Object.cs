@@ -1,0 +1,195 @@
+// Stand-in for the engine (UnityEngine), which is not rebuilt: the object model the project's code
+// runs on. Engine objects derive Il2CppSystem.Object, since the code passes them through the pool
+// and the pointer calls. GameObject.AddComponent makes the component and calls Awake and OnEnable;
+// a destroyed object compares equal to null.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    [Flags]
+    public enum HideFlags
+    {
+        None = 0, HideInHierarchy = 1, HideInInspector = 2, DontSaveInEditor = 4, NotEditable = 8,
+        DontSaveInBuild = 16, DontUnloadUnusedAsset = 32, DontSave = 52, HideAndDontSave = 61
+    }
+
+    public partial class Object : Il2CppSystem.Object
+    {
+        private bool _destroyed;
+
+        public Object(IntPtr pointer) : base(pointer) { }
+        public Object() { }
+
+        public string name { get; set; } = "";
+        public HideFlags hideFlags { get; set; }
+
+        public int GetInstanceID() => Pointer.GetHashCode();
+
+        public static bool operator ==(Object a, Object b)
+        {
+            var aNull = a is null || a._destroyed;
+            var bNull = b is null || b._destroyed;
+            return aNull || bNull ? aNull && bNull : a.Pointer == b.Pointer;
+        }
+
+        public static bool operator !=(Object a, Object b) => !(a == b);
+
+        public static implicit operator bool(Object o) => o != null;
+
+        public override bool Equals(object obj) => obj is Object o && this == o;
+        public override int GetHashCode() => Pointer.GetHashCode();
+
+        public static void Destroy(Object obj) => DestroyImmediate(obj);
+
+        public static void DestroyImmediate(Object obj)
+        {
+            if (obj is null || obj._destroyed) return;
+            if (obj is GameObject go)
+                foreach (var c in go.Components.ToArray()) DestroyImmediate(c);
+            if (obj is Component component)
+            {
+                Send(component, "OnDisable");
+                Send(component, "OnDestroy");
+                component.gameObject?.Components.Remove(component);
+            }
+            obj._destroyed = true;
+        }
+
+        public static void DontDestroyOnLoad(Object target) { }
+
+        public static T Instantiate<T>(T original) where T : Object => original;
+
+        public static T FindObjectOfType<T>() where T : Object
+        {
+            foreach (var go in GameObject.All)
+                if (!go._destroyed)
+                    foreach (var c in go.Components)
+                        if (c is T t) return t;
+            return null;
+        }
+
+        /// <summary>Calls a message method (Awake, Start, OnEnable...) that a script declares, if any.</summary>
+        internal static void Send(object target, string message)
+        {
+            var method = target.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
+            method?.Invoke(target, null);
+        }
+    }
+
+    public partial class GameObject : Object
+    {
+        internal static readonly List<GameObject> All = new();
+        internal readonly List<Component> Components = new();
+
+        public GameObject(IntPtr pointer) : base(pointer) { }
+
+        public GameObject() : this("New Game Object") { }
+
+        public GameObject(string name)
+        {
+            this.name = name;
+            All.Add(this);
+            AddComponent<Transform>();
+        }
+
+        public bool activeSelf { get; private set; } = true;
+        public bool activeInHierarchy => activeSelf;
+        public GameObject gameObject => this;
+        public Transform transform => GetComponent<Transform>();
+
+        public void SetActive(bool value)
+        {
+            if (activeSelf == value) return;
+            activeSelf = value;
+            foreach (var c in Components.ToArray()) Send(c, value ? "OnEnable" : "OnDisable");
+        }
+
+        public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
+
+        public Component AddComponent(Type type)
+        {
+            var component = (Component)Activator.CreateInstance(type);
+            component.Attach(this);
+            Components.Add(component);
+            Send(component, "Awake");
+            if (activeSelf) Send(component, "OnEnable");
+            return component;
+        }
+
+        public T GetComponent<T>() => (T)(object)Components.Find(c => c is T);
+
+        public T[] GetComponents<T>() => Components.FindAll(c => c is T).ConvertAll(c => (T)(object)c).ToArray();
+
+        public bool TryGetComponent<T>(out T component)
+        {
+            component = GetComponent<T>();
+            return component != null;
+        }
+    }
+
+    public partial class Component : Object
+    {
+        private GameObject _gameObject;
+
+        public Component(IntPtr pointer) : base(pointer) { }
+        public Component() { }
+
+        internal void Attach(GameObject owner)
+        {
+            _gameObject = owner;
+            name = owner.name;
+        }
+
+        public GameObject gameObject => _gameObject;
+        public Transform transform => _gameObject?.transform;
+
+        public T GetComponent<T>() => _gameObject != null ? _gameObject.GetComponent<T>() : default;
+        public T[] GetComponents<T>() => _gameObject?.GetComponents<T>() ?? Array.Empty<T>();
+    }
+
+    public partial class Transform : Component
+    {
+        public Transform(IntPtr pointer) : base(pointer) { }
+        public Transform() { }
+    }
+
+    public partial class Behaviour : Component
+    {
+        private bool _enabled = true;
+
+        public Behaviour(IntPtr pointer) : base(pointer) { }
+        public Behaviour() { }
+
+        public bool enabled
+        {
+            get => _enabled;
+            set
+            {
+                if (_enabled == value) return;
+                _enabled = value;
+                Send(this, value ? "OnEnable" : "OnDisable");
+            }
+        }
+
+        public bool isActiveAndEnabled => _enabled && gameObject != null && gameObject.activeInHierarchy;
+    }
+
+    public partial class ScriptableObject : Object
+    {
+        public ScriptableObject(IntPtr pointer) : base(pointer) { }
+
+        public ScriptableObject() { }
+
+        public static T CreateInstance<T>() where T : ScriptableObject => (T)CreateInstance(typeof(T));
+
+        public static ScriptableObject CreateInstance(Type type)
+        {
+            var so = (ScriptableObject)Activator.CreateInstance(type);
+            Send(so, "Awake");
+            Send(so, "OnEnable");
+            return so;
+        }
+    }
+}
