@@ -8,10 +8,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.ResourceManagement.AsyncOperations;
 
-namespace BRARARIO
+namespace RenriNo
 {
-	namespace Core
-	{
 		/// <summary>
 		/// Managed wrapper over a native struct. Every member forwards to the native implementation
 		/// through these cached pointers.
@@ -977,4 +975,3 @@ namespace BRARARIO
 			}
 		}
 	}
-}
