@@ -61,7 +61,7 @@ namespace RenriNo {
       }
     }
 
-    public Pool(Func<T> create, int capacity, int maxSize, Action<T> destroy = null) {
+    public Pool(Func<T> create, int capacity = 0, int maxSize = int.MaxValue, Action<T> destroy = null) {
       MaxSize = maxSize;
       m_freeList = new List<T>(capacity);
       m_create = create;

@@ -16,6 +16,12 @@ namespace RenriNo
             void Serialize(SerializationStream stream);
         }
 
+        /// <summary>A serializable found by its identity (the native IIdentifiableSerializable is a proxy).</summary>
+        public interface IIdentifiableSerializable : ISerializable
+        {
+            uint Identity { get; }
+        }
+
         public struct Serializable
         {
             public uint Identity { get; set; }
@@ -148,13 +154,13 @@ namespace RenriNo
         /// </summary>
         public static SerializationStream GetStream()
         {
-            SerializationStream? stream = s_streamPool.Spawn();
+            SerializationStream? stream = s_streamPool.Get();
             return stream;
         }
 
         public static SerializationStream GetWriter(uint dataVersion)
         {
-            SerializationStream? stream = s_streamPool.Spawn();
+            SerializationStream? stream = s_streamPool.Get();
             if (stream != null)
             {
                 stream.SetupAsWriter(dataVersion);
@@ -165,7 +171,7 @@ namespace RenriNo
 
         public static SerializationStream GetReader(byte[] source)
         {
-            SerializationStream? stream = s_streamPool.Spawn();
+            SerializationStream? stream = s_streamPool.Get();
             if (stream != null)
             {
                 stream.SetupAsReader(source);
@@ -181,7 +187,7 @@ namespace RenriNo
         public static void ReleaseStream(SerializationStream stream)
         {
             stream?.Reset();
-            s_streamPool.Release(stream);
+            s_streamPool.Return(stream);
         }
 
         /// <summary>
@@ -190,7 +196,7 @@ namespace RenriNo
         public static void ReleaseStream(ref SerializationStream stream)
         {
             stream?.Reset();
-            s_streamPool.Release(stream);
+            s_streamPool.Return(stream);
             stream = null;
         }
 
