@@ -12,7 +12,7 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class CachedScanResultsAttribute : Attribute
     {
-        public int RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd;
+        public long RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd;
         public long MetadataInitTokenRva, MetadataInitFlagRva;
     }
 
