@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppSystem
 {
-    public class Object : Il2CppObjectBase
+    public partial class Object : Il2CppObjectBase
     {
         public Object(IntPtr pointer) : base(pointer) { }
 
@@ -26,7 +26,7 @@ namespace Il2CppSystem
         public static implicit operator Object(string value) => value == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(value));
     }
 
-    public class ValueType : Object
+    public partial class ValueType : Object
     {
         public ValueType(IntPtr pointer) : base(pointer) { }
         public ValueType() { }
@@ -52,7 +52,7 @@ namespace Il2CppSystem
         public static implicit operator string(String value) => value?.ToString();
     }
 
-    public class Exception : Object
+    public partial class Exception : Object
     {
         public Exception(IntPtr pointer) : base(pointer) { }
 
@@ -60,7 +60,7 @@ namespace Il2CppSystem
     }
 
     /// <summary>The runtime's Type object for a class of the runtime stand-in.</summary>
-    public class Type : Object
+    public partial class Type : Object
     {
         private static readonly System.Collections.Generic.Dictionary<IntPtr, Type> Types = new();
 
