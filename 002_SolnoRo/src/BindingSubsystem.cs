@@ -54,9 +54,9 @@ public sealed class BindingSubsystem : Bindings
 	{
 		Il2CppClassPointerStore<BindingSubsystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "BindingSubsystem");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BindingSubsystem>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_Config_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BindingSubsystem>.NativeClassPtr, 100663842u);
-		NativeMethodInfoPtr_Initialise_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BindingSubsystem>.NativeClassPtr, 100663843u);
-		NativeMethodInfoPtr_Deinitialise_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BindingSubsystem>.NativeClassPtr, 100663844u);
+		NativeMethodInfoPtr__ctor_Public_Void_Config_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BindingSubsystem>.NativeClassPtr, 100663842);
+		NativeMethodInfoPtr_Initialise_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BindingSubsystem>.NativeClassPtr, 100663843);
+		NativeMethodInfoPtr_Deinitialise_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BindingSubsystem>.NativeClassPtr, 100663844);
 	}
 
 	public BindingSubsystem(nint pointer)

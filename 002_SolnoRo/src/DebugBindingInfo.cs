@@ -152,10 +152,10 @@ public sealed class DebugBindingInfo : Il2CppSystem.ValueType
 		NativeFieldInfoPtr_name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugBindingInfo>.NativeClassPtr, "name");
 		NativeFieldInfoPtr_binding = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugBindingInfo>.NativeClassPtr, "binding");
 		NativeFieldInfoPtr_editable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugBindingInfo>.NativeClassPtr, "editable");
-		NativeMethodInfoPtr_Equals_Public_Boolean_DebugBindingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DebugBindingInfo>.NativeClassPtr, 100663845u);
-		NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DebugBindingInfo>.NativeClassPtr, 100663846u);
-		NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DebugBindingInfo>.NativeClassPtr, 100663847u);
-		NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_byref_DebugBindingInfo_byref_DebugBindingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DebugBindingInfo>.NativeClassPtr, 100663848u);
+		NativeMethodInfoPtr_Equals_Public_Boolean_DebugBindingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DebugBindingInfo>.NativeClassPtr, 100663845);
+		NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DebugBindingInfo>.NativeClassPtr, 100663846);
+		NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DebugBindingInfo>.NativeClassPtr, 100663847);
+		NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_byref_DebugBindingInfo_byref_DebugBindingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DebugBindingInfo>.NativeClassPtr, 100663848);
 	}
 
 	public DebugBindingInfo(nint pointer)

@@ -303,21 +303,21 @@ namespace SolnoRo
             VisualBindings_Wait.NativeFieldInfoPtr_m_dataOutputs = IL2::IL2CPP.GetIl2CppField(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, nameof (m_dataOutputs));
             // Methods are bound by token, not by name, so renaming a managed member never changes
             // which native method is called. Each token must match the loaded native assembly.
-            VisualBindings_Wait.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671419U);
-            VisualBindings_Wait.NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671420U);
-            VisualBindings_Wait.NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671421U);
-            VisualBindings_Wait.NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671422U);
-            VisualBindings_Wait.NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671423U);
-            VisualBindings_Wait.NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671424U);
-            VisualBindings_Wait.NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671425U);
-            VisualBindings_Wait.NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671426U);
-            VisualBindings_Wait.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671427U);
-            VisualBindings_Wait.NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671428U);
-            VisualBindings_Wait.NativeMethodInfoPtr_ValidateSockets_Private_Void_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671429U);
-            VisualBindings_Wait.NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671430U);
-            VisualBindings_Wait.NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671431U);
-            VisualBindings_Wait.NativeMethodInfoPtr_AssignDelegateArgs_Private_Void_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671432U);
-            VisualBindings_Wait.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671433U);
+            VisualBindings_Wait.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671419);
+            VisualBindings_Wait.NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671420);
+            VisualBindings_Wait.NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671421);
+            VisualBindings_Wait.NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671422);
+            VisualBindings_Wait.NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671423);
+            VisualBindings_Wait.NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671424);
+            VisualBindings_Wait.NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671425);
+            VisualBindings_Wait.NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671426);
+            VisualBindings_Wait.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671427);
+            VisualBindings_Wait.NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671428);
+            VisualBindings_Wait.NativeMethodInfoPtr_ValidateSockets_Private_Void_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671429);
+            VisualBindings_Wait.NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671430);
+            VisualBindings_Wait.NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671431);
+            VisualBindings_Wait.NativeMethodInfoPtr_AssignDelegateArgs_Private_Void_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671432);
+            VisualBindings_Wait.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait>.NativeClassPtr, 100671433);
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("SolnoRo.VisualBindings_Wait+<>c__DisplayClass37_0")]
@@ -387,8 +387,8 @@ namespace SolnoRo
                 // Unlike owner, this lookup uses nameof, so the context property must keep the
                 // same name as the native field.
                 VisualBindings_Wait.ExecuteInternalClosure.NativeFieldInfoPtr_context = IL2::IL2CPP.GetIl2CppField(IL2::Il2CppClassPointerStore<VisualBindings_Wait.ExecuteInternalClosure>.NativeClassPtr, nameof (context));
-                VisualBindings_Wait.ExecuteInternalClosure.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait.ExecuteInternalClosure>.NativeClassPtr, 100671434U);
-                VisualBindings_Wait.ExecuteInternalClosure.NativeMethodInfoPtr_InvokeCompletion_Internal_Void_BindingBag_Object_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait.ExecuteInternalClosure>.NativeClassPtr, 100671435U);
+                VisualBindings_Wait.ExecuteInternalClosure.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait.ExecuteInternalClosure>.NativeClassPtr, 100671434);
+                VisualBindings_Wait.ExecuteInternalClosure.NativeMethodInfoPtr_InvokeCompletion_Internal_Void_BindingBag_Object_0 = IL2::IL2CPP.GetIl2CppMethodByToken(IL2::Il2CppClassPointerStore<VisualBindings_Wait.ExecuteInternalClosure>.NativeClassPtr, 100671435);
             }
         }
     }

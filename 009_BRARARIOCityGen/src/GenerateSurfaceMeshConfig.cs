@@ -22,9 +22,9 @@ namespace BRARARIO.CityGen
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GenerateSurfaceMeshConfig>.NativeClassPtr);
 			GenerateSurfaceMeshConfig.NativeFieldInfoPtr_m_surfaceTiling = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenerateSurfaceMeshConfig>.NativeClassPtr, "m_surfaceTiling");
 			GenerateSurfaceMeshConfig.NativeFieldInfoPtr_m_outerSurfaceOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenerateSurfaceMeshConfig>.NativeClassPtr, "m_outerSurfaceOffset");
-			GenerateSurfaceMeshConfig.NativeMethodInfoPtr_get_SurfaceTiling_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GenerateSurfaceMeshConfig>.NativeClassPtr, 100663419U);
-			GenerateSurfaceMeshConfig.NativeMethodInfoPtr_get_OuterSurfaceOffset_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GenerateSurfaceMeshConfig>.NativeClassPtr, 100663420U);
-			GenerateSurfaceMeshConfig.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GenerateSurfaceMeshConfig>.NativeClassPtr, 100663421U);
+			GenerateSurfaceMeshConfig.NativeMethodInfoPtr_get_SurfaceTiling_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GenerateSurfaceMeshConfig>.NativeClassPtr, 100663419);
+			GenerateSurfaceMeshConfig.NativeMethodInfoPtr_get_OuterSurfaceOffset_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GenerateSurfaceMeshConfig>.NativeClassPtr, 100663420);
+			GenerateSurfaceMeshConfig.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GenerateSurfaceMeshConfig>.NativeClassPtr, 100663421);
 		}
 
 		public unsafe Vector2 m_surfaceTiling

@@ -17,7 +17,7 @@ namespace BRARARIO.CityGen
 		{
 			Il2CppClassPointerStore<GeneratorConfigAsset>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.CityGen.dll", "BRARARIO.CityGen", "GeneratorConfigAsset");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GeneratorConfigAsset>.NativeClassPtr);
-			GeneratorConfigAsset.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratorConfigAsset>.NativeClassPtr, 100663422U);
+			GeneratorConfigAsset.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratorConfigAsset>.NativeClassPtr, 100663422);
 		}
 
 		/// <summary>

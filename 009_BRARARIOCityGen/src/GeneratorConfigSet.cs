@@ -22,11 +22,11 @@ namespace BRARARIO.CityGen
 			Il2CppClassPointerStore<GeneratorConfigSet>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.CityGen.dll", "BRARARIO.CityGen", "GeneratorConfigSet");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GeneratorConfigSet>.NativeClassPtr);
 			GeneratorConfigSet.NativeFieldInfoPtr_m_configs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GeneratorConfigSet>.NativeClassPtr, "m_configs");
-			GeneratorConfigSet.NativeMethodInfoPtr_Add_Public_Void_IGeneratorConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratorConfigSet>.NativeClassPtr, 100663423U);
-			GeneratorConfigSet.NativeMethodInfoPtr_Add_Public_Void_IReadOnlyList_1_IGeneratorConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratorConfigSet>.NativeClassPtr, 100663424U);
-			GeneratorConfigSet.NativeMethodInfoPtr_Get_Public_TConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratorConfigSet>.NativeClassPtr, 100663425U);
-			GeneratorConfigSet.NativeMethodInfoPtr_TryGet_Public_Boolean_byref_TConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratorConfigSet>.NativeClassPtr, 100663426U);
-			GeneratorConfigSet.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratorConfigSet>.NativeClassPtr, 100663427U);
+			GeneratorConfigSet.NativeMethodInfoPtr_Add_Public_Void_IGeneratorConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratorConfigSet>.NativeClassPtr, 100663423);
+			GeneratorConfigSet.NativeMethodInfoPtr_Add_Public_Void_IReadOnlyList_1_IGeneratorConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratorConfigSet>.NativeClassPtr, 100663424);
+			GeneratorConfigSet.NativeMethodInfoPtr_Get_Public_TConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratorConfigSet>.NativeClassPtr, 100663425);
+			GeneratorConfigSet.NativeMethodInfoPtr_TryGet_Public_Boolean_byref_TConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratorConfigSet>.NativeClassPtr, 100663426);
+			GeneratorConfigSet.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratorConfigSet>.NativeClassPtr, 100663427);
 		}
 
 		public unsafe List<IGeneratorConfig> m_configs

@@ -17,8 +17,8 @@ namespace BRARARIO.CityGen
 			Il2CppClassPointerStore<GeneratorConfigSetAsset>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.CityGen.dll", "BRARARIO.CityGen", "GeneratorConfigSetAsset");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GeneratorConfigSetAsset>.NativeClassPtr);
 			GeneratorConfigSetAsset.NativeFieldInfoPtr_m_configs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GeneratorConfigSetAsset>.NativeClassPtr, "m_configs");
-			GeneratorConfigSetAsset.NativeMethodInfoPtr_get_Configs_Public_get_IReadOnlyList_1_GeneratorConfigAsset_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratorConfigSetAsset>.NativeClassPtr, 100663428U);
-			GeneratorConfigSetAsset.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratorConfigSetAsset>.NativeClassPtr, 100663429U);
+			GeneratorConfigSetAsset.NativeMethodInfoPtr_get_Configs_Public_get_IReadOnlyList_1_GeneratorConfigAsset_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratorConfigSetAsset>.NativeClassPtr, 100663428);
+			GeneratorConfigSetAsset.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratorConfigSetAsset>.NativeClassPtr, 100663429);
 		}
 
 		/// <summary>

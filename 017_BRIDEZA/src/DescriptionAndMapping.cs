@@ -137,9 +137,9 @@ public sealed class DescriptionAndMapping : Il2CppSystem.ValueType
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DescriptionAndMapping>.NativeClassPtr);
 		NativeFieldInfoPtr_DescriptionName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DescriptionAndMapping>.NativeClassPtr, "DescriptionName");
 		NativeFieldInfoPtr_MappingName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DescriptionAndMapping>.NativeClassPtr, "MappingName");
-		NativeMethodInfoPtr__ctor_Public_Void_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DescriptionAndMapping>.NativeClassPtr, 100664318u);
-		NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DescriptionAndMapping>.NativeClassPtr, 100664319u);
-		NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DescriptionAndMapping>.NativeClassPtr, 100664320u);
-		NativeMethodInfoPtr_Equals_Public_Boolean_DescriptionAndMapping_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DescriptionAndMapping>.NativeClassPtr, 100664321u);
+		NativeMethodInfoPtr__ctor_Public_Void_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DescriptionAndMapping>.NativeClassPtr, 100664318);
+		NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DescriptionAndMapping>.NativeClassPtr, 100664319);
+		NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DescriptionAndMapping>.NativeClassPtr, 100664320);
+		NativeMethodInfoPtr_Equals_Public_Boolean_DescriptionAndMapping_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DescriptionAndMapping>.NativeClassPtr, 100664321);
 	}
 }

@@ -47,7 +47,7 @@ namespace BRIDEZA
 				NativeFieldInfoPtr_ID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CarouselPageInfo>.NativeClassPtr, "ID");
 				NativeFieldInfoPtr_Page = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CarouselPageInfo>.NativeClassPtr, "Page");
 				NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CarouselPageInfo>.NativeClassPtr, "IsEnabled");
-				NativeMethodInfoPtr__ctor_Public_Void_String_VisualElement_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CarouselPageInfo>.NativeClassPtr, 100664686u);
+				NativeMethodInfoPtr__ctor_Public_Void_String_VisualElement_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CarouselPageInfo>.NativeClassPtr, 100664686);
 			}
 
 			/// <summary>
@@ -151,9 +151,9 @@ namespace BRIDEZA
 				NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
 				NativeFieldInfoPtr___9__40_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__40_0");
 				NativeFieldInfoPtr___9__43_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__43_0");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100664688u);
-				NativeMethodInfoPtr__NavigateToPage_b__40_0_Internal_Void_VisualElement_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100664689u);
-				NativeMethodInfoPtr__SetPagesNavigation_b__43_0_Internal_Boolean_Button_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100664690u);
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100664688);
+				NativeMethodInfoPtr__NavigateToPage_b__40_0_Internal_Void_VisualElement_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100664689);
+				NativeMethodInfoPtr__SetPagesNavigation_b__43_0_Internal_Boolean_Button_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100664690);
 			}
 
 			public static unsafe __c __9
@@ -565,36 +565,36 @@ namespace BRIDEZA
 			NativeFieldInfoPtr_Pages = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, "Pages");
 			// Methods are bound by metadata token, not by name, so renaming these pointer fields
 			// or the wrapper methods does not change which native method is called.
-			NativeMethodInfoPtr_get_contentContainer_Public_Virtual_get_VisualElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664656u);
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664657u);
-			NativeMethodInfoPtr_OnAttachToPanel_Protected_Virtual_New_Void_AttachToPanelEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664658u);
-			NativeMethodInfoPtr_OnDetachFromPanel_Private_Void_DetachFromPanelEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664659u);
-			NativeMethodInfoPtr_OnSICarouselTileSwithTo_Private_Void_SICarouselTileSwitchToEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664660u);
-			NativeMethodInfoPtr_OnInputAction_Protected_Void_CallbackContext_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664661u);
-			NativeMethodInfoPtr_OnInputActionExecuted_Private_Void_InputActionExecutedEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664662u);
-			NativeMethodInfoPtr_MoveCarousel_Private_Void_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664663u);
-			NativeMethodInfoPtr_RefreshPageIndicator_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664664u);
-			NativeMethodInfoPtr_Add_Public_Void_String_VisualElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664665u);
-			NativeMethodInfoPtr_HasPage_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664666u);
-			NativeMethodInfoPtr_TryGetPageInfo_Protected_Boolean_String_byref_Int32_byref_CarouselPageInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664667u);
-			NativeMethodInfoPtr_GetPage_Public_VisualElement_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664668u);
-			NativeMethodInfoPtr_ClearPages_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664669u);
-			NativeMethodInfoPtr_RegisterFocusEvents_Private_Void_VisualElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664670u);
-			NativeMethodInfoPtr_SetPageEnabled_Public_Boolean_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664671u);
-			NativeMethodInfoPtr_UpdateEnabledPageCount_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664672u);
-			NativeMethodInfoPtr_OnElementFocused_Private_Void_FocusEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664673u);
-			NativeMethodInfoPtr_IsElementInsideCurrentPage_Public_Boolean_VisualElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664674u);
-			NativeMethodInfoPtr_OnClickNext_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664675u);
-			NativeMethodInfoPtr_OnClickPrevious_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664676u);
-			NativeMethodInfoPtr_NavigateToPage_Public_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664677u);
-			NativeMethodInfoPtr_NavigateToPage_Public_Virtual_New_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664678u);
-			NativeMethodInfoPtr_StopAnimation_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664679u);
-			NativeMethodInfoPtr_OnTransitionEndEvent_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664680u);
-			NativeMethodInfoPtr_SetPagesNavigation_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664681u);
-			NativeMethodInfoPtr_HideOtherPages_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664682u);
-			NativeMethodInfoPtr_UpdatePageEnabled_Private_Void_VisualElement_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664683u);
-			NativeMethodInfoPtr_ShowAllPages_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664684u);
-			NativeMethodInfoPtr_SetOverflowVisible_Public_Virtual_Final_New_Void_Boolean_Nullable_1_OverflowState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664685u);
+			NativeMethodInfoPtr_get_contentContainer_Public_Virtual_get_VisualElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664656);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664657);
+			NativeMethodInfoPtr_OnAttachToPanel_Protected_Virtual_New_Void_AttachToPanelEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664658);
+			NativeMethodInfoPtr_OnDetachFromPanel_Private_Void_DetachFromPanelEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664659);
+			NativeMethodInfoPtr_OnSICarouselTileSwithTo_Private_Void_SICarouselTileSwitchToEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664660);
+			NativeMethodInfoPtr_OnInputAction_Protected_Void_CallbackContext_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664661);
+			NativeMethodInfoPtr_OnInputActionExecuted_Private_Void_InputActionExecutedEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664662);
+			NativeMethodInfoPtr_MoveCarousel_Private_Void_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664663);
+			NativeMethodInfoPtr_RefreshPageIndicator_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664664);
+			NativeMethodInfoPtr_Add_Public_Void_String_VisualElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664665);
+			NativeMethodInfoPtr_HasPage_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664666);
+			NativeMethodInfoPtr_TryGetPageInfo_Protected_Boolean_String_byref_Int32_byref_CarouselPageInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664667);
+			NativeMethodInfoPtr_GetPage_Public_VisualElement_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664668);
+			NativeMethodInfoPtr_ClearPages_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664669);
+			NativeMethodInfoPtr_RegisterFocusEvents_Private_Void_VisualElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664670);
+			NativeMethodInfoPtr_SetPageEnabled_Public_Boolean_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664671);
+			NativeMethodInfoPtr_UpdateEnabledPageCount_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664672);
+			NativeMethodInfoPtr_OnElementFocused_Private_Void_FocusEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664673);
+			NativeMethodInfoPtr_IsElementInsideCurrentPage_Public_Boolean_VisualElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664674);
+			NativeMethodInfoPtr_OnClickNext_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664675);
+			NativeMethodInfoPtr_OnClickPrevious_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664676);
+			NativeMethodInfoPtr_NavigateToPage_Public_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664677);
+			NativeMethodInfoPtr_NavigateToPage_Public_Virtual_New_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664678);
+			NativeMethodInfoPtr_StopAnimation_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664679);
+			NativeMethodInfoPtr_OnTransitionEndEvent_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664680);
+			NativeMethodInfoPtr_SetPagesNavigation_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664681);
+			NativeMethodInfoPtr_HideOtherPages_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664682);
+			NativeMethodInfoPtr_UpdatePageEnabled_Private_Void_VisualElement_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664683);
+			NativeMethodInfoPtr_ShowAllPages_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664684);
+			NativeMethodInfoPtr_SetOverflowVisible_Public_Virtual_Final_New_Void_Boolean_Nullable_1_OverflowState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SICarouselTileRoot>.NativeClassPtr, 100664685);
 		}
 
 		[CallerCount(1)]

@@ -43,8 +43,8 @@ public class ContextIdentifierSet : IdentifierSet<ContextIdentifierSet, ContextI
 	{
 		Il2CppClassPointerStore<ContextIdentifierSet>.NativeClassPtr = IL2CPP.GetIl2CppClass("SolnoRo.Reference.Core.dll", "SolnoRo.Reference.Core", "ContextIdentifierSet");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ContextIdentifierSet>.NativeClassPtr);
-		NativeMethodInfoPtr_CreateInfo_Protected_Virtual_ContextIDInfo_String_String_Type_String_String_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextIdentifierSet>.NativeClassPtr, 100663392u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextIdentifierSet>.NativeClassPtr, 100663393u);
+		NativeMethodInfoPtr_CreateInfo_Protected_Virtual_ContextIDInfo_String_String_Type_String_String_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextIdentifierSet>.NativeClassPtr, 100663392);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ContextIdentifierSet>.NativeClassPtr, 100663393);
 	}
 
 	/// <summary>

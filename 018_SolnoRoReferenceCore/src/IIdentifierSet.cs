@@ -25,7 +25,7 @@ public class IIdentifierSet : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBas
 	{
 		Il2CppClassPointerStore<IIdentifierSet>.NativeClassPtr = IL2CPP.GetIl2CppClass("SolnoRo.Reference.Core.dll", "SolnoRo.Reference.Core", "IIdentifierSet");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IIdentifierSet>.NativeClassPtr);
-		NativeMethodInfoPtr_HasID_Public_Abstract_Virtual_New_Boolean_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IIdentifierSet>.NativeClassPtr, 100663407u);
-		NativeMethodInfoPtr_GetInfo_Public_Abstract_Virtual_New_IdentifierInfo_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IIdentifierSet>.NativeClassPtr, 100663408u);
+		NativeMethodInfoPtr_HasID_Public_Abstract_Virtual_New_Boolean_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IIdentifierSet>.NativeClassPtr, 100663407);
+		NativeMethodInfoPtr_GetInfo_Public_Abstract_Virtual_New_IdentifierInfo_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IIdentifierSet>.NativeClassPtr, 100663408);
 	}
 }

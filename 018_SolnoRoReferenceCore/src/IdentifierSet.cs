@@ -226,19 +226,19 @@ public class IdentifierSet<TDerived, TIdentifier, TIdentifierInfo> : Il2CppSyste
 		NativeFieldInfoPtr_m_nameHashToInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, "m_nameHashToInfo");
 		// Method tokens are resolved against the closed class, so every instantiation gets its own
 		// method pointers.
-		NativeMethodInfoPtr_get_Instance_Public_Static_get_TDerived_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663394u);
-		NativeMethodInfoPtr_Register_Public_TIdentifierInfo_TIdentifier_String_String_Type_String_String_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663395u);
-		NativeMethodInfoPtr_GetID_Public_TIdentifier_ReadOnlySpan_1_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663396u);
-		NativeMethodInfoPtr_HasID_Public_Virtual_Final_New_Boolean_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663397u);
-		NativeMethodInfoPtr_HasID_Public_Virtual_Final_New_Boolean_ReadOnlySpan_1_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663398u);
-		NativeMethodInfoPtr_GetInfo_Public_TIdentifierInfo_TIdentifier_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663399u);
-		NativeMethodInfoPtr_GetInfo_Public_TIdentifierInfo_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663400u);
-		NativeMethodInfoPtr_SI_Bindable_Reference_Core_IIdentifierSet_GetInfo_Private_Virtual_Final_New_IdentifierInfo_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663401u);
-		NativeMethodInfoPtr_GetInfo_Public_TIdentifierInfo_ReadOnlySpan_1_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663402u);
-		NativeMethodInfoPtr_CreateInfo_Protected_Abstract_Virtual_New_TIdentifierInfo_String_String_Type_String_String_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663403u);
-		NativeMethodInfoPtr_Register_Protected_Void_TIdentifierInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663404u);
-		NativeMethodInfoPtr_HashName_Private_UInt64_ReadOnlySpan_1_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663405u);
-		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663406u);
+		NativeMethodInfoPtr_get_Instance_Public_Static_get_TDerived_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663394);
+		NativeMethodInfoPtr_Register_Public_TIdentifierInfo_TIdentifier_String_String_Type_String_String_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663395);
+		NativeMethodInfoPtr_GetID_Public_TIdentifier_ReadOnlySpan_1_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663396);
+		NativeMethodInfoPtr_HasID_Public_Virtual_Final_New_Boolean_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663397);
+		NativeMethodInfoPtr_HasID_Public_Virtual_Final_New_Boolean_ReadOnlySpan_1_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663398);
+		NativeMethodInfoPtr_GetInfo_Public_TIdentifierInfo_TIdentifier_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663399);
+		NativeMethodInfoPtr_GetInfo_Public_TIdentifierInfo_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663400);
+		NativeMethodInfoPtr_SI_Bindable_Reference_Core_IIdentifierSet_GetInfo_Private_Virtual_Final_New_IdentifierInfo_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663401);
+		NativeMethodInfoPtr_GetInfo_Public_TIdentifierInfo_ReadOnlySpan_1_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663402);
+		NativeMethodInfoPtr_CreateInfo_Protected_Abstract_Virtual_New_TIdentifierInfo_String_String_Type_String_String_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663403);
+		NativeMethodInfoPtr_Register_Protected_Void_TIdentifierInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663404);
+		NativeMethodInfoPtr_HashName_Private_UInt64_ReadOnlySpan_1_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663405);
+		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IdentifierSet<TDerived, TIdentifier, TIdentifierInfo>>.NativeClassPtr, 100663406);
 	}
 
 	/// <summary>

@@ -43,8 +43,8 @@ public class PropertyIdentifierSet : IdentifierSet<PropertyIdentifierSet, Proper
 	{
 		Il2CppClassPointerStore<PropertyIdentifierSet>.NativeClassPtr = IL2CPP.GetIl2CppClass("SolnoRo.Reference.Core.dll", "SolnoRo.Reference.Core", "PropertyIdentifierSet");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PropertyIdentifierSet>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PropertyIdentifierSet>.NativeClassPtr, 100663409u);
-		NativeMethodInfoPtr_CreateInfo_Protected_Virtual_PropertyIDInfo_String_String_Type_String_String_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PropertyIdentifierSet>.NativeClassPtr, 100663410u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PropertyIdentifierSet>.NativeClassPtr, 100663409);
+		NativeMethodInfoPtr_CreateInfo_Protected_Virtual_PropertyIDInfo_String_String_Type_String_String_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PropertyIdentifierSet>.NativeClassPtr, 100663410);
 	}
 
 	/// <summary>

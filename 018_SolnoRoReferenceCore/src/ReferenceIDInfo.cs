@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SolnoRo.Contract.Core;
-using SolnoRo.Data.Core;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

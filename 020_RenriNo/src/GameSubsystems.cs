@@ -213,12 +213,12 @@ public abstract class GameSubsystems : Il2CppSystem.Object
         GameSubsystems.NativeFieldInfoPtr_s_removalBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameSubsystems>.NativeClassPtr, "s_removalBuffer");
         // Methods are resolved by metadata token rather than by name. The tokens must match the
         // loaded assembly exactly, or lookups return the wrong method.
-        GameSubsystems.NativeMethodInfoPtr_Register_Public_Static_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameSubsystems>.NativeClassPtr, 100664478U);
-        GameSubsystems.NativeMethodInfoPtr_Register_Public_Static_Void_ISubsystem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameSubsystems>.NativeClassPtr, 100664479U);
-        GameSubsystems.NativeMethodInfoPtr_Get_Public_Static_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameSubsystems>.NativeClassPtr, 100664480U);
-        GameSubsystems.NativeMethodInfoPtr_GetOptional_Private_Static_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameSubsystems>.NativeClassPtr, 100664481U);
-        GameSubsystems.NativeMethodInfoPtr_TryGet_Public_Static_Boolean_byref_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameSubsystems>.NativeClassPtr, 100664482U);
-        GameSubsystems.NativeMethodInfoPtr_Clear_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameSubsystems>.NativeClassPtr, 100664483U);
+        GameSubsystems.NativeMethodInfoPtr_Register_Public_Static_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameSubsystems>.NativeClassPtr, 100664478);
+        GameSubsystems.NativeMethodInfoPtr_Register_Public_Static_Void_ISubsystem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameSubsystems>.NativeClassPtr, 100664479);
+        GameSubsystems.NativeMethodInfoPtr_Get_Public_Static_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameSubsystems>.NativeClassPtr, 100664480);
+        GameSubsystems.NativeMethodInfoPtr_GetOptional_Private_Static_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameSubsystems>.NativeClassPtr, 100664481);
+        GameSubsystems.NativeMethodInfoPtr_TryGet_Public_Static_Boolean_byref_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameSubsystems>.NativeClassPtr, 100664482);
+        GameSubsystems.NativeMethodInfoPtr_Clear_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameSubsystems>.NativeClassPtr, 100664483);
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_s_subsystems;

@@ -79,8 +79,8 @@ public class ILocalResourceProvider : Il2CppObjectBase
     {
         // The class pointer must be set before the method lookups by token that follow.
         Il2CppClassPointerStore<ILocalResourceProvider>.NativeClassPtr = IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "ILocalResourceProvider");
-        ILocalResourceProvider.NativeMethodInfoPtr_get_GetResourceType_Public_Abstract_Virtual_New_get_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ILocalResourceProvider>.NativeClassPtr, 100664485U);
-        ILocalResourceProvider.NativeMethodInfoPtr_Provide_Public_Abstract_Virtual_New_Void_ProvideHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ILocalResourceProvider>.NativeClassPtr, 100664486U);
-        ILocalResourceProvider.NativeMethodInfoPtr_CanProvide_Public_Abstract_Virtual_New_Boolean_ReadOnlySpan_1_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ILocalResourceProvider>.NativeClassPtr, 100664487U);
+        ILocalResourceProvider.NativeMethodInfoPtr_get_GetResourceType_Public_Abstract_Virtual_New_get_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ILocalResourceProvider>.NativeClassPtr, 100664485);
+        ILocalResourceProvider.NativeMethodInfoPtr_Provide_Public_Abstract_Virtual_New_Void_ProvideHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ILocalResourceProvider>.NativeClassPtr, 100664486);
+        ILocalResourceProvider.NativeMethodInfoPtr_CanProvide_Public_Abstract_Virtual_New_Boolean_ReadOnlySpan_1_Char_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ILocalResourceProvider>.NativeClassPtr, 100664487);
     }
 }

@@ -51,8 +51,8 @@ public class ISIDeviceInfoInterface : Il2CppObjectBase
 	static ISIDeviceInfoInterface()
 	{
 		Il2CppClassPointerStore<ISIDeviceInfoInterface>.NativeClassPtr = IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "ISIDeviceInfoInterface");
-		ISIDeviceInfoInterface.NativeMethodInfoPtr_GetApplicationDocumentsFolder_Public_Abstract_Virtual_New_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISIDeviceInfoInterface>.NativeClassPtr, 100664373U);
-		ISIDeviceInfoInterface.NativeMethodInfoPtr_ShowAndWaitNativeErrorDialog_Public_Abstract_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISIDeviceInfoInterface>.NativeClassPtr, 100664374U);
+		ISIDeviceInfoInterface.NativeMethodInfoPtr_GetApplicationDocumentsFolder_Public_Abstract_Virtual_New_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISIDeviceInfoInterface>.NativeClassPtr, 100664373);
+		ISIDeviceInfoInterface.NativeMethodInfoPtr_ShowAndWaitNativeErrorDialog_Public_Abstract_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISIDeviceInfoInterface>.NativeClassPtr, 100664374);
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetApplicationDocumentsFolder_Public_Abstract_Virtual_New_String_0;

@@ -171,12 +171,12 @@ public sealed class SmallMessage : Il2CppSystem.Object
 		SmallMessage.NativeFieldInfoPtr_m_buffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SmallMessage>.NativeClassPtr, "m_buffer");
 		SmallMessage.NativeFieldInfoPtr_m_isLocal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SmallMessage>.NativeClassPtr, "m_isLocal");
 		SmallMessage.NativeFieldInfoPtr_m_byteOrdering = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SmallMessage>.NativeClassPtr, "m_byteOrdering");
-		SmallMessage.NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmallMessage>.NativeClassPtr, 100664381U);
-		SmallMessage.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmallMessage>.NativeClassPtr, 100664382U);
-		SmallMessage.NativeMethodInfoPtr_Write_Public_Void_BinaryWriter_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmallMessage>.NativeClassPtr, 100664383U);
-		SmallMessage.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmallMessage>.NativeClassPtr, 100664384U);
-		SmallMessage.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmallMessage>.NativeClassPtr, 100664385U);
-		SmallMessage.NativeMethodInfoPtr_GetBuffer_Public_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmallMessage>.NativeClassPtr, 100664386U);
+		SmallMessage.NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmallMessage>.NativeClassPtr, 100664381);
+		SmallMessage.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmallMessage>.NativeClassPtr, 100664382);
+		SmallMessage.NativeMethodInfoPtr_Write_Public_Void_BinaryWriter_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmallMessage>.NativeClassPtr, 100664383);
+		SmallMessage.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmallMessage>.NativeClassPtr, 100664384);
+		SmallMessage.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmallMessage>.NativeClassPtr, 100664385);
+		SmallMessage.NativeMethodInfoPtr_GetBuffer_Public_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmallMessage>.NativeClassPtr, 100664386);
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_m_buffer;

@@ -59,6 +59,11 @@ namespace Il2CppSystem
         public virtual string Message => NativeRuntime.ExceptionMessage(Pointer);
     }
 
+    public partial struct RuntimeTypeHandle
+    {
+        public IntPtr value;
+    }
+
     /// <summary>The runtime's Type object for a class of the runtime stand-in.</summary>
     public class Type : Object
     {
@@ -83,6 +88,17 @@ namespace Il2CppSystem
         }
 
         private NativeRuntime.NativeClass Class => NativeRuntime.FindClass(IL2CPP.il2cpp_class_from_type(TypeHandlePointer));
+
+        public RuntimeTypeHandle TypeHandle => new() { value = TypeHandlePointer };
+
+        /// <summary>The class of a generic type closed over these type arguments, made on first use.</summary>
+        public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
+        {
+            var names = new System.Collections.Generic.List<string>();
+            foreach (var t in typeArguments) names.Add(t.FullName);
+            var klass = IL2CPP.GetIl2CppClass(Class.Assembly, Class.Namespace, Class.Name + "[" + string.Join(",", names) + "]");
+            return internal_from_handle(IL2CPP.il2cpp_class_get_type(klass));
+        }
 
         public string Name => Class?.Name;
         public string Namespace => Class?.Namespace;

@@ -31,9 +31,9 @@ public abstract class GameDateFunctions : Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameDateFunctions>.NativeClassPtr);
 		// Method handles are looked up by metadata token, so these numbers must match the loaded
 		// FM.UI.dll or the lookups resolve to the wrong methods.
-		NativeMethodInfoPtr_GetGameDate_Public_Static_GameDate_TypedValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameDateFunctions>.NativeClassPtr, 100684917u);
-		NativeMethodInfoPtr_GetGameDates_Public_Static_List_1_GameDate_TypedValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameDateFunctions>.NativeClassPtr, 100684918u);
-		NativeMethodInfoPtr_GetGameDatesFromTypedList_Public_Static_List_1_GameDate_TypedValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameDateFunctions>.NativeClassPtr, 100684919u);
+		NativeMethodInfoPtr_GetGameDate_Public_Static_GameDate_TypedValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameDateFunctions>.NativeClassPtr, 100684917);
+		NativeMethodInfoPtr_GetGameDates_Public_Static_List_1_GameDate_TypedValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameDateFunctions>.NativeClassPtr, 100684918);
+		NativeMethodInfoPtr_GetGameDatesFromTypedList_Public_Static_List_1_GameDate_TypedValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameDateFunctions>.NativeClassPtr, 100684919);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -32,9 +32,9 @@ public class ListFunctions : Object
 		Il2CppClassPointerStore<ListFunctions>.NativeClassPtr = IL2CPP.GetIl2CppClass("FM.UI.dll", "FM.UI.VisualFunctions", "ListFunctions");
 		// Ensures the native static constructor has run before the token lookups and calls below.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ListFunctions>.NativeClassPtr);
-		NativeMethodInfoPtr_CombinedLists_Public_Static_List_1_TypedValue_byref_StructList_1_TypedValue_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListFunctions>.NativeClassPtr, 100684920u);
-		NativeMethodInfoPtr_CreateListFromItems_Public_Static_TypedValue_byref_StructList_1_TypedValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListFunctions>.NativeClassPtr, 100684921u);
-		NativeMethodInfoPtr_Contains_Private_Static_Boolean_List_1_TypedValue_TypedValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListFunctions>.NativeClassPtr, 100684922u);
+		NativeMethodInfoPtr_CombinedLists_Public_Static_List_1_TypedValue_byref_StructList_1_TypedValue_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListFunctions>.NativeClassPtr, 100684920);
+		NativeMethodInfoPtr_CreateListFromItems_Public_Static_TypedValue_byref_StructList_1_TypedValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListFunctions>.NativeClassPtr, 100684921);
+		NativeMethodInfoPtr_Contains_Private_Static_Boolean_List_1_TypedValue_TypedValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListFunctions>.NativeClassPtr, 100684922);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -73,7 +73,7 @@ namespace Il2CppSystem.Collections.Generic
         private System.Collections.Generic.List<object> Items => NativeItems.Of<System.Collections.Generic.List<object>>(Pointer);
 
         public int Count => Items.Count;
-        public int Capacity { get => Math.Max(Items.Capacity, Items.Count); set => Items.Capacity = Math.Max(value, Items.Count); }
+        public int Capacity { get => System.Math.Max(Items.Capacity, Items.Count); set => Items.Capacity = System.Math.Max(value, Items.Count); }
         public T this[int index] { get => (T)Items[index]; set => Items[index] = value; }
         public void Add(T item) => Items.Add(item);
         public void AddRange(System.Collections.Generic.IEnumerable<T> items) { foreach (var i in items) Items.Add(i); }
