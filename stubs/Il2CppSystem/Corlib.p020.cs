@@ -1,5 +1,5 @@
 // Stand-in for more of the game runtime's corlib as Il2CppInterop shows it (written for part 020's
-// callers): generic instantiation of runtime types and methods, the value types read straight from
+// callers): generic instantiation of runtime methods, the value types read straight from
 // native memory (Guid, TimeSpan), and the wrapper classes (spans, tuples, streams, text, threading)
 // that the proxies pass by pointer. Only the members the callers use.
 using System;
@@ -8,29 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem
 {
-    public struct RuntimeTypeHandle
-    {
-        public IntPtr value;
-    }
-
-    public partial class Type
-    {
-        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = TypeHandlePointer };
-
-        /// <summary>The closed generic class: one class per definition and argument list, made on first use.</summary>
-        public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
-        {
-            var definition = NativeRuntime.FindClass(IL2CPP.il2cpp_class_from_type(TypeHandlePointer));
-            var args = new string[typeArguments.Length];
-            for (var i = 0; i < args.Length; i++) args[i] = typeArguments[i].FullName;
-            var name = definition.Name + "[" + string.Join(",", args) + "]";
-            var closed = definition.DeclaringClass != null
-                ? NativeRuntime.GetNestedClass(definition.DeclaringClass.Pointer, name)
-                : NativeRuntime.GetClass(definition.Assembly, definition.Namespace, name);
-            return internal_from_handle(IL2CPP.il2cpp_class_get_type(closed));
-        }
-    }
-
     public partial class IDisposable : Object
     {
         public IDisposable(IntPtr pointer) : base(pointer) { }
@@ -59,16 +36,6 @@ namespace Il2CppSystem
         public long Ticks => _ticks;
         public static implicit operator System.TimeSpan(TimeSpan t) => new System.TimeSpan(t._ticks);
         public static implicit operator TimeSpan(System.TimeSpan t) => new TimeSpan(t.Ticks);
-    }
-
-    public partial class Span<T> : ValueType
-    {
-        public Span(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class ReadOnlySpan<T> : ValueType
-    {
-        public ReadOnlySpan(IntPtr pointer) : base(pointer) { }
     }
 
     public partial class ValueTuple<T1, T2> : ValueType

@@ -63,18 +63,6 @@ namespace UnityEngine.ResourceManagement.Util { internal static class NamespaceM
 
 namespace UnityEngine.AddressableAssets
 {
-    public partial class AssetReference : Il2CppSystem.Object
-    {
-        public AssetReference(IntPtr pointer) : base(pointer) { }
-        public AssetReference() { }
-    }
-
-    public partial class AssetReferenceT<TObject> : AssetReference where TObject : Object
-    {
-        public AssetReferenceT(IntPtr pointer) : base(pointer) { }
-        public AssetReferenceT() { }
-    }
-
     public partial class AssetReferenceTexture2D : AssetReferenceT<Texture2D>
     {
         public AssetReferenceTexture2D(IntPtr pointer) : base(pointer) { }
