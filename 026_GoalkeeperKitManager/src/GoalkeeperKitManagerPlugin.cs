@@ -334,9 +334,9 @@ namespace GoalkeeperKitManager
             {
                 if (!Settings.Enable3DOverride || __instance == null) return;
                 // "<>4__this" is the field in the iterator state object that holds the outer
-                // instance. Harvesting from it refreshes home/away before the goalkeeper setup is
-                // read.
-                var outer = GetMember(__instance, "<>4__this");
+                // instance; its proxy names it "__4__this". Harvesting from it refreshes home/away
+                // before the goalkeeper setup is read.
+                var outer = GetAnyMember(__instance, "<>4__this", "__4__this");
                 TryHarvestFromFactory(outer);
                 var setup = GetMember(__instance, "characterSetup");
                 if (setup != null && TryPrepareGoalkeeperSetup(ref setup, "CreateKitAndCopy.MoveNext"))
@@ -353,7 +353,7 @@ namespace GoalkeeperKitManager
             try
             {
                 if (!Settings.Enable3DOverride || __instance == null) return;
-                var outer = GetMember(__instance, "<>4__this");
+                var outer = GetAnyMember(__instance, "<>4__this", "__4__this");
                 TryHarvestFromFactory(outer);
                 var setup = GetMember(__instance, "characterSetup");
                 if (setup != null && TryPrepareGoalkeeperSetup(ref setup, "CreateMatchCharacter.MoveNext"))
