@@ -57,7 +57,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppStructArray(long size) : base(AllocateArray(size, sizeof(T))) { }
 
-        public Il2CppStructArray(T[] array) : this(array.Length)
+        public Il2CppStructArray(T[] array) : this((long)array.Length)
         {
             for (var i = 0; i < array.Length; i++) this[i] = array[i];
         }
@@ -77,7 +77,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppReferenceArray(long size) : base(AllocateArray(size, IntPtr.Size)) { }
 
-        public Il2CppReferenceArray(T[] array) : this(array.Length)
+        public Il2CppReferenceArray(T[] array) : this((long)array.Length)
         {
             for (var i = 0; i < array.Length; i++) this[i] = array[i];
         }
@@ -101,7 +101,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppStringArray(long size) : base(AllocateArray(size, IntPtr.Size)) { }
 
-        public Il2CppStringArray(string[] array) : this(array.Length)
+        public Il2CppStringArray(string[] array) : this((long)array.Length)
         {
             for (var i = 0; i < array.Length; i++) this[i] = array[i];
         }
