@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using RenriNo;
 using UnityEngine.Playables;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -29,6 +29,26 @@ namespace TorsaTra
         private static readonly nint NativeMethodInfoPtr_Auto_Public_Static_CustomSamplerAutoScope_CustomSampler_0;
 
         private static readonly nint NativeMethodInfoPtr_ProfileInteropOverhead_Public_Static_CustomSamplerAutoScope_0;
+
+        static Profiling()
+        {
+            nint klass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("TorsaTra.dll", "TorsaTra", "Profiling");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeFieldInfoPtr_counterOptions = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "counterOptions");
+            NativeFieldInfoPtr_NativeArrayToNativeCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "NativeArrayToNativeCounter");
+            NativeFieldInfoPtr_NativeArrayFromNativeCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "NativeArrayFromNativeCounter");
+            NativeFieldInfoPtr_ArrayToNativeCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "ArrayToNativeCounter");
+            NativeFieldInfoPtr_ArrayFromNativeCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "ArrayFromNativeCounter");
+            NativeFieldInfoPtr_InterfaceToNativeCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "InterfaceToNativeCounter");
+            NativeFieldInfoPtr_InterfaceFromNativeCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "InterfaceFromNativeCounter");
+            NativeFieldInfoPtr_StringToNativeCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "StringToNativeCounter");
+            NativeFieldInfoPtr_StringFromNativeCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "StringFromNativeCounter");
+            NativeFieldInfoPtr_OverheadCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "OverheadCounter");
+            NativeFieldInfoPtr_OverheadSampler = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "OverheadSampler");
+            // No token of these two methods is known, so they are found by name.
+            NativeMethodInfoPtr_Auto_Public_Static_CustomSamplerAutoScope_CustomSampler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Auto", "TorsaTra.Profiling/CustomSamplerAutoScope", "UnityEngine.Profiling.CustomSampler");
+            NativeMethodInfoPtr_ProfileInteropOverhead_Public_Static_CustomSamplerAutoScope_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "ProfileInteropOverhead", "TorsaTra.Profiling/CustomSamplerAutoScope");
+        }
         [Il2CppInterop.Common.Attributes.CallerCount(/*cached*/191)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 110776, RefRangeEnd = 110967, XrefRangeStart = 110776, XrefRangeEnd = 110967, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static CustomSamplerAutoScope Auto(this UnityEngine.Profiling.CustomSampler sampler)

@@ -305,35 +305,35 @@ namespace BRARARIO.Match
             // match the native method with the same name and signature, and the field name records
             // that signature. Reordering the tokens without renaming the fields would silently
             // bind wrappers to the wrong native methods.
-            NativeMethodInfoPtr_PluginDataUpdate_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663315u);
+            NativeMethodInfoPtr_PluginDataUpdate_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663315);
             // Some pointers resolved here, such as Tick and the Send methods, have no wrapper in
             // this class. They are still looked up so the token sequence stays complete.
-            NativeMethodInfoPtr_Tick_Public_Abstract_Virtual_New_MatchState_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663316u);
-            NativeMethodInfoPtr_GetMaxMatchTime_Public_Abstract_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663317u);
-            NativeMethodInfoPtr_GetServerHighlightMode_Public_Abstract_Virtual_New_SByte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663318u);
-            NativeMethodInfoPtr_GetServerMatchSpeedDuringHighlight_Public_Abstract_Virtual_New_SByte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663319u);
-            NativeMethodInfoPtr_GetServerMatchSpeedBetweenHighlights_Public_Abstract_Virtual_New_SByte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663320u);
-            NativeMethodInfoPtr_GetClearSyncRequest_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663321u);
-            NativeMethodInfoPtr_SetClearSyncRequest_Public_Abstract_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663322u);
-            NativeMethodInfoPtr_GetHighlightPeriodEndTime_Public_Abstract_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663323u);
-            NativeMethodInfoPtr_SendServerSyncRequest_Public_Abstract_Virtual_New_Void_Int32_Int32_MatchStopReason_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663324u);
-            NativeMethodInfoPtr_RemoveControlFromUser_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663325u);
-            NativeMethodInfoPtr_SendHighlightMode_Public_Abstract_Virtual_New_Void_SByte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663326u);
-            NativeMethodInfoPtr_SendMatchSpeedDuringHighlight_Public_Abstract_Virtual_New_Void_SByte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663327u);
-            NativeMethodInfoPtr_SendMatchSpeedBetweenHighlights_Public_Abstract_Virtual_New_Void_SByte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663328u);
-            NativeMethodInfoPtr_UpdateCompanionMatch_Public_Abstract_Virtual_New_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663329u);
-            NativeMethodInfoPtr_GetEntityWorldTransform_Public_Abstract_Virtual_New_RigidTransform_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663330u);
-            NativeMethodInfoPtr_GetBallWorldTransform_Public_Abstract_Virtual_New_RigidTransform_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663331u);
-            NativeMethodInfoPtr_GetBallPosition_Public_Abstract_Virtual_New_Vector3_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663332u);
-            NativeMethodInfoPtr_GetPreviousAutoHighlightTimeSlice_Public_Abstract_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663333u);
-            NativeMethodInfoPtr_GetNextAutoHighlightTimeSlice_Public_Abstract_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663334u);
-            NativeMethodInfoPtr_PlayMatchEventAtTime_Public_Abstract_Virtual_New_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663335u);
-            NativeMethodInfoPtr_Seek_Public_Abstract_Virtual_New_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663336u);
-            NativeMethodInfoPtr_SkipDeadSimTime_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663337u);
-            NativeMethodInfoPtr_RequestMatchEventsUpdate_Public_Abstract_Virtual_New_UInt32_NativeArray_1_MatchEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663338u);
-            NativeMethodInfoPtr_GetCommentaryStringCount_Public_Abstract_Virtual_New_SByte_UInt32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663339u);
-            NativeMethodInfoPtr_GetCommentaryString_Public_Abstract_Virtual_New_String_UInt32_Boolean_SByte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663340u);
-            NativeMethodInfoPtr_RequestMatchStopTimeInfosUpdate_Public_Abstract_Virtual_New_UInt32_NativeArray_1_StopTimeInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663341u);
+            NativeMethodInfoPtr_Tick_Public_Abstract_Virtual_New_MatchState_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663316);
+            NativeMethodInfoPtr_GetMaxMatchTime_Public_Abstract_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663317);
+            NativeMethodInfoPtr_GetServerHighlightMode_Public_Abstract_Virtual_New_SByte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663318);
+            NativeMethodInfoPtr_GetServerMatchSpeedDuringHighlight_Public_Abstract_Virtual_New_SByte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663319);
+            NativeMethodInfoPtr_GetServerMatchSpeedBetweenHighlights_Public_Abstract_Virtual_New_SByte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663320);
+            NativeMethodInfoPtr_GetClearSyncRequest_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663321);
+            NativeMethodInfoPtr_SetClearSyncRequest_Public_Abstract_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663322);
+            NativeMethodInfoPtr_GetHighlightPeriodEndTime_Public_Abstract_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663323);
+            NativeMethodInfoPtr_SendServerSyncRequest_Public_Abstract_Virtual_New_Void_Int32_Int32_MatchStopReason_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663324);
+            NativeMethodInfoPtr_RemoveControlFromUser_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663325);
+            NativeMethodInfoPtr_SendHighlightMode_Public_Abstract_Virtual_New_Void_SByte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663326);
+            NativeMethodInfoPtr_SendMatchSpeedDuringHighlight_Public_Abstract_Virtual_New_Void_SByte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663327);
+            NativeMethodInfoPtr_SendMatchSpeedBetweenHighlights_Public_Abstract_Virtual_New_Void_SByte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663328);
+            NativeMethodInfoPtr_UpdateCompanionMatch_Public_Abstract_Virtual_New_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663329);
+            NativeMethodInfoPtr_GetEntityWorldTransform_Public_Abstract_Virtual_New_RigidTransform_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663330);
+            NativeMethodInfoPtr_GetBallWorldTransform_Public_Abstract_Virtual_New_RigidTransform_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663331);
+            NativeMethodInfoPtr_GetBallPosition_Public_Abstract_Virtual_New_Vector3_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663332);
+            NativeMethodInfoPtr_GetPreviousAutoHighlightTimeSlice_Public_Abstract_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663333);
+            NativeMethodInfoPtr_GetNextAutoHighlightTimeSlice_Public_Abstract_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663334);
+            NativeMethodInfoPtr_PlayMatchEventAtTime_Public_Abstract_Virtual_New_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663335);
+            NativeMethodInfoPtr_Seek_Public_Abstract_Virtual_New_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663336);
+            NativeMethodInfoPtr_SkipDeadSimTime_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663337);
+            NativeMethodInfoPtr_RequestMatchEventsUpdate_Public_Abstract_Virtual_New_UInt32_NativeArray_1_MatchEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663338);
+            NativeMethodInfoPtr_GetCommentaryStringCount_Public_Abstract_Virtual_New_SByte_UInt32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663339);
+            NativeMethodInfoPtr_GetCommentaryString_Public_Abstract_Virtual_New_String_UInt32_Boolean_SByte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663340);
+            NativeMethodInfoPtr_RequestMatchStopTimeInfosUpdate_Public_Abstract_Virtual_New_UInt32_NativeArray_1_StopTimeInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPluginMatchPlaybackInterface>.NativeClassPtr, 100663341);
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace Il2CppSystem.Collections.Generic
         {
             foreach (var item in NativeItems.Of<System.Collections.Generic.List<object>>(Pointer)) yield return (T)item;
         }
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        System.Collections.IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public partial class IReadOnlyCollection<T> : IEnumerable<T>
@@ -92,7 +92,7 @@ namespace Il2CppSystem.Collections.Generic
         public void Sort(Comparison<T> comparison) => Items.Sort((a, b) => comparison.Invoke((T)a, (T)b));
         public T[] ToArray() => Items.ConvertAll(o => (T)o).ToArray();
         public System.Collections.Generic.IEnumerator<T> GetEnumerator() { foreach (var o in Items.ToArray()) yield return (T)o; }
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        System.Collections.IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public partial struct KeyValuePair<TKey, TValue>
@@ -131,7 +131,7 @@ namespace Il2CppSystem.Collections.Generic
             foreach (var pair in new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<object, object>>(Items))
                 yield return new KeyValuePair<TKey, TValue>((TKey)pair.Key, (TValue)pair.Value);
         }
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        System.Collections.IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public partial class HashSet<T> : Object, System.Collections.Generic.IEnumerable<T>
@@ -147,6 +147,6 @@ namespace Il2CppSystem.Collections.Generic
         public bool Contains(T item) => Items.Contains(item);
         public void Clear() => Items.Clear();
         public System.Collections.Generic.IEnumerator<T> GetEnumerator() { foreach (var o in new System.Collections.Generic.List<object>(Items)) yield return (T)o; }
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        System.Collections.IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 }
