@@ -29,10 +29,7 @@ namespace UnityEngine
         {
             this.width = width;
             this.height = height;
-            format = textureFormat;
         }
-
-        public TextureFormat format { get; }
 
         /// <summary>Uploads the pixels to the GPU in the engine; the stand-in has no GPU.</summary>
         public void Apply(bool updateMipmaps, bool makeNoLongerReadable) { }
