@@ -28,9 +28,12 @@ namespace Game.Tests
         [Fact]
         public void Start_HostLoadsPluginFromPluginsFolder_GivesConfigAndLog_CallsLoad()
         {
+            Kit("config.xml", "<r from=\"gk\" to=\"team/5/kit_textures/gk_home\"/>", "gk.png");
+            WriteConfig("[General]", "KitsScanPath = " + Kits);
+
             var output = RunHostProcess();
 
-            Assert.Contains("[Info   :Goalkeeper 3D Kit Manager] [GKKit] loaded. kits=0, Enable3DOverride=True", output);
+            Assert.Contains("[Info   :Goalkeeper 3D Kit Manager] [GKKit] loaded. kits=1, Enable3DOverride=True", output);
             Assert.Contains("Enable3DOverride = True", File.ReadAllText(CfgPath));
         }
 
@@ -152,14 +155,19 @@ namespace Game.Tests
         private string Start(params string[] cfg)
         {
             LayPlugin();
-            Directory.CreateDirectory(Path.GetDirectoryName(CfgPath));
-            File.WriteAllLines(CfgPath, cfg);
+            WriteConfig(cfg);
             var log = new StringWriter();
             var console = Console.Out;
             Console.SetOut(log);
             try { Host.Loader.Start(_game); }
             finally { Console.SetOut(console); }
             return log.ToString();
+        }
+
+        private void WriteConfig(params string[] lines)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(CfgPath));
+            File.WriteAllLines(CfgPath, lines);
         }
 
         /// <summary>The start as the README gives it: the Host program in a process of its own.</summary>
