@@ -20,11 +20,6 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
         public AsyncOperationHandle(IntPtr pointer) : base(pointer) { }
     }
 
-    public partial class AsyncOperationHandle<TObject> : Il2CppSystem.ValueType
-    {
-        public AsyncOperationHandle(IntPtr pointer) : base(pointer) { }
-    }
-
     public partial class AsyncOperationBase<TObject> : Il2CppSystem.Object
     {
         public AsyncOperationBase(IntPtr pointer) : base(pointer) { }

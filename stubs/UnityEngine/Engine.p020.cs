@@ -20,17 +20,6 @@ namespace UnityEngine
 
     public enum StackTraceLogType { None, ScriptOnly, Full }
 
-    public partial class Texture : Object
-    {
-        public Texture(IntPtr pointer) : base(pointer) { }
-        public Texture() { }
-    }
-
-    public partial class Texture2D : Texture
-    {
-        public Texture2D(IntPtr pointer) : base(pointer) { }
-    }
-
     public partial class RenderTexture : Texture
     {
         public RenderTexture(IntPtr pointer) : base(pointer) { }
@@ -39,11 +28,6 @@ namespace UnityEngine
     public partial class Sprite : Object
     {
         public Sprite(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class Mesh : Object
-    {
-        public Mesh(IntPtr pointer) : base(pointer) { }
     }
 
     public partial class AudioClip : Object
