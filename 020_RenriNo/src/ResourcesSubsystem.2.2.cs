@@ -13,28 +13,6 @@ namespace RenriNo
 {
     public sealed partial class ResourcesSubsystem : MonoBehaviour
     {
-        /// <summary>
-        /// Each field holds the native method handle that the wrapper of the same name invokes.
-        /// They are readonly, so they are set once and shared by all instances.
-        /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr_Deinitialise_Public_Virtual_Final_New_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_OnApplicationQuitting_Private_Static_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_RegisterAddressables_Public_Boolean_URLInfo_0;
-        private static readonly IntPtr NativeMethodInfoPtr_RegisterLocalPath_Public_Void_String_Il2CppStringArray_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ResolveKey_Private_Object_Object_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ResourceExists_Public_Boolean_Object_Object_0;
-        /// <summary>
-        /// Static native method, invoked with a zero instance pointer.
-        /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateResourceLocationsForKey_Private_Static_Void_List_1_IResourceLocation_IResourceLocation_0;
-        private static readonly IntPtr NativeMethodInfoPtr_LocateAndRegisterResourcesForKey_Private_Void_Object_Object_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ClearCache_Public_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_Locate_Internal_IResourceLocation_Object_Type_Object_0;
-        /// <summary>
-        /// This handle belongs to the private overload that also takes a tracker. It is separate
-        /// from the public one above it.
-        /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr_RegisterAddressables_Private_Boolean_TrackerOp_URLInfo_0;
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 810449, XrefRangeEnd = 810456, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -22,10 +22,9 @@ namespace RenriNo
     {
         public unsafe sealed partial class LoadComplete<T> : Il2CppSystem.MulticastDelegate
         {
-            private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_ResourceHandle_1_T_0;
 
             [CallerCount(0)]
-            public unsafe void Invoke(ref RenriNo.ResourcesSubsystem.ResourceHandle<T> handle)
+            public unsafe void Invoke(ref RenriNo.ResourceHandle<T> handle)
             {
                 // Fails fast if this wrapper holds no native pointer, before any arguments are
                 // built.
@@ -302,18 +301,6 @@ namespace RenriNo
             /// </summary>
             public unsafe URLInfo(System.IntPtr pointer) : base(pointer)
             {
-            }
-
-            public unsafe string m_accessKey
-            {
-                set;
-                get;
-            }
-
-            public unsafe string m_catalogURL
-            {
-                set;
-                get;
             }
 
             /// <summary>

@@ -24,6 +24,7 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
     {
         public AsyncOperationBase(IntPtr pointer) : base(pointer) { }
         public AsyncOperationBase() { }
+        public virtual void Execute() { }
     }
 }
 

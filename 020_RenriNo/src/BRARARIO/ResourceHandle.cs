@@ -365,7 +365,7 @@ namespace RenriNo
 				set
 				{
 					// A null value stores zero into the native static field.
-					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_callbackWrapperPool, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_callbackWrapperPool, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 				}
 			}
 
