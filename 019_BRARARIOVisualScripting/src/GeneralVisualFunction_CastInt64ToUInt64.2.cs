@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using RenriNo;
 using BRARARIO.VisualScripting;
 using UnityEngine;
-using UnityEngine.Scripting;
 
 namespace BRARARIO.VisualScripting
 {

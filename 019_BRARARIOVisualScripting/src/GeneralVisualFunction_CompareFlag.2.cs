@@ -3,10 +3,7 @@ using System;
 using System.Collections.Generic;
 using RenriNo;
 using UnityEngine;
-using UnityEngine.UIElements;
-using Unity.Collections.LowLevel.Unsafe;
 using Unity.Jobs;
-using UnityEngine.Scripting;
 namespace BRARARIO.VisualScripting
 {
     /// <summary>

@@ -11,7 +11,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using RenriNo;
 using BRARARIO.VisualScripting;
-using UnityEngine.UIElements;
 
 namespace BRARARIO.VisualScripting;
 

@@ -389,7 +389,7 @@ public sealed class GeneralVisualFunction_Comparelong : Node
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 874699, XrefRangeEnd = 874710, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void ExecuteInternal(RenriNo.Blackboard<RenriNo.DataID> context)
+    public override unsafe void ExecuteInternal(RenriNo.Blackboard<DataID> context)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception;

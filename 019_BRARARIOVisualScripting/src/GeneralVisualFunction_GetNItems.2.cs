@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.UIElements;
 using Il2CppSystem.Collections.Generic;
 using System.Collections.Generic;
 using RenriNo;

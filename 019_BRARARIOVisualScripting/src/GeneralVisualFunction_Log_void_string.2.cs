@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Cysharp.Text;
 using RenriNo;
-using Il2CppSystem.Linq;
 using UnityEngine;
 using Action = System.Action;
 using Il2CppInterop.Runtime;

@@ -10,7 +10,6 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using RenriNo;
 using ObdaLio;
-using UnityEngine.Events;
 
 namespace BRARARIO.VisualScripting
 {

@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
-using Il2CppSystem.Runtime.Versioning;
-using Il2CppSystem.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using Il2CppInterop.Runtime.Runtime;
 using RenriNo;

@@ -18,7 +18,7 @@ namespace BRARARIO.VisualScripting
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 863006, XrefRangeEnd = 863010, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public virtual unsafe void Execute(Core.Blackboard<DataID> context)
+        public virtual unsafe void Execute(RenriNo.Blackboard<DataID> context)
         {
             // Throws before the call if this wrapper has no live native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

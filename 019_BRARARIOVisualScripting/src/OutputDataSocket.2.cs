@@ -9,7 +9,7 @@ namespace BRARARIO.VisualScripting;
 /// Generic output socket whose value type is TVal; all state and flow handling live in the
 /// non-generic base.
 /// </summary>
-[Il2CppRegister]
+[RegisterTypeInIl2Cpp]
 [Serializable]
 [SuppressMessage("ReSharper", "StaticMemberInGenericType", Justification = "Il2CppInterop")]
 public class OutputDataSocket<TVal> : OutputDataSocket

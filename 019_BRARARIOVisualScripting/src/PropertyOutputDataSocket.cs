@@ -9,7 +9,7 @@ namespace BRARARIO.VisualScripting;
 /// Output for an enum-typed property; keeps connected property inputs on the same serialized
 /// property name.
 /// </summary>
-[Il2CppRegister]
+[RegisterTypeInIl2Cpp]
 [Serializable]
 [SuppressMessage("ReSharper", "StaticMemberInGenericType", Justification = "Il2CppInterop")]
 public class PropertyOutputDataSocket<TProperty> : OutputDataSocket<Il2CppSystem.Object> where TProperty : Enum, new()

@@ -1,4 +1,3 @@
-using RenriNo.Serialization;
 using System;
 using System.Collections.Generic;
 

@@ -3,7 +3,6 @@ using ObdaLio;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UIElements;
 
 namespace BRARARIO.VisualScripting
 {

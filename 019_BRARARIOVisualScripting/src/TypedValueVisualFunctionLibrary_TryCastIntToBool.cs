@@ -10,7 +10,6 @@ using RenriNo;
 using ObdaLio;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UIElements;
 
 namespace BRARARIO.VisualScripting
 {

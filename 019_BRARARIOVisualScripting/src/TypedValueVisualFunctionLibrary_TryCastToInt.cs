@@ -10,7 +10,6 @@ using global::RenriNo;
 using global::BRARARIO.VisualScripting;
 using global::System.Collections;
 using global::Il2CppSystem.Collections.Generic;
-using global::UnityEngine.Events;
 using global::Il2CppInterop.Runtime.InteropTypes.Fields;
 
 namespace BRARARIO.VisualScripting;

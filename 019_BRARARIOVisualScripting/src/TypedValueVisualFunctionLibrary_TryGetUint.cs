@@ -11,8 +11,6 @@ using Il2CppInterop.Runtime.Runtime;
 using RenriNo;
 using UnityEngine;
 using BRARARIO.VisualScripting;
-using UnityEngine.Internal;
-using UnityEngine.UIElements;
 
 namespace BRARARIO.VisualScripting;
 

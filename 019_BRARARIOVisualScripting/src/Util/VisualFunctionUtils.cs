@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using RenriNo;
 using RenriNo.Metrics;
-using BRARARIO.Logging;
 
 namespace BRARARIO.VisualScripting.Util;
 
