@@ -10,8 +10,6 @@ namespace Il2CppSystem.IO
     {
         private static readonly Dictionary<IntPtr, System.IO.BinaryReader> Readers = new();
 
-        public BinaryReader(IntPtr pointer) : base(pointer) { }
-
         public BinaryReader(System.IO.Stream input)
         {
             lock (Readers) Readers[Pointer] = new System.IO.BinaryReader(input);
