@@ -72,7 +72,7 @@ namespace BRIDEZA
 			OnPointerCancel(null);
 		}
 
-		protected override void RegisterCallbacksOnTarget()
+		public override void RegisterCallbacksOnTarget()
 		{
 			target.RegisterCallback<PointerDownEvent>(PointerDown);
 			target.RegisterCallback<PointerUpEvent>(PointerUp);
@@ -86,7 +86,7 @@ namespace BRIDEZA
 		/// Must mirror the registration list one for one, or a missed event type keeps its handler
 		/// on the element.
 		/// </summary>
-		protected override void UnregisterCallbacksFromTarget()
+		public override void UnregisterCallbacksFromTarget()
 		{
 			target.UnregisterCallback<PointerDownEvent>(PointerDown);
 			target.UnregisterCallback<PointerUpEvent>(PointerUp);
@@ -96,42 +96,42 @@ namespace BRIDEZA
 			target.UnregisterCallback<PointerLeaveEvent>(PointerLeave);
 		}
 
-		protected virtual void OnStartDrag(IPointerEvent evt)
+		public virtual void OnStartDrag(IPointerEvent evt)
 		{
 
 		}
 
-		protected virtual void OnDrag(PointerMoveEvent evt)
+		public virtual void OnDrag(PointerMoveEvent evt)
 		{
 
 		}
 
-		protected virtual void OnEndDrag()
+		public virtual void OnEndDrag()
 		{
 
 		}
 
-		protected virtual void OnPointerDown(PointerDownEvent evt)
+		public virtual void OnPointerDown(PointerDownEvent evt)
 		{
 
 		}
 
-		protected virtual void OnPointerUp(PointerUpEvent evt)
+		public virtual void OnPointerUp(PointerUpEvent evt)
 		{
 
 		}
 
-		protected virtual void OnPointerMove(PointerMoveEvent evt)
+		public virtual void OnPointerMove(PointerMoveEvent evt)
 		{
 
 		}
 
-		protected virtual void OnPointerCaptureOut(PointerCaptureOutEvent evt)
+		public virtual void OnPointerCaptureOut(PointerCaptureOutEvent evt)
 		{
 
 		}
 
-		protected virtual void OnPointerCancel(PointerCancelEvent evt)
+		public virtual void OnPointerCancel(PointerCancelEvent evt)
 		{
 
 		}

@@ -13,7 +13,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Newtonsoft.Json;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.PlayerLoop;
 using UnityEngine.UIElements;
 
 namespace BRIDEZA

@@ -241,11 +241,9 @@ public sealed class ResizeManipulator : DragManipulator
     /// Subscribing goes through the runtime's add accessor. This keeps its combine logic, whereas
     /// writing m_resizeStart directly replaces every handler.
     /// </summary>
-    public unsafe event ResizeBegin OnResizeStart
-    {
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 834726, RefRangeEnd = 834727, XrefRangeStart = 834719, XrefRangeEnd = 834726, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        add
+        public unsafe void add_OnResizeStart(ResizeBegin value)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The argument array holds one slot because the runtime method takes exactly one
@@ -257,7 +255,7 @@ public sealed class ResizeManipulator : DragManipulator
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 834727, XrefRangeEnd = 834734, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        remove
+        public unsafe void remove_OnResizeStart(ResizeBegin value)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Removal must pass the same runtime delegate object that was added. A second
@@ -268,7 +266,6 @@ public sealed class ResizeManipulator : DragManipulator
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnResizeStart_Public_rem_Void_ResizeBegin_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
-    }
 
     /// <summary>
     /// Assigning this field overwrites the whole invocation list, including handlers that other
@@ -297,11 +294,9 @@ public sealed class ResizeManipulator : DragManipulator
         }
     }
 
-    public unsafe event ResizeComplete OnResizeEnd
-    {
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 834741, RefRangeEnd = 834742, XrefRangeStart = 834734, XrefRangeEnd = 834741, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        add
+        public unsafe void add_OnResizeEnd(ResizeComplete value)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
@@ -311,7 +306,7 @@ public sealed class ResizeManipulator : DragManipulator
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 834742, XrefRangeEnd = 834749, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        remove
+        public unsafe void remove_OnResizeEnd(ResizeComplete value)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
@@ -319,7 +314,6 @@ public sealed class ResizeManipulator : DragManipulator
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnResizeEnd_Public_rem_Void_ResizeComplete_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
-    }
 
     /// <summary>
     /// Assigning this field overwrites every handler added through OnResizeEnd.

@@ -2,7 +2,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Newtonsoft.Json;
+using Il2CppNewtonsoft.Json;
 using System;
 using UnityEngine;
 using UnityEngine.UIElements;

@@ -9,10 +9,8 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
 
-namespace BRARARIO
+namespace BRIDEZA
 {
-    namespace UI
-    {
         // BRIDEZA.CarouselPageIndicator
         public unsafe class CarouselPageIndicator : UnityEngine.UIElements.VisualElement
         {
@@ -239,5 +237,5 @@ namespace BRARARIO
                 }
             }
         }
-    }
+    
 }

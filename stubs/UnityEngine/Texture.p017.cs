@@ -1,0 +1,12 @@
+// Stand-in for the engine's textures and sprites (UnityEngine): plain objects; art is not loaded here.
+using System;
+
+namespace UnityEngine
+{
+    public partial class Texture : Object { }
+
+    public partial class Sprite : Object
+    {
+        public Sprite(IntPtr pointer) : base(pointer) { }
+    }
+}

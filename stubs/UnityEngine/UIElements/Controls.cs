@@ -1,0 +1,276 @@
+// Stand-in for the engine's UI Toolkit controls and manipulators (UnityEngine.UIElements): plain
+// elements with the members the callers use; a manipulator registers its callbacks on the element
+// it is given as target.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine.UIElements
+{
+    public enum MouseButton { LeftMouse, RightMouse, MiddleMouse }
+
+    [Flags]
+    public enum EventModifiers { None = 0, Shift = 1, Control = 2, Alt = 4, Command = 8 }
+
+    public struct ManipulatorActivationFilter
+    {
+        public MouseButton button;
+        public EventModifiers modifiers;
+        public int clickCount;
+    }
+
+    public interface IManipulator
+    {
+        VisualElement target { get; set; }
+    }
+
+    public abstract partial class Manipulator : Il2CppSystem.Object, IManipulator
+    {
+        private VisualElement _target;
+
+        protected Manipulator(IntPtr pointer) : base(pointer) { }
+        protected Manipulator() { }
+
+        // Public, as the proxies (and Il2CppInterop) show the engine's protected members.
+        public abstract void RegisterCallbacksOnTarget();
+        public abstract void UnregisterCallbacksFromTarget();
+
+        public VisualElement target
+        {
+            get => _target;
+            set
+            {
+                if (_target != null) UnregisterCallbacksFromTarget();
+                _target = value;
+                if (_target != null) RegisterCallbacksOnTarget();
+            }
+        }
+    }
+
+    public abstract partial class MouseManipulator : Manipulator
+    {
+        protected MouseManipulator(IntPtr pointer) : base(pointer) { }
+        protected MouseManipulator() { }
+
+        public List<ManipulatorActivationFilter> activators { get; } = new();
+
+        /// <summary>True when no filter is set, or a filter's button matches the event's.</summary>
+        protected bool CanStartManipulation(IPointerEvent e)
+        {
+            if (activators.Count == 0) return true;
+            foreach (var f in activators) if ((int)f.button == e.button) return true;
+            return false;
+        }
+    }
+
+    public abstract partial class PointerManipulator : MouseManipulator
+    {
+        protected PointerManipulator(IntPtr pointer) : base(pointer) { }
+        protected PointerManipulator() { }
+    }
+
+    public partial class Clickable : PointerManipulator
+    {
+        public Clickable(IntPtr pointer) : base(pointer) { }
+        public Clickable(Action handler) => clicked += handler;
+        public event Action clicked;
+        public override void RegisterCallbacksOnTarget() => target.RegisterCallback<ClickEvent>(OnClick);
+        public override void UnregisterCallbacksFromTarget() => target.UnregisterCallback<ClickEvent>(OnClick);
+        private void OnClick(ClickEvent evt) => clicked?.Invoke();
+    }
+
+    public partial class BindableElement : VisualElement
+    {
+        public BindableElement(IntPtr pointer) : base(pointer) { }
+        public BindableElement() { }
+        public string bindingPath { get; set; }
+    }
+
+    public partial class TextElement : BindableElement
+    {
+        public TextElement(IntPtr pointer) : base(pointer) { }
+        public TextElement() { }
+        public virtual string text { get; set; }
+    }
+
+    public partial class Label : TextElement
+    {
+        public Label(IntPtr pointer) : base(pointer) { }
+        public Label() { }
+        public Label(string text) => this.text = text;
+    }
+
+    public partial class Button : TextElement
+    {
+        private Clickable _clickable;
+
+        public Button(IntPtr pointer) : base(pointer) { }
+        public Button() : this((Action)null) { }
+        public Button(Action clickEvent) { focusable = true; clickable = new Clickable(clickEvent); }
+
+        public Clickable clickable
+        {
+            get => _clickable;
+            set { RemoveManipulator(_clickable); _clickable = value; AddManipulator(value); }
+        }
+
+        public event Action clicked
+        {
+            add => _clickable.clicked += value;
+            remove => _clickable.clicked -= value;
+        }
+    }
+
+    public partial class Image : VisualElement
+    {
+        public Image(IntPtr pointer) : base(pointer) { }
+        public Image() { }
+        public Texture image { get; set; }
+        public Sprite sprite { get; set; }
+        public Color tintColor { get; set; } = Color.white;
+
+        public new partial class UxmlSerializedData : VisualElement.UxmlSerializedData
+        {
+            public UxmlSerializedData(IntPtr pointer) : base(pointer) { }
+            public UxmlSerializedData() { }
+        }
+    }
+
+    public enum ScrollerVisibility { Auto, AlwaysVisible, Hidden }
+
+    public enum ScrollViewMode { Vertical, Horizontal, VerticalAndHorizontal }
+
+    public partial class Scroller : VisualElement
+    {
+        public Scroller(IntPtr pointer) : base(pointer) { }
+        public Scroller() { }
+        public float value { get; set; }
+        public float lowValue { get; set; }
+        public float highValue { get; set; }
+    }
+
+    public partial class ScrollView : VisualElement
+    {
+        private readonly VisualElement _content = new() { name = "unity-content-container" };
+
+        public ScrollView(IntPtr pointer) : base(pointer) { }
+        public ScrollView() { hierarchy.Add(_content); }
+        public ScrollView(ScrollViewMode scrollViewMode) : this() => mode = scrollViewMode;
+
+        public override VisualElement contentContainer => _content;
+        public ScrollViewMode mode { get; set; }
+        public Vector2 scrollOffset { get; set; }
+        public ScrollerVisibility horizontalScrollerVisibility { get; set; }
+        public ScrollerVisibility verticalScrollerVisibility { get; set; }
+        public Scroller horizontalScroller { get; } = new();
+        public Scroller verticalScroller { get; } = new();
+        public float mouseWheelScrollSize { get; set; } = 18f;
+        public void ScrollTo(VisualElement child) { }
+
+        public new partial class UxmlSerializedData : VisualElement.UxmlSerializedData
+        {
+            public UxmlSerializedData(IntPtr pointer) : base(pointer) { }
+            public UxmlSerializedData() { }
+        }
+    }
+
+    public partial class ListView : BindableElement
+    {
+        public ListView(IntPtr pointer) : base(pointer) { }
+        public ListView() { }
+        public IList itemsSource { get; set; }
+        public Func<VisualElement> makeItem { get; set; }
+        public Action<VisualElement, int> bindItem { get; set; }
+        public float fixedItemHeight { get; set; }
+        public void RefreshItems() { }
+        public void Rebuild() { }
+    }
+
+    public abstract partial class BaseField<TValueType> : BindableElement
+    {
+        protected BaseField(IntPtr pointer) : base(pointer) { }
+        public virtual TValueType value { get; set; }
+        public string label { get; set; }
+    }
+
+    public abstract partial class TextInputBaseField<TValueType> : BaseField<TValueType>
+    {
+        protected TextInputBaseField(IntPtr pointer) : base(pointer) { }
+
+        public abstract partial class TextInputBase : VisualElement
+        {
+            protected TextInputBase(IntPtr pointer) : base(pointer) { }
+        }
+    }
+
+    public abstract partial class TextValueField<TValueType> : TextInputBaseField<TValueType>
+    {
+        protected TextValueField(IntPtr pointer) : base(pointer) { }
+
+        public abstract TValueType StringToValue(string str);
+
+        public abstract partial class TextValueInput : TextInputBase
+        {
+            protected TextValueInput(IntPtr pointer) : base(pointer) { }
+            public abstract string allowedCharacters { get; }
+            public abstract TValueType StringToValue(string str);
+        }
+    }
+
+    public partial class LongField : TextValueField<long>
+    {
+        public LongField(IntPtr pointer) : base(pointer) { }
+        public override long StringToValue(string str) => long.TryParse(str, out var v) ? v : 0;
+    }
+
+    public partial class VisualTreeAsset : Object
+    {
+        public VisualTreeAsset(IntPtr pointer) : base(pointer) { }
+        public VisualTreeAsset() { }
+        public TemplateContainer Instantiate() => new();
+        public void CloneTree(VisualElement target) { }
+    }
+
+    public partial class TemplateContainer : BindableElement
+    {
+        public TemplateContainer(IntPtr pointer) : base(pointer) { }
+        public TemplateContainer() { }
+    }
+
+    public partial class PanelSettings : ScriptableObject
+    {
+        public PanelSettings(IntPtr pointer) : base(pointer) { }
+        public PanelSettings() { }
+    }
+
+    /// <summary>A component that shows a tree of elements: its root is made under a panel when it is enabled.</summary>
+    public partial class UIDocument : MonoBehaviour
+    {
+        private Panel _panel;
+
+        public UIDocument(IntPtr pointer) : base(pointer) { }
+        public UIDocument() { }
+
+        public PanelSettings panelSettings { get; set; }
+        public VisualTreeAsset visualTreeAsset { get; set; }
+        public float sortingOrder { get; set; }
+        public VisualElement rootVisualElement => _panel?.visualTree;
+
+        private void OnEnable()
+        {
+            _panel ??= new Panel();
+            visualTreeAsset?.CloneTree(_panel.visualTree);
+        }
+    }
+}
+
+namespace UnityEngine.UIElements.Experimental
+{
+    public sealed partial class ValueAnimation<T> : Il2CppSystem.Object
+    {
+        public ValueAnimation(IntPtr pointer) : base(pointer) { }
+        public bool isRunning { get; private set; }
+        public void Start() => isRunning = true;
+        public void Stop() => isRunning = false;
+    }
+}
