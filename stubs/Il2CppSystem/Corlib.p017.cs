@@ -9,11 +9,6 @@ namespace Il2CppSystem
         public WeakReference(IntPtr pointer) : base(pointer) { }
     }
 
-    public sealed partial class ReadOnlySpan<T> : ValueType
-    {
-        public ReadOnlySpan(IntPtr pointer) : base(pointer) { }
-    }
-
     public sealed partial class Nullable<T> : ValueType where T : new()
     {
         public Nullable(IntPtr pointer) : base(pointer) { }

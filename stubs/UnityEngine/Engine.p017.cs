@@ -38,31 +38,10 @@ namespace UnityEngine
     public enum ScaleMode { StretchToFill, ScaleAndCrop, ScaleToFit }
 }
 
-namespace UnityEngine.AddressableAssets
-{
-    public partial class AssetReference : Il2CppSystem.Object
-    {
-        public AssetReference(IntPtr pointer) : base(pointer) { }
-        public AssetReference() { }
-        public AssetReference(string guid) => AssetGUID = guid;
-        public string AssetGUID { get; set; }
-        public virtual bool RuntimeKeyIsValid() => !string.IsNullOrEmpty(AssetGUID);
-    }
-
-    public partial class AssetReferenceT<TObject> : AssetReference where TObject : Object
-    {
-        public AssetReferenceT(IntPtr pointer) : base(pointer) { }
-        public AssetReferenceT(string guid) : base(guid) { }
-    }
-}
-
 namespace UnityEngine.InputSystem
 {
     public partial class InputAction : Il2CppSystem.Object
     {
-        public InputAction(IntPtr pointer) : base(pointer) { }
-        public InputAction(string name = null) => this.name = name;
-        public string name { get; }
         public bool enabled { get; private set; }
         public event Action<CallbackContext> performed;
         public void Enable() => enabled = true;
@@ -71,8 +50,9 @@ namespace UnityEngine.InputSystem
         /// <summary>The host's part: the action was performed by its device.</summary>
         public void Perform() { if (enabled) performed?.Invoke(new CallbackContext(this)); }
 
-        public readonly struct CallbackContext
+        public sealed partial class CallbackContext : Il2CppSystem.ValueType
         {
+            public CallbackContext(IntPtr pointer) : base(pointer) { }
             internal CallbackContext(InputAction action) => this.action = action;
             public InputAction action { get; }
         }
@@ -81,9 +61,9 @@ namespace UnityEngine.InputSystem
 
 namespace UnityEngine.InputSystem
 {
-    public partial struct InputInteractionContext
+    public sealed partial class InputInteractionContext : Il2CppSystem.ValueType
     {
-        public InputAction action { get; set; }
+        public InputInteractionContext(IntPtr pointer) : base(pointer) { }
     }
 }
 

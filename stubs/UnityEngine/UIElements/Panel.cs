@@ -17,7 +17,7 @@ namespace UnityEngine.UIElements
     }
 
     /// <summary>A runtime panel: the host makes one and adds elements under its visualTree.</summary>
-    public sealed class Panel : IPanel
+    public sealed class Panel : Il2CppSystem.Object, IPanel
     {
         private static readonly List<(VisualElement owner, ScheduledItem item)> Items = new();
         public static long TimeMs { get; private set; }
@@ -102,7 +102,7 @@ namespace UnityEngine.UIElements
         public IVisualElementScheduledItem Execute(Action updateEvent) => Execute(_ => updateEvent());
     }
 
-    internal sealed class ScheduledItem : IVisualElementScheduledItem
+    internal sealed class ScheduledItem : Il2CppSystem.Object, IVisualElementScheduledItem
     {
         private readonly Action<TimerState> _action;
         private long _startAt, _interval = -1, _endAt = long.MaxValue, _last;

@@ -215,9 +215,8 @@ namespace UnityEngine.UIElements
         }
     }
 
-    public partial class CustomStyleProperty<T>
+    public sealed partial class CustomStyleProperty<T> : Il2CppSystem.ValueType
     {
-        public CustomStyleProperty(string propertyName) => name = propertyName;
-        public string name { get; }
+        public CustomStyleProperty(IntPtr pointer) : base(pointer) { }
     }
 }
