@@ -1,5 +1,5 @@
-// Stand-in for more of the Unity.Mathematics package (float2, int2, quaternion, RigidTransform):
-// value types with the package's field layout, as the callers lay them into native structs.
+// Stand-in for Unity.Mathematics (a Unity package no registry serves): the vector (float3 and float4 in float3.cs), quaternion and
+// transform value types with the package's field layout, as the callers lay them into native structs.
 namespace Unity.Mathematics
 {
     public partial struct float2 { public float x, y; }

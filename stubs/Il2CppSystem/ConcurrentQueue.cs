@@ -1,5 +1,5 @@
-// Stand-in for the runtime corlib's ConcurrentQueue<T> (Il2CppSystem.Collections.Concurrent) as the
-// proxies hold it: a runtime object reached through its pointer, with no member called on it.
+// Stand-in for the runtime corlib's ConcurrentQueue<T> as the proxies hold it: native
+// objects reached through their pointers, with no member called on them.
 using System;
 
 namespace Il2CppSystem.Collections.Concurrent
