@@ -1,5 +1,5 @@
 // Stand-in for Il2CppInterop's Il2CppClassPointerStore<T>: the native class pointer of each wrapper
-// type. Its first use runs T's static constructor (and its bases'), where a proxy looks its class up.
+// type. Its first use runs T's static constructor, where a proxy looks its class up.
 // A type that sets none (a primitive, a managed subclass, a stand-in) gets a class keyed by its own
 // managed names.
 using System;
@@ -24,8 +24,7 @@ namespace Il2CppInterop.Runtime
 
         static Il2CppClassPointerStore()
         {
-            for (var t = typeof(T); t != null && t != typeof(Il2CppObjectBase) && t != typeof(object); t = t.BaseType)
-                RuntimeHelpers.RunClassConstructor(t.TypeHandle);
+            RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
             if (_pointer == IntPtr.Zero) NativeClassPtr = Il2CppClassPointerStore.ClassForManagedType(typeof(T));
         }
     }

@@ -52,6 +52,8 @@ namespace Il2CppInterop.Runtime
             public string Name;
             public int Offset;
             public IntPtr StaticStorage;
+            public Type OwnerType;
+            public int ValueSize = -1;
         }
 
         public sealed class NativeMethod
@@ -141,7 +143,7 @@ namespace Il2CppInterop.Runtime
                 if (!c.Fields.TryGetValue(name, out var handle))
                 {
                     handle = NewHandle();
-                    Fields[handle] = new NativeField { Class = c, Name = name, Offset = HeaderSize + SlotSize * _slotCount++ };
+                    Fields[handle] = new NativeField { Class = c, Name = name, Offset = HeaderSize + SlotSize * _slotCount++, OwnerType = CallingType() };
                     c.Fields[name] = handle;
                 }
                 return handle;
@@ -153,30 +155,76 @@ namespace Il2CppInterop.Runtime
             lock (Gate) return Fields.TryGetValue(field, out var f) ? f.Offset : throw new ArgumentException("unknown field handle");
         }
 
-        private static IntPtr StaticStorage(IntPtr field)
+        private static NativeField FindField(IntPtr field)
+        {
+            lock (Gate) return Fields.TryGetValue(field, out var f) ? f : throw new ArgumentException("unknown field handle");
+        }
+
+        private static IntPtr StaticStorage(NativeField f)
         {
             lock (Gate)
             {
-                if (!Fields.TryGetValue(field, out var f)) throw new ArgumentException("unknown field handle");
                 if (f.StaticStorage == IntPtr.Zero) f.StaticStorage = (IntPtr)NativeMemory.AllocZeroed(SlotSize);
                 return f.StaticStorage;
             }
         }
 
-        /// <summary>A reference-type field is given the object pointer itself; a value-type field a
-        /// pointer to its value. The stand-in knows no field types, so a pointer to one of its own
-        /// objects (or zero) is taken as a reference, anything else as a value of at most 8 bytes.</summary>
-        private static void StoreValue(IntPtr destination, void* value)
+        // The managed type whose code looked the field up (a proxy's static constructor).
+        private static Type CallingType()
         {
-            if (value == null || IsObject((IntPtr)value)) *(IntPtr*)destination = (IntPtr)value;
+            foreach (var frame in new System.Diagnostics.StackTrace().GetFrames())
+            {
+                var type = frame.GetMethod()?.DeclaringType;
+                if (type != null && type.Assembly != typeof(NativeRuntime).Assembly) return type;
+            }
+            return null;
+        }
+
+        /// <summary>The size of a field's value, 0 for a reference. The stand-in knows no field types,
+        /// so it takes the type of the member of the same name on the managed type that looked the
+        /// field up (a property X for a backing field &lt;X&gt;k__BackingField); failing that, a pointer.</summary>
+        private static int ValueSize(NativeField f)
+        {
+            if (f.ValueSize >= 0) return f.ValueSize;
+            var name = f.Name.StartsWith("<") && f.Name.EndsWith(">k__BackingField") ? f.Name[1..f.Name.IndexOf('>')] : f.Name;
+            Type memberType = null;
+            const System.Reflection.BindingFlags all = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly;
+            for (var t = f.OwnerType ?? f.Class.ManagedType; t != null && memberType == null; t = t.BaseType)
+                memberType = t.GetProperty(name, all)?.PropertyType ?? t.GetField(name, all)?.FieldType;
+            f.ValueSize = memberType == null || !memberType.IsValueType ? 0 : SizeOf(memberType);
+            return f.ValueSize;
+        }
+
+        /// <summary>A reference-type field is given the object pointer itself; a value-type field a
+        /// pointer to its value. Where the field's type is not known, a pointer to one of the
+        /// stand-in's own objects (or zero) is taken as a reference, anything else as 8 bytes.</summary>
+        private static void StoreValue(NativeField f, IntPtr destination, void* value)
+        {
+            var size = ValueSize(f);
+            if (size > 0) Buffer.MemoryCopy(value, (void*)destination, SlotSize, size);
+            else if (value == null || IsObject((IntPtr)value)) *(IntPtr*)destination = (IntPtr)value;
             else *(long*)destination = *(long*)value;
         }
 
-        public static void StaticGetValue(IntPtr field, void* value) => *(long*)value = *(long*)StaticStorage(field);
+        public static void StaticGetValue(IntPtr field, void* value)
+        {
+            var f = FindField(field);
+            var size = ValueSize(f);
+            Buffer.MemoryCopy((void*)StaticStorage(f), value, SlotSize, size > 0 ? size : IntPtr.Size);
+        }
 
-        public static void StaticSetValue(IntPtr field, void* value) => StoreValue(StaticStorage(field), value);
+        public static void StaticSetValue(IntPtr field, void* value)
+        {
+            var f = FindField(field);
+            StoreValue(f, StaticStorage(f), value);
+        }
 
-        public static void SetFieldValue(IntPtr obj, IntPtr field, void* value) => StoreValue(obj + FieldOffset(field), value);
+        public static void SetFieldValue(IntPtr obj, IntPtr field, void* value)
+        {
+            var f = FindField(field);
+            StoreValue(f, obj + f.Offset, value);
+        }
 
         // ---- objects ----
 
@@ -193,9 +241,13 @@ namespace Il2CppInterop.Runtime
             return p;
         }
 
-        /// <summary>A new zeroed object at the full size that the field slots have reached.</summary>
+        /// <summary>A new zeroed object at the full size that the field slots have reached. The static
+        /// constructors of its managed type and of that type's bases run first, so every field the
+        /// object can have has its slot.</summary>
         public static IntPtr NewObject(IntPtr klass)
         {
+            for (var t = FindClass(klass)?.ManagedType; t != null && t != typeof(Il2CppObjectBase); t = t.BaseType)
+                RuntimeHelpers.RunClassConstructor(t.TypeHandle);
             int slots;
             lock (Gate) slots = _slotCount;
             return Allocate(klass, HeaderSize + SlotSize * slots);
@@ -216,10 +268,11 @@ namespace Il2CppInterop.Runtime
         private static int ValueSize(IntPtr klass)
         {
             var type = FindClass(klass)?.ManagedType;
-            if (type == null || !type.IsValueType) return 8;
-            if (type.IsEnum) type = Enum.GetUnderlyingType(type);
-            return (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf))!.MakeGenericMethod(type).Invoke(null, null)!;
+            return type == null || !type.IsValueType ? 8 : SizeOf(type);
         }
+
+        private static int SizeOf(Type type) =>
+            (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf))!.MakeGenericMethod(type.IsEnum ? Enum.GetUnderlyingType(type) : type).Invoke(null, null)!;
 
         public static IntPtr NewString(string value)
         {
