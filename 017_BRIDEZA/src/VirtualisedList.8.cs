@@ -293,7 +293,7 @@ public partial class VirtualisedList : VisualElement
             get
             {
                 var ptr = (IntPtr) ((byte*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_checkboxMultiselectDragger));
-                return *(IntPtr*) ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::BRIDEZA.VirtualisedList.CheckboxMultiselectDragger>(*(IntPtr*) ptr);
+                return *(IntPtr*) ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::BRIDEZA.CheckboxMultiselectDragger>(*(IntPtr*) ptr);
             }
             set
             {
