@@ -1,5 +1,5 @@
 // Stand-in for more of the game runtime's corlib as Il2CppInterop shows it (written for part 020's
-// callers): the value types read straight from
+// callers): generic instantiation of runtime methods, the value types read straight from
 // native memory (Guid, TimeSpan), and the wrapper classes (spans, tuples, streams, text, threading)
 // that the proxies pass by pointer. Only the members the callers use.
 using System;
@@ -49,7 +49,31 @@ namespace Il2CppSystem.Reflection
     [Flags]
     public enum BindingFlags { Default = 0, Instance = 4, Static = 8, Public = 16, NonPublic = 32 }
 
-    public partial class FieldInfo : Object
+    public partial class MemberInfo : Object
+    {
+        public MemberInfo(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class MethodBase : MemberInfo
+    {
+        public MethodBase(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>A reflection object over a method handle (IL2CPP.il2cpp_method_get_object).</summary>
+    public partial class MethodInfo : MethodBase
+    {
+        public MethodInfo(IntPtr pointer) : base(pointer) { }
+
+        public unsafe virtual MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments)
+        {
+            var handles = new IntPtr[typeArguments.Length];
+            for (var i = 0; i < handles.Length; i++) handles[i] = typeArguments[i].TypeHandlePointer;
+            var method = NativeRuntime.MakeGenericMethod(IL2CPP.il2cpp_method_get_from_reflection(Pointer), handles);
+            return new MethodInfo(IL2CPP.il2cpp_method_get_object(method, IntPtr.Zero));
+        }
+    }
+
+    public partial class FieldInfo : MemberInfo
     {
         public FieldInfo(IntPtr pointer) : base(pointer) { }
     }
@@ -106,6 +130,11 @@ namespace Il2CppSystem.Collections.Concurrent
     public partial class ConcurrentDictionary<TKey, TValue> : Object
     {
         public ConcurrentDictionary(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class ConcurrentQueue<T> : Object
+    {
+        public ConcurrentQueue(IntPtr pointer) : base(pointer) { }
     }
 }
 
