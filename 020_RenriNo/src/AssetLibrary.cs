@@ -46,7 +46,7 @@ public sealed partial class AssetLibrary : ScriptableObject
     internal Guid GenerateID()
     {
         var guid = Guid.NewGuid();
-        while (Contains(guid))
+        while (m_guidToItem.ContainsKey(guid))
             guid = Guid.NewGuid();
         return guid;
     }

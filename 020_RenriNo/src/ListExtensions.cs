@@ -67,6 +67,12 @@ public static class ListExtensions {
 
 		public ListLayout(nint pointer) : base(pointer) { }
 
+		static ListLayout()
+		{
+			NativeFieldInfoPtr_Items = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "_items");
+			NativeFieldInfoPtr_Size = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "_size");
+		}
+
 		public unsafe Il2CppArrayBase<T> Items
 		{
 			// Reads the field at the object address plus the offset the runtime reports.

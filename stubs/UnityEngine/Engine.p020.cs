@@ -58,6 +58,8 @@ namespace UnityEngine
         public static float Range(float min, float max) => min + (float)_random.NextDouble() * (max - min);
         /// <summary>An int in [min, max).</summary>
         public static int Range(int min, int max) => max <= min ? min : _random.Next(min, max);
+        /// <summary>An int in [min, max): the engine's own name behind Range(int, int).</summary>
+        public static int RandomRangeInt(int min, int max) => Range(min, max);
         public static float value => (float)_random.NextDouble();
     }
 }

@@ -1,4 +1,8 @@
 using System;
+using System.Linq;
+using System.Reflection;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RenriNo;
 using Xunit;
 
@@ -41,6 +45,56 @@ namespace Game.Tests
             Assert.False(filter.ShouldIgnoreError("a timeout"));
             Assert.True(filter.ShouldIgnoreError("a timeout"));
             Assert.False(filter.ShouldIgnoreError("other"));
+        }
+        [Fact]
+        public void ListExtensions_ShuffleKeepsItems_RandomChoicePicksOne_AsSpanReadsNativeLayout()
+        {
+            // The host's part: the native list keeps its items in an array field and its count.
+            var klass = Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<int>>.NativeClassPtr;
+            var itemsField = IL2CPP.GetIl2CppField(klass, "_items");
+            var sizeField = IL2CPP.GetIl2CppField(klass, "_size");
+            var list = new Il2CppSystem.Collections.Generic.List<int>();
+            for (var i = 0; i < 20; i++) list.Add(i);
+            var ilist = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<int>>(list.Pointer);
+            ilist.Shuffle();
+            Assert.Equal(Enumerable.Range(0, 20), list.ToArray().OrderBy(x => x));
+            Assert.InRange(ilist.RandomChoice(), 0, 19);
+
+            unsafe
+            {
+                var items = new Il2CppStructArray<int>(new[] { 4, 5, 6, 0 });
+                *(System.IntPtr*)(list.Pointer + (int)IL2CPP.il2cpp_field_get_offset(itemsField)) = items.Pointer;
+                *(int*)(list.Pointer + (int)IL2CPP.il2cpp_field_get_offset(sizeField)) = 3;
+            }
+            var span = list.AsSpan();
+            Assert.Equal((3, 4, 6), (span.Length, span[0], span[2]));
+        }
+
+        [Fact]
+        public void CoreUtils_SwapsOnCondition_AndMixesHashes()
+        {
+            int a = 1, b = 2;
+            CoreUtils.Swap(ref a, ref b, false);
+            Assert.Equal((1, 2), (a, b));
+            CoreUtils.Swap(ref a, ref b);
+            Assert.Equal((2, 1), (a, b));
+            Assert.Equal(0x31e9859fu, CoreUtils.MurmurHash3Mix(5, 7));
+        }
+
+        [Fact]
+        public void AssetLibrary_MapsGuidToAssetAndBack()
+        {
+            var asset = UnityEngine.ScriptableObject.CreateInstance<UnityEngine.ScriptableObject>();
+            var id = Guid.NewGuid();
+            // The engine's part: the library is loaded with its serialized items, then enabled.
+            var library = new AssetLibrary { m_items = new() { new AssetLibrary.Item { m_guid = id.ToString(), Asset = asset } } };
+            library.m_items[0].OnAfterDeserialize();
+            typeof(AssetLibrary).GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(library, null);
+
+            Assert.True(library.Contains(asset));
+            Assert.Equal(id, library.GetID(asset));
+            Assert.Same(asset, library.m_guidToItem[id].Asset);
+            Assert.Equal(Guid.Empty, library.GetID(UnityEngine.ScriptableObject.CreateInstance<UnityEngine.ScriptableObject>()));
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Il2CppSystem.Collections.Generic
 {
     internal static class NativeItems
     {
-        private static readonly Dictionary<IntPtr, object> Stores = new();
+        private static readonly System.Collections.Generic.Dictionary<IntPtr, object> Stores = new();
 
         public static TStore Of<TStore>(IntPtr pointer) where TStore : class, new()
         {
