@@ -18,7 +18,7 @@ public static class SILoggerExtensions
             configure(debugOptions);
 
             // SILogProcessor must already be registered, or resolution throws.
-            return new SILogger(debugOptions, serviceProvider.GetRequiredService<SILogProcessor>());
+            return new SILogger(debugOptions);
         });
         return builder;
     }

@@ -1,0 +1,3 @@
+// Stand-in for the Backtrace crash-report client's namespaces that the callers import but take no
+// member from. A namespace exists only through a type, so each holds one empty marker.
+namespace Backtrace.Unity.Model.Breadcrumbs { internal static class NamespaceMarker { } }
