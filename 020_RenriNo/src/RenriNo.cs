@@ -148,7 +148,7 @@ public sealed class NumericTypedValue : TypedValue<DynamicNumber>
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result may be a boxed value or an object reference, so the type is looked up
 		// to convert it to T.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, lookupTypeRequired: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
 	[CallerCount(0)]
