@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using BRARARIO.Interop;
+using BRARARIO.Services;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using RenriNo;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>Proxies of parts 020, 001 and 003 joined to the runtime stand-in; the test registers
+    /// the native method bodies, as the host would hold them.</summary>
+    public sealed unsafe class Part020ProxyTests
+    {
+        private static IntPtr Box(bool value) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&value));
+
+        [Fact]
+        public void ResourcesSubsystem_InitialiseRunsTheHostsMethodOnTheSameObject()
+        {
+            var klass = Il2CppClassPointerStore<ResourcesSubsystem>.NativeClassPtr;
+            var initialised = new HashSet<IntPtr>();
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100664513), (self, args) => { initialised.Add(self); return IntPtr.Zero; });
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100664512), (self, args) => Box(initialised.Contains(self)));
+            var subsystem = Il2CppObjectPool.Get<ResourcesSubsystem>(IL2CPP.il2cpp_object_new(klass));
+
+            Assert.False(subsystem.AddressablesInitialised);
+            subsystem.Initialise();
+            Assert.True(subsystem.AddressablesInitialised);
+            var missing = Assert.Throws<Il2CppException>(() => subsystem.Deinitialise());
+            Assert.Contains("RenriNo.ResourcesSubsystem", missing.Message);
+        }
+
+        [Fact]
+        public void InteropReference_EqualsIsDecidedByTheHost()
+        {
+            var klass = Il2CppClassPointerStore<InteropReference>.NativeClassPtr;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663310), (self, args) => Box(self == (IntPtr)args[0]));
+            var a = Il2CppObjectPool.Get<InteropReference>(IL2CPP.il2cpp_object_new(klass));
+            var b = Il2CppObjectPool.Get<InteropReference>(IL2CPP.il2cpp_object_new(klass));
+
+            Assert.True(a.Equals(a));
+            Assert.False(a.Equals(b));
+        }
+
+        [Fact]
+        public void Audit_SetStoredPropertyHandsNameAndValueToTheHost()
+        {
+            var klass = Il2CppClassPointerStore<Audit>.NativeClassPtr;
+            (string, IntPtr) stored = default;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663308), (self, args) =>
+            {
+                stored = (IL2CPP.Il2CppStringToManaged((IntPtr)args[0]), (IntPtr)args[1]);
+                return IntPtr.Zero;
+            });
+            var value = Il2CppObjectPool.Get<TypedValue>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TypedValue>.NativeClassPtr));
+
+            Audit.SetStoredProperty("season", value);
+
+            Assert.Equal(("season", value.Pointer), stored);
+        }
+    }
+}
