@@ -10,9 +10,9 @@ public class CharVisualArg : VisualArg<char>
 {
     #region Methods
     /// <inheritdoc />
-    public override IVisualArg CreateInstance() => new CharVisualArg();
+    public override IVisualArg CreateInstance() => new CharVisualArg().Cast<IVisualArg>();
 
     /// <inheritdoc />
-    public override void Deserialize(Il2CppSystem.IO.BinaryReader reader) => Value = reader.ReadChar();
+    public override void Deserialize(Il2CppSystem.IO.BinaryReader reader) => m_value = reader.ReadChar();
     #endregion
 }

@@ -61,7 +61,7 @@ public class DataDrivenVisualArgs<TFixedArgs> : VisualArgsBase where TFixedArgs 
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// PointerToValueGeneric handles TFixedArgs whether it is a reference or a value type,
 			// since the constraint does not fix which.
-			return IL2CPP.PointerToValueGeneric<TFixedArgs>(nativeReturnValue, isFieldPointer: false, valueTypeWasReturned: true);
+			return IL2CPP.PointerToValueGeneric<TFixedArgs>(nativeReturnValue, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 		}
 	}
 
@@ -123,7 +123,7 @@ public class DataDrivenVisualArgs<TFixedArgs> : VisualArgsBase where TFixedArgs 
 			// The field is read at its runtime offset from the object start, so no native call or
 			// exception check happens here.
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fixed);
-			return IL2CPP.PointerToValueGeneric<TFixedArgs>(value, isFieldPointer: true, valueTypeWasReturned: false);
+			return IL2CPP.PointerToValueGeneric<TFixedArgs>(value, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 

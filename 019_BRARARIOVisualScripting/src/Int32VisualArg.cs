@@ -10,9 +10,9 @@ public class Int32VisualArg : VisualArg<int>
 {
     #region Methods
     /// <inheritdoc />
-    public override IVisualArg CreateInstance() => new Int32VisualArg();
+    public override IVisualArg CreateInstance() => new Int32VisualArg().Cast<IVisualArg>();
     
     /// <inheritdoc />
-    public override void Deserialize(Il2CppSystem.IO.BinaryReader reader) => Value = reader.ReadInt32();
+    public override void Deserialize(Il2CppSystem.IO.BinaryReader reader) => m_value = reader.ReadInt32();
     #endregion
 }

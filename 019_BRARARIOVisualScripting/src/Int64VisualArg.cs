@@ -10,9 +10,9 @@ public class Int64VisualArg : VisualArg<long>
 {
     #region Methods
     /// <inheritdoc />
-    public override IVisualArg CreateInstance() => new Int64VisualArg();
+    public override IVisualArg CreateInstance() => new Int64VisualArg().Cast<IVisualArg>();
     
     /// <inheritdoc />
-    public override void Deserialize(Il2CppSystem.IO.BinaryReader reader) => Value = reader.ReadInt64();
+    public override void Deserialize(Il2CppSystem.IO.BinaryReader reader) => m_value = reader.ReadInt64();
     #endregion
 }

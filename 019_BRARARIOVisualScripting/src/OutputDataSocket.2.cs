@@ -23,4 +23,9 @@ public class OutputDataSocket<TVal> : OutputDataSocket
     /// Wraps an existing native object at pointer; runs no managed constructor body.
     /// </summary>
     public OutputDataSocket(nint pointer) : base(pointer) { }
+
+    /// <summary>
+    /// The inputs this output feeds, by the input socket's id.
+    /// </summary>
+    public System.Collections.Generic.Dictionary<Il2CppSystem.Guid, InputDataSocket> OutDataFlows { [HideFromIl2Cpp] get; } = new();
 }

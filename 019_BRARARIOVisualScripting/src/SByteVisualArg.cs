@@ -10,9 +10,9 @@ public class SByteVisualArg : VisualArg<sbyte>
 {
     #region Methods
     /// <inheritdoc />
-    public override IVisualArg CreateInstance() => new SByteVisualArg();
+    public override IVisualArg CreateInstance() => new SByteVisualArg().Cast<IVisualArg>();
     
     /// <inheritdoc />
-    public override void Deserialize(Il2CppSystem.IO.BinaryReader reader) => Value = reader.ReadSByte();
+    public override void Deserialize(Il2CppSystem.IO.BinaryReader reader) => m_value = reader.ReadSByte();
     #endregion
 }

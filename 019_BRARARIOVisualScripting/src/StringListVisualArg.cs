@@ -19,7 +19,7 @@ namespace BRARARIO.VisualScripting
         /// Is mainly used in the editor.
         /// </remarks>
         /// <returns>A new string list argument with default values, except dataType is set to string list.</returns>
-        public override IVisualArg CreateInstance() { return new StringListVisualArg(); }
+        public override IVisualArg CreateInstance() { return new StringListVisualArg().Cast<IVisualArg>(); }
 
         /// <summary>
         /// Deserialize this list of strings.
@@ -49,7 +49,7 @@ namespace BRARARIO.VisualScripting
         /// Is mainly used in the editor.
         /// </remarks>
         /// <returns>A new asset reference argument with default values, except dataType is set to AssetReference.</returns>
-        public override IVisualArg CreateInstance() { return new AssetReferenceVisualArg(); }
+        public override IVisualArg CreateInstance() { return new AssetReferenceVisualArg().Cast<IVisualArg>(); }
 
         /// <summary>
         /// Deserialize the asset reference.
@@ -79,7 +79,7 @@ namespace BRARARIO.VisualScripting
         /// Is mainly used in the editor.
         /// </remarks>
         /// <returns>A new color argument with default values, except dataType is set to Color.</returns>
-        public override IVisualArg CreateInstance() { return new ColorVisualArg(); }
+        public override IVisualArg CreateInstance() { return new ColorVisualArg().Cast<IVisualArg>(); }
 
         /// <summary>
         /// Deserialize the data of this color.
@@ -94,7 +94,7 @@ namespace BRARARIO.VisualScripting
             // C# evaluates arguments left to right, so the four floats are read in red, green,
             // blue, alpha order, 16 bytes in all; the saved data must store them in that same
             // order.
-            Value = new UnityEngine.Color(reader.ReadSingle(), reader.ReadSingle(), reader.ReadSingle(), reader.ReadSingle());
+            m_value = new UnityEngine.Color(reader.ReadSingle(), reader.ReadSingle(), reader.ReadSingle(), reader.ReadSingle());
         }
     }
 
@@ -119,7 +119,7 @@ namespace BRARARIO.VisualScripting
         /// Is mainly used in the editor.
         /// </remarks>
         /// <returns>A new enum argument with default values, except dataType is set to the enumType.</returns>
-        public override IVisualArg CreateInstance() { return new EnumVisualArg<TEnum>(); }
+        public override IVisualArg CreateInstance() { return new EnumVisualArg<TEnum>().Cast<IVisualArg>(); }
 
         /// <summary>
         /// Deserialize the enum value.

@@ -254,7 +254,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryGetUint : Node
 			nint* intPtr = null;
 			// The getter takes no arguments, so the argument array pointer is null. The out value
 			// receives a native exception pointer, or zero when the call succeeded.
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 			// This has to run before the return value is used. After a native exception the return
 			// value is not meaningful, and this call turns the exception into a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -276,7 +276,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryGetUint : Node
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint num;
 			nint* intPtr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint intPtr2 = returnValue;
 			// A zero result from the native getter means no socket, and it comes back as null
@@ -294,7 +294,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryGetUint : Node
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint num;
 			nint* intPtr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint intPtr2 = returnValue;
 			return (IInputDelegateSocket)((returnValue == 0) ? null : Il2CppObjectPool.Get<IInputDelegateSocket>(intPtr2));
@@ -313,7 +313,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryGetUint : Node
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint num;
 			nint* intPtr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint intPtr2 = returnValue;
 			return (Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket>)((returnValue == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket>>(intPtr2));
@@ -329,7 +329,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryGetUint : Node
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint num;
 			nint* intPtr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint intPtr2 = returnValue;
 			return (Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket>)((returnValue == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket>>(intPtr2));
@@ -345,7 +345,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryGetUint : Node
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint num;
 			nint* intPtr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint intPtr2 = returnValue;
 			return (Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket>)((returnValue == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket>>(intPtr2));
@@ -360,7 +360,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryGetUint : Node
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint num;
 			nint* intPtr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint intPtr2 = returnValue;
 			return (Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket>)((returnValue == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket>>(intPtr2));
@@ -376,7 +376,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryGetUint : Node
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint num;
 			nint* intPtr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint intPtr2 = returnValue;
 			return (Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket>)((returnValue == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket>>(intPtr2));
@@ -397,7 +397,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryGetUint : Node
 		nint num;
 		nint* intPtr = null;
 		// The native constructor takes no arguments, so the argument array pointer is null.
-		IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr__ctor_Public_Void_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 		// If the native constructor throws, it is raised here. The managed object then refers to a
 		// native object that has been allocated but only partly set up.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -414,7 +414,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryGetUint : Node
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint num;
 		nint* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -429,7 +429,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryGetUint : Node
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint num;
 		nint* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_ValidateSockets_Private_Void_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_ValidateSockets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -444,7 +444,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryGetUint : Node
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint num;
 		nint* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -459,7 +459,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryGetUint : Node
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint num;
 		nint* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -476,7 +476,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryGetUint : Node
 		// Its size must match if the signature changes.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)context);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(TypedValueVisualFunctionLibrary_TryGetUint.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);
 		// Native exceptions thrown while the node runs come out here as managed exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}

@@ -10,9 +10,9 @@ public class UInt32VisualArg : VisualArg<uint>
 {
     #region Methods
     /// <inheritdoc />
-    public override IVisualArg CreateInstance() => new UInt32VisualArg();
+    public override IVisualArg CreateInstance() => new UInt32VisualArg().Cast<IVisualArg>();
     
     /// <inheritdoc />
-    public override void Deserialize(Il2CppSystem.IO.BinaryReader reader) => Value = reader.ReadUInt32();
+    public override void Deserialize(Il2CppSystem.IO.BinaryReader reader) => m_value = reader.ReadUInt32();
     #endregion
 }

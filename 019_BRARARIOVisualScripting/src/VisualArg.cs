@@ -28,6 +28,12 @@ namespace BRARARIO.VisualScripting
                 // why the flags here differ from the ones used in Get.
                 return IL2CPP.PointerToValueGeneric<T>(__fieldPtr, true, false);
             }
+            set
+            {
+                var __fieldPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_value));
+                if (typeof(T).IsValueType) System.Runtime.CompilerServices.Unsafe.Write((void*)__fieldPtr, value);
+                else IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __fieldPtr, value is string __s ? IL2CPP.ManagedStringToIl2Cpp(__s) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase));
+            }
         }
 
         // Get

@@ -265,10 +265,9 @@ public abstract class VisualArgUtils : Il2CppSystem.Object
 			IntPtr arg;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(type);
-			// The builder is passed through Il2CppObjectBaseToPtrNotNull, so only its pointer
-			// reaches the native call; changes the native side makes are not copied back into the
-			// caller's struct through the ref parameter.
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(builder);
+			// The builder is passed by its address, as a by-ref argument is, so what the native
+			// side writes reaches the caller's struct.
+			ptr[1] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref builder);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_Type_byref_Utf16ValueStringBuilder_0, IntPtr.Zero, (void**)ptr, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}

@@ -10,6 +10,8 @@ namespace BRARARIO.VisualScripting
     [Serializable]
     public class VisualData : IScriptingComponent
     {
+        public VisualData(IntPtr pointer) : base(pointer) { }
+
         public static string UnknownDataName = "<UNKNOWN_DATA_NAME>";
 
         public SerializableType Type
@@ -27,7 +29,7 @@ namespace BRARARIO.VisualScripting
             }
             set
             {
-                m_id = value;
+                m_id.m_value = value;
             }
         }
 
@@ -36,7 +38,7 @@ namespace BRARARIO.VisualScripting
             get
             {
                 // Pairs the owning function's ID with this item's Guid in string form.
-                return new DataID() { ID = Function. ID, DataName = Id.ToString() };
+                return new DataID() { m_function = Function, _ComponentID_k__BackingField = Id };
             }
         }
         public virtual IScriptingComponent Parent
@@ -79,7 +81,7 @@ namespace BRARARIO.VisualScripting
             get
             {
                 // Null when the parent is not a VisualFunction.
-                return Parent as VisualFunction;
+                return Parent?.TryCast<VisualFunction>();
             }
         }
 
@@ -91,12 +93,12 @@ namespace BRARARIO.VisualScripting
             }
             if (Id != null)
             {
-                m_id = Id;
+                m_id.m_value = Id;
             }
             if (m_parent != null)
             {
                 // Keeps the previous m_parentID when no parent is set.
-                m_parentID = m_parent.Id;
+                m_parentID.m_value = m_parent.Id;
             }
         }
         public virtual void OnAfterDeserialize()

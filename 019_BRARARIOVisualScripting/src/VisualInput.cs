@@ -8,5 +8,6 @@ namespace BRARARIO.VisualScripting
     [Serializable]
     public class VisualInput : VisualData
     {
+        public VisualInput(IntPtr pointer) : base(pointer) { }
     }
 }

@@ -7,4 +7,7 @@ namespace BRARARIO.VisualScripting;
 /// Serializable is not inherited, so this subclass declares it; it adds no fields.
 /// </summary>
 [Serializable]
-public class VisualOutput : VisualData { }
+public class VisualOutput : VisualData
+{
+    public VisualOutput(System.IntPtr pointer) : base(pointer) { }
+}

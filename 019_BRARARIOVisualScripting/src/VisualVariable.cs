@@ -7,4 +7,7 @@ namespace BRARARIO.VisualScripting;
 /// The type alone tells this apart from other VisualData; it adds no fields.
 /// </summary>
 [Serializable]
-public class VisualVariable : VisualData { }
+public class VisualVariable : VisualData
+{
+    public VisualVariable(System.IntPtr pointer) : base(pointer) { }
+}
