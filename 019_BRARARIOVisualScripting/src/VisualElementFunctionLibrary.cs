@@ -27,6 +27,15 @@ public static class VisualElementFunctionLibrary
 
 	private static readonly IntPtr NativeMethodInfoPtr_HideElement_Public_Static_Void_VisualElement_Boolean_VisibilityChangeType_0;
 
+	static VisualElementFunctionLibrary()
+	{
+		IntPtr klass = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "VisualElementFunctionLibrary");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeMethodInfoPtr_ApplyStyleClass_Public_Static_Void_VisualElement_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ApplyStyleClass", "System.Void", "UnityEngine.UIElements.VisualElement", "System.String");
+		NativeMethodInfoPtr_RemoveLastStyleClass_Public_Static_Void_VisualElement_0 = IL2CPP.GetIl2CppMethod(klass, false, "RemoveLastStyleClass", "System.Void", "UnityEngine.UIElements.VisualElement");
+		NativeMethodInfoPtr_HideElement_Public_Static_Void_VisualElement_Boolean_VisibilityChangeType_0 = IL2CPP.GetIl2CppMethod(klass, false, "HideElement", "System.Void", "UnityEngine.UIElements.VisualElement", "System.Boolean", "BRARARIO.VisualScripting.VisualElementFunctionLibrary/VisibilityChangeType");
+	}
+
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 868142, RefRangeEnd = 868144, XrefRangeStart = 868140, XrefRangeEnd = 868142, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void ApplyStyleClass(this UnityEngine.UIElements.VisualElement element, string className)

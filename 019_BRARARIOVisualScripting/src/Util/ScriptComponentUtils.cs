@@ -11,6 +11,14 @@ namespace BRARARIO.VisualScripting.Util
         private static readonly IntPtr NativeMethodInfoPtr_GetParent_Public_Static_T_IScriptingComponent_0;
         private static readonly IntPtr NativeMethodInfoPtr_GatherComponents_Public_Static_Void_IReadOnlyList_1_T_List_1_IScriptingComponent_0;
 
+        static ScriptComponentUtils()
+        {
+            IntPtr klass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting.Util", "ScriptComponentUtils");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_GetParent_Public_Static_T_IScriptingComponent_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, true, "GetParent", "T", "BRARARIO.VisualScripting.IScriptingComponent");
+            NativeMethodInfoPtr_GatherComponents_Public_Static_Void_IReadOnlyList_1_T_List_1_IScriptingComponent_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, true, "GatherComponents", "System.Void", "System.Collections.Generic.IReadOnlyList<T>", "System.Collections.Generic.List<BRARARIO.VisualScripting.IScriptingComponent>");
+        }
+
         public static unsafe T GetParent<T>(this IScriptingComponent component)
         {
             IntPtr ex;
@@ -46,12 +54,12 @@ namespace BRARARIO.VisualScripting.Util
         /// </summary>
         private sealed class MethodInfoStoreGeneric_GetParent_Public_Static_T_IScriptingComponent_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetParent_Public_Static_T_IScriptingComponent_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_GatherComponents_Public_Static_Void_IReadOnlyList_1_T_List_1_IScriptingComponent_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GatherComponents_Public_Static_Void_IReadOnlyList_1_T_List_1_IScriptingComponent_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }
