@@ -44,5 +44,24 @@ namespace Game.Tests
 
             Assert.Equal(1, calls);
         }
+            [Fact]
+        public unsafe void ApplyStyleClassReachesTheRuntimeThroughItsLookedUpHandle()
+        {
+            var klass = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "VisualElementFunctionLibrary");
+            IntPtr seenElement = IntPtr.Zero;
+            string seenClass = null;
+            NativeRuntime.RegisterBody(NativeRuntime.GetMethodByName(klass, "ApplyStyleClass"), (self, args) =>
+            {
+                seenElement = (IntPtr)args[0];
+                seenClass = IL2CPP.Il2CppStringToManaged((IntPtr)args[1]);
+                return IntPtr.Zero;
+            });
+            var element = new UnityEngine.UIElements.VisualElement();
+
+            element.ApplyStyleClass("highlighted");
+
+            Assert.Equal(element.Pointer, seenElement);
+            Assert.Equal("highlighted", seenClass);
+        }
     }
 }
