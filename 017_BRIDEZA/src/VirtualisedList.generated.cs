@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.Pool;
 namespace BRIDEZA;
 
-public partial class VirtualisedList : UnityEngine.UIElements.VisualElement
+public unsafe partial class VirtualisedList : UnityEngine.UIElements.VisualElement
 {
 	/// <summary>
 	/// Every member of this class forwards to the native method of the same role through

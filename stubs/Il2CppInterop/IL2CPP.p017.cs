@@ -1,8 +1,7 @@
 // Part of the Il2CppInterop stand-in: the pointer of an object that a proxy passes to a native call
 // when the callers' type for it is an engine interface (IPanel, IPointerEvent,
 // IVisualElementScheduledItem...) or a managed delegate (EventCallback): an interface's object is a
-// runtime object itself; a delegate is made into a native delegate object that calls it. And a method
-// looked up by name and signature, as Il2CppInterop's GetIl2CppMethod does.
+// runtime object itself; a delegate is made into a native delegate object that calls it.
 using System;
 using Il2CppInterop.Runtime.InteropTypes;
 
@@ -17,11 +16,6 @@ namespace Il2CppInterop.Runtime
             Delegate d => DelegateSupport.ConvertDelegate<Il2CppSystem.Delegate>(d).Pointer,
             _ => throw new ArgumentException($"{obj.GetType()} is no runtime object"),
         };
-
-        /// <summary>A method looked up by name and signature (for proxies whose tokens are not known):
-        /// one handle per class, name and signature.</summary>
-        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
-            NativeRuntime.GetMethodByName(clazz, methodName + "(" + string.Join(",", argTypes) + ")" + returnTypeName);
 
         public static IntPtr Il2CppObjectBaseToPtrNotNull(object obj) =>
             obj == null ? throw new NullReferenceException() : Il2CppObjectBaseToPtr(obj);

@@ -14,10 +14,6 @@ namespace Il2CppSystem
         public Nullable(IntPtr pointer) : base(pointer) { }
     }
 
-    public sealed partial class ValueTuple<T1, T2> : ValueType
-    {
-        public ValueTuple(IntPtr pointer) : base(pointer) { }
-    }
 }
 
 namespace Il2CppSystem.ComponentModel
@@ -52,11 +48,6 @@ namespace Il2CppSystem.Collections
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public partial class IEnumerator<T> : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
-    {
-        public IEnumerator(IntPtr pointer) : base(pointer) { }
-    }
-
     public partial class Stack<T> : Object
     {
         public Stack(IntPtr pointer) : base(pointer) { }
