@@ -1,0 +1,106 @@
+using System;
+using BRIDEZA;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+using UnityEngine.UIElements;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>Part 017: an element driven by the events the engine sends it; proxies reached
+    /// through the runtime stand-in, the test registering the native bodies as the host holds them.</summary>
+    public class Part017Tests
+    {
+        private static (VisualElement element, DragManipulator manipulator) ElementWithDragManipulator()
+        {
+            var panel = new Panel();
+            var element = new VisualElement();
+            panel.visualTree.Add(element);
+            var manipulator = new DragManipulator();
+            element.AddManipulator(manipulator);
+            return (element, manipulator);
+        }
+
+        [Fact]
+        public void DragManipulatorDragsOncePastTheThresholdAndEndsOnRelease()
+        {
+            var (element, drag) = ElementWithDragManipulator();
+
+            element.SendEvent(PointerDownEvent.GetPooled(0, new Vector2(10, 10)));
+            Assert.True(element.HasPointerCapture(0));
+            element.SendEvent(PointerMoveEvent.GetPooled(0, new Vector2(13, 13)));
+            Assert.False(drag.IsDragging);
+            element.SendEvent(PointerMoveEvent.GetPooled(0, new Vector2(20, 10)));
+            Assert.True(drag.IsDragging);
+            Assert.Equal(new Vector2(10, 0), drag.DragDelta);
+
+            element.SendEvent(PointerUpEvent.GetPooled(0, new Vector2(20, 10)));
+            Assert.False(drag.IsDragging);
+            Assert.False(element.HasPointerCapture(0));
+            Assert.Equal(DragManipulator.NoPointerId, drag.PointerId);
+        }
+
+        [Fact]
+        public void DragManipulatorLongPressFiresOnlyWithoutADrag()
+        {
+            var (held, still) = ElementWithDragManipulator();
+            var (dragged, moved) = ElementWithDragManipulator();
+
+            held.SendEvent(PointerDownEvent.GetPooled(1, new Vector2(0, 0)));
+            dragged.SendEvent(PointerDownEvent.GetPooled(2, new Vector2(0, 0)));
+            dragged.SendEvent(PointerMoveEvent.GetPooled(2, new Vector2(30, 0)));
+            Panel.Tick(DragManipulator.LongPressTime - 1);
+            Assert.False(still.m_hadLongPress);
+            Panel.Tick(1);
+
+            Assert.True(still.m_hadLongPress);
+            Assert.False(moved.m_hadLongPress);
+        }
+
+        [Fact]
+        public unsafe void VirtualisedListReachesItsNativeMethodsThroughItsStaticConstructor()
+        {
+            // The proxy pieces had no static constructor: without one every handle stays zero.
+            var klass = IL2CPP.GetIl2CppClass("BRIDEZA.dll", "BRIDEZA", "VirtualisedList");
+            var updates = 0;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "UpdateView", "Void"), (self, args) =>
+            {
+                updates++;
+                return IntPtr.Zero;
+            });
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "get_FixedElementSize", "Single"), (self, args) =>
+            {
+                var size = 48f;
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<float>.NativeClassPtr, (IntPtr)(&size));
+            });
+            var list = new VirtualisedList(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr));
+
+            list.UpdateView();
+
+            Assert.Equal(1, updates);
+            Assert.Equal(48f, list.FixedElementSize);
+            var unregistered = Assert.Throws<Il2CppException>(() => list.Rebuild());
+            Assert.Contains("BRIDEZA.VirtualisedList", unregistered.Message);
+        }
+
+        [Fact]
+        public unsafe void FloatingElementIsMadeAndHandsItsRootOverTheRuntime()
+        {
+            var klass = IL2CPP.GetIl2CppClass("BRIDEZA.dll", "BRIDEZA", "FloatingElement");
+            var root = new VisualElement { name = "floating-root" };
+            var made = IntPtr.Zero;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100665072), (self, args) =>
+            {
+                made = self;
+                return IntPtr.Zero;
+            });
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100665059), (self, args) => root.Pointer);
+
+            var floating = new FloatingElement();
+
+            Assert.Equal(floating.Pointer, made);
+            Assert.Same(root, floating.Root);
+        }
+    }
+}
