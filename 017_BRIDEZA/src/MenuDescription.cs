@@ -45,7 +45,7 @@ namespace BRIDEZA
 			{
 				// Converts the managed string to a native string before storing it in the static
 				// field.
-				IL2CPP.il2cpp_field_static_set_value(MenuDescription.NativeFieldInfoPtr_ModifyingNonExistentAssertMessage, IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(MenuDescription.NativeFieldInfoPtr_ModifyingNonExistentAssertMessage, IL2CPP.ManagedStringToIl2Cpp(value).ToPointer());
 			}
 		}
 

@@ -4,9 +4,20 @@ using System;
 
 namespace UnityEngine.UIElements
 {
-    public delegate void EventCallback<in TEventType>(TEventType evt);
+    /// <summary>An event callback as the runtime holds it: a runtime delegate made from a managed one.</summary>
+    public sealed partial class EventCallback<TEventType> : Il2CppSystem.MulticastDelegate
+    {
+        public EventCallback(IntPtr pointer) : base(pointer) { }
+        public void Invoke(TEventType evt) => Call(evt);
+        public static implicit operator EventCallback<TEventType>(Action<TEventType> d) => Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<EventCallback<TEventType>>(d);
+    }
 
-    public delegate void EventCallback<in TEventType, in TCallbackArgs>(TEventType evt, TCallbackArgs userArgs);
+    public sealed partial class EventCallback<TEventType, TCallbackArgs> : Il2CppSystem.MulticastDelegate
+    {
+        public EventCallback(IntPtr pointer) : base(pointer) { }
+        public void Invoke(TEventType evt, TCallbackArgs userArgs) => Call(evt, userArgs);
+        public static implicit operator EventCallback<TEventType, TCallbackArgs>(Action<TEventType, TCallbackArgs> d) => Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<EventCallback<TEventType, TCallbackArgs>>(d);
+    }
 
     public enum TrickleDown { NoTrickleDown, TrickleDown }
 
@@ -31,6 +42,9 @@ namespace UnityEngine.UIElements
         public void PreventDefault() => isDefaultPrevented = true;
 
         public virtual void Init() { isPropagationStopped = isImmediatePropagationStopped = isDefaultPrevented = false; }
+
+        /// <summary>Called on the event once it has gone through the element tree of the panel.</summary>
+        public virtual void PostDispatch(IPanel panel) { }
 
         public virtual void Dispose() { }
     }

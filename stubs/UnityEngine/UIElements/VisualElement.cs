@@ -16,28 +16,47 @@ namespace UnityEngine.UIElements
 
     public partial class CallbackEventHandler : Il2CppSystem.Object, IEventHandler
     {
-        private readonly List<(Type type, Delegate callback, Action<EventBase> call, bool trickle)> _callbacks = new();
+        private readonly List<(Type type, object key, Action<EventBase> call, bool trickle)> _callbacks = new();
 
         public CallbackEventHandler(IntPtr pointer) : base(pointer) { }
         public CallbackEventHandler() { }
 
-        public void RegisterCallback<TEventType>(EventCallback<TEventType> callback, TrickleDown useTrickleDown = TrickleDown.NoTrickleDown) where TEventType : EventBase<TEventType>, new()
+        // A callback is taken as a runtime EventCallback or as a managed delegate (a method group or
+        // a lambda); one made from a managed delegate is keyed by that delegate.
+        private static object Key(Il2CppSystem.Delegate callback) => (object)callback?.Managed ?? callback?.Pointer;
+
+        private void Add(Type type, object key, Action<EventBase> call, TrickleDown trickle)
         {
-            UnregisterCallback(callback, useTrickleDown);
-            _callbacks.Add((typeof(TEventType), callback, e => callback((TEventType)e), useTrickleDown == TrickleDown.TrickleDown));
+            Remove(type, key, trickle);
+            _callbacks.Add((type, key, call, trickle == TrickleDown.TrickleDown));
         }
 
-        public void RegisterCallback<TEventType, TUserArgsType>(EventCallback<TEventType, TUserArgsType> callback, TUserArgsType userArgs, TrickleDown useTrickleDown = TrickleDown.NoTrickleDown) where TEventType : EventBase<TEventType>, new()
-        {
-            UnregisterCallback(callback, useTrickleDown);
-            _callbacks.Add((typeof(TEventType), callback, e => callback((TEventType)e, userArgs), useTrickleDown == TrickleDown.TrickleDown));
-        }
+        private void Remove(Type type, object key, TrickleDown trickle) =>
+            _callbacks.RemoveAll(c => c.type == type && Equals(c.key, key) && c.trickle == (trickle == TrickleDown.TrickleDown));
+
+        public void RegisterCallback<TEventType>(EventCallback<TEventType> callback, TrickleDown useTrickleDown = TrickleDown.NoTrickleDown) where TEventType : EventBase<TEventType>, new() =>
+            Add(typeof(TEventType), Key(callback), e => callback.Invoke((TEventType)e), useTrickleDown);
+
+        public void RegisterCallback<TEventType>(Action<TEventType> callback, TrickleDown useTrickleDown = TrickleDown.NoTrickleDown) where TEventType : EventBase<TEventType>, new() =>
+            Add(typeof(TEventType), callback, e => callback((TEventType)e), useTrickleDown);
+
+        public void RegisterCallback<TEventType, TUserArgsType>(EventCallback<TEventType, TUserArgsType> callback, TUserArgsType userArgs, TrickleDown useTrickleDown = TrickleDown.NoTrickleDown) where TEventType : EventBase<TEventType>, new() =>
+            Add(typeof(TEventType), Key(callback), e => callback.Invoke((TEventType)e, userArgs), useTrickleDown);
+
+        public void RegisterCallback<TEventType, TUserArgsType>(Action<TEventType, TUserArgsType> callback, TUserArgsType userArgs, TrickleDown useTrickleDown = TrickleDown.NoTrickleDown) where TEventType : EventBase<TEventType>, new() =>
+            Add(typeof(TEventType), callback, e => callback((TEventType)e, userArgs), useTrickleDown);
 
         public void UnregisterCallback<TEventType>(EventCallback<TEventType> callback, TrickleDown useTrickleDown = TrickleDown.NoTrickleDown) where TEventType : EventBase<TEventType>, new() =>
-            _callbacks.RemoveAll(c => c.type == typeof(TEventType) && Equals(c.callback, callback) && c.trickle == (useTrickleDown == TrickleDown.TrickleDown));
+            Remove(typeof(TEventType), Key(callback), useTrickleDown);
+
+        public void UnregisterCallback<TEventType>(Action<TEventType> callback, TrickleDown useTrickleDown = TrickleDown.NoTrickleDown) where TEventType : EventBase<TEventType>, new() =>
+            Remove(typeof(TEventType), callback, useTrickleDown);
 
         public void UnregisterCallback<TEventType, TUserArgsType>(EventCallback<TEventType, TUserArgsType> callback, TrickleDown useTrickleDown = TrickleDown.NoTrickleDown) where TEventType : EventBase<TEventType>, new() =>
-            _callbacks.RemoveAll(c => c.type == typeof(TEventType) && Equals(c.callback, callback) && c.trickle == (useTrickleDown == TrickleDown.TrickleDown));
+            Remove(typeof(TEventType), Key(callback), useTrickleDown);
+
+        public void UnregisterCallback<TEventType, TUserArgsType>(Action<TEventType, TUserArgsType> callback, TrickleDown useTrickleDown = TrickleDown.NoTrickleDown) where TEventType : EventBase<TEventType>, new() =>
+            Remove(typeof(TEventType), callback, useTrickleDown);
 
         /// <summary>Calls this handler's callbacks for the event in the event's current phase.</summary>
         public virtual void HandleEvent(EventBase evt)
@@ -64,6 +83,7 @@ namespace UnityEngine.UIElements
             e.propagationPhase = PropagationPhase.BubbleUp;
             if (e.bubbles) foreach (var p in path) { if (e.isPropagationStopped) break; Dispatch(p, e); }
             e.propagationPhase = PropagationPhase.None;
+            e.PostDispatch((this as VisualElement)?.panel);
         }
 
         private static void Dispatch(CallbackEventHandler handler, EventBase e)
