@@ -10,7 +10,7 @@ using UnityEngine.UIElements;
 
 namespace BRIDEZA;
 
-public static class SIScrollViewExtensions
+public static partial class SIScrollViewExtensions
 {
 	private static readonly IntPtr NativeFieldInfoPtr_s_iScrollablePredicate;
 
@@ -82,7 +82,7 @@ public static class SIScrollViewExtensions
 	/// Managed wrapper over a native struct that pairs an element with the flag for whether it must
 	/// be scrollable; it is the argument type of both shared predicates.
 	/// </summary>
-	public sealed class PredicateInfo : Il2CppSystem.ValueType
+	public sealed partial class PredicateInfo : Il2CppSystem.ValueType
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_Element;
 
@@ -147,7 +147,7 @@ public static class SIScrollViewExtensions
 	/// </summary>
 	[Serializable]
 	[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("BRIDEZA.SIScrollViewExtensions+<>c")]
-	public sealed class __c : Il2CppSystem.Object
+	public sealed partial class __c : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___9;
 

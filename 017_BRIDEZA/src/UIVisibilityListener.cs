@@ -6,13 +6,13 @@ namespace BRIDEZA;
 /// Extension methods and types that query and report visibility of UI Toolkit elements through
 /// native routines.
 /// </summary>
-public static class UIVisibilityListener
+public static partial class UIVisibilityListener
 {
     /// <summary>
     /// Wraps a boxed native value type; field reads and writes go through the boxed object's
     /// pointer plus the field offset reported by the runtime.
     /// </summary>
-    public sealed class VisibilityContainer : Il2CppSystem.ValueType
+    public sealed partial class VisibilityContainer : Il2CppSystem.ValueType
     {
         public UnityEngine.UIElements.VisualElement element
         {
@@ -103,7 +103,7 @@ public static class UIVisibilityListener
     /// <summary>
     /// Wrapper for a native visibility-aware object; only the pointer constructor is exposed here.
     /// </summary>
-    public class IVisibilityAware : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    public partial class IVisibilityAware : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
         public IVisibilityAware(IntPtr pointer) : base(pointer) { }
 
@@ -116,7 +116,7 @@ public static class UIVisibilityListener
     /// </summary>
     [System.Serializable]
     [Il2CppInterop.Common.Attributes.ObfuscatedName("BRIDEZA.UIVisibilityListener+<>c")]
-    public sealed class __c : Il2CppSystem.Object
+    public sealed partial class __c : Il2CppSystem.Object
     {
         private static readonly System.IntPtr NativeFieldInfoPtr___9;
 
