@@ -6,9 +6,9 @@ namespace BRIDEZA;
 /// Extension methods that forward to native interface routines; each call crosses into the IL2CPP
 /// runtime and rethrows any native exception as a managed one.
 /// </summary>
-public static class UIEnabledStateListener
+public static partial class UIEnabledStateListener
 {
-    public class IEnabledStateAware : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    public partial class IEnabledStateAware : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public virtual void EnabledStateChanged()
@@ -41,7 +41,7 @@ public static class UIEnabledStateListener
     /// </summary>
     [System.Serializable]
     [Il2CppInterop.Common.Attributes.ObfuscatedName("BRIDEZA.UIEnabledStateListener+<>c")]
-    public sealed class __c : Il2CppSystem.Object
+    public sealed partial class __c : Il2CppSystem.Object
     {
         private static readonly System.IntPtr NativeFieldInfoPtr___9;
 

@@ -4,7 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using UnityEngine.UIElements;
 
 
-public static class VisualElementExtensions
+public static partial class VisualElementExtensions
 {
     private static readonly nint
         NativeMethodInfoPtr_LazyInit_Public_Static_Void_VisualElement_String_byref_T_0;
@@ -22,7 +22,7 @@ public static class VisualElementExtensions
     /// copied straight out of a boxed result.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
-    public struct SafeAreaOffset
+    public partial struct SafeAreaOffset
     {
         private static readonly nint NativeFieldInfoPtr_left;
 
