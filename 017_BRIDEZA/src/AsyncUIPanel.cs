@@ -4,7 +4,7 @@ using ObdaLio;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.UIElements;
-using Logger = RenriNo.Logger;
+using Logger = RenriNo.Log;
 
 namespace BRIDEZA
 {
@@ -21,7 +21,7 @@ namespace BRIDEZA
             if (m_panelSettings != null)
             {
                 Debug.Log($"LoadAssetAsync");
-                m_panelSettingsHandle = ResourceModule.LoadAssetAsync<PanelSettings>(m_panelSettings);
+                m_panelSettingsHandle = ResourcesSubsystem.LoadAssetAsync<PanelSettings>(m_panelSettings);
                 // Start runs as a coroutine, so yielding the handle pauses it until this load
                 // finishes.
                 yield return m_panelSettingsHandle;
@@ -29,7 +29,7 @@ namespace BRIDEZA
 
             if (m_sourceAsset != null)
             {
-                m_sourceAssetHandle = ResourceModule.LoadAssetAsync<VisualTreeAsset>(m_sourceAsset);
+                m_sourceAssetHandle = ResourcesSubsystem.LoadAssetAsync<VisualTreeAsset>(m_sourceAsset);
                 yield return m_sourceAssetHandle;
             }
 
@@ -37,14 +37,14 @@ namespace BRIDEZA
             // without its settings and layout.
             var uiDocument = gameObject.AddComponent<UIDocument>();
             
-            uiDocument.panelSettings = m_panelSettingsHandle;
-            uiDocument.visualTreeAsset = m_sourceAssetHandle;
+            uiDocument.panelSettings = m_panelSettingsHandle?.Result;
+            uiDocument.visualTreeAsset = m_sourceAssetHandle?.Result;
         }
 
         private void OnDestroy()
         {
-            m_panelSettingsHandle.Dispose();
-            m_sourceAssetHandle.Dispose();
+            m_panelSettingsHandle?.Release();
+            m_sourceAssetHandle?.Release();
         }
     }
 }
