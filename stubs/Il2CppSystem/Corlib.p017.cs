@@ -48,7 +48,6 @@ namespace Il2CppSystem.Collections
 
 namespace Il2CppSystem.Collections.Generic
 {
-
     public partial class Stack<T> : Object
     {
         public Stack(IntPtr pointer) : base(pointer) { }
