@@ -20,7 +20,7 @@ namespace SolnoRo
         /// </summary>
         public bool Equals(BindingReferenceVariable other)
         {
-            return Type == other.Type && InitToNull == other.InitToNull && Name == other.Name;
+            return Type.Equals(other.Type) && InitToNull == other.InitToNull && Name == other.Name;
         }
 
         public override bool Equals(object obj)

@@ -102,16 +102,16 @@ public class ListItemReference : Il2CppSystem.Object
         get
         {
             byte* self = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint field = (nint)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CollectionID_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+            nint @field = (nint)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CollectionID_k__BackingField));
+            return IL2CPP.Il2CppStringToManaged(*(nint*)@field);
         }
         set
         {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint field = (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CollectionID_k__BackingField));
+            nint @field = (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CollectionID_k__BackingField));
             // The store goes through the GC write barrier so the collector sees the new string
             // reference. A raw pointer write here would skip that.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
     public unsafe int _Index_k__BackingField
