@@ -132,13 +132,13 @@ public sealed class SIDualProgressBar : VisualElement
                 // current value smaller
                 if (currentValue >= 0)
                 {
-                    UpdateSingleBarColour(PositivePrimaryColourStyle);
-                    UpdateSingleBarColour(PositiveSecondaryColourStyle);
+                    UpdateSingleBarColour(m_currentBar, PositivePrimaryColourStyle);
+                    UpdateSingleBarColour(m_previousBar, PositiveSecondaryColourStyle);
                 }
                 else
                 {
-                    UpdateSingleBarColour(NegativePrimaryColourStyle);
-                    UpdateSingleBarColour(NegativeSecondaryColourStyle);
+                    UpdateSingleBarColour(m_currentBar, NegativePrimaryColourStyle);
+                    UpdateSingleBarColour(m_previousBar, NegativeSecondaryColourStyle);
                 }
             }
             else
@@ -146,13 +146,13 @@ public sealed class SIDualProgressBar : VisualElement
                 // past value smaller
                 if (pastValue >= 0)
                 {
-                    UpdateSingleBarColour(PositivePrimaryColourStyle);
-                    UpdateSingleBarColour(PositiveSecondaryColourStyle);
+                    UpdateSingleBarColour(m_currentBar, PositivePrimaryColourStyle);
+                    UpdateSingleBarColour(m_previousBar, PositiveSecondaryColourStyle);
                 }
                 else
                 {
-                    UpdateSingleBarColour(NegativePrimaryColourStyle);
-                    UpdateSingleBarColour(NegativeSecondaryColourStyle);
+                    UpdateSingleBarColour(m_currentBar, NegativePrimaryColourStyle);
+                    UpdateSingleBarColour(m_previousBar, NegativeSecondaryColourStyle);
                 }
             }
         }
@@ -161,25 +161,21 @@ public sealed class SIDualProgressBar : VisualElement
             // mixed values
             if (currentValue >= 0)
             {
-                UpdateSingleBarColour(PositivePrimaryColourStyle);
-                UpdateSingleBarColour(PositiveSecondaryColourStyle);
+                UpdateSingleBarColour(m_currentBar, PositivePrimaryColourStyle);
+                UpdateSingleBarColour(m_previousBar, PositiveSecondaryColourStyle);
             }
             else
             {
-                UpdateSingleBarColour(NegativePrimaryColourStyle);
-                UpdateSingleBarColour(NegativeSecondaryColourStyle);
+                UpdateSingleBarColour(m_currentBar, NegativePrimaryColourStyle);
+                UpdateSingleBarColour(m_previousBar, NegativeSecondaryColourStyle);
             }
         }
     }
-    public void UpdateSingleBarColour(string styleClass)
+    public void UpdateSingleBarColour(VisualElement bar, string styleClass)
     {
-        // This replaces every class on both bars, so only this styleClass and the bar style
-        // remain.
-        m_currentBar.ClearClassList();
-        m_currentBar.AddToClassList(styleClass);
-        m_currentBar.AddToClassList(m_currentBarStyle);
-        m_previousBar.ClearClassList();
-        m_previousBar.AddToClassList(styleClass);
-        m_previousBar.AddToClassList(m_currentBarStyle);
+        // This replaces every class on the bar, so only this styleClass and the bar style remain.
+        bar.ClearClassList();
+        bar.AddToClassList(styleClass);
+        bar.AddToClassList(m_currentBarStyle);
     }
 }
