@@ -16,10 +16,9 @@ namespace BRARARIO.CityGen
 		public OBB2D OBB { get => m_obb; }
 		public Rect AABB => m_obb.AABB;
 		/// <summary>
-		/// Uses the x and z of the position and drops height, mapping the footprint onto the ground
-		/// plane.
+		/// The centre of the footprint on the ground plane.
 		/// </summary>
-		public Vector2 Position => m_obb.m_position.xz;
+		public Vector2 Position => m_obb.m_position;
 		/// <summary>
 		/// CityObject is a struct, so setting Colour on a copy leaves the stored value unchanged.
 		/// </summary>

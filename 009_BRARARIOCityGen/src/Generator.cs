@@ -107,8 +107,8 @@ namespace BRARARIO.CityGen
 			{
 				// Reads the raw reference stored at the field's offset. Zero maps to null instead
 				// of a wrapper.
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Generator.NativeFieldInfoPtr_m_thread);
-				IntPtr value = *(IntPtr*)field.ToPointer();
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Generator.NativeFieldInfoPtr_m_thread);
+				IntPtr value = *(IntPtr*)@field.ToPointer();
 				Il2CppSystem.Threading.Thread result;
 				if (value == IntPtr.Zero)
 				{
@@ -133,10 +133,10 @@ namespace BRARARIO.CityGen
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Generator.NativeFieldInfoPtr_m_threadState);
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Generator.NativeFieldInfoPtr_m_threadState);
 				// Boxes a copy of the struct held in the field, so writes through the returned
 				// ThreadState never reach this Generator. There is no setter.
-				return new Generator.ThreadState(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Generator.ThreadState>.NativeClassPtr, field));
+				return new Generator.ThreadState(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Generator.ThreadState>.NativeClassPtr, @field));
 			}
 		}
 	}

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using BRARARIO.CityGen.Steps;
 using UnityEngine;
 
 namespace BRARARIO.CityGen
@@ -244,15 +243,15 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__Seed_k__BackingField);
-					return *(long*)field.ToPointer();
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__Seed_k__BackingField);
+					return *(long*)@field.ToPointer();
 				}
 				set
 				{
 					// Plain store, because the field holds no reference and needs no write
 					// barrier.
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__Seed_k__BackingField);
-					*(long*)field.ToPointer() = value;
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__Seed_k__BackingField);
+					*(long*)@field.ToPointer() = value;
 				}
 			}
 
@@ -260,14 +259,14 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__Bounds_k__BackingField);
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__Bounds_k__BackingField);
 					// Returns a copy of the Rect, and the setter overwrites all of it at once.
-					return *(Rect*)field.ToPointer();
+					return *(Rect*)@field.ToPointer();
 				}
 				set
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__Bounds_k__BackingField);
-					*(Rect*)field.ToPointer() = value;
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__Bounds_k__BackingField);
+					*(Rect*)@field.ToPointer() = value;
 				}
 			}
 
@@ -275,8 +274,8 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__Configs_k__BackingField);
-					IntPtr intPtr = *(IntPtr*)field.ToPointer();
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__Configs_k__BackingField);
+					IntPtr intPtr = *(IntPtr*)@field.ToPointer();
 					GeneratorConfigSet result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -300,13 +299,13 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__CellSize_k__BackingField);
-					return *(float*)field.ToPointer();
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__CellSize_k__BackingField);
+					return *(float*)@field.ToPointer();
 				}
 				set
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__CellSize_k__BackingField);
-					*(float*)field.ToPointer() = value;
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__CellSize_k__BackingField);
+					*(float*)@field.ToPointer() = value;
 				}
 			}
 
@@ -314,13 +313,13 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__Radius_k__BackingField);
-					return *(float*)field.ToPointer();
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__Radius_k__BackingField);
+					return *(float*)@field.ToPointer();
 				}
 				set
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__Radius_k__BackingField);
-					*(float*)field.ToPointer() = value;
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__Radius_k__BackingField);
+					*(float*)@field.ToPointer() = value;
 				}
 			}
 
@@ -328,8 +327,8 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__Steps_k__BackingField);
-					IntPtr intPtr = *(IntPtr*)field.ToPointer();
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Config.NativeFieldInfoPtr__Steps_k__BackingField);
+					IntPtr intPtr = *(IntPtr*)@field.ToPointer();
 					Il2CppSystem.Collections.Generic.List<IGeneratorStep> result;
 					if (intPtr == IntPtr.Zero)
 					{

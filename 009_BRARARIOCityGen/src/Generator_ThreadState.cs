@@ -44,15 +44,15 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ThreadState.NativeFieldInfoPtr_running);
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ThreadState.NativeFieldInfoPtr_running);
 					// Read and written directly at the field offset, with no native accessor
 					// involved.
-					return *(bool*)field.ToPointer();
+					return *(bool*)@field.ToPointer();
 				}
 				set
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ThreadState.NativeFieldInfoPtr_running);
-					*(bool*)field.ToPointer() = value;
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ThreadState.NativeFieldInfoPtr_running);
+					*(bool*)@field.ToPointer() = value;
 				}
 			}
 
@@ -60,13 +60,13 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ThreadState.NativeFieldInfoPtr_progress);
-					return *(float*)field.ToPointer();
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ThreadState.NativeFieldInfoPtr_progress);
+					return *(float*)@field.ToPointer();
 				}
 				set
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ThreadState.NativeFieldInfoPtr_progress);
-					*(float*)field.ToPointer() = value;
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ThreadState.NativeFieldInfoPtr_progress);
+					*(float*)@field.ToPointer() = value;
 				}
 			}
 
@@ -78,8 +78,8 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ThreadState.NativeFieldInfoPtr_config);
-					return new Generator.Config(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Generator.Config>.NativeClassPtr, field));
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ThreadState.NativeFieldInfoPtr_config);
+					return new Generator.Config(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Generator.Config>.NativeClassPtr, @field));
 				}
 			}
 
@@ -87,9 +87,9 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ThreadState.NativeFieldInfoPtr_completionCallback);
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ThreadState.NativeFieldInfoPtr_completionCallback);
 					// A zero reference maps to null, meaning no callback is stored.
-					IntPtr intPtr = *(IntPtr*)field.ToPointer();
+					IntPtr intPtr = *(IntPtr*)@field.ToPointer();
 					Generator.GenerationComplete result;
 					if (intPtr == IntPtr.Zero)
 					{

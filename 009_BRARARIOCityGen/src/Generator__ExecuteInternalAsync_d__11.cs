@@ -2,8 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using BRARARIO.BIGCity.Profiling;
-using BRARARIO.CityGen.Steps;
+using RenriNo;
 using UnityEngine;
 
 namespace BRARARIO.CityGen
@@ -111,13 +110,13 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr___1__state);
-					return *(int*)field.ToPointer();
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr___1__state);
+					return *(int*)@field.ToPointer();
 				}
 				set
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr___1__state);
-					*(int*)field.ToPointer() = value;
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr___1__state);
+					*(int*)@field.ToPointer() = value;
 				}
 			}
 
@@ -125,10 +124,10 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr___t__builder);
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr___t__builder);
 					// Boxes a copy of the AsyncVoidMethodBuilder, so calls on the result do not
 					// affect the builder stored here.
-					return new Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder>.NativeClassPtr, field));
+					return new Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder>.NativeClassPtr, @field));
 				}
 			}
 
@@ -136,10 +135,10 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr_state);
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr_state);
 					// Copy of the ThreadState struct. Changing running or progress on it leaves
 					// this field as it was.
-					return new Generator.ThreadState(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Generator.ThreadState>.NativeClassPtr, field));
+					return new Generator.ThreadState(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Generator.ThreadState>.NativeClassPtr, @field));
 				}
 			}
 
@@ -150,8 +149,8 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr__context_5__2);
-					IntPtr intPtr = *(IntPtr*)field.ToPointer();
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr__context_5__2);
+					IntPtr intPtr = *(IntPtr*)@field.ToPointer();
 					GeneratorContext result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -174,9 +173,9 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr___7__wrap2);
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr___7__wrap2);
 					// TimingScope copy. Nothing done to it reaches the stored field.
-					return new TimingScope(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TimingScope>.NativeClassPtr, field));
+					return new TimingScope(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TimingScope>.NativeClassPtr, @field));
 				}
 			}
 
@@ -187,8 +186,8 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr__steps_5__4);
-					IntPtr intPtr = *(IntPtr*)field.ToPointer();
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr__steps_5__4);
+					IntPtr intPtr = *(IntPtr*)@field.ToPointer();
 					Il2CppSystem.Collections.Generic.List<IGeneratorStep> result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -214,13 +213,13 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr__i_5__5);
-					return *(int*)field.ToPointer();
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr__i_5__5);
+					return *(int*)@field.ToPointer();
 				}
 				set
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr__i_5__5);
-					*(int*)field.ToPointer() = value;
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr__i_5__5);
+					*(int*)@field.ToPointer() = value;
 				}
 			}
 
@@ -228,13 +227,13 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr__c_5__6);
-					return *(int*)field.ToPointer();
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr__c_5__6);
+					return *(int*)@field.ToPointer();
 				}
 				set
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr__c_5__6);
-					*(int*)field.ToPointer() = value;
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr__c_5__6);
+					*(int*)@field.ToPointer() = value;
 				}
 			}
 
@@ -242,9 +241,9 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr__stepProfiling_5__7);
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr__stepProfiling_5__7);
 					// Another TimingScope copy, detached from the field like __7__wrap2.
-					return new TimingScope(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TimingScope>.NativeClassPtr, field));
+					return new TimingScope(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TimingScope>.NativeClassPtr, @field));
 				}
 			}
 
@@ -252,10 +251,10 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr___u__1);
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_ExecuteInternalAsync_d__11.NativeFieldInfoPtr___u__1);
 					// Boxed copy of the Awaitable.Awaiter. There is no setter, so the stored
 					// awaiter cannot be replaced from here.
-					return new Awaitable.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Awaitable.Awaiter>.NativeClassPtr, field));
+					return new Awaitable.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Awaitable.Awaiter>.NativeClassPtr, @field));
 				}
 			}
 		}

@@ -74,8 +74,8 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass9_0.NativeFieldInfoPtr_callback);
-					IntPtr intPtr = *(IntPtr*)field.ToPointer();
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass9_0.NativeFieldInfoPtr_callback);
+					IntPtr intPtr = *(IntPtr*)@field.ToPointer();
 					Generator.GenerationComplete result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -102,8 +102,8 @@ namespace BRARARIO.CityGen
 			{
 				get
 				{
-					IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass9_0.NativeFieldInfoPtr___4__this);
-					IntPtr intPtr = *(IntPtr*)field.ToPointer();
+					IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass9_0.NativeFieldInfoPtr___4__this);
+					IntPtr intPtr = *(IntPtr*)@field.ToPointer();
 					Generator result;
 					if (intPtr == IntPtr.Zero)
 					{

@@ -2,14 +2,13 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using DorreVan.Core;
 using UnityEngine;
 
 namespace BRARARIO.CityGen
 {
     #region Global Road
     [Serializable]
-    public class GlobalRoadConfig : GeneratorConfigAsset
+    public class GlobalRoadConfig : GeneratorConfigAsset, ISerializationCallbackReceiver
     {
         [HideInInspector]
         public float m_normalRoadWidth = 0.5f;

@@ -145,4 +145,21 @@ public struct OBB2D
 		NativeMethodInfoPtr_Overlaps_Public_Boolean_byref_OBB2D_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<OBB2D>.NativeClassPtr, 100663599);
 		NativeMethodInfoPtr_Method_Internal_Static_Boolean_Single_Single_Plane2D_byref___c__DisplayClass33_0_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<OBB2D>.NativeClassPtr, 100663600);
 	}
+
+	/// <summary>
+	/// The box's axis-aligned bounds, worked out natively; a value type's method is handed its data.
+	/// </summary>
+	public unsafe Rect AABB
+	{
+		get
+		{
+			fixed (OBB2D* self = &this)
+			{
+				IntPtr exc;
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AABB_Public_get_Rect_0, (IntPtr)self, null, out exc);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(Rect*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+			}
+		}
+	}
 }

@@ -41,12 +41,12 @@ namespace BRARARIO.CityGen
         public class BranchingRule
         {
             public string m_name;
-            public Core.RangeFloat DeviationDegrees => m_deviationDegrees;
+            public RenriNo.RangeFloat DeviationDegrees => m_deviationDegrees;
             public float Probability => m_probability;
             public bool BranchAsNormalRoad => m_branchAsNormalRoad;
             public float HeatmapThreshold => m_heatmapThreshold;
 
-            public Core.RangeFloat m_deviationDegrees;
+            public RenriNo.RangeFloat m_deviationDegrees;
             public float m_probability;
             public bool m_branchAsNormalRoad;
             public float m_heatmapThreshold;
