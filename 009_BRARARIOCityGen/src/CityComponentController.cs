@@ -85,7 +85,7 @@ namespace BRARARIO.CityGen
                 }
                 catch (Exception e)
                 {
-                    Plugin.Log.LogError($"An error occured while initialising CityGenerator {component.Type}: {e}");
+                    Plugin.Log.LogError($"An error occured while initialising CityGenerator {component.GetType().Name}: {e}");
                 }
                 i++;
             }
@@ -110,7 +110,7 @@ namespace BRARARIO.CityGen
                 }
                 catch (Exception e)
                 {
-                    Plugin.Log.LogError($"An error occured while shutting down CityGenerator {component.Type}: {e}.");
+                    Plugin.Log.LogError($"An error occured while shutting down CityGenerator {component.GetType().Name}: {e}.");
                 }
             }
             // Destroying the object leads to OnDestroy, which unsubscribes and drains the
@@ -137,7 +137,7 @@ namespace BRARARIO.CityGen
                 }
                 catch (Exception e)
                 {
-                    Plugin.Log.LogError($"An error occured while initialising CityGenerator {component.Type}: {e}");
+                    Plugin.Log.LogError($"An error occured while initialising CityGenerator {component.GetType().Name}: {e}");
                 }
                 // Reported after each component: with 4 components this gives 0.25, 0.5, 0.75,
                 // then 1.

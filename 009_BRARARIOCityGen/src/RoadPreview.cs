@@ -1,4 +1,3 @@
-using BRARARIO.CityGen.PCG;
 
 using RenriNo;
 using BRARARIO.CityGen;
@@ -10,7 +9,6 @@ using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using UnityEngine.Rendering;
 
-using BRARARIO.UnityEngine.Rendering;
 
 namespace BRARARIO.CityGen
 {

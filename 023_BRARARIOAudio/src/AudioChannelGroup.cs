@@ -32,6 +32,17 @@ namespace BRARARIO.Audio
         /// </summary>
         private bool m_isQuitting = false;
 
+        public AudioChannelGroup()
+        {
+        }
+
+        /// <summary>
+        /// Wraps a channel group the runtime hands back (AudioHandle, AudioManager).
+        /// </summary>
+        public AudioChannelGroup(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         internal bool ChannelEnabled
         {
             get;

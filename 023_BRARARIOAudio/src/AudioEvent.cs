@@ -15,7 +15,7 @@ namespace BRARARIO.Audio;
 /// native runtime, so a wrapper over a destroyed or null native object throws instead of returning
 /// defaults.
 /// </summary>
-public sealed class AudioEvent : ScriptableObject
+public sealed partial class AudioEvent : ScriptableObject
 {
     private static readonly IntPtr NativeFieldInfoPtr_m_sounds;
 
@@ -291,6 +291,8 @@ public sealed class AudioEvent : ScriptableObject
         AudioEvent.NativeFieldInfoPtr_m_sounds = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioEvent>.NativeClassPtr, "m_sounds");
         AudioEvent.NativeFieldInfoPtr_m_channel = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioEvent>.NativeClassPtr, "m_channel");
         AudioEvent.NativeFieldInfoPtr__IsValid_k__BackingField = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioEvent>.NativeClassPtr, "<IsValid>k__BackingField");
+        AudioEvent.NativeFieldInfoPtr_m_loopType = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioEvent>.NativeClassPtr, "m_loopType");
+        AudioEvent.NativeFieldInfoPtr_m_attachedAudioSource = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioEvent>.NativeClassPtr, "m_attachedAudioSource");
         AudioEvent.NativeMethodInfoPtr_get_Channel_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioEvent>.NativeClassPtr, 100663340);
         AudioEvent.NativeMethodInfoPtr_get_IsValid_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioEvent>.NativeClassPtr, 100663341);
         AudioEvent.NativeMethodInfoPtr_set_IsValid_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioEvent>.NativeClassPtr, 100663342);

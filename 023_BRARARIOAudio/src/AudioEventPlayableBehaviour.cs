@@ -14,6 +14,17 @@ public class AudioEventPlayableBehaviour : PlayableBehaviour
 
     public bool m_firstFrame;
 
+    public AudioEventPlayableBehaviour()
+    {
+    }
+
+    /// <summary>
+    /// Wraps a behaviour the runtime hands back (AudioEventPlayableAsset.m_properties).
+    /// </summary>
+    public AudioEventPlayableBehaviour(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public override void OnGraphStart(Playable playable)
     {
         m_firstFrame = true;
@@ -26,7 +37,7 @@ public class AudioEventPlayableBehaviour : PlayableBehaviour
         if (m_firstFrame)
         {
             // The track binding must be an AudioSource, or this cast throws.
-            m_audioEvent.PlayAttached((AudioSource)playerData, m_audioParams, data.time);
+            m_audioEvent.PlayAttached((AudioSource)playerData, m_audioParams, playable.GetTime());
             m_firstFrame = false;
         }
     }

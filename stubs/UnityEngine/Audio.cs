@@ -11,6 +11,7 @@ namespace UnityEngine
 
         public AudioClip clip { get; set; }
         public float volume { get; set; } = 1f;
+        public float time { get; set; }
         public bool isPlaying { get; private set; }
 
         public void Play() => isPlaying = true;
