@@ -581,7 +581,7 @@ namespace RenriNo
         /// <summary>
         /// Raw field access to the native CommandProcessor reference. Zero reads as null.
         /// </summary>
-        public global::RenriNo.CommandProcessor m_commandProcessor
+        public global::CommandProcessor m_commandProcessor
         {
             get
             {
@@ -591,7 +591,7 @@ namespace RenriNo
                 {
                     return null;
                 }
-                return global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::RenriNo.CommandProcessor>(intPtr2);
+                return global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::CommandProcessor>(intPtr2);
             }
             set
             {

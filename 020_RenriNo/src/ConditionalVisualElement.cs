@@ -478,7 +478,7 @@ public unsafe class ConditionalVisualElement : VisualElement
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 788219, XrefRangeEnd = 788226, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void HandleEventBubbleUp(EventBase evt)
+	public override unsafe void HandleEventBubbleUp(UnityEngine.UIElements.EventBase evt)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ptr = stackalloc void*[1];

@@ -19,7 +19,7 @@ namespace RenriNo;
 /// </para>
 /// </summary>
 public sealed class HierarchyChangedEvent :
-    EventBase<HierarchyChangedEvent>
+    UnityEngine.UIElements.EventBase<HierarchyChangedEvent>
 {
     private static readonly IntPtr NativeMethodInfoPtr_Init_Protected_Virtual_Void_0;
 
