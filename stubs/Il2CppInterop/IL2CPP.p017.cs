@@ -1,8 +1,7 @@
 // Part of the Il2CppInterop stand-in: the pointer of an object that a proxy passes to a native call
 // when the callers' type for it is an engine interface (IPanel, IPointerEvent,
 // IVisualElementScheduledItem...) or a managed delegate (EventCallback): an interface's object is a
-// runtime object itself; a delegate is made into a native delegate object that calls it. And a method
-// looked up by name and signature, as Il2CppInterop's GetIl2CppMethod does.
+// runtime object itself; a delegate is made into a native delegate object that calls it.
 using System;
 using Il2CppInterop.Runtime.InteropTypes;
 
