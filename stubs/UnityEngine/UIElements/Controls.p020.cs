@@ -1,5 +1,5 @@
-// Part of the UI Toolkit stand-in (written for part 020's callers): the text field and the change
-// and key-down events that the proxies pass by pointer.
+// Part of the UI Toolkit stand-in (written for part 020's callers): the text field and the key-down
+// event that the proxies pass by pointer.
 using System;
 
 namespace UnityEngine.UIElements
@@ -7,14 +7,6 @@ namespace UnityEngine.UIElements
     public partial class TextField : TextInputBaseField<string>
     {
         public TextField(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class ChangeEvent<T> : EventBase<ChangeEvent<T>>
-    {
-        public ChangeEvent(IntPtr pointer) : base(pointer) { }
-        public ChangeEvent() { }
-        public T previousValue { get; protected set; }
-        public T newValue { get; protected set; }
     }
 
     public partial class KeyDownEvent : EventBase<KeyDownEvent>
