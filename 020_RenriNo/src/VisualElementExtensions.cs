@@ -17,21 +17,22 @@ public static class VisualElementExtensions
     /// </summary>
     static VisualElementExtensions()
     {
-        Il2CppInterop.Runtime.Il2CppClassPointerStore<RenriNo.VisualElementExtensions>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "VisualElementExtensions");
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<RenriNo.VisualElementExtensions>.NativeClassPtr);
-        VisualElementExtensions.NativeMethodInfoPtr_GetFullPath_Public_Static_String_VisualElement_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RenriNo.VisualElementExtensions>.NativeClassPtr, 100663831);
-        VisualElementExtensions.NativeMethodInfoPtr_BuildPath_Private_Static_Void_List_1_VisualElement_byref_Utf16ValueStringBuilder_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RenriNo.VisualElementExtensions>.NativeClassPtr, 100663832);
-        VisualElementExtensions.NativeMethodInfoPtr_IsChildOf_Public_Static_Boolean_VisualElement_VisualElement_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RenriNo.VisualElementExtensions>.NativeClassPtr, 100663833);
-        VisualElementExtensions.NativeMethodInfoPtr_IsChildOf_Public_Static_Boolean_VisualElement_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RenriNo.VisualElementExtensions>.NativeClassPtr, 100663835);
-        VisualElementExtensions.NativeMethodInfoPtr_GetRoot_Public_Static_TType_VisualElement_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RenriNo.VisualElementExtensions>.NativeClassPtr, 100663836);
-        VisualElementExtensions.NativeMethodInfoPtr_GetFirstParentOfName_Public_Static_VisualElement_VisualElement_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RenriNo.VisualElementExtensions>.NativeClassPtr, 100663837);
-        VisualElementExtensions.NativeMethodInfoPtr_HasEverResolvedStyle_Public_Static_Boolean_VisualElement_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RenriNo.VisualElementExtensions>.NativeClassPtr, 100663838);
-        VisualElementExtensions.NativeMethodInfoPtr_HasSize_Public_Static_Boolean_VisualElement_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RenriNo.VisualElementExtensions>.NativeClassPtr, 100663839);
-        VisualElementExtensions.NativeMethodInfoPtr_CreateLink_Public_Static_String_VisualElement_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RenriNo.VisualElementExtensions>.NativeClassPtr, 100663840);
-        VisualElementExtensions.NativeMethodInfoPtr_IterateHierarchyElementsOfType_Public_Static_Void_VisualElement_Action_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RenriNo.VisualElementExtensions>.NativeClassPtr, 100663841);
-        VisualElementExtensions.NativeMethodInfoPtr_TryFindInHierarchy_Public_Static_Boolean_VisualElement_Predicate_1_T_byref_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RenriNo.VisualElementExtensions>.NativeClassPtr, 100663842);
-        VisualElementExtensions.NativeMethodInfoPtr_AddChildren_Public_Static_Void_VisualElement_List_1_VisualElement_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RenriNo.VisualElementExtensions>.NativeClassPtr, 100663843);
-        VisualElementExtensions.NativeMethodInfoPtr_IsPartOfCapturedChain_Public_Static_Boolean_VisualElement_byref_IEventHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RenriNo.VisualElementExtensions>.NativeClassPtr, 100663844);
+        // A static class can't be a type argument, so its class pointer is kept in a local.
+        var NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "VisualElementExtensions");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        VisualElementExtensions.NativeMethodInfoPtr_GetFullPath_Public_Static_String_VisualElement_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663831);
+        VisualElementExtensions.NativeMethodInfoPtr_BuildPath_Private_Static_Void_List_1_VisualElement_byref_Utf16ValueStringBuilder_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663832);
+        VisualElementExtensions.NativeMethodInfoPtr_IsChildOf_Public_Static_Boolean_VisualElement_VisualElement_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663833);
+        VisualElementExtensions.NativeMethodInfoPtr_IsChildOf_Public_Static_Boolean_VisualElement_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663835);
+        VisualElementExtensions.NativeMethodInfoPtr_GetRoot_Public_Static_TType_VisualElement_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663836);
+        VisualElementExtensions.NativeMethodInfoPtr_GetFirstParentOfName_Public_Static_VisualElement_VisualElement_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663837);
+        VisualElementExtensions.NativeMethodInfoPtr_HasEverResolvedStyle_Public_Static_Boolean_VisualElement_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663838);
+        VisualElementExtensions.NativeMethodInfoPtr_HasSize_Public_Static_Boolean_VisualElement_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663839);
+        VisualElementExtensions.NativeMethodInfoPtr_CreateLink_Public_Static_String_VisualElement_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663840);
+        VisualElementExtensions.NativeMethodInfoPtr_IterateHierarchyElementsOfType_Public_Static_Void_VisualElement_Action_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663841);
+        VisualElementExtensions.NativeMethodInfoPtr_TryFindInHierarchy_Public_Static_Boolean_VisualElement_Predicate_1_T_byref_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663842);
+        VisualElementExtensions.NativeMethodInfoPtr_AddChildren_Public_Static_Void_VisualElement_List_1_VisualElement_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663843);
+        VisualElementExtensions.NativeMethodInfoPtr_IsPartOfCapturedChain_Public_Static_Boolean_VisualElement_byref_IEventHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663844);
     }
 
     private static readonly System.IntPtr NativeMethodInfoPtr_GetFullPath_Public_Static_String_VisualElement_Int32_0;

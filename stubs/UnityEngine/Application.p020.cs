@@ -1,5 +1,5 @@
-// Part of the engine stand-in (written for part 020's callers): the log's stack-trace settings per
-// log type, and the engine's logger (Debug.unityLogger), which reports each message to
+// Part of the engine stand-in (written for part 020's callers): quitting, the log's stack-trace
+// settings per log type, and the engine's logger (Debug.unityLogger), which reports each message to
 // Application.logMessageReceived and writes it to the console.
 using System;
 
@@ -12,6 +12,11 @@ namespace UnityEngine
         public delegate void LogCallback(string condition, string stackTrace, LogType type);
 
         public static event LogCallback logMessageReceived;
+
+        /// <summary>Raised when the player is asked to quit; the stand-in ends no process.</summary>
+        public static event Action quitting;
+
+        public static void Quit(int exitCode = 0) => quitting?.Invoke();
 
         public static StackTraceLogType GetStackTraceLogType(LogType logType) => StackTraceLogTypes[(int)logType];
 

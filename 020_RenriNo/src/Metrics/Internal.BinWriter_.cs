@@ -79,7 +79,7 @@ public abstract unsafe partial class Internal
 			// One slot for the span argument, living only for this call.
 			var ___args = stackalloc void*[1];
 			// The span goes in as a pointer to its unboxed data. A null wrapper throws here.
-			___args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.ValueType)value));
+			___args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.ValueType)value));
 			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Int32_ReadOnlySpan_1_Char_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ___args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native int result is unboxed and returned as is.

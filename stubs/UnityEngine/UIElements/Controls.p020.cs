@@ -1,5 +1,5 @@
-// Part of the UI Toolkit stand-in (written for part 020's callers): the text field and the key-down
-// event that the proxies pass by pointer.
+// Part of the UI Toolkit stand-in (written for part 020's callers): the text field, the key-down
+// event, the multi-column list and the tab view that the proxies pass by pointer.
 using System;
 
 namespace UnityEngine.UIElements
@@ -15,3 +15,18 @@ namespace UnityEngine.UIElements
         public KeyDownEvent() { }
     }
 }
+
+namespace UnityEngine.UIElements
+{
+    public partial class MultiColumnListView : BindableElement
+    {
+        public MultiColumnListView(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class TabView : VisualElement
+    {
+        public TabView(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace UnityEngine.Bindings { internal static class NamespaceMarker { } }

@@ -1,0 +1,16 @@
+// Part of the stand-in for the game runtime's logging abstractions (written for part 020's callers):
+// the logger factory and builder, wrappers over objects of the runtime stand-in.
+using System;
+
+namespace Il2CppMicrosoft.Extensions.Logging
+{
+    public partial class ILoggerFactory : Il2CppSystem.Object
+    {
+        public ILoggerFactory(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class ILoggingBuilder : Il2CppSystem.Object
+    {
+        public ILoggingBuilder(IntPtr pointer) : base(pointer) { }
+    }
+}
