@@ -96,5 +96,17 @@ namespace Game.Tests
             Assert.Same(asset, library.m_guidToItem[id].Asset);
             Assert.Equal(Guid.Empty, library.GetID(UnityEngine.ScriptableObject.CreateInstance<UnityEngine.ScriptableObject>()));
         }
+        private sealed class HexFormatter : BRARARIO.Translation.Formatter<int>
+        {
+            public override string Kind => "hex";
+            public override string Format(int value) => value.ToString("x");
+        }
+
+        [Fact]
+        public void Formatter_ReadsTheValueFromThePointersBits()
+        {
+            BRARARIO.Translation.IFormatter formatter = new HexFormatter();
+            Assert.Equal("ff", formatter.Format((IntPtr)255));
+        }
     }
 }
