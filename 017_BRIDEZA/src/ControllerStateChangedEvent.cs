@@ -17,7 +17,7 @@ namespace BRIDEZA
         public bool ControllerConnected { get; private set; }
 
         /// <inheritdoc />
-        protected override void Reset()
+        public override void Reset()
         {
 
         }
