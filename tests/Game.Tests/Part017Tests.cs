@@ -10,7 +10,7 @@ namespace Game.Tests
 {
     /// <summary>Part 017: an element driven by the events the engine sends it; proxies reached
     /// through the runtime stand-in, the test registering the native bodies as the host holds them.</summary>
-    public class Part017Tests
+    public unsafe class Part017Tests
     {
         private static (VisualElement element, DragManipulator manipulator) ElementWithDragManipulator()
         {
@@ -59,7 +59,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public unsafe void VirtualisedListReachesItsNativeMethodsThroughItsStaticConstructor()
+        public void VirtualisedListReachesItsNativeMethodsThroughItsStaticConstructor()
         {
             // The proxy pieces had no static constructor: without one every handle stays zero.
             var klass = IL2CPP.GetIl2CppClass("BRIDEZA.dll", "BRIDEZA", "VirtualisedList");
@@ -85,7 +85,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public unsafe void FloatingElementIsMadeAndHandsItsRootOverTheRuntime()
+        public void FloatingElementIsMadeAndHandsItsRootOverTheRuntime()
         {
             var klass = IL2CPP.GetIl2CppClass("BRIDEZA.dll", "BRIDEZA", "FloatingElement");
             var root = new VisualElement { name = "floating-root" };
@@ -101,6 +101,56 @@ namespace Game.Tests
 
             Assert.Equal(floating.Pointer, made);
             Assert.Same(root, floating.Root);
+        }
+
+        private static T Made<T>() => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+        [Fact]
+        public void GridLayoutElementsRebuildFromTheirActiveComposition()
+        {
+            // GridLayoutElement binds Rebuild by token; GridLayoutElementBase, whose static
+            // constructor was missing, by name. The host's Rebuild reads the composition field.
+            GridComposition rebuiltFrom = null, rebuiltBaseFrom = null;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GridLayoutElement>.NativeClassPtr, 100664934), (self, args) =>
+            {
+                rebuiltFrom = Il2CppObjectPool.Get<GridLayoutElement>(self).m_activeGridComposition;
+                return IntPtr.Zero;
+            });
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GridLayoutElementBase>.NativeClassPtr, false, "Rebuild", "Void"), (self, args) =>
+            {
+                rebuiltBaseFrom = Il2CppObjectPool.Get<GridLayoutElementBase>(self).m_activeGridComposition;
+                return IntPtr.Zero;
+            });
+            var composition = Made<GridComposition>();
+            var grid = Made<GridLayoutElement>();
+            var fixedGrid = Made<FixedAspectGridLayoutElement>();
+            grid.m_activeGridComposition = composition;
+            fixedGrid.m_activeGridComposition = composition;
+
+            grid.Rebuild();
+            fixedGrid.Rebuild();
+
+            Assert.Same(composition, rebuiltFrom);
+            Assert.Same(composition, rebuiltBaseFrom);
+        }
+
+        [Fact]
+        public void CascadingMenuHandsItsDescriptionToTheRuntime()
+        {
+            IntPtr described = IntPtr.Zero;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CascadingMenu>.NativeClassPtr, 100663990), (self, args) =>
+            {
+                described = (IntPtr)args[0];
+                return IntPtr.Zero;
+            });
+            var menu = Made<CascadingMenu>();
+            var description = Made<MenuDescription>();
+
+            menu.SetMenuDescription(description);
+
+            Assert.Equal(description.Pointer, described);
+            var unregistered = Assert.Throws<Il2CppException>(() => menu.ClearFolderStack());
+            Assert.Contains("BRIDEZA.CascadingMenu", unregistered.Message);
         }
     }
 }
