@@ -1,7 +1,12 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
 using BRIDEZA;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using RenriNo;
+using UnityEngine.AddressableAssets;
 using UnityEngine;
 using UnityEngine.UIElements;
 using Xunit;
@@ -151,6 +156,60 @@ namespace Game.Tests
             Assert.Equal(description.Pointer, described);
             var unregistered = Assert.Throws<Il2CppException>(() => menu.ClearFolderStack());
             Assert.Contains("BRIDEZA.CascadingMenu", unregistered.Message);
+        }
+
+        /// <summary>The host's resource handles: the result of a handle is the asset its load was
+        /// given; releases are counted.</summary>
+        private static void HostLoads<T>(Dictionary<IntPtr, IntPtr> handles, List<IntPtr> released) where T : Il2CppSystem.Object
+        {
+            var handleClass = Il2CppClassPointerStore<ResourceHandle<T>>.NativeClassPtr;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(handleClass, 100664063), (self, args) => handles[self - NativeRuntime.HeaderSize]);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(handleClass, 100664069), (self, args) =>
+            {
+                released.Add(self - NativeRuntime.HeaderSize);
+                return IntPtr.Zero;
+            });
+        }
+
+        [Fact]
+        public void AsyncUIPanelLoadsItsSettingsAndLayoutThenShowsThemAndReleasesThemOnDestroy()
+        {
+            var assets = new Dictionary<IntPtr, Il2CppSystem.Object>();
+            var handles = new Dictionary<IntPtr, IntPtr>();
+            var released = new List<IntPtr>();
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResourcesSubsystem>.NativeClassPtr, 100664523), (self, args) =>
+            {
+                var asset = assets[(IntPtr)args[0]];
+                var handle = IL2CPP.il2cpp_object_new(IL2CPP.il2cpp_object_get_class(asset.Pointer) == Il2CppClassPointerStore<PanelSettings>.NativeClassPtr
+                    ? Il2CppClassPointerStore<ResourceHandle<PanelSettings>>.NativeClassPtr
+                    : Il2CppClassPointerStore<ResourceHandle<VisualTreeAsset>>.NativeClassPtr);
+                handles[handle] = asset.Pointer;
+                return handle;
+            });
+            HostLoads<PanelSettings>(handles, released);
+            HostLoads<VisualTreeAsset>(handles, released);
+            var settings = new PanelSettings();
+            var layout = new VisualTreeAsset();
+            var settingsKey = new AssetReferenceT<PanelSettings>("panel-settings");
+            var layoutKey = new AssetReferenceT<VisualTreeAsset>("panel-layout");
+            assets[settingsKey.Pointer] = settings;
+            assets[layoutKey.Pointer] = layout;
+            var go = new GameObject("panel");
+            var panel = go.AddComponent<AsyncUIPanel>();
+            panel.m_panelSettings = settingsKey;
+            panel.m_sourceAsset = layoutKey;
+
+            // The engine starts an IEnumerator Start as a coroutine, then steps it once a frame.
+            panel.StartCoroutine((IEnumerator)typeof(AsyncUIPanel).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(panel, null));
+            Assert.Null(go.GetComponent<UIDocument>());
+            PlayerLoop.Frame();
+            PlayerLoop.Frame();
+
+            var document = go.GetComponent<UIDocument>();
+            Assert.Same(settings, document.panelSettings);
+            Assert.Same(layout, document.visualTreeAsset);
+            UnityEngine.Object.Destroy(go);
+            Assert.Equal(2, released.Count);
         }
     }
 }
