@@ -127,7 +127,6 @@ namespace UnityEngine.UIElements
         public Image() { }
         public Texture image { get; set; }
         public Sprite sprite { get; set; }
-        public Color tintColor { get; set; } = Color.white;
 
         public new partial class UxmlSerializedData : VisualElement.UxmlSerializedData
         {
@@ -179,9 +178,6 @@ namespace UnityEngine.UIElements
         public ListView(IntPtr pointer) : base(pointer) { }
         public ListView() { }
         public IList itemsSource { get; set; }
-        public Func<VisualElement> makeItem { get; set; }
-        public Action<VisualElement, int> bindItem { get; set; }
-        public float fixedItemHeight { get; set; }
         public void RefreshItems() { }
         public void Rebuild() { }
     }
@@ -253,7 +249,6 @@ namespace UnityEngine.UIElements
 
         public PanelSettings panelSettings { get; set; }
         public VisualTreeAsset visualTreeAsset { get; set; }
-        public float sortingOrder { get; set; }
         public VisualElement rootVisualElement => _panel?.visualTree;
 
         private void OnEnable()
@@ -269,8 +264,5 @@ namespace UnityEngine.UIElements.Experimental
     public sealed partial class ValueAnimation<T> : Il2CppSystem.Object
     {
         public ValueAnimation(IntPtr pointer) : base(pointer) { }
-        public bool isRunning { get; private set; }
-        public void Start() => isRunning = true;
-        public void Stop() => isRunning = false;
     }
 }

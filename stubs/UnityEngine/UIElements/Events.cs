@@ -35,13 +35,10 @@ namespace UnityEngine.UIElements
         public virtual bool bubbles => true;
         public bool isPropagationStopped { get; private set; }
         public bool isImmediatePropagationStopped { get; private set; }
-        public bool isDefaultPrevented { get; private set; }
 
-        public void StopPropagation() => isPropagationStopped = true;
         public void StopImmediatePropagation() { isPropagationStopped = true; isImmediatePropagationStopped = true; }
-        public void PreventDefault() => isDefaultPrevented = true;
 
-        public virtual void Init() { isPropagationStopped = isImmediatePropagationStopped = isDefaultPrevented = false; }
+        public virtual void Init() { isPropagationStopped = isImmediatePropagationStopped = false; }
 
         /// <summary>Called on the event once it has gone through the element tree of the panel.</summary>
         public virtual void PostDispatch(IPanel panel) { }
@@ -67,9 +64,7 @@ namespace UnityEngine.UIElements
         int pointerId { get; }
         Vector3 position { get; }
         Vector3 localPosition { get; }
-        Vector3 deltaPosition { get; }
         int button { get; }
-        int pressedButtons { get; }
     }
 
     public partial class PointerEventBase<T> : EventBase<T>, IPointerEvent where T : PointerEventBase<T>
@@ -80,9 +75,7 @@ namespace UnityEngine.UIElements
         public int pointerId { get; set; }
         public Vector3 position { get; set; }
         public Vector3 localPosition { get; set; }
-        public Vector3 deltaPosition { get; set; }
         public int button { get; set; }
-        public int pressedButtons { get; set; }
         public bool shiftKey { get; set; }
         public bool ctrlKey { get; set; }
 
@@ -170,7 +163,6 @@ namespace UnityEngine.UIElements
         public AttachToPanelEvent(IntPtr p) : base(p) { }
         public AttachToPanelEvent() { }
         public override bool bubbles => false;
-        public IPanel originPanel { get; set; }
         public IPanel destinationPanel { get; set; }
     }
 
@@ -179,7 +171,6 @@ namespace UnityEngine.UIElements
         public DetachFromPanelEvent(IntPtr p) : base(p) { }
         public DetachFromPanelEvent() { }
         public override bool bubbles => false;
-        public IPanel originPanel { get; set; }
         public IPanel destinationPanel { get; set; }
     }
 

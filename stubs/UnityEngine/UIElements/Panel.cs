@@ -77,7 +77,6 @@ namespace UnityEngine.UIElements
         IVisualElementScheduledItem StartingIn(long delayMs);
         IVisualElementScheduledItem Every(long intervalMs);
         IVisualElementScheduledItem Until(Func<bool> stopCondition);
-        IVisualElementScheduledItem ForDuration(long durationMs);
     }
 
     public struct TimerState
@@ -105,7 +104,7 @@ namespace UnityEngine.UIElements
     internal sealed class ScheduledItem : Il2CppSystem.Object, IVisualElementScheduledItem
     {
         private readonly Action<TimerState> _action;
-        private long _startAt, _interval = -1, _endAt = long.MaxValue, _last;
+        private long _startAt, _interval = -1, _last;
         private Func<bool> _until;
 
         public ScheduledItem(VisualElement owner, Action<TimerState> action)
@@ -126,12 +125,11 @@ namespace UnityEngine.UIElements
         public IVisualElementScheduledItem StartingIn(long delayMs) { _startAt = Panel.TimeMs + delayMs; return this; }
         public IVisualElementScheduledItem Every(long intervalMs) { _interval = intervalMs; return this; }
         public IVisualElementScheduledItem Until(Func<bool> stopCondition) { _until = stopCondition; return this; }
-        public IVisualElementScheduledItem ForDuration(long durationMs) { _endAt = _startAt + durationMs; return this; }
 
         internal void Step(long now)
         {
             if (!isActive || Done || now < _startAt) return;
-            if (_until?.Invoke() == true || now > _endAt) { Done = true; return; }
+            if (_until?.Invoke() == true) { Done = true; return; }
             _action(new TimerState { start = _last, now = now });
             _last = now;
             if (_interval < 0) Done = true;

@@ -223,20 +223,6 @@ namespace UnityEngine.UIElements
             parent._children.Insert(0, this);
         }
 
-        public void PlaceInFront(VisualElement sibling)
-        {
-            if (sibling?.parent == null || sibling == this) return;
-            RemoveFromHierarchy();
-            sibling.parent.hierarchy.Insert(sibling.parent._children.IndexOf(sibling) + 1, this);
-        }
-
-        public void PlaceBehind(VisualElement sibling)
-        {
-            if (sibling?.parent == null || sibling == this) return;
-            RemoveFromHierarchy();
-            sibling.parent.hierarchy.Insert(sibling.parent._children.IndexOf(sibling), this);
-        }
-
         public VisualElement FindCommonAncestor(VisualElement other)
         {
             for (var a = this; a != null; a = a.parent)
@@ -289,9 +275,9 @@ namespace UnityEngine.UIElements
         {
             var old = _panel;
             if (old == panel) return;
-            if (old != null) SendEvent(new DetachFromPanelEvent { originPanel = old, destinationPanel = panel });
+            if (old != null) SendEvent(new DetachFromPanelEvent { destinationPanel = panel });
             _panel = panel;
-            if (panel != null) SendEvent(new AttachToPanelEvent { originPanel = old, destinationPanel = panel });
+            if (panel != null) SendEvent(new AttachToPanelEvent { destinationPanel = panel });
             foreach (var c in _children.ToArray()) c.SetPanel(panel);
         }
 
@@ -302,7 +288,6 @@ namespace UnityEngine.UIElements
         public void ClearClassList() => _classes.Clear();
         public bool ClassListContains(string cls) => _classes.Contains(cls);
         public IEnumerable<string> GetClasses() => _classes.ToArray();
-        public void ToggleInClassList(string className) => EnableInClassList(className, !ClassListContains(className));
 
         public void EnableInClassList(string className, bool enable)
         {
@@ -315,7 +300,6 @@ namespace UnityEngine.UIElements
         public Rect layout => new(_style.left.value.value, _style.top.value.value, _style.width.value.value, _style.height.value.value);
         public Rect localBound => layout;
         public Rect contentRect => new(0, 0, layout.width, layout.height);
-        public Rect paddingRect => contentRect;
 
         public Rect worldBound
         {
@@ -330,7 +314,6 @@ namespace UnityEngine.UIElements
             }
         }
 
-        public bool ContainsPoint(Vector2 localPoint) => contentRect.Contains(localPoint);
         public Vector2 WorldToLocal(Vector2 p) => new(p.x - worldBound.x, p.y - worldBound.y);
         public Vector2 LocalToWorld(Vector2 p) => new(p.x + worldBound.x, p.y + worldBound.y);
         public void MarkDirtyRepaint() { }
@@ -360,7 +343,7 @@ namespace UnityEngine.UIElements
     {
         private static readonly Dictionary<int, VisualElement> Captures = new();
 
-        public static VisualElement GetCapturingElement(int pointerId) => Captures.TryGetValue(pointerId, out var e) ? e : null;
+        internal static VisualElement GetCapturingElement(int pointerId) => Captures.TryGetValue(pointerId, out var e) ? e : null;
 
         internal static void Capture(VisualElement element, int pointerId)
         {
@@ -381,10 +364,7 @@ namespace UnityEngine.UIElements
 
     public static class PointerId
     {
-        public static readonly int maxPointers = 32;
-        public static readonly int invalidPointerId = -1;
         public static readonly int mousePointerId = 0;
-        public static readonly int touchPointerIdBase = 1;
     }
 
     public partial class StyleSheet : Object
