@@ -1,5 +1,9 @@
+using System;
 using System.Linq;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using SolnoRo;
+using SolnoRo.Events;
 using UnityEngine.UIElements;
 using Xunit;
 
@@ -35,6 +39,26 @@ namespace Game.Tests
             Assert.Equal(-40f, current.style.width.value.value);
             Assert.Equal(20f, previous.style.width.value.value);
             Assert.Contains("neg-primary", current.GetClasses());
+        }
+    
+        [Fact]
+        public unsafe void EventProxy_ReachesTheRuntime()
+        {
+            // The host's part: bodies for the event's native constructor and Reset.
+            var klass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo.Events", "PanelHistoryBackEvent");
+            var constructed = 0;
+            var reset = IntPtr.Zero;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100672823), (self, args) => { constructed++; return IntPtr.Zero; });
+
+            var evt = new PanelHistoryBackEvent();
+
+            Assert.Equal(1, constructed);
+            Assert.Same(evt, Il2CppObjectPool.Get<PanelHistoryBackEvent>(evt.Pointer));
+            var unregistered = Assert.Throws<Il2CppException>(() => evt.Reset());
+            Assert.Contains("SolnoRo.Events.PanelHistoryBackEvent", unregistered.Message);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100672822), (self, args) => { reset = self; return IntPtr.Zero; });
+            evt.Reset();
+            Assert.Equal(evt.Pointer, reset);
         }
     }
 }
