@@ -75,7 +75,7 @@ namespace SolnoRo
             {
             }
 
-            public override object CreateInstance()
+            public override Il2CppSystem.Object CreateInstance()
             {
                 // Activator needs a public parameterless constructor here; UI Toolkit calls this
                 // to build the element from UXML.

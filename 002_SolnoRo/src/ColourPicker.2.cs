@@ -82,7 +82,7 @@ namespace SolnoRo
 			
 				public override System.Object CreateInstance() => new ColourPicker();
 
-				public override void Deserialize(System.Object obj)
+				public override void Deserialize(Il2CppSystem.Object obj)
 				{
 					// Fields are copied only onto a ColourPicker; for any other object even
 					// base.Deserialize is skipped.

@@ -13,14 +13,14 @@ namespace SolnoRo
             /// Markup builds the element through its parameterless constructor, so CSS classes, the
             /// binder and the pool exist before any attribute is applied.
             /// </summary>
-            public override object CreateInstance() => new EnumToggleGroup();
+            public override Il2CppSystem.Object CreateInstance() => new EnumToggleGroup();
 
             /// <summary>
             /// Only attributes flagged for writing are copied; the rest keep the element's current
             /// values. MaxSelectable therefore stays 0 unless set, and SetInteractabilityOfToggles
             /// would then disable every toggle.
             /// </summary>
-            public override void Deserialize(object obj)
+            public override void Deserialize(Il2CppSystem.Object obj)
             {
                 base.Deserialize(obj);
 

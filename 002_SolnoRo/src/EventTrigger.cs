@@ -34,11 +34,11 @@ namespace SolnoRo
             public UxmlAttributeFlags Events_UxmlAttributeFlags;
             public UxmlAttributeFlags MigrateEventTemplate_UxmlAttributeFlags;
 
-            public override object CreateInstance() => new global::SolnoRo.EventTrigger();
+            public override Il2CppSystem.Object CreateInstance() => new global::SolnoRo.EventTrigger();
 
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CS0219:Variable is assigned but its value is never used")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression")]
-            public override void Deserialize(object obj)
+            public override void Deserialize(Il2CppSystem.Object obj)
             {
                 // Inherited VisualElement attributes are applied before this type's own.
                 base.Deserialize(obj);

@@ -143,7 +143,7 @@ namespace SolnoRo
             
             public UxmlSerializedData.UxmlAttributeFlags HasInitialFocus_UxmlAttributeFlags;
             
-            public override object CreateInstance()
+            public override Il2CppSystem.Object CreateInstance()
             {
                 return new SIMultiBox();
             }
@@ -154,7 +154,7 @@ namespace SolnoRo
             /// attributes keep the element's own values. HasInitialFocus is always copied, so it
             /// replaces the true set by the constructor.
             /// </summary>
-            public override void Deserialize(object obj)
+            public override void Deserialize(Il2CppSystem.Object obj)
             {
                 base.Deserialize(obj);
                 if (CollapsedTemplateAsset != null)

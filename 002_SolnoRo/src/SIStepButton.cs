@@ -52,7 +52,7 @@ namespace SolnoRo
             [SerializeField, HideInInspector]
             public UxmlAttributeFlags Increment_UxmlAttributeFlags;
             
-            public override void Deserialize(object obj)
+            public override void Deserialize(Il2CppSystem.Object obj)
             {
                 base.Deserialize(obj);
                 // Throws InvalidCastException if the target is not an SIStepButton with the same

@@ -126,7 +126,7 @@ namespace SolnoRo
 		[Serializable]
 		public new sealed class UxmlSerializedData : VisualElement.UxmlSerializedData
 		{
-			public override object CreateInstance() => new SITabView();
+			public override Il2CppSystem.Object CreateInstance() => new SITabView();
 		}
 	}
 }

@@ -18,7 +18,7 @@ namespace SolnoRo
             /// Markup goes through the parameterless constructor, so elements built this way start
             /// with a null template resource handle.
             /// </summary>
-            public override object CreateInstance() => new StreamedObjectList();
+            public override Il2CppSystem.Object CreateInstance() => new StreamedObjectList();
         
             [UxmlAttribute]
             public AssetReferenceT<VisualTreeAsset> RowTemplate;

@@ -40,7 +40,7 @@ namespace SolnoRo.Charts
             public UxmlAttributeFlags DisableAxisLabels_UxmlAttributeFlags;
             public UxmlAttributeFlags ShowQuadrantLabels_UxmlAttributeFlags;
             [Preserve]
-            public override void Deserialize(object obj)
+            public override void Deserialize(Il2CppSystem.Object obj)
             {
                 base.Deserialize(obj);
                 SIScatterChart e = (SIScatterChart)obj;
