@@ -61,8 +61,4 @@ namespace SolnoRo
 			return $"Binder({m_target.name})";
 		}
 	}
-	public interface IBindingLogContext
-	{
-		Scope PushKey(Key key);
-	}
 }

@@ -80,7 +80,7 @@ namespace SolnoRo
 				public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags RGBColorBinding_UxmlAttributeFlags = default;
 				public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags DataLink_UxmlAttributeFlags = default;
 			
-				public override System.Object CreateInstance() => new ColourPicker();
+				public override Il2CppSystem.Object CreateInstance() => new ColourPicker();
 
 				public override void Deserialize(Il2CppSystem.Object obj)
 				{

@@ -1,0 +1,7 @@
+namespace SolnoRo
+{
+	public interface IBindingLogContext
+	{
+		RenriNo.ILogContext.Scope PushKey(Bindings.Key key);
+	}
+}
