@@ -9,7 +9,7 @@ namespace RenriNo;
 /// Proxy for the native singleton whose instance is set by the component itself rather than created
 /// on demand (compare Singleton): the instance is the native static field s_instance.
 /// </summary>
-public class ManualSingleton<T> : MonoBehaviour where T : MonoBehaviour
+public partial class ManualSingleton<T> : MonoBehaviour where T : MonoBehaviour
 {
 	public static unsafe T Instance
 	{

@@ -88,5 +88,32 @@ namespace Game.Tests
             Assert.Equal(group, audioHandle.ChannelGroup.Pointer);
             Assert.Same(source, audioHandle._Source_k__BackingField);
         }
+
+        [Fact]
+        public unsafe void AudioManagerAwakesAndPlaysThroughTheRuntime()
+        {
+            var klass = Il2CppClassPointerStore<AudioManager>.NativeClassPtr;
+            var instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RenriNo.ManualSingleton<AudioManager>>.NativeClassPtr, "s_instance");
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663397), (self, args) => IntPtr.Zero);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663375), (self, args) =>
+            {
+                IL2CPP.il2cpp_field_static_set_value(instance, (void*)self);
+                return IntPtr.Zero;
+            });
+            string played = null;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663382), (self, args) =>
+            {
+                played = $"{(IntPtr)args[0]} {Il2CppObjectPool.Get<PlayOneShotParams>((IntPtr)args[1]).m_volumeScale} {IL2CPP.Il2CppStringToManaged((IntPtr)args[2])}";
+                return IntPtr.Zero;
+            });
+            var audioEvent = RuntimeObject<AudioEvent>();
+            var parameters = new PlayOneShotParams { m_volumeScale = 0.25f };
+
+            var manager = new GameObject("audio").AddComponent<AudioManager>();
+            AudioManager.Instance.PlayOneShot(audioEvent, ref parameters, "goal");
+
+            Assert.Same(manager, AudioManager.Instance);
+            Assert.Equal($"{audioEvent.Pointer} 0.25 goal", played);
+        }
     }
 }
