@@ -55,14 +55,16 @@ namespace Game.Tests
             var raised = 0;
             controller.OnInitialised += () => raised++;
 
+            // Other tests' controllers may still be stepping: only this object's components count.
+            List<string> Mine() => calls.FindAll(c => c.StartsWith($"init {first.Pointer} ") || c.StartsWith($"init {second.Pointer} "));
             Assert.Equal(2, controller.m_components.Length);
-            Assert.Empty(calls);
+            Assert.Empty(Mine());
             PlayerLoop.Frame();
-            Assert.Equal(new[] { $"init {first.Pointer} {IntPtr.Zero}" }, calls);
+            Assert.Equal(new[] { $"init {first.Pointer} {IntPtr.Zero}" }, Mine());
             Assert.Equal(0.5f, controller.Progress);
             Assert.False(controller.IsInitialised);
             for (var i = 0; i < 3; i++) PlayerLoop.Frame();
-            Assert.Equal($"init {second.Pointer} {IntPtr.Zero}", calls[1]);
+            Assert.Equal($"init {second.Pointer} {IntPtr.Zero}", Mine()[1]);
             Assert.Equal(1f, controller.Progress);
             Assert.True(controller.IsInitialised);
             Assert.Equal(1, raised);
@@ -88,6 +90,24 @@ namespace Game.Tests
             Assert.Equal($"shutdown {surface.Pointer}", calls[^1]);
             Assert.False(controller.IsInitialised);
             Assert.Null(go.GetComponent<CityComponentController>());
+        }
+
+        [Fact]
+        public unsafe void CityComponentControllerGoesOnPastAComponentThatFails()
+        {
+            var calls = HostSurfaceComponents();
+            var go = new GameObject("city");
+            var failing = go.AddComponent<SurfaceComponent>();
+            var next = go.AddComponent<SurfaceComponent>();
+            var controller = go.AddComponent<CityComponentController>();
+            var initialise = NativeRuntime.FindMethod(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SurfaceComponent>.NativeClassPtr, CityComponentInitialise));
+            var body = initialise.Body;
+            initialise.Body = (self, args) => self == failing.Pointer ? throw new InvalidOperationException("no surface") : body(self, args);
+
+            controller.Initialise(null);
+
+            Assert.Equal(new[] { $"init {next.Pointer} {IntPtr.Zero}" }, calls);
+            Assert.True(controller.IsInitialised);
         }
 
         [Fact]

@@ -47,6 +47,26 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void PausingStopsALoopingEventAndPausesAPlayingOneShot()
+        {
+            var looping = RuntimeObject<AudioEvent>();
+            looping.m_loopType = AudioEvent.Loop.Looping;
+            var oneShot = RuntimeObject<AudioEvent>();
+            var loopSource = new GameObject("loop").AddComponent<AudioSource>();
+            var oneShotSource = new GameObject("one-shot").AddComponent<AudioSource>();
+            looping.m_attachedAudioSource = loopSource;
+            oneShot.m_attachedAudioSource = oneShotSource;
+            loopSource.Play();
+            oneShotSource.Play();
+
+            new AudioEventPlayableBehaviour { m_audioEvent = looping }.PauseAudioEvent();
+            new AudioEventPlayableBehaviour { m_audioEvent = oneShot }.PauseAudioEvent();
+
+            Assert.False(loopSource.isPlaying);
+            Assert.False(oneShotSource.isPlaying);
+        }
+
+        [Fact]
         public unsafe void StopAndDisableReachesTheRuntime()
         {
             var klass = IL2CPP.GetIl2CppClass("BRARARIO.Audio.dll", "BRARARIO.Audio", "AudioExtensions");
