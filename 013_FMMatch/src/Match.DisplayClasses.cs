@@ -60,6 +60,19 @@ public sealed partial class Match : MonoBehaviour
 			: base(pointer)
 		{
 		}
+
+		private static readonly nint NativeFieldInfoPtr_newLatestTimeSlice;
+
+		private static readonly nint NativeMethodInfoPtr__UpdateHighlight_b__0_Internal_Boolean_MatchCommentaryEvent_0;
+
+		// No metadata token is known for this closure's filter, so it is looked up by name.
+		static __c__DisplayClass111_0()
+		{
+			Il2CppClassPointerStore<FM.Match.Match.__c__DisplayClass111_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FM.Match.Match>.NativeClassPtr, "<>c__DisplayClass111_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FM.Match.Match.__c__DisplayClass111_0>.NativeClassPtr);
+			FM.Match.Match.__c__DisplayClass111_0.NativeFieldInfoPtr_newLatestTimeSlice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FM.Match.Match.__c__DisplayClass111_0>.NativeClassPtr, "newLatestTimeSlice");
+			FM.Match.Match.__c__DisplayClass111_0.NativeMethodInfoPtr__UpdateHighlight_b__0_Internal_Boolean_MatchCommentaryEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FM.Match.Match.__c__DisplayClass111_0>.NativeClassPtr, false, "<UpdateHighlight>b__0", "System.Boolean", "FM.Match.MatchCommentaryEvent");
+		}
 	}
 
 	[ObfuscatedName("FM.Match.Match+<>c__DisplayClass112_0")]

@@ -127,6 +127,32 @@ namespace FM.Graphics.Environment
             public _AddThreeChanneledMaterial_d__25(IntPtr pointer) : base(pointer)
             {
             }
+
+            // No metadata tokens are known for this iterator's methods, so they are looked up by name.
+            static _AddThreeChanneledMaterial_d__25()
+            {
+                Il2CppClassPointerStore<_AddThreeChanneledMaterial_d__25>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<StadiumRecolouring>.NativeClassPtr, "<AddThreeChanneledMaterial>d__25");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_AddThreeChanneledMaterial_d__25>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_AddThreeChanneledMaterial_d__25>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_AddThreeChanneledMaterial_d__25>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr_material = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_AddThreeChanneledMaterial_d__25>.NativeClassPtr, "material");
+                NativeFieldInfoPtr_pbrValueType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_AddThreeChanneledMaterial_d__25>.NativeClassPtr, "pbrValueType");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_AddThreeChanneledMaterial_d__25>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_AddThreeChanneledMaterial_d__25>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_AddThreeChanneledMaterial_d__25>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_AddThreeChanneledMaterial_d__25>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_AddThreeChanneledMaterial_d__25>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            }
+
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr_material;
+            private static readonly IntPtr NativeFieldInfoPtr_pbrValueType;
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
             #endregion
             #region Properties
             /// <summary>

@@ -96,6 +96,17 @@ public sealed partial class StadiumRecolouring : MonoBehaviour
             }
         }
 
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___2__current;
+        private static readonly nint NativeFieldInfoPtr_receiver;
+        private static readonly nint NativeFieldInfoPtr___8__1;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
         static _AddNationFlagReceiver_d__19()
         {
             // Resolves the native class by its nested-type name under StadiumRecolouring, so this
@@ -196,13 +207,13 @@ public sealed partial class StadiumRecolouring : MonoBehaviour
         /// Captured locals shared with closures created inside the routine; null until the routine
         /// has set it up.
         /// </summary>
-        public unsafe __c__DisplayClass19_0 __8__1
+        public unsafe NationFlagReceiverClosure __8__1
         {
             get
             {
                 nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___8__1);
                 nint num2 = *(nint*)(void*)num;
-                __c__DisplayClass19_0 result = ((!(num2 == 0)) ? Il2CppObjectPool.Get<__c__DisplayClass19_0>(num2) : null);
+                NationFlagReceiverClosure result = ((!(num2 == 0)) ? Il2CppObjectPool.Get<NationFlagReceiverClosure>(num2) : null);
                 return result;
             }
             set

@@ -524,4 +524,76 @@ public sealed partial class AppearanceController : MonoBehaviour
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
         }
     }
+
+    public AppearanceController(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitFeetIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitTorsoColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitTorsoColourSecondaryIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitTorsoColourTertiaryIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitLegsColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitFeetColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryLeftEarringIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryLeftEarringColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryLeftEarringJewelColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryLeftHearingDeviceIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryLeftHearingDeviceBaseColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryLeftHearingDeviceWireColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryLeftHearingDeviceOverEarColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryRightEarringIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryRightEarringColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryRightEarringJewelColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryRightHearingDeviceIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryRightHearingDeviceBaseColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryRightHearingDeviceWireColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryRightHearingDeviceOverEarColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryLeftWristwearIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryLeftWristwearColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryLeftWristwearHighlightColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryRightWristwearIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryRightWristwearColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryRightWristwearHighlightColourIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryLeftIndexFingerIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryLeftMiddleFingerIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryLeftRingFingerIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_OutfitAccessoryLeftLittleFingerIndex_Public_get_Int32_0;
+
+    // No metadata tokens are known for these getters, so they are looked up by name.
+    static AppearanceController()
+    {
+        Il2CppClassPointerStore<AppearanceController>.NativeClassPtr = IL2CPP.GetIl2CppClass("FM.Graphics.dll", "FM.Graphics.CharacterBuilder.AppearanceController", "AppearanceController");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr);
+        NativeMethodInfoPtr_get_OutfitFeetIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitFeetIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitTorsoColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitTorsoColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitTorsoColourSecondaryIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitTorsoColourSecondaryIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitTorsoColourTertiaryIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitTorsoColourTertiaryIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitLegsColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitLegsColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitFeetColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitFeetColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryLeftEarringIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryLeftEarringIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryLeftEarringColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryLeftEarringColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryLeftEarringJewelColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryLeftEarringJewelColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryLeftHearingDeviceIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryLeftHearingDeviceIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryLeftHearingDeviceBaseColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryLeftHearingDeviceBaseColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryLeftHearingDeviceWireColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryLeftHearingDeviceWireColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryLeftHearingDeviceOverEarColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryLeftHearingDeviceOverEarColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryRightEarringIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryRightEarringIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryRightEarringColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryRightEarringColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryRightEarringJewelColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryRightEarringJewelColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryRightHearingDeviceIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryRightHearingDeviceIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryRightHearingDeviceBaseColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryRightHearingDeviceBaseColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryRightHearingDeviceWireColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryRightHearingDeviceWireColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryRightHearingDeviceOverEarColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryRightHearingDeviceOverEarColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryLeftWristwearIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryLeftWristwearIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryLeftWristwearColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryLeftWristwearColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryLeftWristwearHighlightColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryLeftWristwearHighlightColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryRightWristwearIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryRightWristwearIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryRightWristwearColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryRightWristwearColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryRightWristwearHighlightColourIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryRightWristwearHighlightColourIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryLeftIndexFingerIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryLeftIndexFingerIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryLeftMiddleFingerIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryLeftMiddleFingerIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryLeftRingFingerIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryLeftRingFingerIndex", "System.Int32");
+        NativeMethodInfoPtr_get_OutfitAccessoryLeftLittleFingerIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, false, "get_OutfitAccessoryLeftLittleFingerIndex", "System.Int32");
+    }
 }
