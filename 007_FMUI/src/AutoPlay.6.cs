@@ -111,6 +111,10 @@ namespace FM.UI
             NativeMethodInfoPtr__StartRecord_b__23_0_Private_Void_InputEventPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100681395);
         }
 
+        public AutoPlay(nint pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// All instance calls go through here. The wrapper must point at a live native object, or
         /// the not-null conversion throws before the call is made. A native exception is rethrown

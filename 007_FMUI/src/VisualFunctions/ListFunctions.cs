@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
+using Object = Il2CppSystem.Object;
 using Il2CppSystem.Collections.Generic;
 using SolnoRo;
 using RenriNo;

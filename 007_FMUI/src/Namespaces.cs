@@ -1,0 +1,7 @@
+// Namespaces of the game's code that the files import but that hold no type in these parts. A
+// namespace exists only through a type, so each holds one empty marker.
+namespace FM.Input { internal static class NamespaceMarkerP007 { } }
+namespace SolnoRo.Reference.Core.ECS { internal static class NamespaceMarkerP007 { } }
+namespace SolnoRo.Inspectable { internal static class NamespaceMarkerP007 { } }
+namespace SI.Extensions { internal static class NamespaceMarkerP007 { } }
+namespace BRARARIO.Services.Core { internal static class NamespaceMarkerP007 { } }
