@@ -16,7 +16,7 @@ namespace Game.Tests
         private static IntPtr Box(bool value) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&value));
 
         [Fact]
-        public void ResourcesSubsystem_InitialiseRunsTheHostsMethodOnTheSameObject()
+        public void RenriNoProxies_ResourcesSubsystemGaugeAndConsoleRunTheHostsMethods()
         {
             var klass = Il2CppClassPointerStore<ResourcesSubsystem>.NativeClassPtr;
             var initialised = new HashSet<IntPtr>();
@@ -29,6 +29,22 @@ namespace Game.Tests
             Assert.True(subsystem.AddressablesInitialised);
             var missing = Assert.Throws<Il2CppException>(() => subsystem.Deinitialise());
             Assert.Contains("RenriNo.ResourcesSubsystem", missing.Message);
+
+            var gaugeClass = Il2CppClassPointerStore<RenriNo.Metrics.Gauge>.NativeClassPtr;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(gaugeClass, 100665148), (self, args) =>
+            {
+                long value = 17;
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<long>.NativeClassPtr, (IntPtr)(&value));
+            });
+            var gauge = Il2CppObjectPool.Get<RenriNo.Metrics.Gauge>(IL2CPP.il2cpp_object_new(gaugeClass));
+            Assert.Equal(17, gauge.Value);
+
+            var consoleClass = Il2CppClassPointerStore<CommandConsole>.NativeClassPtr;
+            var executed = 0;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(consoleClass, 100664722), (self, args) => { executed++; return IntPtr.Zero; });
+            var console = Il2CppObjectPool.Get<CommandConsole>(IL2CPP.il2cpp_object_new(consoleClass));
+            console.ExecuteCommand();
+            Assert.Equal(1, executed);
         }
 
         [Fact]
