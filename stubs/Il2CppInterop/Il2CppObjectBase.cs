@@ -29,10 +29,10 @@ namespace Il2CppInterop.Runtime.InteropTypes
         public T TryCast<T>() where T : Il2CppObjectBase
         {
             if (this is T same) return same;
-            // An interface of the runtime is a class deriving Il2CppObjectBase directly: the stand-in
+            // An interface of the runtime is a class outside Il2CppSystem.Object's tree: the stand-in
             // knows no class's interfaces, so such a cast is taken as valid.
             var type = NativeRuntime.FindClass(ObjectClass)?.ManagedType;
-            if (type != null && typeof(T).BaseType != typeof(Il2CppObjectBase) && !typeof(T).IsAssignableFrom(type) && !type.IsAssignableFrom(typeof(T)))
+            if (type != null && typeof(Il2CppSystem.Object).IsAssignableFrom(typeof(T)) && !typeof(T).IsAssignableFrom(type) && !type.IsAssignableFrom(typeof(T)))
                 return null;
             return Il2CppObjectPool.Get<T>(Pointer);
         }

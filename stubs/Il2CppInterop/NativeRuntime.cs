@@ -5,7 +5,8 @@
 //   given (nested types by parent and name); no name is decoded or mapped to another.
 // - A field gets the next fixed-size slot after the object header. Slots are numbered across all
 //   classes at once, since the stand-in knows no class's parent, so a derived class's fields never
-//   overlap its base's. Static fields get a slot each of their own.
+//   overlap its base's; an object is allocated with room for every slot there can be (untouched
+//   pages are never committed). Static fields get a slot each of their own.
 // - A method handle is made per (class, token) or (class, name). Invoking it calls the managed body
 //   registered for it (by ClassInjector, the host or a test doing the host's part); with no body it
 //   reports an exception that names the class and the token.
@@ -25,6 +26,7 @@ namespace Il2CppInterop.Runtime
     {
         public const int HeaderSize = 16;
         public const int SlotSize = 128;
+        public const int MaxSlots = 16384;
         public const int ArrayLengthOffset = 24;
         public const int ArrayDataOffset = 32;
         public const int StringLengthOffset = 16;
@@ -142,6 +144,7 @@ namespace Il2CppInterop.Runtime
                 if (!Classes.TryGetValue(klass, out var c)) return IntPtr.Zero;
                 if (!c.Fields.TryGetValue(name, out var handle))
                 {
+                    if (_slotCount == MaxSlots) throw new InvalidOperationException("the runtime stand-in has no field slot left");
                     handle = NewHandle();
                     Fields[handle] = new NativeField { Class = c, Name = name, Offset = HeaderSize + SlotSize * _slotCount++, OwnerType = CallingType() };
                     c.Fields[name] = handle;
@@ -241,17 +244,9 @@ namespace Il2CppInterop.Runtime
             return p;
         }
 
-        /// <summary>A new zeroed object at the full size that the field slots have reached. The static
-        /// constructors of its managed type and of that type's bases run first, so every field the
-        /// object can have has its slot.</summary>
-        public static IntPtr NewObject(IntPtr klass)
-        {
-            for (var t = FindClass(klass)?.ManagedType; t != null && t != typeof(Il2CppObjectBase); t = t.BaseType)
-                RuntimeHelpers.RunClassConstructor(t.TypeHandle);
-            int slots;
-            lock (Gate) slots = _slotCount;
-            return Allocate(klass, HeaderSize + SlotSize * slots);
-        }
+        /// <summary>A new zeroed object with room for every field slot there can be, since a field may
+        /// be looked up after the object is made. The OS commits only the pages that are touched.</summary>
+        public static IntPtr NewObject(IntPtr klass) => Allocate(klass, HeaderSize + SlotSize * MaxSlots);
 
         public static IntPtr ObjectClass(IntPtr obj) => obj == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)obj;
 

@@ -96,7 +96,9 @@ namespace Il2CppSystem
         {
             var names = new System.Collections.Generic.List<string>();
             foreach (var t in typeArguments) names.Add(t.FullName);
-            var klass = IL2CPP.GetIl2CppClass(Class.Assembly, Class.Namespace, Class.Name + "[" + string.Join(",", names) + "]");
+            var name = Class.Name + "[" + string.Join(",", names) + "]";
+            var klass = Class.DeclaringClass != null ? IL2CPP.GetIl2CppNestedType(Class.DeclaringClass.Pointer, name)
+                : IL2CPP.GetIl2CppClass(Class.Assembly, Class.Namespace, name);
             return internal_from_handle(IL2CPP.il2cpp_class_get_type(klass));
         }
 
