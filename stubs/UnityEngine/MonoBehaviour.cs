@@ -1,6 +1,6 @@
 // Stand-in for the engine's MonoBehaviour and its coroutines. A coroutine runs to its first yield
 // at once, then one step a frame: the host (or a test doing the host's part) steps frames with
-// PlayerLoop.Frame(), which also sends Update to the enabled scripts.
+// EngineLoop.Frame(), which sends Start to each enabled script on its first frame, then Update.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -28,7 +28,7 @@ namespace UnityEngine
         }
     }
 
-    public static class PlayerLoop
+    public static class EngineLoop
     {
         private static readonly List<Coroutine> Running = new();
 
@@ -54,16 +54,27 @@ namespace UnityEngine
             if (!c.Done && !c.Routine.MoveNext()) c.Done = true;
         }
 
-        /// <summary>One frame: Update on every enabled script, then one step of every coroutine.</summary>
+        /// <summary>One frame: Start on every enabled script not yet started, Update on every enabled
+        /// script, then one step of every coroutine that was running before the frame.</summary>
         public static void Frame()
         {
             FrameCount++;
+            // Coroutines started during this frame's Start and Update take their next step next frame.
+            Coroutine[] now;
+            lock (Running) now = Running.ToArray();
             foreach (var go in GameObject.All.ToArray())
                 if (go && go.activeInHierarchy)
                     foreach (var c in go.Components.ToArray())
-                        if (c is Behaviour { enabled: true }) Object.Send(c, "Update");
-            Coroutine[] now;
-            lock (Running) now = Running.ToArray();
+                        if (c is Behaviour { enabled: true } b)
+                        {
+                            if (!b.Started)
+                            {
+                                b.Started = true;
+                                // A Start that returns an IEnumerator runs as a coroutine.
+                                if (Object.Send(b, "Start") is IEnumerator routine && b is MonoBehaviour mb) mb.StartCoroutine(routine);
+                            }
+                            Object.Send(b, "Update");
+                        }
             foreach (var c in now) Step(c);
             lock (Running) Running.RemoveAll(c => c.Done);
         }
@@ -74,8 +85,8 @@ namespace UnityEngine
         public MonoBehaviour(IntPtr pointer) : base(pointer) { }
         public MonoBehaviour() { }
 
-        public Coroutine StartCoroutine(IEnumerator routine) => PlayerLoop.Start(this, routine);
-        public void StopCoroutine(Coroutine routine) { if (routine != null) PlayerLoop.Stop(routine); }
-        public void StopAllCoroutines() => PlayerLoop.StopAll(this);
+        public Coroutine StartCoroutine(IEnumerator routine) => EngineLoop.Start(this, routine);
+        public void StopCoroutine(Coroutine routine) { if (routine != null) EngineLoop.Stop(routine); }
+        public void StopAllCoroutines() => EngineLoop.StopAll(this);
     }
 }

@@ -3,3 +3,4 @@
 namespace UnityEngine.Events { internal static class NamespaceMarker { } }
 namespace UnityEngine.Scripting { internal static class NamespaceMarker { } }
 namespace Unity.Collections.LowLevel.Unsafe { internal static class NamespaceMarker { } }
+namespace UnityEngine.PlayerLoop { internal static class NamespaceMarker { } }

@@ -70,11 +70,11 @@ namespace UnityEngine
             return null;
         }
 
-        /// <summary>Calls a message method (Awake, Start, OnEnable...) that a script declares, if any.</summary>
-        internal static void Send(object target, string message)
+        /// <summary>Calls a message method (Awake, Start, OnEnable...) that a script declares, if any, and gives back its result.</summary>
+        internal static object Send(object target, string message)
         {
             var method = target.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
-            method?.Invoke(target, null);
+            return method?.Invoke(target, null);
         }
     }
 
@@ -174,6 +174,8 @@ namespace UnityEngine
         }
 
         public bool isActiveAndEnabled => _enabled && gameObject != null && gameObject.activeInHierarchy;
+
+        internal bool Started { get; set; }
     }
 
     public partial class ScriptableObject : Object

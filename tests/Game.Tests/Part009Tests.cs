@@ -59,11 +59,11 @@ namespace Game.Tests
             List<string> Mine() => calls.FindAll(c => c.StartsWith($"init {first.Pointer} ") || c.StartsWith($"init {second.Pointer} "));
             Assert.Equal(2, controller.m_components.Length);
             Assert.Empty(Mine());
-            PlayerLoop.Frame();
+            EngineLoop.Frame();
             Assert.Equal(new[] { $"init {first.Pointer} {IntPtr.Zero}" }, Mine());
             Assert.Equal(0.5f, controller.Progress);
             Assert.False(controller.IsInitialised);
-            for (var i = 0; i < 3; i++) PlayerLoop.Frame();
+            for (var i = 0; i < 3; i++) EngineLoop.Frame();
             Assert.Equal($"init {second.Pointer} {IntPtr.Zero}", Mine()[1]);
             Assert.Equal(1f, controller.Progress);
             Assert.True(controller.IsInitialised);

@@ -199,11 +199,11 @@ namespace Game.Tests
             panel.m_panelSettings = settingsKey;
             panel.m_sourceAsset = layoutKey;
 
-            // The engine starts an IEnumerator Start as a coroutine, then steps it once a frame.
-            panel.StartCoroutine((IEnumerator)typeof(AsyncUIPanel).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(panel, null));
+            // The engine starts an IEnumerator Start as a coroutine on the first frame, then steps it once a frame.
+            EngineLoop.Frame();
             Assert.Null(go.GetComponent<UIDocument>());
-            PlayerLoop.Frame();
-            PlayerLoop.Frame();
+            EngineLoop.Frame();
+            EngineLoop.Frame();
 
             var document = go.GetComponent<UIDocument>();
             Assert.Same(settings, document.panelSettings);
