@@ -1,4 +1,4 @@
-using Bindings;
+using static SolnoRo.Bindings;
 using Il2CppInterop.Runtime.Attributes;
 namespace SolnoRo;
 /// <summary>

@@ -100,7 +100,7 @@ public partial class Bindings
 		NativeMethodInfoPtr_RemoveHandler_Public_Void_IDataHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "RemoveHandler", null);
 		NativeMethodInfoPtr_Unbind_Public_Void_byref_ReadOnlySpan_1_Char_ValueChangedCallback_0 = IL2CPP.GetIl2CppMethod(klass, false, "Unbind", null);
 		NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "Update", null);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "_ctor", null);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, ".ctor", null);
 		NativeMethodInfoPtr_add_OnChanged_Public_add_Void_ChangeCallback_0 = IL2CPP.GetIl2CppMethod(klass, false, "add_OnChanged", null);
 		NativeMethodInfoPtr_get_DataSet_Public_get_IReadOnlyList_1_IReadOnlyData_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_DataSet", null);
 		NativeMethodInfoPtr_get_Logger_Internal_Static_get_ILogger_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_Logger", null);
@@ -206,7 +206,7 @@ public partial class Bindings
 			NativeMethodInfoPtr_SI_Bindable_IReadOnlyNode_get_Parent_Private_Virtual_Final_New_get_IReadOnlyNode_0 = IL2CPP.GetIl2CppMethod(klass, false, "SI_Bindable_IReadOnlyNode_get_Parent", null);
 			NativeMethodInfoPtr_SetName_Public_Void_ReadOnlySpan_1_Char_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetName", null);
 			NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ToString", null);
-			NativeMethodInfoPtr__ctor_Public_Void_Bindings_0 = IL2CPP.GetIl2CppMethod(klass, false, "_ctor", null);
+			NativeMethodInfoPtr__ctor_Public_Void_Bindings_0 = IL2CPP.GetIl2CppMethod(klass, false, ".ctor", null);
 			NativeMethodInfoPtr_get_Alias_Public_Virtual_Final_New_get_Key_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_Alias", null);
 			NativeMethodInfoPtr_get_CallbackCount_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_CallbackCount", null);
 			NativeMethodInfoPtr_get_ChildCount_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_ChildCount", null);

@@ -1,4 +1,4 @@
-using Bindings;
+using static SolnoRo.Bindings;
 using SolnoRo.Events;
 using RenriNo;
 using ObdaLio;

@@ -1,5 +1,5 @@
 using System.Linq;
-using Bindings;
+using static SolnoRo.Bindings;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Collections.Generic;

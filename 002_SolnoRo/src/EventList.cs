@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UIElements;
-using SolnoRo.Bindings;
+using static SolnoRo.Bindings;
 using SolnoRo.Events;
 
 namespace SolnoRo

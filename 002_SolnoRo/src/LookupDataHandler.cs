@@ -1,7 +1,7 @@
 namespace SolnoRo;
 
 using Core;
-using Bindings;
+using static SolnoRo.Bindings;
 using System.Collections.Generic;
 
 /// <summary>

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Translation;
 using RenriNo;
 using SolnoRo.Events;
-using Bindings;
+using static SolnoRo.Bindings;
 using BRIDEZA;
 namespace SolnoRo;
 

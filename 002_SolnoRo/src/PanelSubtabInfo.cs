@@ -8,7 +8,7 @@ using BRARARIO.Translation;
 using UnityEngine.AddressableAssets;
 using RenriNo;
 using SolnoRo.Events;
-using Bindings;
+using static SolnoRo.Bindings;
 using BRIDEZA;
 using Il2CppSystem.Collections.Generic;
 using SolnoRo.Reference.Core;

@@ -1,5 +1,5 @@
 using System;
-using Bindings;
+using static SolnoRo.Bindings;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

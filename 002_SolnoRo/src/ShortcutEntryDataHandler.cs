@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using SolnoRo.Bindings;
+using static SolnoRo.Bindings;
 using RenriNo;
 
 namespace SolnoRo

@@ -1,4 +1,4 @@
-using Bindings;
+using static SolnoRo.Bindings;
 using RenriNo;
 using RenriNo.Persistence;
 using BRIDEZA;

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using SolnoRo.Reference.Core;
 using UnityEngine;
 using UnityEngine.UIElements;
-using Bindings;
+using static SolnoRo.Bindings;
 
 #nullable enable
 #pragma warning disable CS0108

@@ -6,7 +6,7 @@ using UnityEngine.AddressableAssets;
 using UnityEngine.InputSystem;
 using UnityEngine.UIElements;
 
-using SolnoRo.Bindings;
+using static SolnoRo.Bindings;
 using RenriNo;
 using ObdaLio;
 using BRIDEZA;
@@ -113,7 +113,7 @@ namespace SolnoRo.Events
 		[NonSerialized]
 		public int m_pendingDependencies;
 
-		public abstract EventBase GetPooledEvent ();
+		public abstract RenriNo.EventBase GetPooledEvent ();
 		public abstract EventContextBase Copy ();
 		public abstract void Serialize (SerializationStream stream);
 		

@@ -1,6 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using SolnoRo.Bindings;
+using static SolnoRo.Bindings;
 using System;
 
 namespace SolnoRo.Events

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace SolnoRo.Events;
 
 [Serializable]
-public class EventContext<TEventType> : EventContextBase where TEventType : RenriNo.EventBase<TEventType>, new()
+public abstract class EventContext<TEventType> : EventContextBase where TEventType : RenriNo.EventBase<TEventType>, new()
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_FillEvent_Public_Virtual_New_Void_TEventType_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_GetPooledEvent_Public_Virtual_EventBase_0;
