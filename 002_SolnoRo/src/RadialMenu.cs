@@ -9,7 +9,7 @@ namespace SolnoRo
     {
         public bool CloseFromCancel;
 
-        protected override void Reset()
+        public override void Reset()
         {
             base.Reset();
             // Resets the flag to false, so a close counts as cancel-driven only when the raiser

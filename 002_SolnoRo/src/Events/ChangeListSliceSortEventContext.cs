@@ -5,7 +5,7 @@ namespace SolnoRo.Events
 {
 	public sealed class ChangeListSliceSortEvent : EventBase<ChangeListSliceSortEvent>
 	{
-		protected override void Reset()
+		public override void Reset()
 		{
 			base.Reset();
 			// Cleared so that a pooled event, when reused, never carries over the previous sort

@@ -4,7 +4,7 @@ namespace SolnoRo.Events
 {
 	public sealed class CloseDialogEvent : EventBase<CloseDialogEvent>
 	{
-		protected override void Reset()
+		public override void Reset()
 		{
 			base.Reset();
 		}

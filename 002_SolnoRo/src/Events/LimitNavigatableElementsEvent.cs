@@ -10,7 +10,7 @@ namespace SolnoRo.Events
     /// The class is sealed, so its accessors and reset call the resolved native method directly,
     /// without virtual lookup.
     /// </summary>
-    public sealed class LimitNavigatableElementsEvent : EventBase<LimitNavigatableElementsEvent>
+    public sealed class LimitNavigatableElementsEvent : RenriNo.EventBase<LimitNavigatableElementsEvent>
     {
         private static readonly nint NativeFieldInfoPtr__EventCaller_k__BackingField;
         private static readonly nint NativeMethodInfoPtr_get_EventCaller_Public_get_VisualElement_0;

@@ -10,7 +10,7 @@ using SolnoRo;
 
 namespace SolnoRo.Events;
 
-public sealed partial class ShortcutDpadSimulateButtonClickEvent : EventBase<ShortcutDpadSimulateButtonClickEvent>
+public sealed partial class ShortcutDpadSimulateButtonClickEvent : RenriNo.EventBase<ShortcutDpadSimulateButtonClickEvent>
 {
     /// <summary>
     /// Context for the event. Its state lives in the native object, and every member below reads it

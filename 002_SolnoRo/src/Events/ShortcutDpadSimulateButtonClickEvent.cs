@@ -10,7 +10,7 @@ using SolnoRo;
 
 namespace SolnoRo.Events;
 
-public sealed partial class ShortcutDpadSimulateButtonClickEvent : EventBase<ShortcutDpadSimulateButtonClickEvent>
+public sealed partial class ShortcutDpadSimulateButtonClickEvent : RenriNo.EventBase<ShortcutDpadSimulateButtonClickEvent>
 {
     /// <summary>
     /// Native field and method handles, resolved once in the static constructor and shared by every

@@ -19,7 +19,7 @@ namespace SolnoRo.Events
     /// Managed proxy for a native event object; every member forwards to the native runtime through
     /// the method and field handles resolved in the static constructor.
     /// </summary>
-    public sealed class ShortcutDpadEvent : EventBase<ShortcutDpadEvent>
+    public sealed class ShortcutDpadEvent : RenriNo.EventBase<ShortcutDpadEvent>
     {
         private static readonly IntPtr NativeFieldInfoPtr__EventCaller_k__BackingField;
         private static readonly IntPtr NativeFieldInfoPtr__Direction_k__BackingField;

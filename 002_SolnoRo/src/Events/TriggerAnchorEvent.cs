@@ -15,7 +15,7 @@ namespace SolnoRo.Events
 	{
 		public string? Anchor { get; set; }
 
-		protected override void Reset()
+		public override void Reset()
 		{
 			base.Reset();
 
