@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 
@@ -5,6 +6,110 @@ namespace FM.UI
 {
     public sealed partial class FMFCSystem : ScriptableObject
     {
+		private static readonly IntPtr NativeFieldInfoPtr_DorbetorOauthAddress;
+		private static readonly IntPtr NativeFieldInfoPtr_ClydeServiceAddress;
+		private static readonly IntPtr NativeFieldInfoPtr_TokenEndpoint;
+		private static readonly IntPtr NativeFieldInfoPtr_RegisterAccountEndpoint;
+		private static readonly IntPtr NativeFieldInfoPtr_ReverifyAccountEndpoint;
+		private static readonly IntPtr NativeFieldInfoPtr_ForgottenPasswordEndpoint;
+		private static readonly IntPtr NativeFieldInfoPtr_UserInfoEndpoint;
+		private static readonly IntPtr NativeFieldInfoPtr_CachedLoginFileName;
+		private static readonly IntPtr NativeFieldInfoPtr_RefreshTokenBufferHours;
+		private static readonly IntPtr NativeFieldInfoPtr_IsFMFCEnabled;
+		private static readonly IntPtr NativeFieldInfoPtr_m_signInPanel;
+		private static readonly IntPtr NativeFieldInfoPtr_m_signUpPanel;
+		private static readonly IntPtr NativeFieldInfoPtr_m_FMFCSignInFailed;
+		private static readonly IntPtr NativeFieldInfoPtr_m_FMFCSignUpFailed;
+		private static readonly IntPtr NativeFieldInfoPtr_m_FMFCSignInFailedConfirmButton;
+		private static readonly IntPtr NativeFieldInfoPtr_m_FMFCSignInSucceeded;
+		private static readonly IntPtr NativeFieldInfoPtr_m_FMFCSignInSuccessDescription;
+		private static readonly IntPtr NativeFieldInfoPtr_m_FMFCSignUpSucceeded;
+		private static readonly IntPtr NativeFieldInfoPtr_m_FMFCSignUpVerificationDescription;
+		private static readonly IntPtr NativeFieldInfoPtr_m_MissingRequiredFieldsDescription;
+		private static readonly IntPtr NativeFieldInfoPtr_m_EmailsDoNotMatchDescription;
+		private static readonly IntPtr NativeFieldInfoPtr_m_PasswordCriteriaNotMetDescription;
+		private static readonly IntPtr NativeFieldInfoPtr_m_EmailAccountAlreadyExistsDescription;
+		private static readonly IntPtr NativeFieldInfoPtr_m_currentRequest;
+		private static readonly IntPtr NativeFieldInfoPtr_m_clientToken;
+		private static readonly IntPtr NativeFieldInfoPtr_m_userToken;
+		private static readonly IntPtr NativeFieldInfoPtr_m_pendingDetails;
+		private static readonly IntPtr NativeFieldInfoPtr__UserGuid_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__CurrentEmail_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__CurrentFirstName_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__CurrentLastName_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__CachedLoginFound_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr_m_dorbetorClientId;
+		private static readonly IntPtr NativeFieldInfoPtr_m_dorbetorClientSecret;
+		private static readonly IntPtr NativeFieldInfoPtr_m_userId;
+		private static readonly IntPtr NativeFieldInfoPtr_m_refreshToken;
+		private static readonly IntPtr NativeFieldInfoPtr_m_attemptedAutoLogin;
+		private static readonly IntPtr NativeFieldInfoPtr_m_isVerified;
+		private static readonly IntPtr NativeFieldInfoPtr_m_shouldRefreshUserInfo;
+		private static readonly IntPtr NativeFieldInfoPtr_m_FMFCSignedInKey;
+		private static readonly IntPtr NativeFieldInfoPtr_m_accountNameKey;
+		private static readonly IntPtr NativeFieldInfoPtr_m_signUpForFMFCEvent;
+		private static readonly IntPtr NativeFieldInfoPtr_m_requestLoginFMFCEvent;
+		private static readonly IntPtr NativeFieldInfoPtr_m_requestLogoutFMFCEvent;
+		private static readonly IntPtr NativeFieldInfoPtr_m_requestResendVerificationEmailEvent;
+		private static readonly IntPtr NativeFieldInfoPtr_m_requestForgottenPasswordEmailEvent;
+		private static readonly IntPtr NativeFieldInfoPtr_m_requestRefreshOrAutoLoginEvent;
+		private static readonly IntPtr NativeMethodInfoPtr_get_UserGuid_Public_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_UserGuid_Private_set_Void_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_CurrentEmail_Public_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_CurrentEmail_Private_set_Void_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_CurrentFirstName_Public_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_CurrentFirstName_Private_set_Void_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_CurrentLastName_Public_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_CurrentLastName_Private_set_Void_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_CachedLoginFound_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_CachedLoginFound_Private_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ProcessFMFCDetailsReceived_Private_Void_EventFromPlugin_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ClearUserDetails_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ClearPendingDetails_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SerialiseCredentials_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DeserialiseCredentials_Private_Static_AutoLoginCredentials_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetStringPropertyFromJson_Private_Static_String_JObject_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DecryptClientSecret_Private_Static_String_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SignOut_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HasTokenExpired_Private_Static_Boolean_OAuthToken_0;
+		private static readonly IntPtr NativeMethodInfoPtr_IsVerified_Public_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_IsLoggedIn_Public_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RequestClientToken_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RequestRegisterAccount_Public_Void_String_String_String_String_String_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RequestLoginUser_Public_Void_String_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RequestResendVerificationEmail_Public_Void_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RequestForgottenPasswordEmail_Public_Void_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RequestUserInfo_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RequestRefreshOrAutoLogin_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RequestRefreshLogin_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RequestAutoLogin_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetFMFCBindings_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HandleClientTokenResponse_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HandleLoginResponse_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HandleUserInfoResponse_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_getLocale_Private_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ValidatePassword_Private_Boolean_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CreateFMFCSignUpErrorDialog_Private_Void_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CreateFMFCSignInErrorDialog_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CreateFMFCSignUpSuccessDialog_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CreateFMFCSignInSuccessDialog_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Button_OnClickFailed_Private_Static_Void_String_byref_DialogButtonData_byref_DialogResult_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Button_OnClickSuccess_Private_Static_Void_String_byref_DialogButtonData_byref_DialogResult_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveToSignInPanel_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Init_b__66_0_Private_Void_SignUpForFMFCEvent_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Init_b__66_1_Private_Void_RequestLoginFMFCEvent_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Init_b__66_2_Private_Void_RequestLogoutFMFCEvent_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Init_b__66_3_Private_Void_RequestResendVerificationEmailEvent_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Init_b__66_4_Private_Void_RequestForgottenPasswordEmailEvent_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Init_b__66_5_Private_Void_RequestRefreshOrAutoLoginEvent_0;
+
+		public FMFCSystem(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Runs once, the first time this type is used, before any member of the wrapper is
 		/// reached. Every pointer it stores is static and shared by all instances, so nothing here

@@ -11,6 +11,23 @@ public sealed partial class FMFCSystem : ScriptableObject
 {
 	public sealed partial class PendingRequestDetails : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_Locale;
+
+		private static readonly IntPtr NativeFieldInfoPtr_LoginImmediately;
+
+		static PendingRequestDetails()
+		{
+			Il2CppClassPointerStore<PendingRequestDetails>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, "PendingRequestDetails");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PendingRequestDetails>.NativeClassPtr);
+			NativeFieldInfoPtr_Locale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PendingRequestDetails>.NativeClassPtr, "Locale");
+			NativeFieldInfoPtr_LoginImmediately = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PendingRequestDetails>.NativeClassPtr, "LoginImmediately");
+		}
+
+		public PendingRequestDetails(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public unsafe string Locale
 		{
 			get
