@@ -4,6 +4,16 @@ namespace FM.UI;
 
 public partial class EditManagerAppearanceModule : RenriNo.ManualSingleton<EditManagerAppearanceModule>
 {
+    static EditManagerAppearanceModule()
+    {
+        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EditManagerAppearanceModule>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("FM.UI.dll", "FM.UI", "EditManagerAppearanceModule");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EditManagerAppearanceModule>.NativeClassPtr);
+    }
+
+    public EditManagerAppearanceModule(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public sealed partial class _OpenManagerEditPanelFromGame_d__152 : Il2CppSystem.Object
     {
         /// <summary>
@@ -75,6 +85,28 @@ public partial class EditManagerAppearanceModule : RenriNo.ManualSingleton<EditM
         /// Wraps an existing native object and does not allocate one. The pointer must refer to an
         /// instance of this nested coroutine class.
         /// </summary>
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_evt;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        // No metadata tokens are known for this iterator's methods, so they are looked up by name.
+        static _OpenManagerEditPanelFromGame_d__152()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_OpenManagerEditPanelFromGame_d__152>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EditManagerAppearanceModule>.NativeClassPtr, "<OpenManagerEditPanelFromGame>d__152");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_OpenManagerEditPanelFromGame_d__152>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_OpenManagerEditPanelFromGame_d__152>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_OpenManagerEditPanelFromGame_d__152>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_OpenManagerEditPanelFromGame_d__152>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr_evt = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_OpenManagerEditPanelFromGame_d__152>.NativeClassPtr, "evt");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_OpenManagerEditPanelFromGame_d__152>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_OpenManagerEditPanelFromGame_d__152>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_OpenManagerEditPanelFromGame_d__152>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
+
         public _OpenManagerEditPanelFromGame_d__152(nint pointer) : base(pointer)
         {
         }
