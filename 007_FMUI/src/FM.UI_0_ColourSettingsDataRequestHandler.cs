@@ -60,7 +60,7 @@ namespace FM.UI
 		/// threshold, position and player-status setting to its handler. It can be null when the
 		/// native getter returns no table.
 		/// </summary>
-		public override unsafe StringDictionary<PropertyHandler> Handlers
+		protected override unsafe StringDictionary<PropertyHandler> Handlers
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 85397, XrefRangeEnd = 85400, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -77,7 +77,7 @@ namespace FM.UI {
 				return *(IDataHandler.HandlerPriority*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
-		public override StringDictionary<PropertyHandler> Handlers => Wrap<StringDictionary<PropertyHandler>>(InvokeNative(GetHandlersMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this)));
+		protected override StringDictionary<PropertyHandler> Handlers => Wrap<StringDictionary<PropertyHandler>>(InvokeNative(GetHandlersMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this)));
 		/// <summary>
 		/// Static method, so the instance pointer is zero.
 		/// </summary>

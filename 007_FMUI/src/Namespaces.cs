@@ -5,3 +5,4 @@ namespace SolnoRo.Reference.Core.ECS { internal static class NamespaceMarkerP007
 namespace SolnoRo.Inspectable { internal static class NamespaceMarkerP007 { } }
 namespace SI.Extensions { internal static class NamespaceMarkerP007 { } }
 namespace BRARARIO.Services.Core { internal static class NamespaceMarkerP007 { } }
+namespace BRARARIO.Localisation { internal static class NamespaceMarkerP007 { } }
