@@ -14,6 +14,16 @@ namespace FM.UI;
 
 public sealed partial class GameBackgroundModule : global::UnityEngine.MonoBehaviour
 {
+	static GameBackgroundModule()
+	{
+		Il2CppClassPointerStore<GameBackgroundModule>.NativeClassPtr = IL2CPP.GetIl2CppClass("FM.UI.dll", "FM.UI", "GameBackgroundModule");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameBackgroundModule>.NativeClassPtr);
+	}
+
+	public GameBackgroundModule(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public sealed partial class StadiumData : global::Il2CppSystem.Object
 	{
 		/// <summary>
