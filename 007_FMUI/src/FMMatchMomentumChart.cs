@@ -10,7 +10,7 @@ using RenriNo;
 using SolnoRo.Charts;
 using SolnoRo.Reference.Core;
 using SolnoRo;
-using SolnoRo.Bindings;
+using static SolnoRo.Bindings;
 namespace FM.UI;
 
 /// <summary>
