@@ -11,7 +11,7 @@ using SolnoRo.Charts;
 using SolnoRo.Events;
 using SolnoRo.Serialization;
 using BRIDEZA;
-using SolnoRo.Bindings;
+using static SolnoRo.Bindings;
 using LiveChartsCore.Easing;
 
 namespace FM.UI

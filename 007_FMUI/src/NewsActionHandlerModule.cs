@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using RenriNo.EventDispatcher;
 using SolnoRo;
-using SolnoRo.Bindings;
+using static SolnoRo.Bindings;
 using UnityEngine.AddressableAssets;
 using Il2CppSystem.Collections.Generic;
 

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using SolnoRo;
-using SolnoRo.Bindings;
+using static SolnoRo.Bindings;
 using BRARARIO.Match.UI;
 
 namespace FM.Match

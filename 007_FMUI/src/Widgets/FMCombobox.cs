@@ -1,5 +1,5 @@
 using SolnoRo;
-using SolnoRo.Bindings;
+using static SolnoRo.Bindings;
 using BRIDEZA;
 using System;
 using UnityEngine;
