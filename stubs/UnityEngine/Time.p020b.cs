@@ -1,0 +1,28 @@
+// Stand-in for the engine's Time (written for part 020's TickSubsystem): deltaTime is the real time
+// in seconds between the last two frames that PlayerLoop.Frame() stepped.
+using System.Diagnostics;
+
+namespace UnityEngine
+{
+    public static partial class Time
+    {
+        private static readonly Stopwatch s_clock = Stopwatch.StartNew();
+        private static int s_frame = -1;
+        private static double s_frameStart, s_delta;
+
+        public static float deltaTime
+        {
+            get
+            {
+                if (PlayerLoop.FrameCount != s_frame)
+                {
+                    var now = s_clock.Elapsed.TotalSeconds;
+                    s_delta = s_frame < 0 ? 0 : now - s_frameStart;
+                    s_frameStart = now;
+                    s_frame = PlayerLoop.FrameCount;
+                }
+                return (float)s_delta;
+            }
+        }
+    }
+}
