@@ -7,7 +7,7 @@ namespace RenriNo
     /// <summary>
     /// Blackboard item.
     /// </summary>
-    public struct BlackboardItem
+    public partial struct BlackboardItem
     {
         /// <summary>
         /// Callback to invoke when the stored object is changed.
@@ -34,7 +34,7 @@ namespace RenriNo
         /// <param name="value">New value.</param>
         public void Set<TVal>(TVal value)
         {
-            m_value.Set(value);
+            m_value.SetValue(value);
             this.Notify();
         }
 

@@ -15,7 +15,7 @@ namespace RenriNo;
 /// members dispatch through the runtime class of the object; the rest call their handle directly.
 /// </summary>
 [Serializable]
-public class TypedValue : Il2CppSystem.Object
+public partial class TypedValue : Il2CppSystem.Object
 {
     /// <summary>
     /// All of these handles are filled once by the static constructor and shared by every instance.

@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using RenriNo;
 using UnityEngine;
 using Xunit;
@@ -37,7 +40,34 @@ namespace Game.Tests
             PlayerLoop.Frame();
             Assert.Equal(new[] { "late" }, log);
             Assert.False(early.IsRegistered);
-            Object.Destroy(ticks.gameObject);
+            UnityEngine.Object.Destroy(ticks.gameObject);
+        }
+
+        [Fact]
+        public unsafe void BlackboardItem_FromBlackboard_SetsItsValueThenCallsItsCallback()
+        {
+            // The host's part: the runtime's item holds a TypedValue and a change callback; the
+            // value's SetValue<T> and Get<TVal> keep an int.
+            var board = new Blackboard<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Blackboard<int>>.NativeClassPtr));
+            var value = new TypedValue<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TypedValue<int>>.NativeClassPtr));
+            var valueClass = Il2CppClassPointerStore<TypedValue>.NativeClassPtr;
+            var stored = 0;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(valueClass, 100664640), (self, args) => { stored = *(int*)args[0]; return IntPtr.Zero; });
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValue<int>>.NativeClassPtr, 100664692), (self, args) => { var copy = stored; return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&copy)); });
+            var seen = new List<int>();
+            TypedValueChanged callback = (Action<TypedValue>)(v => seen.Add(v.Get<int>()));
+            var itemClass = Il2CppClassPointerStore<BlackboardItem>.NativeClassPtr;
+            var native = IL2CPP.il2cpp_object_new(itemClass);
+            *(IntPtr*)(native + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(itemClass, "m_callback"))) = callback.Pointer;
+            *(IntPtr*)(native + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(itemClass, "m_value"))) = value.Pointer;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Blackboard<int>>.NativeClassPtr, 100663495), (self, args) => native);
+            var handle = new Blackboard<int>.Handle(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Blackboard<int>.Handle>.NativeClassPtr));
+
+            var item = board.GetOrCreateItem(handle);
+            item.Set(7);
+
+            Assert.Equal(7, item.Get<int>());
+            Assert.Equal(new[] { 7 }, seen);
         }
     }
 }
