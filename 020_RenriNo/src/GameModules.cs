@@ -20,8 +20,8 @@ public sealed class GameModules : MonoBehaviour
     public Il2CppReferenceArray<AssetReferenceT<GameObject>> m_modulesObjects;
 
     //resource handles to be able to release them
-    public ResourceHandle<Il2CppSystem.Collections.Generic.IList<ScriptableObject>> m_modulesScriptsHandle;
-    public ResourceHandle<Il2CppSystem.Collections.Generic.IList<GameObject>> m_modulesObjectsHandle;
+    public UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<ScriptableObject> m_modulesScriptsHandle;
+    public UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<GameObject> m_modulesObjectsHandle;
 
     public bool IsReady { get; private set; } = false;
 
@@ -48,7 +48,7 @@ public sealed class GameModules : MonoBehaviour
                 try
                 {
                     // A throwing cast counts as no match.
-                    locObj = cur.TryCast<ScriptableObject>();
+                    locObj = cur as ScriptableObject;
                 }
                 catch
                 { }
@@ -86,7 +86,7 @@ public sealed class GameModules : MonoBehaviour
                 
                 try
                 {
-                    locObj = cur.TryCast<GameObject>();
+                    locObj = cur as GameObject;
                 }
                 catch
                 { }
@@ -113,7 +113,7 @@ public sealed class GameModules : MonoBehaviour
 
     private void InitGameModule(UnityEngine.Object obj)
     {
-        var module = obj.Cast<IGameModule>();
+        var module = (IGameModule)obj;
         // The module goes on the static property named after its runtime type, found on the type
         // of this class's Instance property. If either lookup fails, nothing is set.
         var type   = GetType().GetProperty("Instance")?.PropertyType;

@@ -1,5 +1,5 @@
 // Stand-in for the engine's Time (written for part 020's TickSubsystem): deltaTime is the real time
-// in seconds between the last two frames that PlayerLoop.Frame() stepped.
+// in seconds between the last two frames that EngineLoop.Frame() stepped.
 using System.Diagnostics;
 
 namespace UnityEngine
@@ -14,12 +14,12 @@ namespace UnityEngine
         {
             get
             {
-                if (PlayerLoop.FrameCount != s_frame)
+                if (EngineLoop.FrameCount != s_frame)
                 {
                     var now = s_clock.Elapsed.TotalSeconds;
                     s_delta = s_frame < 0 ? 0 : now - s_frameStart;
                     s_frameStart = now;
-                    s_frame = PlayerLoop.FrameCount;
+                    s_frame = EngineLoop.FrameCount;
                 }
                 return (float)s_delta;
             }

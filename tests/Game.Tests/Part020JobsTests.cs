@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using RenriNo;
 using UnityEngine;
+using UnityEngine.AddressableAssets;
 using Xunit;
 
 namespace Game.Tests
@@ -20,6 +22,34 @@ namespace Game.Tests
             public void Tick(float deltaTime) => m_log.Add(m_name);
         }
 
+        public sealed class Module : ScriptableObject, IGameModule
+        {
+            public void Init() { }
+            public void Destroy() { }
+        }
+
+        [Fact]
+        public void GameModules_Start_LoadsItsModuleAssets_MakesTheModules_ThenIsReadyAFrameLater()
+        {
+            var key = Guid.NewGuid().ToString();
+            AddressablesContent.Add(key, ScriptableObject.CreateInstance<Module>());
+            var module = ScriptableObject.CreateInstance<Module>();
+            var go = new GameObject("modules");
+            var modules = go.AddComponent<GameModules>();
+            modules.m_modules = new Il2CppSystem.Collections.Generic.List<IGameModule>();
+            modules.m_modules.Add(module);
+            modules.m_modulesScripts = new Il2CppReferenceArray<AssetReferenceT<ScriptableObject>>(new[] { new AssetReferenceT<ScriptableObject>(key) });
+            modules.m_modulesObjects = new Il2CppReferenceArray<AssetReferenceT<GameObject>>(new AssetReferenceT<GameObject>[0]);
+
+            EngineLoop.Frame();
+            EngineLoop.Frame();
+            Assert.Equal(HideFlags.HideAndDontSave, module.hideFlags);
+            Assert.False(modules.IsReady);
+            EngineLoop.Frame();
+            Assert.True(modules.IsReady);
+            go.SetActive(false);
+        }
+
         [Fact]
         public void TickSubsystem_AppliesQueuedRequests_ThenTicksActiveInPriorityOrder()
         {
@@ -31,13 +61,13 @@ namespace Game.Tests
             ticks.m_pendingActions.Add(new TickSubsystem.PendingTickableEntry { Tickable = late, Priority = TickSubsystem.LateTickPriority });
             ticks.m_pendingActions.Add(new TickSubsystem.PendingTickableEntry { Tickable = early, Priority = TickSubsystem.EarlyTickPriority });
             ticks.m_pendingActions.Add(new TickSubsystem.PendingTickableEntry { Tickable = idle, Priority = TickSubsystem.DefaultPriority });
-            PlayerLoop.Frame();
+            EngineLoop.Frame();
             Assert.Equal(new[] { "early", "late" }, log);
             Assert.True(idle.IsRegistered);
 
             ticks.Unregister(early);
             log.Clear();
-            PlayerLoop.Frame();
+            EngineLoop.Frame();
             Assert.Equal(new[] { "late" }, log);
             Assert.False(early.IsRegistered);
             UnityEngine.Object.Destroy(ticks.gameObject);
