@@ -91,7 +91,7 @@ public sealed class GrowRoadNetworkStep : Il2CppSystem.Object
         // Context is a value type. The native method wants a pointer to its data rather than to
         // the box, so the boxed copy is unboxed. Changes the method makes to it do not reach the
         // caller's copy.
-        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)context));
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
         args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heatmap);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppendStep_Public_Static_Void_Context_ISampleable_2_Vector2_Single_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
