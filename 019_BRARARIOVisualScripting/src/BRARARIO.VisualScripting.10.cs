@@ -8,6 +8,10 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
+// A global class of this name stands in part 002 (another native class): the managed name takes
+// this part's namespace, the native lookup is unchanged.
+namespace BRARARIO.VisualScripting
+{
 public unsafe class VisualArgAOT : global::Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_UsedOnlyForAOTCodeGeneration_Public_Void_0;
@@ -41,6 +45,7 @@ public unsafe class VisualArgAOT : global::Il2CppSystem.Object
         // match the loaded assembly exactly or the lookup returns the wrong method or none.
         NativeMethodInfoPtr_UsedOnlyForAOTCodeGeneration_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VisualArgAOT>.NativeClassPtr, 100663297);
     }
+}
 }
 
 public unsafe abstract class GeneratedDelegateWrapperRegistration : global::Il2CppSystem.Object
