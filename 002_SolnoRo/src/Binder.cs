@@ -7,7 +7,7 @@ namespace SolnoRo
 	using BRARARIO;
 	using BRIDEZA;
 
-	public sealed partial class Binder
+	public sealed partial class Binder : Il2CppSystem.Object
 	{
 		public bool IsBound { get; private set; }
 		/// <summary>
@@ -22,6 +22,10 @@ namespace SolnoRo
 		public bool m_isPending = false;
 
 		// ######################## INTERFACE-METHODS ######################## \\
+
+		public Binder(System.IntPtr pointer) : base(pointer)
+		{
+		}
 
 		public Binder(VisualElement target)
 		{
@@ -41,6 +45,13 @@ namespace SolnoRo
 		public void Unbind()
 		{
 			m_target.UnregisterCallback<DetachFromPanelEvent>(UIToolkit_DetachFromPanelCallbackFunction, TrickleDown.TrickleDown);
+		}
+		/// <summary>
+		/// The target has left its panel: its data is no longer shown, so the binder lets go of it.
+		/// </summary>
+		private void UIToolkit_DetachFromPanelCallbackFunction(DetachFromPanelEvent evt)
+		{
+			Unbind();
 		}
 		public void SetElementPending()
 		{
