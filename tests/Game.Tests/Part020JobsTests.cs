@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using RenriNo;
+using UnityEngine;
+using UnityEngine.AddressableAssets;
+using Xunit;
+
+namespace Game.Tests
+{
+    public sealed class Part020JobsTests
+    {
+        private sealed class Tickable : ITickable
+        {
+            private readonly List<string> m_log;
+            private readonly string m_name;
+            public Tickable(List<string> log, string name) { m_log = log; m_name = name; }
+            public bool IsActive { get; set; } = true;
+            public bool IsRegistered { get; set; }
+            public void Tick(float deltaTime) => m_log.Add(m_name);
+        }
+
+        public sealed class Module : ScriptableObject, IGameModule
+        {
+            public void Init() { }
+            public void Destroy() { }
+        }
+
+        [Fact]
+        public void GameModules_Start_LoadsItsModuleAssets_MakesTheModules_ThenIsReadyAFrameLater()
+        {
+            var key = Guid.NewGuid().ToString();
+            AddressablesContent.Add(key, ScriptableObject.CreateInstance<Module>());
+            var module = ScriptableObject.CreateInstance<Module>();
+            var go = new GameObject("modules");
+            var modules = go.AddComponent<GameModules>();
+            modules.m_modules = new Il2CppSystem.Collections.Generic.List<IGameModule>();
+            modules.m_modules.Add(module);
+            modules.m_modulesScripts = new Il2CppReferenceArray<AssetReferenceT<ScriptableObject>>(new[] { new AssetReferenceT<ScriptableObject>(key) });
+            modules.m_modulesObjects = new Il2CppReferenceArray<AssetReferenceT<GameObject>>(new AssetReferenceT<GameObject>[0]);
+
+            EngineLoop.Frame();
+            EngineLoop.Frame();
+            Assert.Equal(HideFlags.HideAndDontSave, module.hideFlags);
+            Assert.False(modules.IsReady);
+            EngineLoop.Frame();
+            Assert.True(modules.IsReady);
+            go.SetActive(false);
+        }
+
+        [Fact]
+        public void TickSubsystem_AppliesQueuedRequests_ThenTicksActiveInPriorityOrder()
+        {
+            var log = new List<string>();
+            var ticks = new GameObject("ticks").AddComponent<TickSubsystem>();
+            var late = new Tickable(log, "late");
+            var early = new Tickable(log, "early");
+            var idle = new Tickable(log, "idle") { IsActive = false };
+            ticks.m_pendingActions.Add(new TickSubsystem.PendingTickableEntry { Tickable = late, Priority = TickSubsystem.LateTickPriority });
+            ticks.m_pendingActions.Add(new TickSubsystem.PendingTickableEntry { Tickable = early, Priority = TickSubsystem.EarlyTickPriority });
+            ticks.m_pendingActions.Add(new TickSubsystem.PendingTickableEntry { Tickable = idle, Priority = TickSubsystem.DefaultPriority });
+            EngineLoop.Frame();
+            Assert.Equal(new[] { "early", "late" }, log);
+            Assert.True(idle.IsRegistered);
+
+            ticks.Unregister(early);
+            log.Clear();
+            EngineLoop.Frame();
+            Assert.Equal(new[] { "late" }, log);
+            Assert.False(early.IsRegistered);
+            UnityEngine.Object.Destroy(ticks.gameObject);
+        }
+
+        [Fact]
+        public unsafe void BlackboardItem_FromBlackboard_SetsItsValueThenCallsItsCallback()
+        {
+            // The host's part: the runtime's item holds a TypedValue and a change callback; the
+            // value's SetValue<T> and Get<TVal> keep an int.
+            var board = new Blackboard<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Blackboard<int>>.NativeClassPtr));
+            var value = new TypedValue<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TypedValue<int>>.NativeClassPtr));
+            var valueClass = Il2CppClassPointerStore<TypedValue>.NativeClassPtr;
+            var stored = 0;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(valueClass, 100664640), (self, args) => { stored = *(int*)args[0]; return IntPtr.Zero; });
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValue<int>>.NativeClassPtr, 100664692), (self, args) => { var copy = stored; return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&copy)); });
+            var seen = new List<int>();
+            TypedValueChanged callback = (Action<TypedValue>)(v => seen.Add(v.Get<int>()));
+            var itemClass = Il2CppClassPointerStore<BlackboardItem>.NativeClassPtr;
+            var native = IL2CPP.il2cpp_object_new(itemClass);
+            *(IntPtr*)(native + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(itemClass, "m_callback"))) = callback.Pointer;
+            *(IntPtr*)(native + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(itemClass, "m_value"))) = value.Pointer;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Blackboard<int>>.NativeClassPtr, 100663495), (self, args) => native);
+            var handle = new Blackboard<int>.Handle(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Blackboard<int>.Handle>.NativeClassPtr));
+
+            var item = board.GetOrCreateItem(handle);
+            item.Set(7);
+
+            Assert.Equal(7, item.Get<int>());
+            Assert.Equal(new[] { 7 }, seen);
+        }
+    }
+}
