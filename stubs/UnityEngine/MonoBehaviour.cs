@@ -54,8 +54,21 @@ namespace UnityEngine
             if (!c.Done && !c.Routine.MoveNext()) c.Done = true;
         }
 
+        // As in the engine, an exception in a script's message or coroutine is logged and the frame goes
+        // on; the failing coroutine ends.
+        private static void Guarded(System.Action action, Coroutine routine = null)
+        {
+            try { action(); }
+            catch (Exception e)
+            {
+                if (routine != null) routine.Done = true;
+                Debug.LogException(e is System.Reflection.TargetInvocationException { InnerException: { } inner } ? inner : e);
+            }
+        }
+
         /// <summary>One frame: Start on every enabled script not yet started, Update on every enabled
-        /// script, then one step of every coroutine that was running before the frame.</summary>
+        /// script, then one step of every coroutine that was running before the frame and whose
+        /// script still stands.</summary>
         public static void Frame()
         {
             FrameCount++;
@@ -71,11 +84,13 @@ namespace UnityEngine
                             {
                                 b.Started = true;
                                 // A Start that returns an IEnumerator runs as a coroutine.
-                                if (Object.Send(b, "Start") is IEnumerator routine && b is MonoBehaviour mb) mb.StartCoroutine(routine);
+                                Guarded(() => { if (Object.Send(b, "Start") is IEnumerator routine && b is MonoBehaviour mb) mb.StartCoroutine(routine); });
                             }
-                            Object.Send(b, "Update");
+                            Guarded(() => Object.Send(b, "Update"));
                         }
-            foreach (var c in now) Step(c);
+            foreach (var c in now)
+                if (c.Owner != null) Guarded(() => Step(c), c);
+                else c.Done = true;
             lock (Running) Running.RemoveAll(c => c.Done);
         }
     }

@@ -48,6 +48,7 @@ namespace UnityEngine
             if (obj is null || obj._destroyed) return;
             if (obj is GameObject go)
                 foreach (var c in go.Components.ToArray()) DestroyImmediate(c);
+            if (obj is MonoBehaviour script) script.StopAllCoroutines();
             if (obj is Component component)
             {
                 Send(component, "OnDisable");
