@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
+using UnityEngine.ResourceManagement.AsyncOperations;
 
 namespace RenriNo
 {
@@ -18,7 +19,7 @@ namespace RenriNo
         public InitialisationStepState State { get; private set; }
         public string ProgressMessage { get; } = "Initialising";
 
-        private ResourceHandle<Il2CppSystem.Collections.Generic.IList<ProjectConfigurationAsset>> m_handle;
+        private AsyncOperationHandle<Il2CppSystem.Collections.Generic.IList<ProjectConfigurationAsset>> m_handle;
 
         private static ProjectConfigurationSystem.IProjectConfigurationSystem? s_instance;
 
@@ -63,7 +64,7 @@ namespace RenriNo
             // Each asset is cached under its concrete runtime type as it arrives, so two assets of
             // the same type make Add throw. Union loads every asset matched by any listed
             // reference.
-            m_handle = Addressables.LoadAssetsAsync<ProjectConfigurationAsset>(m_configurationAssets.Cast<Il2CppSystem.Collections.IEnumerable>(), (System.Action<ProjectConfigurationAsset>)(asset => ConfigurationCache.Add(asset.GetType(), asset)), Addressables.MergeMode.Union);
+            m_handle = UnityEngine.AddressableAssets.Addressables.LoadAssetsAsync<ProjectConfigurationAsset>(m_configurationAssets.Cast<Il2CppSystem.Collections.IEnumerable>(), (System.Action<ProjectConfigurationAsset>)(asset => ConfigurationCache.Add(Il2CppType.From(asset.GetType()), asset)), UnityEngine.AddressableAssets.Addressables.MergeMode.Union);
 
             // A handle already done on return is finished here, so State reaches Initialised
             // without waiting for Completed.
@@ -76,7 +77,7 @@ namespace RenriNo
             m_handle.Completed = OnAllLoaded;
         }
 
-        public void OnAllLoaded(ref ResourceHandle<Il2CppSystem.Collections.Generic.IList<ProjectConfigurationAsset>> handle)
+        public void OnAllLoaded(ref AsyncOperationHandle<Il2CppSystem.Collections.Generic.IList<ProjectConfigurationAsset>> handle)
         {
             State = InitialisationStepState.Initialised;
 
@@ -92,7 +93,7 @@ namespace RenriNo
 
         public Il2CppSystem.Collections.Generic.IEnumerable<ProjectConfigurationAsset> GetAllConfigs()
         {
-            return ConfigurationCache.Values.Cast<Il2CppSystem.Collections.Generic.IEnumerable<ProjectConfigurationAsset>>();
+            return new Il2CppSystem.Collections.Generic.List<ProjectConfigurationAsset>(ConfigurationCache.Values).Cast<Il2CppSystem.Collections.Generic.IEnumerable<ProjectConfigurationAsset>>();
         }
     }
 }

@@ -50,6 +50,37 @@ namespace Game.Tests
             go.SetActive(false);
         }
 
+        public sealed class AudioConfig : ProjectConfigurationAsset<AudioConfig>
+        {
+            public AudioConfig(IntPtr pointer) : base(pointer) { }
+        }
+
+        public sealed class VideoConfig : ProjectConfigurationAsset<VideoConfig>
+        {
+            public VideoConfig(IntPtr pointer) : base(pointer) { }
+        }
+
+        [Fact]
+        public void ProjectConfigurationSystem_Init_StoresTheLoadedConfigs_GetProjectConfigFindsEachByItsType()
+        {
+            var audio = new AudioConfig(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioConfig>.NativeClassPtr));
+            var video = new VideoConfig(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VideoConfig>.NativeClassPtr));
+            string audioKey = Guid.NewGuid().ToString(), videoKey = Guid.NewGuid().ToString();
+            AddressablesContent.Add(audioKey, audio);
+            AddressablesContent.Add(videoKey, video);
+            var system = new ProjectConfigurationSystem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProjectConfigurationSystem>.NativeClassPtr));
+            system.m_configurationAssets = new Il2CppReferenceArray<AssetReferenceT<ProjectConfigurationAsset>>(new[]
+            {
+                new AssetReferenceT<ProjectConfigurationAsset>(audioKey), new AssetReferenceT<ProjectConfigurationAsset>(videoKey),
+            });
+
+            system.Run();
+
+            Assert.Equal(InitialisationStepState.Initialised, system.State);
+            Assert.Same(video, system.GetProjectConfig<VideoConfig>());
+            Assert.Same(audio, system.GetProjectConfig<AudioConfig>());
+        }
+
         [Fact]
         public void TickSubsystem_AppliesQueuedRequests_ThenTicksActiveInPriorityOrder()
         {
