@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using RenriNo;
+using RenriNo.StateMachine;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using Xunit;
@@ -79,6 +80,33 @@ namespace Game.Tests
             Assert.Equal(InitialisationStepState.Initialised, system.State);
             Assert.Same(video, system.GetProjectConfig<VideoConfig>());
             Assert.Same(audio, system.GetProjectConfig<AudioConfig>());
+        }
+
+        [Fact]
+        public unsafe void State_Lifecycle_CallsEachHookOnEveryScriptInOrder_ExitSkipsMissingScripts()
+        {
+            // The host's part: the scripts' hooks run in the game's code.
+            var scriptClass = Il2CppClassPointerStore<StateScript>.NativeClassPtr;
+            var calls = new List<(string, IntPtr)>();
+            foreach (var (hook, token) in new[] { ("enter", 100665103), ("update", 100665104), ("late", 100665105), ("exit", 100665106) })
+                NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(scriptClass, token), (self, args) => { calls.Add((hook, self)); return IntPtr.Zero; });
+            var first = new StateScript(IL2CPP.il2cpp_object_new(scriptClass));
+            var second = new StateScript(IL2CPP.il2cpp_object_new(scriptClass));
+            var state = new State();
+            state.m_scripts.Add(first);
+            state.m_scripts.Add(second);
+
+            state.OnStateEnter();
+            state.OnStateUpdate();
+            state.OnStateLateUpdate();
+            state.m_scripts.Add(null);
+            state.OnStateExit();
+
+            Assert.Equal(new[]
+            {
+                ("enter", first.Pointer), ("enter", second.Pointer), ("update", first.Pointer), ("update", second.Pointer),
+                ("late", first.Pointer), ("late", second.Pointer), ("exit", first.Pointer), ("exit", second.Pointer),
+            }, calls);
         }
 
         [Fact]

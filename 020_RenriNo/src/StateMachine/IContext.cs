@@ -15,7 +15,7 @@ using System.Runtime.CompilerServices;
 
 namespace RenriNo.StateMachine
 {
-    public class IContext : Il2CppObjectBase
+    public partial class IContext : Il2CppObjectBase
     {
         public IContext(System.IntPtr pointer) : base(pointer)
         {

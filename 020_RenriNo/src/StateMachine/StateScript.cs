@@ -10,7 +10,7 @@ namespace RenriNo.StateMachine {
     /// in the game's compiled code.
     /// </summary>
     [Serializable]
-    public class StateScript : MonoBehaviour
+    public partial class StateScript : MonoBehaviour
     {
         private static readonly IntPtr NativeFieldInfoPtr_m_state;
         private static readonly IntPtr NativeMethodInfoPtr_get_State_Public_get_State_0;
