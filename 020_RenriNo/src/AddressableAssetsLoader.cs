@@ -14,8 +14,10 @@ using Object = UnityEngine.Object;
 
 namespace RenriNo
 {
-    public class AddressableAssetsLoader
+    public class AddressableAssetsLoader : Il2CppSystem.Object
     {
+        public AddressableAssetsLoader(IntPtr pointer) : base(pointer) { }
+
         public struct Config
         {
             public List<AssetLabelReference> Labels;
@@ -34,7 +36,7 @@ namespace RenriNo
         /// </summary>
         public sealed class Preloader<T> : IPreloader
         {
-            public List<ResourceHandle<T>> m_handles = new();
+            public List<AsyncOperationHandle<T>> m_handles = new();
 
             public void Load(IResourceLocation location)
             {
@@ -42,7 +44,7 @@ namespace RenriNo
                 // never loaded twice. The check is a linear scan over the held handles.
                 if (m_handles.All(h => h.Location.Hash(typeof(T)) != location.Hash(typeof(T))))
                 {
-                    m_handles.Add(new ResourceHandle<T>(location));
+                    m_handles.Add(UnityEngine.AddressableAssets.Addressables.LoadAssetAsync<T>(location));
                 }
             }
 

@@ -1,5 +1,5 @@
 // Stand-in for the Addressables package's loading (written for part 020's GameModules and
-// ProjectConfigurationSystem). The content catalog is the host's part: it gives the assets the game's
+// ProjectConfigurationSystem and AddressableAssetsLoader). The content catalog is the host's part: it gives the assets the game's
 // build would hold, by key (AddressablesContent.Add); a load finds them there at once. A key is an
 // AssetReference's RuntimeKey, or the key itself.
 using System;
@@ -37,6 +37,12 @@ namespace UnityEngine.AddressableAssets
 
     public static partial class Addressables
     {
+        public static AsyncOperationHandle<TObject> LoadAssetAsync<TObject>(ResourceManagement.ResourceLocations.IResourceLocation location) =>
+            new AsyncOperationHandle<TObject>(new AsyncOperationBase<TObject>(
+                AddressablesContent.TryGet(location.PrimaryKey, out var asset) && asset is TObject result
+                    ? Task.FromResult(result)
+                    : Task.FromException<TObject>(new InvalidOperationException("no asset at " + location.PrimaryKey)))) { Location = location };
+
         /// <summary>
         /// The assets of the keys, merged as mode says (Union: those of any key; Intersection: those of
         /// every key; UseFirst: those of the first key that has any); the callback gets each one.

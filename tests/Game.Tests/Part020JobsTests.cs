@@ -110,6 +110,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AddressableAssetsLoader_Preloader_LoadsEachAssetOnce_ReleaseEmptiesIt()
+        {
+            string key = Guid.NewGuid().ToString(), other = Guid.NewGuid().ToString();
+            AddressablesContent.Add(key, ScriptableObject.CreateInstance<Module>());
+            AddressablesContent.Add(other, ScriptableObject.CreateInstance<Module>());
+            var preloader = new AddressableAssetsLoader.Preloader<ScriptableObject>();
+
+            preloader.Load(new UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation(key));
+            preloader.Load(new UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation(key));
+            preloader.Load(new UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation(other));
+
+            Assert.Equal(new[] { key, other }, preloader.m_handles.ConvertAll(h => h.Location.PrimaryKey));
+            preloader.Release();
+            Assert.Empty(preloader.m_handles);
+        }
+
+        [Fact]
         public void TickSubsystem_AppliesQueuedRequests_ThenTicksActiveInPriorityOrder()
         {
             var log = new List<string>();

@@ -1,7 +1,8 @@
-// Stand-in for the Addressables resource manager (written for part 020's GameModules and
-// ProjectConfigurationSystem): a load operation and the handle to it. The stand-in's loads look
-// their keys up in the content the host gives (AddressablesContent) at once, so an operation is done
-// when its handle is handed out; Release lets go of the result.
+// Stand-in for the Addressables resource manager (written for part 020's GameModules,
+// ProjectConfigurationSystem and AddressableAssetsLoader): a load operation, the handle to it and a
+// catalog location. The stand-in's loads look their keys up in the content the host gives
+// (AddressablesContent) at once, so an operation is done when its handle is handed out; Release lets
+// go of the result.
 using System.Threading.Tasks;
 
 namespace UnityEngine.ResourceManagement.AsyncOperations
@@ -36,5 +37,30 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
                 if (IsDone()) value?.Invoke(ref self);
             }
         }
+    }
+}
+
+namespace UnityEngine.ResourceManagement.AsyncOperations
+{
+    public sealed partial class AsyncOperationHandle<TObject>
+    {
+        /// <summary>Where the asset was loaded from, for a load by location.</summary>
+        public ResourceLocations.IResourceLocation Location { get; internal set; }
+
+        public void Release() => m_op.Release();
+    }
+}
+
+namespace UnityEngine.ResourceManagement.ResourceLocations
+{
+    /// <summary>A location in the content catalog: the asset's key.</summary>
+    public partial class IResourceLocation
+    {
+        public IResourceLocation(string primaryKey) => PrimaryKey = primaryKey;
+
+        public string PrimaryKey { get; }
+
+        /// <summary>Equal for locations of one key loaded as one type.</summary>
+        public int Hash(System.Type resultType) => System.HashCode.Combine(PrimaryKey, resultType);
     }
 }
