@@ -11,7 +11,7 @@ namespace RenriNo;
 /// This is a managed view of the native RecordSerialisation class. Every method forwards to the
 /// native implementation, and every native exception is rethrown as a managed one.
 /// </summary>
-public class RecordSerialisation : Il2CppSystem.Object
+public partial class RecordSerialisation : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Reads one record from reader through the native ReadRecord. If the native side returns no

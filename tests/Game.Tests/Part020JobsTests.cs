@@ -127,6 +127,25 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ReusableBinaryReaderWriterUtilities_PooledWriterWrites_SingleReaderReadsItBack_ReleasedWriterIsReused()
+        {
+            var utilities = ReusableBinaryReaderWriterUtilities.Instance;
+            Span<byte> buffer = stackalloc byte[16];
+            var writer = utilities.GetPooledWriter();
+            ((ReusableUnmanagedMemoryStream)writer.BaseStream).SetMemory(buffer);
+            writer.Write(42);
+            writer.Write("hi");
+
+            var reader = utilities.GetSingleReader(buffer);
+            Assert.Equal(42, reader.ReadInt32());
+            Assert.Equal("hi", reader.ReadString());
+            Assert.Same(reader, utilities.GetSingleReader(buffer));
+            utilities.ReleaseWriter(writer);
+            Assert.Same(writer, utilities.GetPooledWriter());
+            Assert.Equal(0, writer.BaseStream.Length);
+        }
+
+        [Fact]
         public void TickSubsystem_AppliesQueuedRequests_ThenTicksActiveInPriorityOrder()
         {
             var log = new List<string>();
