@@ -145,6 +145,40 @@ namespace Game.Tests
             Assert.Equal(0, writer.BaseStream.Length);
         }
 
+        private static unsafe IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
+
+        [Fact]
+        public unsafe void Metrics_JsonFormatters_WriteEachMetricUnderItsKeyPath()
+        {
+            // The host's part: the key's path and the metrics' values come from the game's code.
+            var path = new Il2CppSystem.ReadOnlySpan<char>(new Il2CppStructArray<char>("ui/fps".ToCharArray()), 0, 6);
+            var stats = new RenriNo.Metrics.Stats(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenriNo.Metrics.Stats>.NativeClassPtr));
+            var key = new RenriNo.Metrics.Key(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenriNo.Metrics.Key>.NativeClassPtr));
+            var gauge = new RenriNo.Metrics.Gauge(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenriNo.Metrics.Gauge>.NativeClassPtr));
+            var timer = new RenriNo.Metrics.Timer(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenriNo.Metrics.Timer>.NativeClassPtr)) { m_stats = stats };
+            var histogram = new RenriNo.Metrics.Histogram(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenriNo.Metrics.Histogram>.NativeClassPtr)) { m_stats = stats };
+            foreach (var (klass, token, result) in new[]
+            {
+                (Il2CppClassPointerStore<RenriNo.Metrics.Key>.NativeClassPtr, 100665217, path.Pointer),
+                (Il2CppClassPointerStore<RenriNo.Metrics.Gauge>.NativeClassPtr, 100665148, Box(60L)),
+                (Il2CppClassPointerStore<RenriNo.Metrics.Timer>.NativeClassPtr, 100665177, Box(3L)),
+                (Il2CppClassPointerStore<RenriNo.Metrics.Histogram>.NativeClassPtr, 100665197, Box(2L)),
+                (Il2CppClassPointerStore<RenriNo.Metrics.Stats>.NativeClassPtr, 100665252, Box(4.5)),
+            })
+                NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, token), (self, args) => result);
+            var text = new System.IO.StringWriter();
+            var json = new Newtonsoft.Json.JsonTextWriter(text);
+            var sb = Cysharp.Text.ZString.CreateStringBuilder();
+
+            json.WriteStartObject();
+            new RenriNo.Metrics.GaugeJsonFormatter().Format(key, gauge, json, ref sb);
+            new RenriNo.Metrics.TimerJsonFormatter().Format(key, timer, json, ref sb);
+            new RenriNo.Metrics.HistogramJsonFormatter().Format(key, histogram, json, ref sb);
+            json.WriteEndObject();
+
+            Assert.Equal("{\"ui/fps\":60,\"ui/fps\":{\"c\":3,\"sum\":4.5},\"ui/fps\":{\"c\":2,\"sum\":4.5}}", text.ToString());
+        }
+
         [Fact]
         public void TickSubsystem_AppliesQueuedRequests_ThenTicksActiveInPriorityOrder()
         {

@@ -19,7 +19,7 @@ namespace RenriNo.Metrics
         {
             // The name has to come before the value; a bare value inside an object makes the
             // writer throw.
-            output.WritePropertyName(key);
+            output.WritePropertyName(key.Path(ref sb).ToString());
             output.WriteValue(value.Value);
         }
     }
@@ -28,7 +28,7 @@ namespace RenriNo.Metrics
     {
         public override void Format(Key key, Timer value, JsonTextWriter output, ref Utf16ValueStringBuilder sb)
         {
-            output.WritePropertyName(key);
+            output.WritePropertyName(key.Path(ref sb).ToString());
 
             sb.Clear();
 
@@ -37,10 +37,10 @@ namespace RenriNo.Metrics
             // Timers and histograms share the "c"/"sum" keys, so readers can parse both the same
             // way.
             output.WritePropertyName("c");
-            output.WriteValue(value.Count);
+            output.WriteValue(value.Hits);
 
             output.WritePropertyName("sum");
-            output.WriteValue(value.Sum);
+            output.WriteValue(value.m_stats.Total);
 
             output.WriteEndObject();
         }
@@ -50,17 +50,17 @@ namespace RenriNo.Metrics
     {
         public override void Format(Key key, Histogram value, JsonTextWriter output, ref Utf16ValueStringBuilder sb)
         {
-            output.WritePropertyName(key);
+            output.WritePropertyName(key.Path(ref sb).ToString());
 
             sb.Clear();
 
             output.WriteStartObject();
 
             output.WritePropertyName("c");
-            output.WriteValue(value.Count);
+            output.WriteValue(value.Hits);
 
             output.WritePropertyName("sum");
-            output.WriteValue(value.Sum);
+            output.WriteValue(value.m_stats.Total);
 
             output.WriteEndObject();
         }

@@ -123,7 +123,7 @@ public sealed partial class Key
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(sb);
+		*ptr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref sb);
 		IntPtr exc = default(IntPtr);
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Path_Public_ReadOnlySpan_1_Char_byref_Utf16ValueStringBuilder_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
