@@ -51,6 +51,8 @@ namespace UnityEngine
 
         private static void Step(Coroutine c)
         {
+            // A destroyed script's coroutines stop with it.
+            if (c.Owner is not null && c.Owner == null) c.Done = true;
             if (!c.Done && !c.Routine.MoveNext()) c.Done = true;
         }
 

@@ -11,6 +11,11 @@ using Xunit;
 
 namespace Game.Tests
 {
+    /// <summary>The engine loop is one for the process: tests that step frames run alone.</summary>
+    [CollectionDefinition("Part020Jobs", DisableParallelization = true)]
+    public class Part020JobsCollection { }
+
+    [Collection("Part020Jobs")]
     public sealed class Part020JobsTests
     {
         private sealed class Tickable : ITickable
