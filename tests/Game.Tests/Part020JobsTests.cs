@@ -38,7 +38,8 @@ namespace Game.Tests
         public void GameModules_Start_LoadsItsModuleAssets_MakesTheModules_ThenIsReadyAFrameLater()
         {
             var key = Guid.NewGuid().ToString();
-            AddressablesContent.Add(key, ScriptableObject.CreateInstance<Module>());
+            var asset = ScriptableObject.CreateInstance<Module>();
+            AddressablesContent.Add(key, asset);
             var module = ScriptableObject.CreateInstance<Module>();
             var go = new GameObject("modules");
             var modules = go.AddComponent<GameModules>();
@@ -49,6 +50,7 @@ namespace Game.Tests
 
             EngineLoop.Frame();
             EngineLoop.Frame();
+            Assert.Same(asset, modules.m_modulesScriptsHandle.m_op.Task.Result);
             Assert.Equal(HideFlags.HideAndDontSave, module.hideFlags);
             Assert.False(modules.IsReady);
             EngineLoop.Frame();
