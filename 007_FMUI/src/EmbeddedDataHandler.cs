@@ -1,6 +1,6 @@
 using System;
 using SolnoRo;
-using SolnoRo.Bindings;
+using static SolnoRo.Bindings;
 using RenriNo;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
