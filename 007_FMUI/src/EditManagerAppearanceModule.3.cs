@@ -34,11 +34,6 @@ using ArrayList = System.Collections.ArrayList;
 using Assembly = System.Reflection.Assembly;
 using Component = UnityEngine.Component;
 using IEnumerable = Il2CppSystem.Collections.IEnumerable;
-using MenuBoardWrapper = BRIDEZA.MenuBoardWrapper;
-using Convert = SI.Convert;
-using Direction = BRIDEZA.Direction;
-using Image = UnityEngine.UI.Image;
-using PointerEventData = UnityEngine.EventSystems.PointerEventData;
 
 namespace FM.UI
 {

@@ -35,11 +35,6 @@ using ArrayList = System.Collections.ArrayList;
 using Assembly = System.Reflection.Assembly;
 using Component = UnityEngine.Component;
 using IEnumerable = Il2CppSystem.Collections.IEnumerable;
-using MenuBoardWrapper = BRIDEZA.MenuBoardWrapper;
-using Convert = SI.Convert;
-using Direction = BRIDEZA.Direction;
-using Image = UnityEngine.UI.Image;
-using PointerEventData = UnityEngine.EventSystems.PointerEventData;
 
 namespace FM.UI
 {
@@ -50,6 +45,16 @@ namespace FM.UI
     {
         private static readonly nint NativeMethodInfoPtr_CreateAppearanceData_Public_Static_AppearanceData_DynamicReference_0;
         private static readonly nint NativeMethodInfoPtr_CreateCharacterSettingFromAppearance_Public_Static_DynamicReference_AppearanceData_0;
+
+        // A static class cannot be a type argument, so its class pointer is kept in a local. No
+        // metadata tokens are known for its methods, so they are looked up by name.
+        static ManagerAppearanceModuleHelper()
+        {
+            nint classPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("FM.UI.dll", "FM.UI", "ManagerAppearanceModuleHelper");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_CreateAppearanceData_Public_Static_AppearanceData_DynamicReference_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "CreateAppearanceData", "BRARARIO.Match.AppearanceData", "SolnoRo.DynamicReference");
+            NativeMethodInfoPtr_CreateCharacterSettingFromAppearance_Public_Static_DynamicReference_AppearanceData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "CreateCharacterSettingFromAppearance", "SolnoRo.DynamicReference", "BRARARIO.Match.AppearanceData");
+        }
 
         [CallerCount(6), CachedScanResults(RefRangeStart = 212203, RefRangeEnd = 212209, XrefRangeStart = 211744, XrefRangeEnd = 212203, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe AppearanceData CreateAppearanceData(this DynamicReference managerSettings)

@@ -29,5 +29,24 @@ namespace Game.Tests
             Assert.Equal(("Run_20260101_120000", IntPtr.Zero), played);
             Assert.Contains("FM.UI.AutoPlay", Assert.Throws<Il2CppException>(() => autoPlay.StopRecord()).Message);
         }
+
+        [Fact]
+        public void ManagerAppearanceModuleHelper_CreateAppearanceDataHandsTheSettingsToTheHostAndUnboxesItsAnswer()
+        {
+            var klass = IL2CPP.GetIl2CppClass("FM.UI.dll", "FM.UI", "ManagerAppearanceModuleHelper");
+            var settings = New<SolnoRo.DynamicReference>();
+            IntPtr handed = IntPtr.Zero;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "CreateAppearanceData", "BRARARIO.Match.AppearanceData"), (self, args) =>
+            {
+                handed = (IntPtr)args[0];
+                var data = new BRARARIO.Match.AppearanceData { Age = 42, HeightMeters = 1.8f };
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BRARARIO.Match.AppearanceData>.NativeClassPtr, (IntPtr)(&data));
+            });
+
+            var appearance = settings.CreateAppearanceData();
+
+            Assert.Equal(settings.Pointer, handed);
+            Assert.Equal((42, 1.8f), (appearance.Age, appearance.HeightMeters));
+        }
     }
 }
