@@ -4,12 +4,18 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using RenriNo;
+using RenriNo.StateMachine;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using Xunit;
 
 namespace Game.Tests
 {
+    /// <summary>The engine loop is one for the process: tests that step frames run alone.</summary>
+    [CollectionDefinition("Part020Jobs", DisableParallelization = true)]
+    public class Part020JobsCollection { }
+
+    [Collection("Part020Jobs")]
     public sealed class Part020JobsTests
     {
         private sealed class Tickable : ITickable
@@ -32,7 +38,8 @@ namespace Game.Tests
         public void GameModules_Start_LoadsItsModuleAssets_MakesTheModules_ThenIsReadyAFrameLater()
         {
             var key = Guid.NewGuid().ToString();
-            AddressablesContent.Add(key, ScriptableObject.CreateInstance<Module>());
+            var asset = ScriptableObject.CreateInstance<Module>();
+            AddressablesContent.Add(key, asset);
             var module = ScriptableObject.CreateInstance<Module>();
             var go = new GameObject("modules");
             var modules = go.AddComponent<GameModules>();
@@ -43,11 +50,140 @@ namespace Game.Tests
 
             EngineLoop.Frame();
             EngineLoop.Frame();
+            Assert.Same(asset, modules.m_modulesScriptsHandle.m_op.Task.Result);
             Assert.Equal(HideFlags.HideAndDontSave, module.hideFlags);
             Assert.False(modules.IsReady);
             EngineLoop.Frame();
             Assert.True(modules.IsReady);
             go.SetActive(false);
+        }
+
+        public sealed class AudioConfig : ProjectConfigurationAsset<AudioConfig>
+        {
+            public AudioConfig(IntPtr pointer) : base(pointer) { }
+        }
+
+        public sealed class VideoConfig : ProjectConfigurationAsset<VideoConfig>
+        {
+            public VideoConfig(IntPtr pointer) : base(pointer) { }
+        }
+
+        [Fact]
+        public void ProjectConfigurationSystem_Init_StoresTheLoadedConfigs_GetProjectConfigFindsEachByItsType()
+        {
+            var audio = new AudioConfig(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioConfig>.NativeClassPtr));
+            var video = new VideoConfig(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VideoConfig>.NativeClassPtr));
+            string audioKey = Guid.NewGuid().ToString(), videoKey = Guid.NewGuid().ToString();
+            AddressablesContent.Add(audioKey, audio);
+            AddressablesContent.Add(videoKey, video);
+            var system = new ProjectConfigurationSystem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProjectConfigurationSystem>.NativeClassPtr));
+            system.m_configurationAssets = new Il2CppReferenceArray<AssetReferenceT<ProjectConfigurationAsset>>(new[]
+            {
+                new AssetReferenceT<ProjectConfigurationAsset>(audioKey), new AssetReferenceT<ProjectConfigurationAsset>(videoKey),
+            });
+
+            system.Run();
+
+            Assert.Equal(InitialisationStepState.Initialised, system.State);
+            Assert.Same(video, system.GetProjectConfig<VideoConfig>());
+            Assert.Same(audio, system.GetProjectConfig<AudioConfig>());
+        }
+
+        [Fact]
+        public unsafe void State_Lifecycle_CallsEachHookOnEveryScriptInOrder_ExitSkipsMissingScripts()
+        {
+            // The host's part: the scripts' hooks run in the game's code.
+            var scriptClass = Il2CppClassPointerStore<StateScript>.NativeClassPtr;
+            var calls = new List<(string, IntPtr)>();
+            foreach (var (hook, token) in new[] { ("enter", 100665103), ("update", 100665104), ("late", 100665105), ("exit", 100665106) })
+                NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(scriptClass, token), (self, args) => { calls.Add((hook, self)); return IntPtr.Zero; });
+            var first = new StateScript(IL2CPP.il2cpp_object_new(scriptClass));
+            var second = new StateScript(IL2CPP.il2cpp_object_new(scriptClass));
+            var state = new State();
+            state.m_scripts.Add(first);
+            state.m_scripts.Add(second);
+
+            state.OnStateEnter();
+            state.OnStateUpdate();
+            state.OnStateLateUpdate();
+            state.m_scripts.Add(null);
+            state.OnStateExit();
+
+            Assert.Equal(new[]
+            {
+                ("enter", first.Pointer), ("enter", second.Pointer), ("update", first.Pointer), ("update", second.Pointer),
+                ("late", first.Pointer), ("late", second.Pointer), ("exit", first.Pointer), ("exit", second.Pointer),
+            }, calls);
+        }
+
+        [Fact]
+        public void AddressableAssetsLoader_Preloader_LoadsEachAssetOnce_ReleaseEmptiesIt()
+        {
+            string key = Guid.NewGuid().ToString(), other = Guid.NewGuid().ToString();
+            AddressablesContent.Add(key, ScriptableObject.CreateInstance<Module>());
+            AddressablesContent.Add(other, ScriptableObject.CreateInstance<Module>());
+            var preloader = new AddressableAssetsLoader.Preloader<ScriptableObject>();
+
+            preloader.Load(new UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation(key));
+            preloader.Load(new UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation(key));
+            preloader.Load(new UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation(other));
+
+            Assert.Equal(new[] { key, other }, preloader.m_handles.ConvertAll(h => h.Location.PrimaryKey));
+            preloader.Release();
+            Assert.Empty(preloader.m_handles);
+        }
+
+        [Fact]
+        public void ReusableBinaryReaderWriterUtilities_PooledWriterWrites_SingleReaderReadsItBack_ReleasedWriterIsReused()
+        {
+            var utilities = ReusableBinaryReaderWriterUtilities.Instance;
+            Span<byte> buffer = stackalloc byte[16];
+            var writer = utilities.GetPooledWriter();
+            ((ReusableUnmanagedMemoryStream)writer.BaseStream).SetMemory(buffer);
+            writer.Write(42);
+            writer.Write("hi");
+
+            var reader = utilities.GetSingleReader(buffer);
+            Assert.Equal(42, reader.ReadInt32());
+            Assert.Equal("hi", reader.ReadString());
+            Assert.Same(reader, utilities.GetSingleReader(buffer));
+            utilities.ReleaseWriter(writer);
+            Assert.Same(writer, utilities.GetPooledWriter());
+            Assert.Equal(0, writer.BaseStream.Length);
+        }
+
+        private static unsafe IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
+
+        [Fact]
+        public unsafe void Metrics_JsonFormatters_WriteEachMetricUnderItsKeyPath()
+        {
+            // The host's part: the key's path and the metrics' values come from the game's code.
+            var path = new Il2CppSystem.ReadOnlySpan<char>(new Il2CppStructArray<char>("ui/fps".ToCharArray()), 0, 6);
+            var stats = new RenriNo.Metrics.Stats(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenriNo.Metrics.Stats>.NativeClassPtr));
+            var key = new RenriNo.Metrics.Key(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenriNo.Metrics.Key>.NativeClassPtr));
+            var gauge = new RenriNo.Metrics.Gauge(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenriNo.Metrics.Gauge>.NativeClassPtr));
+            var timer = new RenriNo.Metrics.Timer(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenriNo.Metrics.Timer>.NativeClassPtr)) { m_stats = stats };
+            var histogram = new RenriNo.Metrics.Histogram(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenriNo.Metrics.Histogram>.NativeClassPtr)) { m_stats = stats };
+            foreach (var (klass, token, result) in new[]
+            {
+                (Il2CppClassPointerStore<RenriNo.Metrics.Key>.NativeClassPtr, 100665217, path.Pointer),
+                (Il2CppClassPointerStore<RenriNo.Metrics.Gauge>.NativeClassPtr, 100665148, Box(60L)),
+                (Il2CppClassPointerStore<RenriNo.Metrics.Timer>.NativeClassPtr, 100665177, Box(3L)),
+                (Il2CppClassPointerStore<RenriNo.Metrics.Histogram>.NativeClassPtr, 100665197, Box(2L)),
+                (Il2CppClassPointerStore<RenriNo.Metrics.Stats>.NativeClassPtr, 100665252, Box(4.5)),
+            })
+                NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, token), (self, args) => result);
+            var text = new System.IO.StringWriter();
+            var json = new Newtonsoft.Json.JsonTextWriter(text);
+            var sb = Cysharp.Text.ZString.CreateStringBuilder();
+
+            json.WriteStartObject();
+            new RenriNo.Metrics.GaugeJsonFormatter().Format(key, gauge, json, ref sb);
+            new RenriNo.Metrics.TimerJsonFormatter().Format(key, timer, json, ref sb);
+            new RenriNo.Metrics.HistogramJsonFormatter().Format(key, histogram, json, ref sb);
+            json.WriteEndObject();
+
+            Assert.Equal("{\"ui/fps\":60,\"ui/fps\":{\"c\":3,\"sum\":4.5},\"ui/fps\":{\"c\":2,\"sum\":4.5}}", text.ToString());
         }
 
         [Fact]
