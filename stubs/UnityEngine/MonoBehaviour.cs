@@ -51,8 +51,6 @@ namespace UnityEngine
 
         private static void Step(Coroutine c)
         {
-            // A destroyed script's coroutines stop with it.
-            if (c.Owner is not null && c.Owner == null) c.Done = true;
             if (!c.Done && !c.Routine.MoveNext()) c.Done = true;
         }
 
@@ -90,8 +88,9 @@ namespace UnityEngine
                             }
                             Guarded(() => Object.Send(b, "Update"));
                         }
+            // A destroyed script's coroutines stop with it; the mod loader's own have no script.
             foreach (var c in now)
-                if (c.Owner != null) Guarded(() => Step(c), c);
+                if (c.Owner is null || c.Owner != null) Guarded(() => Step(c), c);
                 else c.Done = true;
             lock (Running) Running.RemoveAll(c => c.Done);
         }
