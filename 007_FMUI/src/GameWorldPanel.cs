@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
+using RenriNo;
 using Object = Il2CppSystem.Object;
 
 namespace FM.UI

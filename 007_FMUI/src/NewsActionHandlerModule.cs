@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using RenriNo.EventDispatcher;
+using static RenriNo.EventDispatcher;
 using SolnoRo;
 using static SolnoRo.Bindings;
 using UnityEngine.AddressableAssets;
