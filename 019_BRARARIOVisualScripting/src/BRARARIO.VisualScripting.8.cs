@@ -246,7 +246,7 @@ namespace BRARARIO.VisualScripting {
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 873869, XrefRangeEnd = 873878, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override void ExecuteInternal(RenriNo.Blackboard<RenriNo.DataID> context) {
+        public override void ExecuteInternal(RenriNo.Blackboard<DataID> context) {
             var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // There is one slot for the single parameter. The buffer only has to live until the
             // invoke below returns.
