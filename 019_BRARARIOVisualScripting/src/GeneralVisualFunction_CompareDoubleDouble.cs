@@ -229,8 +229,8 @@ public sealed class GeneralVisualFunction_CompareDoubleDouble : Node
 		{
 			// The offset is fetched from the field handle on every access and added to the
 			// object's base address. The slot holds a raw object pointer.
-			var field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execInExecInput));
-			var value = *field;
+			var @field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execInExecInput));
+			var value = *@field;
 			// A zero slot is reported as null. Reading a reference needs no barrier.
 			return value == default ? null : Il2CppObjectPool.Get<InputExecSocket>(value);
 		}
@@ -238,13 +238,13 @@ public sealed class GeneralVisualFunction_CompareDoubleDouble : Node
 		{
 			var obj = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var descriptor = (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execInExecInput);
-			var field = (nint*) ((byte*) obj + descriptor);
+			var @field = (nint*) ((byte*) obj + descriptor);
 			// A null value stores a zero pointer, which the getter then reads back as null.
 			var val = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Stores through the runtime's write barrier so the garbage collector learns of the
 			// new reference. A plain pointer store here could leave the collector unaware of the
 			// referenced object.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) field, val);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) @field, val);
 		}
 	}
 
@@ -252,17 +252,17 @@ public sealed class GeneralVisualFunction_CompareDoubleDouble : Node
 	{
 		get
 		{
-			var field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execOutExecOutput));
-			var value = *field;
+			var @field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execOutExecOutput));
+			var value = *@field;
 			return value == default ? null : Il2CppObjectPool.Get<OutputExecSocket>(value);
 		}
 		set
 		{
 			var obj = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var descriptor = (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execOutExecOutput);
-			var field = (nint*) ((byte*) obj + descriptor);
+			var @field = (nint*) ((byte*) obj + descriptor);
 			var val = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) field, val);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) @field, val);
 		}
 	}
 
@@ -273,17 +273,17 @@ public sealed class GeneralVisualFunction_CompareDoubleDouble : Node
 	{
 		get
 		{
-			var field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInOp));
-			var value = *field;
+			var @field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInOp));
+			var value = *@field;
 			return value == default ? null : Il2CppObjectPool.Get<InputDataSocket<GeneralVisualFunction.ComparisonOperator>>(value);
 		}
 		set
 		{
 			var obj = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var descriptor = (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInOp);
-			var field = (nint*) ((byte*) obj + descriptor);
+			var @field = (nint*) ((byte*) obj + descriptor);
 			var val = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) field, val);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) @field, val);
 		}
 	}
 
@@ -294,17 +294,17 @@ public sealed class GeneralVisualFunction_CompareDoubleDouble : Node
 	{
 		get
 		{
-			var field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInA));
-			var value = *field;
+			var @field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInA));
+			var value = *@field;
 			return value == default ? null : Il2CppObjectPool.Get<InputDataSocket<double>>(value);
 		}
 		set
 		{
 			var obj = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var descriptor = (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInA);
-			var field = (nint*) ((byte*) obj + descriptor);
+			var @field = (nint*) ((byte*) obj + descriptor);
 			var val = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) field, val);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) @field, val);
 		}
 	}
 
@@ -315,17 +315,17 @@ public sealed class GeneralVisualFunction_CompareDoubleDouble : Node
 	{
 		get
 		{
-			var field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInB));
-			var value = *field;
+			var @field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInB));
+			var value = *@field;
 			return value == default ? null : Il2CppObjectPool.Get<InputDataSocket<double>>(value);
 		}
 		set
 		{
 			var obj = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var descriptor = (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInB);
-			var field = (nint*) ((byte*) obj + descriptor);
+			var @field = (nint*) ((byte*) obj + descriptor);
 			var val = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) field, val);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) @field, val);
 		}
 	}
 
@@ -336,17 +336,17 @@ public sealed class GeneralVisualFunction_CompareDoubleDouble : Node
 	{
 		get
 		{
-			var field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutBoolean));
-			var value = *field;
+			var @field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutBoolean));
+			var value = *@field;
 			return value == default ? null : Il2CppObjectPool.Get<OutputDataSocket<bool>>(value);
 		}
 		set
 		{
 			var obj = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var descriptor = (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutBoolean);
-			var field = (nint*) ((byte*) obj + descriptor);
+			var @field = (nint*) ((byte*) obj + descriptor);
 			var val = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) field, val);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) @field, val);
 		}
 	}
 
@@ -358,17 +358,17 @@ public sealed class GeneralVisualFunction_CompareDoubleDouble : Node
 	{
 		get
 		{
-			var field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputExecutes));
-			var value = *field;
+			var @field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputExecutes));
+			var value = *@field;
 			return value == default ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IOutputExecSocket>>(value);
 		}
 		set
 		{
 			var obj = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var descriptor = (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputExecutes);
-			var field = (nint*) ((byte*) obj + descriptor);
+			var @field = (nint*) ((byte*) obj + descriptor);
 			var val = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) field, val);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) @field, val);
 		}
 	}
 
@@ -376,17 +376,17 @@ public sealed class GeneralVisualFunction_CompareDoubleDouble : Node
 	{
 		get
 		{
-			var field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes));
-			var value = *field;
+			var @field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes));
+			var value = *@field;
 			return value == default ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IOutputAsyncExecSocket>>(value);
 		}
 		set
 		{
 			var obj = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var descriptor = (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes);
-			var field = (nint*) ((byte*) obj + descriptor);
+			var @field = (nint*) ((byte*) obj + descriptor);
 			var val = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) field, val);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) @field, val);
 		}
 	}
 
@@ -394,17 +394,17 @@ public sealed class GeneralVisualFunction_CompareDoubleDouble : Node
 	{
 		get
 		{
-			var field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputDelegates));
-			var value = *field;
+			var @field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputDelegates));
+			var value = *@field;
 			return value == default ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IOutputDelegateSocket>>(value);
 		}
 		set
 		{
 			var obj = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var descriptor = (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputDelegates);
-			var field = (nint*) ((byte*) obj + descriptor);
+			var @field = (nint*) ((byte*) obj + descriptor);
 			var val = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) field, val);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) @field, val);
 		}
 	}
 
@@ -412,17 +412,17 @@ public sealed class GeneralVisualFunction_CompareDoubleDouble : Node
 	{
 		get
 		{
-			var field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInputs));
-			var value = *field;
+			var @field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInputs));
+			var value = *@field;
 			return value == default ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IInputDataSocket>>(value);
 		}
 		set
 		{
 			var obj = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var descriptor = (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInputs);
-			var field = (nint*) ((byte*) obj + descriptor);
+			var @field = (nint*) ((byte*) obj + descriptor);
 			var val = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) field, val);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) @field, val);
 		}
 	}
 
@@ -430,17 +430,17 @@ public sealed class GeneralVisualFunction_CompareDoubleDouble : Node
 	{
 		get
 		{
-			var field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutputs));
-			var value = *field;
+			var @field = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutputs));
+			var value = *@field;
 			return value == default ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IOutputDataSocket>>(value);
 		}
 		set
 		{
 			var obj = (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var descriptor = (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutputs);
-			var field = (nint*) ((byte*) obj + descriptor);
+			var @field = (nint*) ((byte*) obj + descriptor);
 			var val = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) field, val);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint) @field, val);
 		}
 	}
 
