@@ -1,4 +1,5 @@
-using System.Collections.Generic;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppSystem.Collections.Generic;
 using RenriNo;
 
 namespace BRARARIO.VisualScripting
@@ -8,15 +9,15 @@ namespace BRARARIO.VisualScripting
         /// <summary>
         /// Gets the name of the node.
         /// </summary>
-        public override string Name => StringTable.GetCatalog("shared", LanguageManager.GetLanguage()).Get("general_function_compare_double_double_name");
+        public override string Name => nameof(GeneralVisualFunction_CompareDoubleDouble);
 
-        public override IInputExecSocket InputExecute => m_execInExecInput;
+        public override IInputExecSocket InputExecute => m_execInExecInput.Cast<IInputExecSocket>();
         public override IInputDelegateSocket InputDelegate => null;
-        public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes;
-        public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes;
-        public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates;
-        public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs;
-        public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs;
+        public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes.Cast<IReadOnlyList<IOutputExecSocket>>();
+        public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes.Cast<IReadOnlyList<IOutputAsyncExecSocket>>();
+        public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates.Cast<IReadOnlyList<IOutputDelegateSocket>>();
+        public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs.Cast<IReadOnlyList<IInputDataSocket>>();
+        public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs.Cast<IReadOnlyList<IOutputDataSocket>>();
 
         public InputExecSocket m_execInExecInput;
         public OutputExecSocket m_execOutExecOutput;
@@ -36,8 +37,9 @@ namespace BRARARIO.VisualScripting
         /// Calls parent logic.
         /// Use <see cref="Setup"/> to prepare the sockets of the node.
         /// </summary>
-        public GeneralVisualFunction_CompareDoubleDouble() : base()
+        public GeneralVisualFunction_CompareDoubleDouble() : base(ClassInjector.DerivedConstructorPointer<GeneralVisualFunction_CompareDoubleDouble>())
         {
+            ClassInjector.DerivedConstructorBody(this);
         }
 
         /// <summary>
@@ -73,23 +75,23 @@ namespace BRARARIO.VisualScripting
         }
         public void AssignSocketInfo()
         {
-            m_execInExecInput.Node = this;
-            m_execOutExecOutput.Node = this;
-            m_dataInOp.Node = this;
-            m_dataInA.Node = this;
-            m_dataInB.Node = this;
-            m_dataOutBoolean.Node = this;
+            m_execInExecInput.Parent = Cast<IScriptingComponent>();
+            m_execOutExecOutput.Parent = Cast<IScriptingComponent>();
+            m_dataInOp.Parent = Cast<IScriptingComponent>();
+            m_dataInA.Parent = Cast<IScriptingComponent>();
+            m_dataInB.Parent = Cast<IScriptingComponent>();
+            m_dataOutBoolean.Parent = Cast<IScriptingComponent>();
 
             // The single exec output is the only one listed; the async and delegate lists stay
             // empty.
-            m_outputExecutes.Add(m_execOutExecOutput);
+            m_outputExecutes.Add(m_execOutExecOutput.Cast<IOutputExecSocket>());
         }
         public void AssignSocketAccessors()
         {
-            m_dataInputs.Add(m_dataInOp);
-            m_dataInputs.Add(m_dataInA);
-            m_dataInputs.Add(m_dataInB);
-            m_dataOutputs.Add(m_dataOutBoolean);
+            m_dataInputs.Add(m_dataInOp.Cast<IInputDataSocket>());
+            m_dataInputs.Add(m_dataInA.Cast<IInputDataSocket>());
+            m_dataInputs.Add(m_dataInB.Cast<IInputDataSocket>());
+            m_dataOutputs.Add(m_dataOutBoolean.Cast<IOutputDataSocket>());
         }
 
         public override void ExecuteInternal(Blackboard<DataID> context)
@@ -98,21 +100,21 @@ namespace BRARARIO.VisualScripting
             // operator value outside these five cases writes nothing to the output.
             switch (m_dataInOp.Get(context))
             {
-                case GeneralVisualFunction.ComparisonOperator.Equals:
+                case GeneralVisualFunction.ComparisonOperator.Equal:
                     // Equality is exact, so 0.1 + 0.2 compared with 0.3 gives false.
-                    m_dataOutBoolean.Set(context, m_dataInA.Get(context) == m_dataInB.Get(context));
+                    m_dataOutBoolean.Set(m_dataInA.Get(context) == m_dataInB.Get(context), context);
                     break;
-                case GeneralVisualFunction.ComparisonOperator.Less:
-                    m_dataOutBoolean.Set(context, m_dataInA.Get(context) < m_dataInB.Get(context));
+                case GeneralVisualFunction.ComparisonOperator.LessThan:
+                    m_dataOutBoolean.Set(m_dataInA.Get(context) < m_dataInB.Get(context), context);
                     break;
-                case GeneralVisualFunction.ComparisonOperator.LessEquals:
-                    m_dataOutBoolean.Set(context, m_dataInA.Get(context) <= m_dataInB.Get(context));
+                case GeneralVisualFunction.ComparisonOperator.LessThanEqual:
+                    m_dataOutBoolean.Set(m_dataInA.Get(context) <= m_dataInB.Get(context), context);
                     break;
-                case GeneralVisualFunction.ComparisonOperator.Greater:
-                    m_dataOutBoolean.Set(context, m_dataInA.Get(context) > m_dataInB.Get(context));
+                case GeneralVisualFunction.ComparisonOperator.GreaterThan:
+                    m_dataOutBoolean.Set(m_dataInA.Get(context) > m_dataInB.Get(context), context);
                     break;
-                case GeneralVisualFunction.ComparisonOperator.GreaterEquals:
-                    m_dataOutBoolean.Set(context, m_dataInA.Get(context) >= m_dataInB.Get(context));
+                case GeneralVisualFunction.ComparisonOperator.GreaterThanEqual:
+                    m_dataOutBoolean.Set(m_dataInA.Get(context) >= m_dataInB.Get(context), context);
                     break;
             }
 

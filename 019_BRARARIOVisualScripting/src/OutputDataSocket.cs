@@ -44,6 +44,23 @@ namespace BRARARIO.VisualScripting
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
         }
 
+        /// <summary>
+        /// Writes the socket's value for the given context: the wrapper of the native Set whose
+        /// handle and per-T store stand above. A value type is passed as a pointer to its data, a
+        /// string as a runtime string, any other object as its pointer.
+        /// </summary>
+        public virtual unsafe void Set<T>(T value, Blackboard<DataID> context)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            void** array = stackalloc void*[2];
+            array[0] = typeof(T).IsValueType ? System.Runtime.CompilerServices.Unsafe.AsPointer(ref value)
+                : value is string text ? (void*)IL2CPP.ManagedStringToIl2Cpp(text) : (void*)IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
+            array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
+            IntPtr exn;
+            IL2CPP.il2cpp_runtime_invoke(OutputDataSocket.MethodInfoStoreGeneric_Set_Public_Virtual_Final_New_Void_T_Blackboard_1_DataID_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exn);
+            Il2CppException.RaiseExceptionIfNecessary(exn);
+        }
+
         public virtual unsafe Blackboard<DataID>.Handle GetHandle(Blackboard<DataID> context)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
