@@ -4,6 +4,7 @@ using ObdaLio;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.UIElements;
+using InputType = BRIDEZA.NavigationManager.InputType;
 
 namespace BRIDEZA
 {
@@ -15,7 +16,11 @@ namespace BRIDEZA
     {
         public sealed class DragAnchor : FloatingElement.IAnchorTarget
         {
-            public IPanel Panel
+            public DragAnchor() : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<FloatingElement.IAnchorTarget>.NativeClassPtr))
+            {
+            }
+
+            public new IPanel Panel
             {
                 get => m_panel;
                 set
@@ -31,7 +36,7 @@ namespace BRIDEZA
             /// The anchor is a 1x1 rectangle at Position, so the floating element is placed at a
             /// point rather than over an area.
             /// </summary>
-            Rect FloatingElement.IAnchorTarget.WorldRect => new Rect(Position, new Vector2(1, 1));
+            public override Rect WorldRect => new Rect(Position, new Vector2(1, 1));
             public Vector2 Position { get; set; }
 
             public event Action<IPanel> OnPanelChanged
@@ -48,6 +53,9 @@ namespace BRIDEZA
 
         public bool IsDragging { get; private set; }
 
+        bool RenriNo.ITickable.IsActive => IsDragging;
+        bool RenriNo.ITickable.IsRegistered { get; set; }
+
         public DragAnchor m_dragAnchor;
         public FloatingElement m_visualRoot;
         public InputAction m_cancelInput;
@@ -61,7 +69,7 @@ namespace BRIDEZA
 
         public DragAndDrop State => m_state;
         public IDragDropObject Object => State.Object;
-        public List<string> Tags => State.Payload?.Tags;
+        public List<string> Tags => State.Object?.Tags;
         public IDragDropPayload Payload => State.Payload;
         /// <summary>
         /// With no visual root, a point far off-screen is returned, so picking at it finds no
@@ -193,7 +201,7 @@ namespace BRIDEZA
         {
             // Each drag gets a fresh state, so payload and tags from an earlier drag are not
             // reused.
-            m_state = new DragAndDrop(content);
+            m_state = new DragAndDrop { Object = content };
 
             m_dragAnchor = new DragAnchor() { Position = position };
 
@@ -210,7 +218,7 @@ namespace BRIDEZA
 
             IsDragging = true;
             // IsDragging must already be true here, so that NotifyStateChanged raises
-            // OnDragStarted rather than OnDragFinished.
+            // DragStarted rather than DragEnded.
             NotifyStateChanged();
         }
 
@@ -235,17 +243,20 @@ namespace BRIDEZA
         {
             if (IsDragging)
             {
-                // A null target counts as not handled. Only an explicit true from OnDragDrop
-                // completes the drop.
-                bool handled = target?.OnDragDrop(State.Payload) == true;
+                // A null target counts as not handled. Only a target whose CanDrop accepts the
+                // state takes the drop.
+                bool handled = target?.CanDrop(State) == true;
                 if (!handled)
                 {
                     CancelDrag();
                     return;
                 }
 
-                // The target is left while the payload is still set and before IsDragging turns
-                // false, so OnDragLeave receives the payload.
+                target.Drop(State);
+                State.Object.Dropped(target);
+
+                // The target is left while the state is still set and before IsDragging turns
+                // false, so DraggableExit receives it.
                 SetDropTarget(null);
                 IsDragging = false;
                 m_visualRoot.ReleasePointer(m_draggingPointerId);
@@ -258,22 +269,16 @@ namespace BRIDEZA
             if (IsDragging)
             {
                 // Moving the anchor to negative infinity and then updating targets lets the
-                // current drop target receive OnDragLeave.
+                // current drop target receive DraggableExit.
                 SetDragPosition(Vector2.negativeInfinity);
 
-                // When the payload is null or Drag() does not return true, the anchor stays
-                // off-screen and ResetDrag is called.
-                bool handled = State.Payload?.Drag() == true;
-
-                if (!handled)
+                // The anchor stays off-screen, and the object is told it was dropped on no target.
+                if (m_dragAnchor != null)
                 {
-                    if (m_dragAnchor != null)
-                    {
-                        m_dragAnchor.Position = Vector2.negativeInfinity;
-                    }
-
-                    State.Payload?.ResetDrag();
+                    m_dragAnchor.Position = Vector2.negativeInfinity;
                 }
+
+                State.Object?.Dropped(null);
 
                 IsDragging = false;
                 m_visualRoot.ReleasePointer(m_draggingPointerId);
@@ -495,9 +500,9 @@ namespace BRIDEZA
                             }
                         }
 
-                        // The nearest ancestor that both will and can handle the payload wins. If
+                        // The nearest ancestor that can take the drop wins. If
                         // none does, the outermost IDropTarget on the chain is kept.
-                        if (dropTarget.WillHandleDrop(State.Payload) && dropTarget.CanHandleDrop(State.Payload))
+                        if (dropTarget.CanDrop(State))
                         {
                             nextTarget = dropTarget;
                             break;
@@ -518,20 +523,20 @@ namespace BRIDEZA
 
         private void SetDropTarget(IDropTarget target)
         {
-            // The old target always receives OnDragLeave before the new one receives OnDragEnter.
+            // The old target always receives DraggableExit before the new one receives DraggableEnter.
             if (m_currentDropTarget != null)
             {
-                m_currentDropTarget.OnDragLeave(State.Payload);
+                m_currentDropTarget.DraggableExit(State);
             }
 
             m_currentDropTarget = target;
 
             if (m_currentDropTarget != null)
             {
-                m_currentDropTarget.OnDragEnter(State.Payload);
-                // The ghost shows Success or Error depending on IsSupportedDrop, even for a target
+                m_currentDropTarget.DraggableEnter(State);
+                // The ghost shows Success or Error depending on CanDrop, even for a target
                 // chosen only as a fallback.
-                m_visualRoot.ChangeState(m_currentDropTarget.IsSupportedDrop(State.Payload) ? VisualElementState.Success : VisualElementState.Error);
+                m_visualRoot.ChangeState(m_currentDropTarget.CanDrop(State) ? VisualElementState.Success : VisualElementState.Error);
             }
         }
 
@@ -539,7 +544,7 @@ namespace BRIDEZA
         {
             if (m_currentListener != null)
             {
-                m_currentListener.IsListeningForDragging = false;
+                m_currentListener.DraggableExit(State);
                 // m_cancelInput must have been set through SetCancelInput before any listener is
                 // set. Otherwise this call and the Enable below throw.
                 m_cancelInput.performed -= CancelActionPerformed;
@@ -550,13 +555,13 @@ namespace BRIDEZA
 
             if (m_currentListener != null)
             {
-                m_currentListener.IsListeningForDragging = true;
+                m_currentListener.DraggableEnter(State);
 
-                var inputType = DeviceHeuristicsService.Instance.InputType;
+                var inputType = NavigationManager.Instance.CurrentInputType;
 
                 switch (inputType)
                 {
-                    case InputType.Gamepad:
+                    case InputType.GamepadFocus:
                         m_cancelInput.Enable();
                         break;
                 }
@@ -585,21 +590,21 @@ namespace BRIDEZA
         {
             switch (oldInputType)
             {
-                case InputType.KeyboardAndMouse:
+                case InputType.Mouse:
                     break;
 
                 // The cancel action is enabled only while gamepad input is active.
-                case InputType.Gamepad:
+                case InputType.GamepadFocus:
                     m_cancelInput.Disable();
                     break;
             }
 
             switch (newInputType)
             {
-                case InputType.KeyboardAndMouse:
+                case InputType.Mouse:
                     break;
 
-                case InputType.Gamepad:
+                case InputType.GamepadFocus:
                     m_cancelInput.Enable();
                     break;
             }
@@ -610,45 +615,50 @@ namespace BRIDEZA
             if (IsDragging)
             {
                 // m_state must not be null. This runs only after BeginDrag has created it.
-                m_state.Object.OnDragStarted(m_state.Payload);
+                m_state.Object.DragStarted(m_visualRoot);
 
                 if (m_currentDropTarget != null)
                 {
-                    m_currentDropTarget.OnDragEnter(m_state.Payload);
-                    m_visualRoot.ChangeState(m_currentDropTarget.IsSupportedDrop(m_state.Payload) ? VisualElementState.Success : VisualElementState.Error);
+                    m_currentDropTarget.DraggableEnter(m_state);
+                    m_visualRoot.ChangeState(m_currentDropTarget.CanDrop(m_state) ? VisualElementState.Success : VisualElementState.Error);
                 }
             }
             else
             {
-                m_state.Object.OnDragFinished(m_state.Payload);
+                m_state.Object.DragEnded();
                 m_visualRoot.ChangeState(VisualElementState.Default);
             }
 
             m_dragStateChanged?.Invoke(this);
+            // Registered drop targets hear every change of state.
+            foreach (var dropTarget in m_dropTargets)
+            {
+                dropTarget.DragStateChanged(this);
+            }
 
             if (m_visualRoot is not null)
             {
-                var inputType = DeviceHeuristicsService.Instance.InputType;
+                var inputType = NavigationManager.Instance.CurrentInputType;
 
                 switch (inputType)
                 {
-                    case InputType.KeyboardAndMouse:
+                    case InputType.Mouse:
                         // The system cursor is hidden while a mouse drag is active.
                         // StyleKeyword.Null restores the inherited cursor.
                         m_visualRoot.style.cursor = IsDragging ? StyleKeyword.None : StyleKeyword.Null;
                         break;
 
-                    case InputType.Gamepad:
+                    case InputType.GamepadFocus:
                         if (m_currentListener is not null)
                         {
-                            m_currentListener.IsListeningForDragging = IsDragging;
-
                             if (IsDragging)
                             {
+                                m_currentListener.DraggableEnter(m_state);
                                 m_cancelInput.Enable();
                             }
                             else
                             {
+                                m_currentListener.DraggableExit(m_state);
                                 m_cancelInput.Disable();
                             }
                         }

@@ -8,7 +8,7 @@ namespace BRIDEZA;
 /// object through the IL2CPP runtime, so this wrapper holds no state of its own beyond the object
 /// pointer passed to the base class.
 /// </summary>
-public sealed class FloatingElement : Il2CppSystem.Object
+public sealed partial class FloatingElement : VisualElement
 {
 	/// <summary>
 	/// Field handles are resolved once in the static constructor. Instance accessors turn them into

@@ -19,6 +19,8 @@ public abstract class StyleConstants : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeFieldInfoPtr_StylePropertyTranslate;
 
+	private static readonly IntPtr NativeFieldInfoPtr_Dragging;
+
 	/// <summary>
 	/// Copies the StyleEnum value out of its box into the static field. A null value throws before
 	/// anything is written.
@@ -57,6 +59,19 @@ public abstract class StyleConstants : Il2CppSystem.Object
 		}
 	}
 
+	/// <summary>
+	/// The class name of an element while it is dragged, read from the native static field.
+	/// </summary>
+	public unsafe static string Dragging
+	{
+		get
+		{
+			IntPtr intPtr = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Dragging, (void*)(&intPtr));
+			return IL2CPP.Il2CppStringToManaged(intPtr);
+		}
+	}
+
 	public StyleConstants(IntPtr pointer)
 		: base(pointer)
 	{
@@ -70,5 +85,6 @@ public abstract class StyleConstants : Il2CppSystem.Object
 		StyleConstants.NativeFieldInfoPtr_TextAnchorMiddleLeft = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StyleConstants>.NativeClassPtr, "TextAnchorMiddleLeft");
 		StyleConstants.NativeFieldInfoPtr_TextAnchorMiddleRight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StyleConstants>.NativeClassPtr, "TextAnchorMiddleRight");
 		StyleConstants.NativeFieldInfoPtr_StylePropertyTranslate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StyleConstants>.NativeClassPtr, "StylePropertyTranslate");
+		StyleConstants.NativeFieldInfoPtr_Dragging = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StyleConstants>.NativeClassPtr, "Dragging");
 	}
 }
