@@ -77,5 +77,29 @@ namespace Game.Tests
             Assert.Equal(new[] { "dragging", "enter", "drop", "exit", "idle" }, takes.Log);
             Assert.Equal(new[] { "started", "dropped", "ended" }, card.Log);
         }
+
+        [Fact]
+        public void DragAndDropSubsystemCancelsADropOnATargetThatRefusesIt()
+        {
+            HostNavigationManager(NavigationManager.InputType.Mouse);
+            var panel = new Panel();
+            var subsystem = new DragAndDropSubsystem();
+            var card = new Card { style = { width = 10, height = 10 } };
+            var refuses = new Slot { Accepts = "water", style = { left = 100, top = 0, width = 50, height = 50 } };
+            panel.visualTree.Add(refuses);
+            panel.visualTree.Add(card);
+            panel.visualTree.Add(subsystem.m_visualRoot);
+            var pointer = PointerId.mousePointerId;
+
+            subsystem.BeginDrag(card, new Vector2(5, 5), card);
+            subsystem.m_visualRoot.SendEvent(PointerMoveEvent.GetPooled(pointer, new Vector2(120, 20)));
+            subsystem.m_visualRoot.SendEvent(PointerUpEvent.GetPooled(pointer, new Vector2(120, 20)));
+
+            Assert.False(subsystem.IsDragging);
+            Assert.False(subsystem.m_visualRoot.HasPointerCapture(pointer));
+            Assert.Null(subsystem.m_currentDropTarget);
+            Assert.Equal(new[] { "enter", "exit" }, refuses.Log);
+            Assert.Equal(new[] { "started", "dropped nowhere", "ended" }, card.Log);
+        }
     }
 }
