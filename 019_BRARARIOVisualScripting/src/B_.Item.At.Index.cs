@@ -1,6 +1,7 @@
 using RenriNo;
 using System;
-using System.Collections.Generic;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppSystem.Collections.Generic;
 
 namespace BRARARIO.VisualScripting
 {
@@ -14,12 +15,12 @@ namespace BRARARIO.VisualScripting
         /// <summary>
         /// Gets the name of this node.
         /// </summary>
-        public override string Name => Key_Immutables_Description.ToString();
+        public override string Name => nameof(GeneralVisualFunction_Get_Item_At_Index);
 
         /// <summary>
         /// The execution input.
         /// </summary>
-        public override IInputExecSocket InputExecute => m_execInExecInput;
+        public override IInputExecSocket InputExecute => m_execInExecInput?.Cast<IInputExecSocket>();
 
         /// <summary>
         /// The delegation input.
@@ -29,27 +30,27 @@ namespace BRARARIO.VisualScripting
         /// <summary>
         /// The execution outputs.
         /// </summary>
-        public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes;
+        public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes?.Cast<IReadOnlyList<IOutputExecSocket>>();
 
         /// <summary>
         /// The asynchronous execution outputs.
         /// </summary>
-        public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes;
+        public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes?.Cast<IReadOnlyList<IOutputAsyncExecSocket>>();
 
         /// <summary>
         /// The delegation outputs.
         /// </summary>
-        public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates;
+        public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates?.Cast<IReadOnlyList<IOutputDelegateSocket>>();
 
         /// <summary>
         /// The data inputs.
         /// </summary>
-        public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs;
+        public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs?.Cast<IReadOnlyList<IInputDataSocket>>();
 
         /// <summary>
         /// The data outputs.
         /// </summary>
-        public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs;
+        public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs?.Cast<IReadOnlyList<IOutputDataSocket>>();
         #endregion
 
         #region Sockets
@@ -114,7 +115,7 @@ namespace BRARARIO.VisualScripting
         /// <summary>
         /// <see cref="GeneralVisualFunction_Get_Item_At_Index"/> constructor
         /// </summary>
-        public GeneralVisualFunction_Get_Item_At_Index() { }
+        public GeneralVisualFunction_Get_Item_At_Index() : base(ClassInjector.DerivedConstructorPointer<GeneralVisualFunction_Get_Item_At_Index>()) { ClassInjector.DerivedConstructorBody(this); }
 
         /// <summary>
         /// Sets everything up for this node.
@@ -123,7 +124,6 @@ namespace BRARARIO.VisualScripting
         {
             // The socket lists returned by the overridden properties are built only here, so those
             // properties return null until Setup has run.
-            base.Setup();
             ValidateSockets();
         }
 
@@ -142,14 +142,14 @@ namespace BRARARIO.VisualScripting
         {
             // The socket fields must already be assigned before Setup, because a null socket
             // throws when its name is set.
-            m_dataInList._name                     = "Source";
-            m_dataInList.description               = "The list to get the item from.";
-            m_dataInIndex._name                    = "Index";
-            m_dataInIndex.description              = "The index in the list to get the item from. Assumes first item in the list starts at 1.";
-            m_dataOutStructList._name              = "List";
-            m_dataOutStructList.description        = "The output struct list from this function.";
-            m_dataOutItem._name                    = "Response";
-            m_dataOutItem.description              = "The output response from this function. Doesnt exit the function.";
+            m_dataInList.m_name                     = "Source";
+            m_dataInList.Description               = "The list to get the item from.";
+            m_dataInIndex.m_name                    = "Index";
+            m_dataInIndex.Description              = "The index in the list to get the item from. Assumes first item in the list starts at 1.";
+            m_dataOutStructList.m_name              = "List";
+            m_dataOutStructList.Description        = "The output struct list from this function.";
+            m_dataOutItem.m_name                    = "Response";
+            m_dataOutItem.Description              = "The output response from this function. Doesnt exit the function.";
 
             AssignSocketAccessors();
         }
@@ -159,23 +159,23 @@ namespace BRARARIO.VisualScripting
         /// </summary>
         private void AssignSocketAccessors()
         {
-            m_outputExecutes  = new List<IOutputExecSocket> { m_execOutExecOutput };
+            m_outputExecutes  = new List<IOutputExecSocket> { m_execOutExecOutput.Cast<IOutputExecSocket>() };
             m_asyncExecutes   = new List<IOutputAsyncExecSocket>();
             m_outputDelegates = new List<IOutputDelegateSocket>();
             // The data input and output lists hold the same socket instances written in
             // ExecuteInternal.
-            m_dataInputs      = new List<IInputDataSocket> { m_dataInList, m_dataInIndex };
-            m_dataOutputs     = new List<IOutputDataSocket> { m_dataOutStructList, m_dataOutItem };
+            m_dataInputs      = new List<IInputDataSocket> { m_dataInList.Cast<IInputDataSocket>(), m_dataInIndex.Cast<IInputDataSocket>() };
+            m_dataOutputs     = new List<IOutputDataSocket> { m_dataOutStructList.Cast<IOutputDataSocket>(), m_dataOutItem.Cast<IOutputDataSocket>() };
         }
 
         /// <summary>
         /// Executes this node.
         /// </summary>
         /// <param name="context">The context.</param>
-        protected override void ExecuteInternal(Blackboard<DataID> context)
+        public override void ExecuteInternal(Blackboard<DataID> context)
         {
-            List<TypedValue> items = m_dataInList.RequestData(context).Value;
-            int index = m_dataInIndex.RequestData(context);
+            StructList<TypedValue> items = m_dataInList.Get(context);
+            int index = m_dataInIndex.Get(context);
 
             // Index is counted from 1, so it must be at least 1 and no greater than Count. For a
             // list of 3 items, index 3 reads the last item and index 0 or 4 writes nothing. A null
@@ -186,17 +186,17 @@ namespace BRARARIO.VisualScripting
                 TypedValue m_item = items[index - 1];
                 // Response is written for every item type, list items included, so it is set
                 // whenever the index is valid.
-                m_dataOutItem.WriteData(ref context, m_item);
+                m_dataOutItem.Set(m_item, context);
                 // The List output is written only when the item is itself a list. For any other
                 // type it is left untouched.
-                if (m_item.Type == VariableDataType.List)
+                if (m_item.TryGet(out StructList<TypedValue> list))
                 {
-                    m_dataOutStructList.WriteData(ref context, m_item.AsStructList);
+                    m_dataOutStructList.Set(list, context);
                 }
             }
             // Execution continues whether or not an item was found, so a bad index never stops the
             // graph.
-            m_execOutExecOutput.RequestDefaultExecutions(context);
+            m_execOutExecOutput.Execute(context);
         }
         #endregion
     }

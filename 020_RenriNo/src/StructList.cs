@@ -180,6 +180,18 @@ public sealed unsafe class StructList<T> : Il2CppSystem.ValueType
     /// The count comes from the native getter rather than from the m_count field.
     /// </summary>
     public int Count => ReadValue<int>(InvokeNative(this, NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, null));
+    /// <summary>
+    /// The item at a 0-based index, from the native getter whose handle is looked up above.
+    /// </summary>
+    public T this[int index]
+    {
+        get
+        {
+            var args = stackalloc void*[1];
+            args[0] = &index;
+            return IL2CPP.PointerToValueGeneric<T>(InvokeNative(this, NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_T_Int32_0, args), false, true);
+        }
+    }
     public bool IsFixedSize => ReadValue<bool>(InvokeNative(this, NativeMethodInfoPtr_get_IsFixedSize_Public_Virtual_Final_New_get_Boolean_0, null));
     public bool IsReadOnly => ReadValue<bool>(InvokeNative(this, NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, null));
     public bool IsSynchronized => ReadValue<bool>(InvokeNative(this, NativeMethodInfoPtr_get_IsSynchronized_Public_Virtual_Final_New_get_Boolean_0, null));

@@ -15,7 +15,7 @@ namespace Game.Tests
     public unsafe class Part019NodesTests
     {
         private readonly Dictionary<IntPtr, IntPtr> _inputs = new();
-        private readonly Dictionary<IntPtr, object> _outputs = new();
+        private readonly Dictionary<IntPtr, (IntPtr Value, bool AsBool)> _outputs = new();
         private int _continued;
 
         public Part019NodesTests()
@@ -30,18 +30,21 @@ namespace Game.Tests
             });
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutputDataSocket>.NativeClassPtr, 100663421), (self, args) =>
             {
-                _outputs[self] = *(bool*)args[0];
+                _outputs[self] = ((IntPtr)args[0], *(bool*)args[0]);
                 return IntPtr.Zero;
             });
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutputExecSocket>.NativeClassPtr, 100663463), (self, args) => { _continued++; return IntPtr.Zero; });
         }
 
-        private InputDataSocket<T> Input<T>(T value) where T : unmanaged
+        private InputDataSocket<T> Input<T>(T value) where T : unmanaged =>
+            Input<T>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value)));
+
+        private InputDataSocket<T> Input<T>(IntPtr value)
         {
             var klass = Il2CppClassPointerStore<InputDataSocket<T>>.NativeClassPtr;
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663413), (self, args) => _inputs[self]);
             var socket = Il2CppObjectPool.Get<InputDataSocket<T>>(IL2CPP.il2cpp_object_new(klass));
-            _inputs[socket.Pointer] = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
+            _inputs[socket.Pointer] = value;
             return socket;
         }
 
@@ -65,8 +68,44 @@ namespace Game.Tests
 
             doubles.Execute(context);
 
-            Assert.True((bool)_outputs[doubles.m_dataOutBoolean.Pointer]);
+            Assert.True(_outputs[doubles.m_dataOutBoolean.Pointer].AsBool);
             Assert.Equal(1, _continued);
+        }
+
+        [Fact]
+        public void GetItemAtIndexWritesTheItemAtTheOneBasedIndex_AndTheListItHolds()
+        {
+            // The host's list: three items, the second of which holds a list.
+            var listClass = Il2CppClassPointerStore<StructList<TypedValue>>.NativeClassPtr;
+            var items = new[] { Made<TypedValue>().Pointer, Made<TypedValue>().Pointer, Made<TypedValue>().Pointer };
+            var inner = IL2CPP.il2cpp_object_new(listClass);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(listClass, 100664427), (self, args) => { var n = items.Length; return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&n)); });
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(listClass, 100664435), (self, args) => items[*(int*)args[0]]);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValue>.NativeClassPtr, 100664631), (self, args) =>
+            {
+                var isList = self == items[1];
+                if (isList) *(IntPtr*)args[0] = inner;
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&isList));
+            });
+            var context = NewBlackboard();
+            var node = new GeneralVisualFunction_Get_Item_At_Index
+            {
+                m_execOutExecOutput = Made<OutputExecSocket>(),
+                m_dataInList = Input<StructList<TypedValue>>(IL2CPP.il2cpp_object_new(listClass)),
+                m_dataInIndex = Input(2),
+                m_dataOutStructList = new OutputDataSocket<StructList<TypedValue>>(),
+                m_dataOutItem = new OutputDataSocket<TypedValue>(),
+            };
+
+            node.Execute(context);
+
+            Assert.Equal(items[1], _outputs[node.m_dataOutItem.Pointer].Value);
+            Assert.Equal(inner, _outputs[node.m_dataOutStructList.Pointer].Value);
+            node.m_dataInIndex = Input(0);
+            _outputs.Clear();
+            node.Execute(context);
+            Assert.Empty(_outputs);
+            Assert.Equal(2, _continued);
         }
     }
 }
