@@ -9,7 +9,6 @@ using System;
 using System.IO;
 using UnityEngine;
 using UnityEngine.Networking;
-using IBindable = SolnoRo.IBindable;
 
 namespace FM.UI
 {
@@ -54,6 +53,9 @@ namespace FM.UI
         /// </summary>
         public void Init()
         {
+            AutoLoginCredentials creds = DeserialiseCredentials();
+            Email    = creds?.Email;
+            Password = creds?.Token;
         }
 
         /// <summary>
@@ -63,7 +65,7 @@ namespace FM.UI
         /// </summary>
         private void ProcessFMFCDetailsReceived(EventFromPlugin evt)
         {
-            E10002_FMFC_Details_Received fmfcEvent = evt as E10002_FMFC_Details_Received;
+            E10002_FMFC_Details_Received fmfcEvent = evt.TryCast<E10002_FMFC_Details_Received>();
             Debug.Log($"FMFCSystem.ProcessFMFCDetailsReceived(): {fmfcEvent.RequestId}");
         }
 
@@ -82,6 +84,8 @@ namespace FM.UI
             CurrentEmail   = null;
             CurrentFirstName   = null;
             CurrentLastName   = null;
+            Email             = null;
+            Password          = null;
 
             // Deleting the encrypted credential file stops the next startup from signing in
             // automatically with the old account.
@@ -118,10 +122,10 @@ namespace FM.UI
         private void SerialiseCredentials()
         {
             AutoLoginCredentials   creds = new AutoLoginCredentials();
-            creds.EmailAddress       = Email;
+            creds.Email              = Email;
             // The password goes into the JSON as plain text, so the encryption of the whole
             // payload is its only protection on disk.
-            creds.ClearPassword      = Password;
+            creds.Token              = Password;
             
             string json              = JsonConvert.SerializeObject(creds);
             byte[] encrypted         = EncryptionHelper.EncryptString(json);

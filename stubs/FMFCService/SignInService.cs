@@ -1,0 +1,65 @@
+// Stand-in for the FMFC sign-in service (a remote server, not rebuilt): it listens on this machine
+// only (127.0.0.1, a free port) and answers each request as the service would. The UI's
+// EventFromUI posts an event as JSON to <address>/<event name>: ClientTokenEvent gets a fresh
+// client token, LogoutEvent ends the session of the user it names, UserEvent gets the user's
+// details or an error for a user it does not know. Each request is kept in Requests.
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.Json.Nodes;
+
+namespace FMFCService
+{
+    public sealed class SignInService : IDisposable
+    {
+        private readonly HttpListener m_listener = new HttpListener();
+        private readonly ConcurrentDictionary<string, string> m_users = new ConcurrentDictionary<string, string>();
+
+        public string Address { get; }
+        public ConcurrentQueue<(string Name, JsonObject Body)> Requests { get; } = new ConcurrentQueue<(string, JsonObject)>();
+
+        public SignInService()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Address = $"http://{IPAddress.Loopback}:{port}/";
+            m_listener.Prefixes.Add(Address);
+            m_listener.Start();
+            m_listener.BeginGetContext(OnRequest, null);
+        }
+
+        /// <summary>A user with a session, known by the guid the UI holds.</summary>
+        public void AddUser(string guid, string email) => m_users[guid] = email;
+
+        private void OnRequest(IAsyncResult result)
+        {
+            HttpListenerContext context;
+            try { context = m_listener.EndGetContext(result); }
+            catch (Exception e) when (e is HttpListenerException or ObjectDisposedException) { return; }
+            m_listener.BeginGetContext(OnRequest, null);
+
+            string name = context.Request.Url.AbsolutePath.Trim('/');
+            JsonObject body = JsonNode.Parse(new StreamReader(context.Request.InputStream).ReadToEnd()).AsObject();
+            Requests.Enqueue((name, body));
+            JsonObject answer = name switch
+            {
+                "ClientTokenEvent" => new JsonObject { ["access_token"] = Convert.ToHexString(RandomNumberGenerator.GetBytes(16)), ["expires"] = 3600 },
+                "LogoutEvent" => m_users.TryRemove((string)body["Guid"] ?? "", out _) ? new JsonObject { ["ok"] = true } : new JsonObject { ["error"] = "unknown_user" },
+                "UserEvent" => m_users.TryGetValue((string)body["Guid"] ?? "", out var email) ? new JsonObject { ["email"] = email } : new JsonObject { ["error"] = "unknown_user" },
+                _ => new JsonObject { ["error"] = "unknown_request" },
+            };
+            byte[] bytes = Encoding.UTF8.GetBytes(answer.ToJsonString());
+            context.Response.ContentType = "application/json";
+            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            context.Response.Close();
+        }
+
+        public void Dispose() => m_listener.Close();
+    }
+}
