@@ -45,5 +45,32 @@ namespace Game.Tests
                 Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void FMFCSystem_SignOutKeepsTheUserWhenTheServiceDoesNotAnswer()
+        {
+            string folder = Directory.CreateTempSubdirectory().FullName;
+            string saved = Application.persistentDataPath;
+            try
+            {
+                Application.persistentDataPath = folder;
+                EventFromUI.ServiceAddress = null;
+                string cache = Path.Combine(folder, "FMFCLogin.dat");
+                File.WriteAllBytes(cache, EncryptionHelper.EncryptString(JsonConvert.SerializeObject(new { Email = "a@b.example", Token = "Abcdefg1" })));
+                var fmfc = ScriptableObject.CreateInstance<FMFCSystem>();
+                fmfc.Init();
+
+                fmfc.SignOut();
+
+                Assert.True(File.Exists(cache));
+                Assert.True(fmfc.IsLoggedIn());
+                Assert.Equal(("Error", "Service unavailable."), NotificationHandler.Instance.Last);
+            }
+            finally
+            {
+                Application.persistentDataPath = saved;
+                Directory.Delete(folder, true);
+            }
+        }
     }
 }
