@@ -168,5 +168,25 @@ namespace Game.Tests
             Assert.Contains("BRARARIO.CityGen.Generator", abort.Message);
             Assert.Contains("0x060000B5", abort.Message);
         }
+
+        [Fact]
+        public unsafe void PipelineStepRunsThroughTheRuntime()
+        {
+            var klass = Il2CppClassPointerStore<GenerateSeedRoadsStep>.NativeClassPtr;
+            var running = new Awaitable();
+            IntPtr seenContext = IntPtr.Zero;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663868), (self, args) =>
+            {
+                seenContext = (IntPtr)args[0];
+                return running.Pointer;
+            });
+            var step = Il2CppObjectPool.Get<GenerateSeedRoadsStep>(IL2CPP.il2cpp_object_new(klass));
+            var context = Il2CppObjectPool.Get<GeneratorContext>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GeneratorContext>.NativeClassPtr));
+
+            var result = step.ExecuteAsync(context);
+
+            Assert.Same(running, result);
+            Assert.Equal(context.Pointer, seenContext);
+        }
     }
 }
