@@ -67,7 +67,7 @@ public sealed class ConstDataHandle : LookupDataHandler
     /// Reads the handler table through the native virtual getter, so callers see whatever the
     /// native override returns. This wrapper keeps no copy of it.
     /// </summary>
-    public override unsafe StringDictionary<PropertyHandler> Handlers
+    protected override unsafe StringDictionary<PropertyHandler> Handlers
     {
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 377714, XrefRangeEnd = 377717, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L), CallerCount(0)]
         get

@@ -5,6 +5,10 @@ namespace SolnoRo
 {
     public abstract class LookupDataHandler : IDataHandler
     {
+        protected LookupDataHandler() { }
+
+        protected LookupDataHandler(System.IntPtr pointer) : base(pointer) { }
+
         public Bindings.HandlerAccess BindingTree { get; set; }
 
         public abstract IDataHandler.HandlerPriority Priority { get; }

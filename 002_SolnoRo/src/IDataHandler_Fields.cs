@@ -10,5 +10,7 @@ namespace SolnoRo
 // Namespace: SolnoRo
 public unsafe partial class IDataHandler : Il2CppObjectBase
 {
+// A managed handler (LookupDataHandler's subclasses) made by its own constructor.
+protected IDataHandler() {}
 }
 }

@@ -57,7 +57,7 @@ namespace SolnoRo
                 return *(IDataHandler.HandlerPriority*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
-        public override unsafe StringDictionary<PropertyHandler> Handlers
+        protected override unsafe StringDictionary<PropertyHandler> Handlers
         {
 
             get

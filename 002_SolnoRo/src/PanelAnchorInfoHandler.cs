@@ -169,7 +169,7 @@ public sealed class PanelAnchorInfoHandler : LookupDataHandler
 		}
 	}
 
-	public override unsafe RenriNo.StringDictionary<PropertyHandler> Handlers
+	protected override unsafe RenriNo.StringDictionary<PropertyHandler> Handlers
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 408838, XrefRangeEnd = 408841, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -279,7 +279,7 @@ namespace SolnoRo
         /// public. Either way, the dictionary comes from the native getter, not from s_handlers
         /// directly.
         /// </summary>
-        public override unsafe StringDictionary<PropertyHandler> Handlers
+        protected override unsafe StringDictionary<PropertyHandler> Handlers
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 413294, XrefRangeEnd = 413297, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -86,7 +86,7 @@ namespace SolnoRo
         /// Per-instance table from the native virtual getter. It may return null, the same way
         /// s_handlers does.
         /// </summary>
-        public override unsafe StringDictionary<PropertyHandler> Handlers
+        protected override unsafe StringDictionary<PropertyHandler> Handlers
         {
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 414277, XrefRangeEnd = 414280, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get

@@ -236,7 +236,7 @@ namespace SolnoRo
 			}
 		}
 
-		public override unsafe StringDictionary<PropertyHandler> Handlers
+		protected override unsafe StringDictionary<PropertyHandler> Handlers
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 417134, XrefRangeEnd = 417137, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

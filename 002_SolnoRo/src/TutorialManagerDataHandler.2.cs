@@ -60,7 +60,7 @@ namespace SolnoRo
 		/// Returns the native override's table; a zero pointer from the runtime becomes null
 		/// instead of a wrapper around nothing.
 		/// </summary>
-		public override unsafe RenriNo.StringDictionary<PropertyHandler> Handlers
+		protected override unsafe RenriNo.StringDictionary<PropertyHandler> Handlers
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 421485, XrefRangeEnd = 421488, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -78,7 +78,7 @@ public sealed class NavigationHandler : LookupDataHandler
     /// Lookup of bindable properties by name, read from the native protected override on every
     /// access.
     /// </summary>
-    public unsafe override StringDictionary<PropertyHandler> Handlers
+    protected unsafe override StringDictionary<PropertyHandler> Handlers
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 368536, XrefRangeEnd = 368539, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
