@@ -6,7 +6,7 @@ using BRIDEZA;
 using UnityEngine;
 using UnityEngine.Assertions;
 using UnityEngine.UIElements;
-using Configuration = global::VariableSizedGridElementDescription.Configuration;
+using Configuration = global::BRIDEZA.VariableSizedGridElementDescription.Configuration;
 
 namespace SolnoRo
 {

@@ -32,7 +32,7 @@ public sealed class DescriptionAvailabilityCollection : global::UnityEngine.Scri
         NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<DescriptionAvailabilityCollection>.NativeClassPtr, 100664105);
     }
 
-    public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<global::VariableSizedGridElementDescription, DescriptionAvailabilityCollection.GridElementConfig> GridElementConfigLookup
+    public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<global::BRIDEZA.VariableSizedGridElementDescription, DescriptionAvailabilityCollection.GridElementConfig> GridElementConfigLookup
     {
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 378985, XrefRangeEnd = 378993, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -49,7 +49,7 @@ public sealed class DescriptionAvailabilityCollection : global::UnityEngine.Scri
             global::System.IntPtr value = intPtr;
             // A zero pointer means the native lookup is null. Otherwise the wrapper comes from the
             // object pool rather than being constructed here.
-            return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<global::VariableSizedGridElementDescription, DescriptionAvailabilityCollection.GridElementConfig>>(value);
+            return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<global::BRIDEZA.VariableSizedGridElementDescription, DescriptionAvailabilityCollection.GridElementConfig>>(value);
         }
     }
 
@@ -67,7 +67,7 @@ public sealed class DescriptionAvailabilityCollection : global::UnityEngine.Scri
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 379001, XrefRangeEnd = 379011, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe global::SolnoRo.BindingPath GetPath(global::VariableSizedGridElementDescription description)
+    public unsafe global::SolnoRo.BindingPath GetPath(global::BRIDEZA.VariableSizedGridElementDescription description)
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr exc;
@@ -121,14 +121,14 @@ public sealed class DescriptionAvailabilityCollection : global::UnityEngine.Scri
         }
     }
 
-    public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<global::VariableSizedGridElementDescription, DescriptionAvailabilityCollection.GridElementConfig> m_gridElementConfigLookup
+    public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<global::BRIDEZA.VariableSizedGridElementDescription, DescriptionAvailabilityCollection.GridElementConfig> m_gridElementConfigLookup
     {
         get
         {
             // This is the same base-plus-offset read, here for the lookup dictionary field.
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gridElementConfigLookup));
             global::System.IntPtr value = *(global::System.IntPtr*)(void*)intPtr;
-            return (value == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<global::VariableSizedGridElementDescription, DescriptionAvailabilityCollection.GridElementConfig>>(value);
+            return (value == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<global::BRIDEZA.VariableSizedGridElementDescription, DescriptionAvailabilityCollection.GridElementConfig>>(value);
         }
         set
         {
@@ -176,14 +176,14 @@ public sealed class DescriptionAvailabilityCollection : global::UnityEngine.Scri
         {
         }
 
-        public unsafe global::VariableSizedGridElementDescription Description
+        public unsafe global::BRIDEZA.VariableSizedGridElementDescription Description
         {
             get
             {
                 global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description));
                 global::System.IntPtr value = *(global::System.IntPtr*)(void*)intPtr;
                 // A zero field reads as null.
-                return (value == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::VariableSizedGridElementDescription>(value);
+                return (value == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BRIDEZA.VariableSizedGridElementDescription>(value);
             }
             set
             {

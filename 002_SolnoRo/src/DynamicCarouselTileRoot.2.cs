@@ -129,7 +129,7 @@ namespace SolnoRo
         /// </summary>
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 393402, RefRangeEnd = 393403, XrefRangeStart = 393379, XrefRangeEnd = 393402, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe DynamicCarouselTileRoot(string parameterName, BindingPath path, global::VariableSizedGridElementDescription.Configuration config)
+        public unsafe DynamicCarouselTileRoot(string parameterName, BindingPath path, global::BRIDEZA.VariableSizedGridElementDescription.Configuration config)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DynamicCarouselTileRoot>.NativeClassPtr))
         {
             IntPtr intPtr;
@@ -261,20 +261,20 @@ namespace SolnoRo
             }
         }
 
-        public unsafe global::VariableSizedGridElementDescription.Configuration m_config
+        public unsafe global::BRIDEZA.VariableSizedGridElementDescription.Configuration m_config
         {
             get
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr2 = *(IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DynamicCarouselTileRoot.NativeFieldInfoPtr_m_config));
-                global::VariableSizedGridElementDescription.Configuration configuration;
+                global::BRIDEZA.VariableSizedGridElementDescription.Configuration configuration;
                 if (intPtr2 == 0)
                 {
                     configuration = null;
                 }
                 else
                 {
-                    configuration = Il2CppObjectPool.Get<global::VariableSizedGridElementDescription.Configuration>(intPtr2);
+                    configuration = Il2CppObjectPool.Get<global::BRIDEZA.VariableSizedGridElementDescription.Configuration>(intPtr2);
                 }
                 return configuration;
             }

@@ -10,7 +10,7 @@ using UnityEngine.UIElements.StyleSheets;
 using UnityEngine.Events;
 using BRARARIO;
 using BRIDEZA;
-using BRIDEZA.VirtualisedList;
+using static BRIDEZA.VirtualisedList;
 using UnityEngine.AddressableAssets;
 
 namespace SolnoRo
