@@ -1,5 +1,5 @@
 using System;
-using BRARARIO.Bindings;
+using static SolnoRo.Bindings;
 using RenriNo;
 using BRIDEZA;
 using UnityEngine;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using SolnoRo.Reference.Core;
-using RenriNo.Persistence;
+using static RenriNo.Persistence;
 using UnityEngine.UIElements;
 
 namespace SolnoRo;

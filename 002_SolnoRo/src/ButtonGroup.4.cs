@@ -1,6 +1,6 @@
 using System;
 using Il2CppInterop.Runtime.Injection;
-using BRARARIO.Bindings;
+using static SolnoRo.Bindings;
 using ObdaLio;
 using BRIDEZA;
 using Unity.VisualScripting;

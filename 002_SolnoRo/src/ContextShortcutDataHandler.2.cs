@@ -1,4 +1,4 @@
-using BRARARIO.Bindings;
+using static SolnoRo.Bindings;
 using RenriNo;
 
 namespace SolnoRo

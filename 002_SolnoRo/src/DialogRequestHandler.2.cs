@@ -2,7 +2,7 @@ using RenriNo;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-using static BRIDEZA.DialogManager;
+using static SolnoRo.DialogManager;
 using BRIDEZA;
 
 namespace SolnoRo

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using BRARARIO.Bindings;
+using static SolnoRo.Bindings;
 using UnityEngine.AddressableAssets;
 using UnityEngine.UIElements;
 

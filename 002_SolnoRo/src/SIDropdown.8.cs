@@ -1,5 +1,5 @@
 using RenriNo;
-using RenriNo.Persistence;
+using static RenriNo.Persistence;
 using BRIDEZA;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Linq;

@@ -2,7 +2,7 @@ using System;
 using RenriNo;
 using UnityEngine;
 using UnityEngine.UIElements;
-using Binder = RenriNo.Binder;
+using Binder = SolnoRo.Binder;
 using BindingBag = BRARARIO.VisualScripting.BindingBag;
 
 namespace SolnoRo

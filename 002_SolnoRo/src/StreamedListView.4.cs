@@ -9,7 +9,7 @@ using ReferenceCore;
 using SolnoRo;
 using RenriNo;
 using RenriNo.EventDispatcher;
-using RenriNo.Persistence;
+using static RenriNo.Persistence;
 using BRIDEZA;
 using UnityEngine.UIElements;
 

@@ -14,7 +14,7 @@ namespace SolnoRo
 	using UnityEngine.UIElements;
 
 	/// <summary>A <see cref="VisualElement"/> listing streamed, bound items.</summary>
-	public partial class StreamedListView : BRIDEZA.DiggableVisualElement
+	public partial class StreamedListView : SolnoRo.DiggableVisualElement
 	{
 		/// <summary>The <see cref="System.Collections.Generic.Dictionary{TKey, TValue}"/> storing the <see cref="VisualElement"/> used in this <see cref="StreamedListView"/>.</summary>
 		public System.Collections.Generic.Dictionary<VisualElement, int> m_boundElements;

@@ -175,8 +175,8 @@ namespace SolnoRo
 			
 		} }
 	
-		// BRARARIO.Bindings.BindingPath SolnoRo.StreamedObjectList::get_SortBindingPath()
-		public unsafe BRARARIO.Bindings.BindingPath  SortBindingPath { [Il2CppInterop.Common.Attributes.CallerCount(0)] get {
+		// SolnoRo.BindingPath SolnoRo.StreamedObjectList::get_SortBindingPath()
+		public unsafe SolnoRo.BindingPath  SortBindingPath { [Il2CppInterop.Common.Attributes.CallerCount(0)] get {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull( this ); 
 			
 			IntPtr __exception = default(IntPtr);
@@ -185,7 +185,7 @@ namespace SolnoRo
 			// The runtime returns a value-type result boxed, so the wrapper holds a boxed copy.
 			// Changing that copy leaves the list's sort path alone until it is assigned back
 			// through the setter.
-			return new BRARARIO.Bindings.BindingPath(__result);
+			return new SolnoRo.BindingPath(__result);
 		} [Il2CppInterop.Common.Attributes.CallerCount(0)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402282, XrefRangeEnd = 402283, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] set {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull( this ); 
 			
@@ -296,7 +296,7 @@ namespace SolnoRo
 	
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-		public unsafe void SetupAsVisualElementRoot(RenriNo.AsyncBindingRoot root, BRARARIO.Bindings.BindingRoot bindingRoot, System.String rowTemplate)
+		public unsafe void SetupAsVisualElementRoot(SolnoRo.AsyncBindingRoot root, SolnoRo.BindingRoot bindingRoot, System.String rowTemplate)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull( this ); 
 			
@@ -312,7 +312,7 @@ namespace SolnoRo
 	
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402333, XrefRangeEnd = 402365, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-		public unsafe void OnElementReady(RenriNo.AsyncBindingRoot visualElement)
+		public unsafe void OnElementReady(SolnoRo.AsyncBindingRoot visualElement)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull( this ); 
 			
@@ -373,12 +373,12 @@ namespace SolnoRo
 			}
 		}
 
-		public unsafe BRARARIO.Bindings.Key m_itemsContainerKey
+		public unsafe SolnoRo.Bindings.Key m_itemsContainerKey
 		{
 			// The struct is read and written in place at the field offset, with no native setter
 			// involved.
-			get => *(BRARARIO.Bindings.Key*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemsContainerKey));
-			set => *(BRARARIO.Bindings.Key*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemsContainerKey)) = value;
+			get => *(SolnoRo.Bindings.Key*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemsContainerKey));
+			set => *(SolnoRo.Bindings.Key*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemsContainerKey)) = value;
 		}
 
 		public unsafe System.String _RowParamName_k__BackingField
@@ -435,12 +435,12 @@ namespace SolnoRo
 			}
 		}
 
-		public unsafe BRARARIO.Bindings.BindingPath _SortBindingPath_k__BackingField
+		public unsafe SolnoRo.BindingPath _SortBindingPath_k__BackingField
 		{
 			// The struct is stored inline in the object, so the field's address is boxed to give
 			// the wrapper an object to hold. The box is a copy: changes made through it never
 			// reach the field. There is no setter; assign through SortBindingPath instead.
-			get => new BRARARIO.Bindings.BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BRARARIO.Bindings.BindingPath>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SortBindingPath_k__BackingField))));
+			get => new SolnoRo.BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<SolnoRo.BindingPath>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SortBindingPath_k__BackingField))));
 		}
 
 		[global::System.Serializable]
@@ -610,11 +610,11 @@ namespace SolnoRo
 				}
 			}
 
-			public unsafe BRARARIO.Bindings.BindingPath SortBindingPath
+			public unsafe SolnoRo.BindingPath SortBindingPath
 			{
 				// Boxes the inline struct as for the outer backing field. The result is a copy,
 				// and there is no setter.
-				get => new BRARARIO.Bindings.BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BRARARIO.Bindings.BindingPath>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortBindingPath))));
+				get => new SolnoRo.BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<SolnoRo.BindingPath>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortBindingPath))));
 			}
 
 			/// <summary>

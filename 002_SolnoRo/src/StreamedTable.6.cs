@@ -1,6 +1,6 @@
 using static SolnoRo.Bindings;
 using RenriNo;
-using RenriNo.Persistence;
+using static RenriNo.Persistence;
 using BRIDEZA;
 using System;
 using System.Runtime.CompilerServices;
@@ -111,20 +111,20 @@ namespace SolnoRo
         /// The dropdown used to choose a view. The getter returns null when the field holds no
         /// object.
         /// </summary>
-        public unsafe global::BRIDEZA.SIDropdown m_viewDropdown
+        public unsafe global::SolnoRo.SIDropdown m_viewDropdown
         {
             get
             {
                 IntPtr intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StreamedTable.NativeFieldInfoPtr_m_viewDropdown));
                 global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-                global::BRIDEZA.SIDropdown result;
+                global::SolnoRo.SIDropdown result;
                 if (intPtr2 == (global::System.IntPtr)0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BRIDEZA.SIDropdown>(intPtr2);
+                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SolnoRo.SIDropdown>(intPtr2);
                 }
                 return result;
             }

@@ -52,14 +52,14 @@ public class PanelHistoryCloseEventContext : EventContext<PanelHistoryCloseEvent
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 444415, XrefRangeEnd = 444418, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe global::RenriNo.EventContextBase Copy()
+    public override unsafe global::SolnoRo.Events.EventContextBase Copy()
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         IntPtr exception;
         IntPtr returnedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), PanelHistoryCloseEventContext.NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr value = returnedPointer;
-        global::RenriNo.EventContextBase result;
+        global::SolnoRo.Events.EventContextBase result;
         // A zero pointer maps to null instead of to a wrapper with no object behind it.
         if (returnedPointer == IntPtr.Zero)
         {
@@ -69,7 +69,7 @@ public class PanelHistoryCloseEventContext : EventContext<PanelHistoryCloseEvent
         {
             // The wrapper comes back typed as EventContextBase. A caller needing
             // PanelHistoryCloseEventContext has to cast.
-            result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::RenriNo.EventContextBase>(value);
+            result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SolnoRo.Events.EventContextBase>(value);
         }
         return result;
     }

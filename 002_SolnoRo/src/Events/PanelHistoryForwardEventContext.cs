@@ -61,7 +61,7 @@ public class PanelHistoryForwardEventContext : EventContext<PanelHistoryForwardE
         IntPtr intPtr = val;
         // A null native result stays null. Any other pointer is handed out as a managed wrapper
         // typed as the base context.
-        return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::RenriNo.EventContextBase>(intPtr);
+        return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SolnoRo.Events.EventContextBase>(intPtr);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]

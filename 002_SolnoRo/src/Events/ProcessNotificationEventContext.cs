@@ -59,7 +59,7 @@ public class ProcessNotificationEventContext : EventContext<ProcessNotificationE
         IntPtr intPtr = val;
         // A zero pointer yields null instead of a wrapper. Otherwise the caller gets a managed
         // wrapper typed as the base context.
-        return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::RenriNo.EventContextBase>(intPtr);
+        return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SolnoRo.Events.EventContextBase>(intPtr);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
