@@ -1,5 +1,7 @@
-using System.Collections.Generic;
+using RenriNo;
+using Il2CppSystem.Collections.Generic;
 using BRARARIO.VisualScripting;
+using Il2CppInterop.Runtime.Injection;
 
 namespace BRARARIO.CityGen
 {
@@ -7,11 +9,11 @@ namespace BRARARIO.CityGen
     /// Graph node that takes a seed and a frequency and offers a sampleable noise source on its
     /// output socket.
     /// </summary>
-    public sealed class NoiseUtils_CreatePerlinNoise : Node
+    public sealed class NoiseUtils_CreatePerlinNoise : BRARARIO.VisualScripting.Node
     {
-        public NoiseUtils_CreatePerlinNoise()
+        public NoiseUtils_CreatePerlinNoise() : base(ClassInjector.DerivedConstructorPointer<NoiseUtils_CreatePerlinNoise>())
         {
-
+            ClassInjector.DerivedConstructorBody(this);
         }
 		
 		public InputDataSocket<long> m_dataInSeed;
@@ -61,7 +63,7 @@ namespace BRARARIO.CityGen
             m_dataInputs = socketTransposer.m_dataInputs;
             m_dataOutputs = socketTransposer.m_dataOutputs;
         }
-        protected override void ExecuteInternal(Blackboard<DataID> context)
+        public override void ExecuteInternal(Blackboard<DataID> context)
         {
            
         }
