@@ -764,7 +764,7 @@ public sealed class SIImage : BRIDEZA.Image
           valueChangedCallback = Il2CppObjectPool.Get<BindingHandlerValueChangedCallback<IBindableElement>>(num);
         return valueChangedCallback;
       }
-      set => IL2CPP.il2cpp_field_static_set_value(SIImage.BindingCallbacks.NativeFieldInfoPtr_BindingValueChanged, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      set => IL2CPP.il2cpp_field_static_set_value(SIImage.BindingCallbacks.NativeFieldInfoPtr_BindingValueChanged, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object) value));
     }
   }
 
