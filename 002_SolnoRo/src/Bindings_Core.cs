@@ -216,6 +216,20 @@ namespace SolnoRo
                 NativeMethodInfoPtr_op_Implicit_Public_Static_UInt64_byref_Key_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Bindings.Key>.NativeClassPtr, 100663697);
                 NativeMethodInfoPtr_op_Implicit_Public_Static_Key_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Bindings.Key>.NativeClassPtr, 100663698);
             }
+
+            public static unsafe bool operator ==(Key a, Key b) => Compare(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_Key_Key_0, a, b);
+
+            public static unsafe bool operator !=(Key a, Key b) => Compare(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_Key_Key_0, a, b);
+
+            private static unsafe bool Compare(IntPtr method, Key a, Key b)
+            {
+                void** args = stackalloc void*[2];
+                args[0] = &a;
+                args[1] = &b;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, args, out IntPtr exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
         }
 
         /// <summary>

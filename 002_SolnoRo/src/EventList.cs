@@ -12,7 +12,7 @@ namespace SolnoRo
     /// A list of events intended to be used as a prefab.
     /// </summary>
     [Serializable]
-    public class EventList : ISerializationCallbackReceiver, IEventOwner
+    public partial class EventList : IEventOwner, ISerializationCallbackReceiver
     {
         // Static name for marshalling the serialized byte field
         public static string ByteFieldName;
@@ -54,7 +54,7 @@ namespace SolnoRo
         // Any events that were attempted to be setup before the Event List was fully established
         public (VisualElement, Key)? m_pendingSetup;
 
-        public EventList(EventContextBase[] events = null)
+        public EventList(EventContextBase[] events = null) : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<EventList>.NativeClassPtr))
         {
             m_events = events;
         }
@@ -68,7 +68,7 @@ namespace SolnoRo
         /// This method is mostly used for updating the overall status of the list. We DO
         /// NOT want to remove the events, as they need to be re-added for future re-use!
         /// </remarks>
-        void IEventOwner.EventStatusChanged(IEvent _, EventContextBase.EventStatus from, EventContextBase.EventStatus to)
+        void EventStatusChanged(IEvent _, EventContextBase.EventStatus from, EventContextBase.EventStatus to)
         {
             // Switches on the status an event is leaving. Each event reports one change at a time,
             // so the list only advances once every event has caught up.
@@ -174,7 +174,7 @@ namespace SolnoRo
                 e.Setup(Owner, target, m_sourceKey);
                 // Subscribing on every setup is balanced by the unsubscribe in Teardown. Setting
                 // up twice without a teardown between would deliver each change twice.
-                e.EventStatusChanged += ((IEventOwner)this).EventStatusChanged;
+                e.EventStatusChanged += EventStatusChanged;
             }
             
         }
@@ -198,7 +198,7 @@ namespace SolnoRo
                 // Each event is torn down before the handler is removed, so status changes raised
                 // during its teardown still reach this list.
                 c.Teardown();
-                c.EventStatusChanged -= ((IEventOwner)this).EventStatusChanged;
+                c.EventStatusChanged -= EventStatusChanged;
             }
 
             // If the events are not all Done, the list keeps its status and only the subscriptions
@@ -220,7 +220,7 @@ namespace SolnoRo
             List<EventContextBase> eventSources = new List<EventContextBase>(m_events.Length);
             foreach (var evt in m_events)
             {
-                var copy = evt.DeepCopy();
+                var copy = evt.Copy();
                 // Each copied event is initialised before it joins the copy, so the new list never
                 // shares event state with this one.
                 copy.InitializeEvents();

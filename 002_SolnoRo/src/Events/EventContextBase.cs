@@ -80,6 +80,12 @@ namespace SolnoRo.Events
 			Initialised = 2,
 			Sending = 3,
 			Teardown = 4,
+			// The names EventList steps an event list through
+			Unknown = Uninitialised,
+			Setup = Initialising,
+			Queued = Initialised,
+			Transitioning = Sending,
+			Done = 5,
 		}
 
 		public abstract uint SerializableIdentity { get; }
@@ -90,7 +96,7 @@ namespace SolnoRo.Events
 		
 		public bool IsSetup => Status >= EventStatus.Initialised;
 		protected virtual bool HasDependencies => m_pendingDependencies > 0;
-		public EventStatus Status { get; private set; }
+		public EventStatus Status { get => m_status; private set => SetStatus (value); }
 		public IEventOwner Owner { get; set; }
 
 		public static string MissingEventDependencyUssClass = "signify-event--missing-binding-dependency";
@@ -146,7 +152,7 @@ namespace SolnoRo.Events
 #endif
 		}
 		
-		protected virtual void OnSetup ()
+		public virtual void OnSetup ()
 		{
 		}
 		protected virtual void OnPrepareToSend ()
@@ -264,7 +270,7 @@ namespace SolnoRo.Events
 			for (int i = m_addressableData.Count - 1; i >= 0; i--) {
 				var addressableData = m_addressableData [i];
 				
-				addressableData.Handle.Dispose ();
+				addressableData.Handle.Release ();
 			}
 		}
 
@@ -368,13 +374,13 @@ namespace SolnoRo.Events
 					data.Handle.Release ();
 				data.Handle = default;
 				
-				bool valid = handle.Asset != null && typeof (object).IsAssignableFrom (
+				bool valid = handle.Result != null && typeof (object).IsAssignableFrom (
 					Reflection.GetWorstCaseRequiredResourceTypeForAssetReferenceType (data.AssetReference.GetType ()));
 				
 				if (valid == true) {
 					data.Handle = handle;
 					
-					data.CallbackOnLoad.SafeInvoke (result: handle.Asset);
+					data.CallbackOnLoad.SafeInvoke (result: handle.Result);
 				}
 			});
 		}

@@ -8,7 +8,7 @@ namespace SolnoRo.Events
     /// Wrapper for native objects implementing the owner interface. It only wraps existing pointers
     /// and exposes no managed members.
     /// </summary>
-    public class IEventOwner : Il2CppObjectBase
+    public partial class IEventOwner : Il2CppObjectBase
     {
         private static readonly nint NativeMethodInfoPtr_EventStatusChanged_Public_Abstract_Virtual_New_Void_IEvent_EventStatus_EventStatus_0;
 

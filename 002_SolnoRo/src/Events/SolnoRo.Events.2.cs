@@ -31,6 +31,16 @@ public abstract class EventContext<TEventType> : EventContextBase where TEventTy
         NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventContext<TEventType>>.NativeClassPtr, 100672692);
     }
 
+    public virtual unsafe void FillEvent(TEventType evt)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        System.IntPtr ptr;
+        void** args = stackalloc void*[1];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_FillEvent_Public_Virtual_New_Void_TEventType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, out ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 443550, XrefRangeEnd = 443556, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe RenriNo.EventBase GetPooledEvent()

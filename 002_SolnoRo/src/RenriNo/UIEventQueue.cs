@@ -42,7 +42,7 @@ namespace RenriNo
         /// Queues events to be executed this frame
         /// </summary>
         /// <param name="events">The events to queue up</param>
-        public void QueueEvents(Bindable.EventList events)
+        public void QueueEvents(SolnoRo.EventList events)
         {
             foreach (var evt in events.Events)
                 QueueEvent(evt);
@@ -52,7 +52,7 @@ namespace RenriNo
         /// Queues an event to be executed this frame
         /// </summary>
         /// <param name="evt">The evenet to queue up</param>
-        public void QueueEvent(Bindable.Events.EventContextBase evt)
+        public void QueueEvent(SolnoRo.Events.EventContextBase evt)
         {
             // A context already waiting is dropped, so it executes once per Tick however often it
             // is raised.
@@ -73,7 +73,7 @@ namespace RenriNo
             // Tick.
             while (m_eventContextQueue.Count > 0)
             {
-                Bindable.Events.EventContextBase evtContext = m_eventContextQueue.Dequeue();
+                SolnoRo.Events.EventContextBase evtContext = m_eventContextQueue.Dequeue();
                 evtContext.ExecuteEvent();
                 // Removed after executing, so the same context raised by its own execution is
                 // ignored.
