@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using RenriNo;
+using SolnoRo;
+using SolnoRo.Events;
+using UnityEngine.UIElements;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>Part 002 (SolnoRo): the event lifecycle and the queue that runs it each tick.</summary>
+    public sealed class Part002EventsTests
+    {
+        [Fact]
+        public unsafe void UIEventQueue_RunsARaisedEventListOncePerTick_AndTheListFollowsItsEvents()
+        {
+            // The host's part: the native GetPooledEvent of the context, and Key's equality operator.
+            RuntimeHelpers.RunClassConstructor(typeof(EventContext<CloseNotificationEvent>).TypeHandle);
+            RuntimeHelpers.RunClassConstructor(typeof(Bindings.Key).TypeHandle);
+            var sent = 0;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventContext<CloseNotificationEvent>>.NativeClassPtr, 100672691),
+                (self, args) => { sent++; return IntPtr.Zero; });
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Bindings.Key>.NativeClassPtr, 100663695), (self, args) =>
+            {
+                var equal = ((Bindings.Key*)args[0])->m_key == ((Bindings.Key*)args[1])->m_key;
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&equal));
+            });
+            RuntimeHelpers.RunClassConstructor(typeof(CloseNotificationEventContext).TypeHandle);
+            var context = new CloseNotificationEventContext(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CloseNotificationEventContext>.NativeClassPtr));
+            var list = new EventList(new EventContextBase[] { context });
+            list.Setup(new VisualElement());
+            Assert.Equal(EventContextBase.EventStatus.Setup, list.Status);
+
+            var queue = new UIEventQueue();
+            queue.Initialise();
+            SIApplication.UIControlChanged(list);
+            SIApplication.UIControlChanged(list);
+            queue.Tick(0.016f);
+            queue.Deinitialise();
+
+            Assert.Equal(1, sent);
+            Assert.Equal(EventContextBase.EventStatus.Done, list.Status);
+            list.Teardown();
+            Assert.Equal(EventContextBase.EventStatus.Teardown, list.Status);
+        }
+    }
+}
