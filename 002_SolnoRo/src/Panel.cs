@@ -11,7 +11,7 @@ using BRIDEZA;
 
 namespace SolnoRo
 {
-    public sealed partial class Panel : VisualElement, IUxmlInstance, IUISection
+    public sealed partial class Panel : VisualElement, IUxmlInstance
     {
         public enum State
         {
@@ -176,7 +176,7 @@ namespace SolnoRo
 
         public void Unbind()
         {
-            m_bindingRoot?.Dispose();
+            m_bindingRoot?.UnbindChildren();
             m_bindingRoot = null;
             // Dropping the loaded subscribers here means handlers added before an unbind are not
             // raised by a later load.
@@ -200,7 +200,7 @@ namespace SolnoRo
         {
             // Only the layout handle is released here; bindings are disposed separately by Unbind,
             // so the two can be called in either order.
-            m_visualTreeAssetHandle?.Dispose();
+            m_visualTreeAssetHandle?.SI_Core_IResourceHandle_Release();
             m_visualTreeAssetHandle = null;
         }
 
@@ -236,9 +236,9 @@ namespace SolnoRo
         // IUISection
         // ---------------------------------------------------------------
 
-        public void AddDependent(System.Object dependent) => m_dependentTracking.AddDependent(dependent);
+        public void AddDependent(Il2CppSystem.Object dependent) => m_dependentTracking.AddDependent(dependent);
 
-        public void RemoveDependent(System.Object dependent) => m_dependentTracking.RemoveDependent(dependent);
+        public void RemoveDependent(Il2CppSystem.Object dependent) => m_dependentTracking.RemoveDependent(dependent);
 
         // ---------------------------------------------------------------
         // VisualElement Implementation

@@ -123,7 +123,7 @@ namespace SolnoRo
             /// imply no panel only background in which case the 
             /// background will be shown.
             /// </summary>
-            public PanelManager.PanelLayer layer = PanelManager.PanelLayer.MIDDLE;
+            public PanelManager.PanelLayer layer = PanelManager.PanelLayer.Menu;
 
             /// <summary>
             /// UXML asset in resources folder to use to dynamically build VisualTree content

@@ -168,7 +168,7 @@ public partial class PanelManager : RenriNo.ManualSingleton<PanelManager>
     /// Lets a managed Action with the same parameter order be assigned where the native delegate
     /// type is expected.
     /// </summary>
-    public static implicit operator PanelOpeningDelegate(System.Action<PanelID, uint, Bindings.Key, RebindMethod> a)
+    public static implicit operator PanelOpeningDelegate(System.Action<PanelID, uint, Bindings.Key, SolnoRo.Events.RebindMethod> a)
     {
       return DelegateSupport.ConvertDelegate<PanelOpeningDelegate>(a);
     }

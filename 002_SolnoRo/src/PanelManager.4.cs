@@ -233,7 +233,7 @@ namespace SolnoRo
             /// <summary>
             /// Rebind Method
             /// </summary>
-            public unsafe RebindMethod RebindMethod
+            public unsafe SolnoRo.Events.RebindMethod RebindMethod
             {
                 [Il2CppInterop.Common.Attributes.CallerCount(4),Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 184859, RefRangeEnd = 184863, XrefRangeStart = 184859, XrefRangeEnd = 184863, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 get
@@ -246,7 +246,7 @@ namespace SolnoRo
                     var intPtr3 = intPtr2;
                     // Copied out of the boxed result like the key; the native builder is not
                     // affected by changes to the copy.
-                    return *(RebindMethod*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                    return *(SolnoRo.Events.RebindMethod*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
             }
             

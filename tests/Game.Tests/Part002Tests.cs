@@ -15,7 +15,7 @@ namespace Game.Tests
         [Fact]
         public void DualProgressBar_SplitsTheChangeAndColoursEachBar()
         {
-            var panel = new Panel();
+            var panel = new UnityEngine.UIElements.Panel();
             var bar = new SIDualProgressBar
             {
                 PositivePrimaryColourStyle = "pos-primary", PositiveSecondaryColourStyle = "pos-secondary",
