@@ -45,5 +45,24 @@ namespace Game.Tests
             list.Teardown();
             Assert.Equal(EventContextBase.EventStatus.Teardown, list.Status);
         }
+        [Fact]
+        public unsafe void PanelManagerProxy_ReachesTheRuntime()
+        {
+            RuntimeHelpers.RunClassConstructor(typeof(PanelManager).TypeHandle);
+            var manager = Il2CppObjectPool.Get<PanelManager>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PanelManager>.NativeClassPtr));
+            manager.m_hasFullscreenPanelOpen = true;
+            Assert.True(Il2CppObjectPool.Get<PanelManager>(manager.Pointer).m_hasFullscreenPanelOpen);
+
+            RuntimeHelpers.RunClassConstructor(typeof(PanelManager.PanelOpenedDelegate).TypeHandle);
+            var klass = Il2CppClassPointerStore<PanelManager.PanelOpenedDelegate>.NativeClassPtr;
+            var opened = Il2CppObjectPool.Get<PanelManager.PanelOpenedDelegate>(IL2CPP.il2cpp_object_new(klass));
+            var panel = new SolnoRo.Panel();
+            var unregistered = Assert.Throws<Il2CppException>(() => opened.Invoke(panel));
+            Assert.Contains("PanelOpenedDelegate", unregistered.Message);
+            var received = IntPtr.Zero;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100668019), (self, args) => { received = (IntPtr)args[0]; return IntPtr.Zero; });
+            opened.Invoke(panel);
+            Assert.Same(panel, Il2CppObjectPool.Get<SolnoRo.Panel>(received));
+        }
     }
 }
