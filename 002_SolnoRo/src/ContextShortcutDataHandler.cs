@@ -58,7 +58,7 @@ namespace SolnoRo
             }
         }
 
-        public override unsafe StringDictionary<SolnoRo.PropertyHandler> Handlers
+        protected override unsafe StringDictionary<SolnoRo.PropertyHandler> Handlers
         {
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 414228, XrefRangeEnd = 414231, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
@@ -144,7 +144,7 @@ namespace SolnoRo
             {
                 // The non-throwing conversion is used, so assigning null stores zero and clears
                 // the native field.
-                IL2CPP.il2cpp_field_static_set_value(ContextShortcutDataHandler.NativeFieldInfoPtr_s_handlers, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(ContextShortcutDataHandler.NativeFieldInfoPtr_s_handlers, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

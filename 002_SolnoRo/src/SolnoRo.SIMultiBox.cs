@@ -1226,7 +1226,7 @@ public sealed class SIMultiBox : VisualElement
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 397587, XrefRangeEnd = 397605, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void SIMultiBox_OnValueChanged(EventBase evt)
+	public unsafe void SIMultiBox_OnValueChanged(UnityEngine.UIElements.EventBase evt)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint intPtr;
