@@ -231,7 +231,7 @@ namespace SolnoRo
         /// </summary>
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 392953, RefRangeEnd = 392954, XrefRangeStart = 392922, XrefRangeEnd = 392953, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void HandleClick(EventBase eventBase)
+        public unsafe void HandleClick(UnityEngine.UIElements.EventBase eventBase)
         {
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)eventBase);

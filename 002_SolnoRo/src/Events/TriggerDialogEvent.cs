@@ -417,10 +417,10 @@ namespace SolnoRo.Events
                 // of the object, header included. For example, an object at 0x1000 with an offset
                 // of 0x18 gives 0x1018. The offset is an unsigned value cast to int for the
                 // pointer arithmetic.
-                System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__Type_k__BackingField));
+                System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__Type_k__BackingField));
                 // The field holds a native string pointer, which is converted to a new managed
                 // string.
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) field);
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) @field);
             }
             set
             {
@@ -440,8 +440,8 @@ namespace SolnoRo.Events
         {
             get
             {
-                System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__Payload_k__BackingField));
-                System.IntPtr ptr = *(System.IntPtr*) field;
+                System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__Payload_k__BackingField));
+                System.IntPtr ptr = *(System.IntPtr*) @field;
                 // A zero pointer in the field maps to null.
                 return ptr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RenriNo.TypedValue>(ptr);
             }
@@ -461,8 +461,8 @@ namespace SolnoRo.Events
         {
             get
             {
-                System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__Title_k__BackingField));
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) field);
+                System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__Title_k__BackingField));
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) @field);
             }
             set
             {
@@ -479,8 +479,8 @@ namespace SolnoRo.Events
         {
             get
             {
-                System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__Description_k__BackingField));
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) field);
+                System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__Description_k__BackingField));
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) @field);
             }
             set
             {
@@ -497,11 +497,11 @@ namespace SolnoRo.Events
         {
             get
             {
-                System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__PrimaryButtonData_k__BackingField));
+                System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__PrimaryButtonData_k__BackingField));
                 // The field's bytes are boxed into a new object, so writes made through the
                 // returned wrapper never reach this event. There is no setter here; store a button
                 // through PrimaryButtonData instead.
-                return new SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData>.NativeClassPtr, field));
+                return new SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData>.NativeClassPtr, @field));
             }
         }
         
@@ -513,8 +513,8 @@ namespace SolnoRo.Events
         {
             get
             {
-                System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__SecondaryButtonData_k__BackingField));
-                return new SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData>.NativeClassPtr, field));
+                System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__SecondaryButtonData_k__BackingField));
+                return new SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData>.NativeClassPtr, @field));
             }
         }
         
@@ -526,8 +526,8 @@ namespace SolnoRo.Events
         {
             get
             {
-                System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__TertiaryButtonData_k__BackingField));
-                return new SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData>.NativeClassPtr, field));
+                System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__TertiaryButtonData_k__BackingField));
+                return new SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData>.NativeClassPtr, @field));
             }
         }
         
@@ -539,8 +539,8 @@ namespace SolnoRo.Events
         {
             get
             {
-                System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__QuaternaryButtonData_k__BackingField));
-                return new SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData>.NativeClassPtr, field));
+                System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__QuaternaryButtonData_k__BackingField));
+                return new SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData>.NativeClassPtr, @field));
             }
         }
         
@@ -552,8 +552,8 @@ namespace SolnoRo.Events
         {
             get
             {
-                System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__IsCheckboxVisible_k__BackingField));
-                return *(System.Boolean*) field;
+                System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__IsCheckboxVisible_k__BackingField));
+                return *(System.Boolean*) @field;
             }
             // A bool holds no reference, so a plain write at the field's offset is enough and no
             // write barrier is needed.
@@ -571,8 +571,8 @@ namespace SolnoRo.Events
         {
             get
             {
-                System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__IsDynamicContentVisible_k__BackingField));
-                return *(System.Boolean*) field;
+                System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__IsDynamicContentVisible_k__BackingField));
+                return *(System.Boolean*) @field;
             }
             set
             {
@@ -587,8 +587,8 @@ namespace SolnoRo.Events
         {
             get
             {
-                System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__DropdownOptions_k__BackingField));
-                System.IntPtr ptr = *(System.IntPtr*) field;
+                System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.NativeFieldInfoPtr__DropdownOptions_k__BackingField));
+                System.IntPtr ptr = *(System.IntPtr*) @field;
                 // A zero pointer in the field maps to null.
                 return ptr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<RenriNo.TypedValue>>(ptr);
             }
@@ -646,10 +646,10 @@ namespace SolnoRo.Events
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData.NativeFieldInfoPtr_Text));
+                    System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData.NativeFieldInfoPtr_Text));
                     // The field holds a native string pointer, which is converted to a new managed
                     // string on each read.
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) field);
+                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) @field);
                 }
                 set
                 {
@@ -664,8 +664,8 @@ namespace SolnoRo.Events
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData.NativeFieldInfoPtr_EventID));
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) field);
+                    System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData.NativeFieldInfoPtr_EventID));
+                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) @field);
                 }
                 set
                 {
@@ -680,8 +680,8 @@ namespace SolnoRo.Events
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData.NativeFieldInfoPtr_Target));
-                    System.IntPtr ptr = *(System.IntPtr*) field;
+                    System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData.NativeFieldInfoPtr_Target));
+                    System.IntPtr ptr = *(System.IntPtr*) @field;
                     // A zero pointer in the field maps to null.
                     return ptr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RenriNo.TypedValue>(ptr);
                 }
@@ -697,8 +697,8 @@ namespace SolnoRo.Events
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData.NativeFieldInfoPtr_Payload));
-                    System.IntPtr ptr = *(System.IntPtr*) field;
+                    System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData.NativeFieldInfoPtr_Payload));
+                    System.IntPtr ptr = *(System.IntPtr*) @field;
                     // A zero pointer in the field maps to null.
                     return ptr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RenriNo.TypedValue>(ptr);
                 }
@@ -717,8 +717,8 @@ namespace SolnoRo.Events
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData.NativeFieldInfoPtr_IsVisible));
-                    return *(System.Boolean*) field;
+                    System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData.NativeFieldInfoPtr_IsVisible));
+                    return *(System.Boolean*) @field;
                 }
                 set
                 {
@@ -733,8 +733,8 @@ namespace SolnoRo.Events
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData.NativeFieldInfoPtr_DontCloseOnClick));
-                    return *(System.Boolean*) field;
+                    System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData.NativeFieldInfoPtr_DontCloseOnClick));
+                    return *(System.Boolean*) @field;
                 }
                 set
                 {
@@ -749,8 +749,8 @@ namespace SolnoRo.Events
             {
                 get
                 {
-                    System.IntPtr field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData.NativeFieldInfoPtr_NavigateBackOnClick));
-                    return *(System.Boolean*) field;
+                    System.IntPtr @field = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SolnoRo.Events.TriggerDialogEvent.DialogEventButtonData.NativeFieldInfoPtr_NavigateBackOnClick));
+                    return *(System.Boolean*) @field;
                 }
                 set
                 {
