@@ -977,7 +977,7 @@ namespace SolnoRo
             {
                 // The managed string is converted to a native string before it is written into the
                 // static field.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UssClassName, IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UssClassName, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 

@@ -7,7 +7,7 @@ using BRIDEZA;
 
 namespace SolnoRo
 {
-    public sealed class SISelector : Image
+    public sealed class SISelector : BRIDEZA.Image
     {
         /// <summary>
         /// Values are serialized as their integers, so reordering or inserting members changes what
@@ -49,7 +49,7 @@ namespace SolnoRo
         /// suffix; rename both together.
         /// </summary>
         [Serializable]
-        public new sealed class UxmlSerializedData : Image.UxmlSerializedData
+        public new sealed class UxmlSerializedData : BRIDEZA.Image.UxmlSerializedData
         {
 
             public AssetReferenceT<WidgetBounds> BoundsMapping;
