@@ -19,7 +19,7 @@ namespace SolnoRo
         #region Properties
 
         /// <inheritdoc />
-        public override IDataHandler.HandlerPriority Priority => IDataHandler.HandlerPriority.High;
+        public override IDataHandler.HandlerPriority Priority => IDataHandler.HandlerPriority.First;
 
         /// <summary>
         /// <inheritdoc cref="DialogPropertyBinding.m_titleCallback"/>

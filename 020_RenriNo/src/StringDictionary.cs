@@ -30,7 +30,7 @@ namespace RenriNo {
 
         public int Count => m_dictionary.Count;
 
-        public StringDictionary(bool caseSensitive) {
+        public StringDictionary(bool caseSensitive = true) {
             m_dictionary = new Dictionary<ulong, TValue>();
             m_caseSensitive = caseSensitive;
         }

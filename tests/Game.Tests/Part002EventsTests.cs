@@ -64,5 +64,14 @@ namespace Game.Tests
             opened.Invoke(panel);
             Assert.Same(panel, Il2CppObjectPool.Get<SolnoRo.Panel>(received));
         }
+        [Fact]
+        public void DialogRequestHandler_BuildsANewPropertyTableEachCall_AndRanksFirst()
+        {
+            var table = DialogRequestHandler.CreatePropertyLookup();
+
+            Assert.Equal(0, table.Count);
+            Assert.NotSame(table, DialogRequestHandler.CreatePropertyLookup());
+            Assert.Equal(IDataHandler.HandlerPriority.First, new DialogRequestHandler().Priority);
+        }
     }
 }
