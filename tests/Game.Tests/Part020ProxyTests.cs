@@ -75,5 +75,19 @@ namespace Game.Tests
 
             Assert.Equal(("season", value.Pointer), stored);
         }
+
+        [Fact]
+        public void EventToPluginBoundIdContext_HandsTheEventToTheHostsFillEvent()
+        {
+            var klass = Il2CppClassPointerStore<FM.GamePlugin.EventToPluginBoundIdContext>.NativeClassPtr;
+            IntPtr filled = IntPtr.Zero;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663401), (self, args) => { filled = (IntPtr)args[0]; return IntPtr.Zero; });
+            var context = new FM.GamePlugin.EventToPluginBoundIdContext(IL2CPP.il2cpp_object_new(klass));
+            var evt = new EventToPlugin(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventToPlugin>.NativeClassPtr));
+
+            context.FillEvent(evt);
+
+            Assert.Equal(evt.Pointer, filled);
+        }
     }
 }
