@@ -90,10 +90,10 @@ public sealed partial class Display : VisualElement
         get
         {
             var __field_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stringBuilder);
-            // Boxes the struct's current bytes into a new managed wrapper, so the returned builder
+            // Copies the struct's current bytes out of the native field, so the returned builder
             // is a copy: appending through it does not change the native field, and there is no
             // setter to write it back.
-            return new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Text.Utf16ValueStringBuilder>.NativeClassPtr, __field_ptr));
+            return IL2CPP.PointerToValueGeneric<Utf16ValueStringBuilder>(__field_ptr, true, false);
         }
     }
 
@@ -104,7 +104,7 @@ public sealed partial class Display : VisualElement
             var __field_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stringBuilderExtra);
             // Same as m_stringBuilder: a boxed copy of the field, so appends through it are lost
             // unless the native side reads them some other way.
-            return new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Text.Utf16ValueStringBuilder>.NativeClassPtr, __field_ptr));
+            return IL2CPP.PointerToValueGeneric<Utf16ValueStringBuilder>(__field_ptr, true, false);
         }
     }
 
