@@ -7,7 +7,7 @@ namespace BRIDEZA
 	/// object, either by invoking a native method or by reading and writing its memory directly.
 	/// </summary>
 	[System.Serializable]
-	public class GridComposition : ScriptableObject
+	public partial class GridComposition : ScriptableObject
 	{
 		/// <summary>
 		/// Read-only here. It goes through the native getter, unlike m_gridBreakpoint, which reads

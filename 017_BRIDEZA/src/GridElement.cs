@@ -15,7 +15,7 @@ namespace BRIDEZA
     /// and every property and method forwards into the IL2CPP runtime. A native exception surfaces
     /// as a managed one after each call.
     /// </summary>
-    public class GridElement : VisualElement
+    public partial class GridElement : VisualElement
     {
         public unsafe GridLayoutElement Controller
         {

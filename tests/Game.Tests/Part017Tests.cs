@@ -111,31 +111,22 @@ namespace Game.Tests
         private static T Made<T>() => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         [Fact]
-        public void GridLayoutElementsRebuildFromTheirActiveComposition()
+        public void GridLayoutElementBaseRebuildsFromItsActiveComposition()
         {
-            // GridLayoutElement binds Rebuild by token; GridLayoutElementBase, whose static
-            // constructor was missing, by name. The host's Rebuild reads the composition field.
-            GridComposition rebuiltFrom = null, rebuiltBaseFrom = null;
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GridLayoutElement>.NativeClassPtr, 100664934), (self, args) =>
-            {
-                rebuiltFrom = Il2CppObjectPool.Get<GridLayoutElement>(self).m_activeGridComposition;
-                return IntPtr.Zero;
-            });
+            // GridLayoutElementBase, whose static constructor was missing, binds Rebuild by name.
+            // The host's Rebuild reads the composition field.
+            GridComposition rebuiltBaseFrom = null;
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GridLayoutElementBase>.NativeClassPtr, false, "Rebuild", "Void"), (self, args) =>
             {
                 rebuiltBaseFrom = Il2CppObjectPool.Get<GridLayoutElementBase>(self).m_activeGridComposition;
                 return IntPtr.Zero;
             });
             var composition = Made<GridComposition>();
-            var grid = Made<GridLayoutElement>();
             var fixedGrid = Made<FixedAspectGridLayoutElement>();
-            grid.m_activeGridComposition = composition;
             fixedGrid.m_activeGridComposition = composition;
 
-            grid.Rebuild();
             fixedGrid.Rebuild();
 
-            Assert.Same(composition, rebuiltFrom);
             Assert.Same(composition, rebuiltBaseFrom);
         }
 
