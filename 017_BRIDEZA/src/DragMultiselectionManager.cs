@@ -13,7 +13,7 @@ namespace BRIDEZA;
 /// Managed handle onto a native drag-selection object. All state lives in native memory, and every
 /// member reads, writes or calls through the pointers resolved in the static constructor.
 /// </summary>
-public sealed class DragMultiselectionManager : Il2CppSystem.Object
+public sealed partial class DragMultiselectionManager : Il2CppSystem.Object
 {
   private static readonly IntPtr NativeFieldInfoPtr_m_multiselectionHandler;
   private static readonly IntPtr NativeFieldInfoPtr_m_dragScrollListener;

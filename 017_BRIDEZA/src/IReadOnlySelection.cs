@@ -9,7 +9,7 @@ namespace BRIDEZA;
 /// Generic proxy whose native class is built per type argument, so each closed T gets its own class
 /// pointer.
 /// </summary>
-public class IReadOnlySelection<T> : Il2CppObjectBase
+public abstract partial class IReadOnlySelection<T> : Il2CppObjectBase
 {
     private static readonly IntPtr NativeMethodInfoPtr_Contains_Public_Abstract_Virtual_New_Boolean_T_0;
 

@@ -18,7 +18,7 @@ namespace BRIDEZA;
 /// the native method pointers resolved in the static constructor. Static members are shared native
 /// statics; instance members read and write this object's native fields.
 /// </summary>
-public sealed class SIScrollView : ScrollView
+public sealed partial class SIScrollView : ScrollView
 {
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 848479, RefRangeEnd = 848480, XrefRangeStart = 848476, XrefRangeEnd = 848479, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -4,7 +4,7 @@ namespace BRIDEZA
 	/// Managed wrapper for a native generic selection set. Each instance holds a pointer to a
 	/// native object, and every member calls into the native runtime or reads its memory directly.
 	/// </summary>
-	public sealed class Selection<T> : Il2CppSystem.Object
+	public sealed partial class Selection<T> : IReadOnlySelection<T>
 	{
 		private static readonly System.IntPtr NativeFieldInfoPtr_m_changedCallback;
 		private static readonly System.IntPtr NativeFieldInfoPtr_m_maximumSelectionCount;

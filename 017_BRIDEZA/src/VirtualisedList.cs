@@ -791,7 +791,7 @@ namespace BRIDEZA
         public void ClearSelection()
         {
             // Notifies subscribers, unlike ClearSelectionWithoutNotify. Both restyle the items.
-            SelectionInternal.Clear();
+            SelectionInternal.Clear(true);
             UpdateItemSelected();
         }
 
@@ -1214,7 +1214,7 @@ namespace BRIDEZA
             // its modifier toggles. The range modifier extends. Anything else replaces.
             itemView.__virtualisedElementInteraction = (int index) =>
             {
-                if (SelectionMode == SelectionModes.Single)
+                if (SelectionMode == SelectionModes.One)
                 {
                     SelectionInternal.SetRange(index);
                 }
@@ -1223,7 +1223,7 @@ namespace BRIDEZA
                     // Toggling needs the deselect option, Multiple mode and the multiple modifier
                     // all at once.
                     if (SelectingSameItemDeselects 
-                        && SelectionMode == SelectionModes.Multiple 
+                        && SelectionMode == SelectionModes.Many 
                         && InputConstants.SelectionMultiple.IsPressed(Input))
                     {
                         if (Selection.Contains(index))

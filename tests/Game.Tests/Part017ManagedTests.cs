@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using BRIDEZA;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -10,7 +11,7 @@ namespace Game.Tests
 {
     /// <summary>Part 017's managed rewrites (built in place of their proxies): elements made, added
     /// to a panel and sent their geometry as the engine sends it.</summary>
-    public class Part017ManagedTests
+    public unsafe class Part017ManagedTests
     {
         private static T Made<T>() => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
@@ -85,6 +86,107 @@ namespace Game.Tests
             Assert.Equal(80f, table.style.height.value.value);
             Assert.Equal(300f, lifted.style.width.value.value);
             Assert.False(grid.ClassListContains("ephemeral"));
+        }
+
+        private sealed class Row : AbstractVirtualisedItem
+        {
+            public string Name;
+        }
+
+        /// <summary>A list of 100 rows of 50 px seen through a 200 x 300 viewport, laid out as the
+        /// engine lays it out when its viewport gets its geometry. The runtime objects it makes
+        /// (its scroll view, selection and drag manager) get the host's constructors.</summary>
+        private static (VirtualisedList list, List<object> rows) ListOfRows()
+        {
+            foreach (var constructor in new[]
+                     {
+                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SIScrollView>.NativeClassPtr, 100663508),
+                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Selection<int>>.NativeClassPtr, 100663706),
+                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DragMultiselectionManager>.NativeClassPtr, 100663623),
+                     })
+                NativeRuntime.RegisterBody(constructor, (self, args) => IntPtr.Zero);
+            var rows = new List<object>();
+            for (var i = 0; i < 100; i++) rows.Add(new Row { Name = "row " + i });
+            var controller = Made<VirtualisedList.VirtualisationController>();
+            controller.Items = rows;
+            var list = new VirtualisedList(controller) { FixedElementSize = 50, SelectionMode = VirtualisedList.SelectionModes.Many };
+            list.RebindItem = item => item.Element.ItemView.name = ((Row)item.Data).Name;
+            list.ScrollView.style.width = 200;
+            list.ScrollView.style.height = 300;
+            new Panel().visualTree.Add(list);
+            list.ScrollView.contentViewport.SendEvent(new GeometryChangedEvent());
+            return (list, rows);
+        }
+
+        private static VirtualisedList.VirtualisedElement Shown(VirtualisedList list, int index) => list.GetActiveItem(index);
+
+        [Fact]
+        public void VirtualisedListLaysOutOnlyTheItemsNearItsViewport()
+        {
+            var (list, _) = ListOfRows();
+
+            Assert.Equal(24, list.GetActiveCount());
+            Assert.Equal(5000f, list.ContentSize);
+            Assert.Equal("row 10", Shown(list, 10).ItemView.name);
+            Assert.Equal(500f, Shown(list, 10).resolvedStyle.translate.y);
+            Assert.Null(Shown(list, 24));
+
+            list.ScrollTo(60);
+            list.ScrollView.contentViewport.SendEvent(new GeometryChangedEvent());
+
+            Assert.Equal(24, list.GetActiveCount());
+            Assert.Equal(53, list.GetFirstVisibleItem().ActiveItemView.Index);
+            Assert.Equal("row 60", Shown(list, 60).ItemView.name);
+            Assert.Equal(3000f, Shown(list, 60).resolvedStyle.translate.y);
+            Assert.Null(Shown(list, 10));
+        }
+
+        [Fact]
+        public void VirtualisedListSelectsOneManyAndRangesFromClicks()
+        {
+            var (list, _) = ListOfRows();
+
+            Shown(list, 3).SendEvent(new ClickEvent());
+            Shown(list, 5).SendEvent(new ClickEvent { ctrlKey = true });
+            Assert.Equal(new[] { 3, 5 }, Selected(list));
+            Shown(list, 3).SendEvent(new ClickEvent { ctrlKey = true });
+            Assert.Equal(new[] { 5 }, Selected(list));
+            Shown(list, 8).SendEvent(new ClickEvent { shiftKey = true });
+            Assert.Equal(new[] { 5, 6, 7, 8 }, Selected(list));
+            Assert.True(Shown(list, 8).ClassListContains(VirtualisedList.ItemSelectedUSSClass));
+            Assert.False(Shown(list, 3).ClassListContains(VirtualisedList.ItemSelectedUSSClass));
+
+            list.SelectionMode = VirtualisedList.SelectionModes.One;
+            Shown(list, 2).SendEvent(new ClickEvent { ctrlKey = true });
+            Assert.Equal(new[] { 2 }, Selected(list));
+        }
+
+        private static int[] Selected(VirtualisedList list)
+        {
+            var selected = new List<int>();
+            for (var i = 0; i < 100; i++) if (list.Selection.Contains(i)) selected.Add(i);
+            return selected.ToArray();
+        }
+
+        [Fact]
+        public void VirtualisedListReordersAnItemDraggedOverAnother()
+        {
+            var (list, rows) = ListOfRows();
+            var pointer = PointerId.mousePointerId;
+            var dragged = rows[1];
+
+            Shown(list, 1).SendEvent(PointerDownEvent.GetPooled(pointer, new Vector2(10, 75)));
+            Shown(list, 1).SendEvent(PointerMoveEvent.GetPooled(pointer, new Vector2(10, 90)));
+            Assert.True(list.HasPointerCapture(pointer));
+            list.SendEvent(PointerMoveEvent.GetPooled(pointer, new Vector2(10, 225)));
+            list.SendEvent(PointerUpEvent.GetPooled(pointer, new Vector2(10, 225)));
+            list.UpdateView();
+
+            Assert.False(list.HasPointerCapture(pointer));
+            Assert.Same(dragged, rows[4]);
+            Assert.Equal("row 2", ((Row)rows[1]).Name);
+            Assert.Equal("row 1", Shown(list, 4).ItemView.name);
+            Assert.Equal(new[] { 4 }, Selected(list));
         }
     }
 }

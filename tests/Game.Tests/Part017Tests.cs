@@ -64,32 +64,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void VirtualisedListReachesItsNativeMethodsThroughItsStaticConstructor()
-        {
-            // The proxy pieces had no static constructor: without one every handle stays zero.
-            var klass = IL2CPP.GetIl2CppClass("BRIDEZA.dll", "BRIDEZA", "VirtualisedList");
-            var updates = 0;
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "UpdateView", "Void"), (self, args) =>
-            {
-                updates++;
-                return IntPtr.Zero;
-            });
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "get_FixedElementSize", "Single"), (self, args) =>
-            {
-                var size = 48f;
-                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<float>.NativeClassPtr, (IntPtr)(&size));
-            });
-            var list = new VirtualisedList(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr));
-
-            list.UpdateView();
-
-            Assert.Equal(1, updates);
-            Assert.Equal(48f, list.FixedElementSize);
-            var unregistered = Assert.Throws<Il2CppException>(() => list.Rebuild());
-            Assert.Contains("BRIDEZA.VirtualisedList", unregistered.Message);
-        }
-
-        [Fact]
         public void FloatingElementIsMadeAndHandsItsRootOverTheRuntime()
         {
             var klass = IL2CPP.GetIl2CppClass("BRIDEZA.dll", "BRIDEZA", "FloatingElement");

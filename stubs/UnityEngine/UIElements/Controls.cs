@@ -152,7 +152,7 @@ namespace UnityEngine.UIElements
     {
         private readonly VisualElement _content = new() { name = "unity-content-container" };
 
-        public ScrollView(IntPtr pointer) : base(pointer) { }
+        public ScrollView(IntPtr pointer) : base(pointer) { hierarchy.Add(_content); }
         public ScrollView() { hierarchy.Add(_content); }
         public ScrollView(ScrollViewMode scrollViewMode) : this() => mode = scrollViewMode;
 

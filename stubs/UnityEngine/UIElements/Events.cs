@@ -65,6 +65,8 @@ namespace UnityEngine.UIElements
         Vector3 position { get; }
         Vector3 localPosition { get; }
         int button { get; }
+        bool shiftKey { get; }
+        bool actionKey { get; }
     }
 
     public partial class PointerEventBase<T> : EventBase<T>, IPointerEvent where T : PointerEventBase<T>
@@ -78,6 +80,7 @@ namespace UnityEngine.UIElements
         public int button { get; set; }
         public bool shiftKey { get; set; }
         public bool ctrlKey { get; set; }
+        public bool actionKey => ctrlKey;
 
         public static T GetPooled(int pointerId, Vector2 position, int button = 0)
         {

@@ -164,6 +164,7 @@ namespace UnityEngine.UIElements
     public interface ITransform
     {
         Vector3 position { get; set; }
+        Vector3 scale { get; set; }
     }
 
     /// <summary>The values set on one element.</summary>
@@ -213,6 +214,9 @@ namespace UnityEngine.UIElements
             get => new(translate.value.x.value, translate.value.y.value, translate.value.z);
             set => translate = new Translate(value.x, value.y, value.z);
         }
+
+        private Vector3 _scale = new(1f, 1f, 1f);
+        Vector3 ITransform.scale { get => _scale; set => _scale = value; }
     }
 
     public sealed partial class CustomStyleProperty<T> : Il2CppSystem.ValueType
