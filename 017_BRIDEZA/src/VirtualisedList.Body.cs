@@ -33,6 +33,7 @@ namespace BRIDEZA
         static VirtualisedList()
         {
             Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRIDEZA.dll", "BRIDEZA", "VirtualisedList");
+            // No leak tracker unless one is hooked in: an id of 0 is not tracked.
             TrackItemCreation = () => 0;
             TrackItemDestruction = _ => { };
         }
