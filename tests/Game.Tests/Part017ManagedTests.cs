@@ -188,5 +188,43 @@ namespace Game.Tests
             Assert.Equal("row 1", Shown(list, 4).ItemView.name);
             Assert.Equal(new[] { 4 }, Selected(list));
         }
+
+        private static void Drag(VirtualisedList list, int index, float toY)
+        {
+            var pointer = PointerId.mousePointerId;
+            var y = index * 50 + 25;
+            Shown(list, index).SendEvent(PointerDownEvent.GetPooled(pointer, new Vector2(10, y)));
+            Shown(list, index).SendEvent(PointerMoveEvent.GetPooled(pointer, new Vector2(10, y + 15)));
+            list.SendEvent(PointerMoveEvent.GetPooled(pointer, new Vector2(10, toY)));
+            list.SendEvent(PointerUpEvent.GetPooled(pointer, new Vector2(10, toY)));
+            list.UpdateView();
+        }
+
+        [Fact]
+        public void VirtualisedListLeavesADropOnTheSameSlotAndHandsMovesToItsOwner()
+        {
+            var (list, rows) = ListOfRows();
+            var dragged = rows[1];
+            var moves = new List<(int, int)>();
+            list.MoveItem = (from, to) => moves.Add((from, to));
+
+            Drag(list, 1, 60);
+            Assert.Empty(moves);
+
+            Drag(list, 1, 225);
+            Assert.Equal(new[] { (1, 4) }, moves);
+            Assert.Same(dragged, rows[1]);
+        }
+
+        [Fact]
+        public void VirtualisedListSelectsNoMoreThanItsLimit()
+        {
+            var (list, _) = ListOfRows();
+            list.SelectionLimit = 2;
+
+            foreach (var index in new[] { 1, 2, 3 }) Shown(list, index).SendEvent(new ClickEvent { ctrlKey = true });
+
+            Assert.Equal(new[] { 1, 2 }, Selected(list));
+        }
     }
 }
