@@ -1,8 +1,7 @@
-using System.Collections.Generic;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppSystem.Collections.Generic;
 
 using RenriNo;
-
-using UDebug = UnityEngine.Debug;
 
 namespace BRARARIO.VisualScripting
 {
@@ -35,29 +34,27 @@ namespace BRARARIO.VisualScripting
 
     public override string Name => "Equals Bool";
 
-    public override IInputExecSocket InputExecute => m_inputExecute;
+    public override IInputExecSocket InputExecute => null;
 
-    public override IInputDelegateSocket InputDelegate => m_inputDelegate;
+    public override IInputDelegateSocket InputDelegate => null;
 
-    public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes;
+    public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes?.Cast<IReadOnlyList<IOutputExecSocket>>();
 
-    public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes;
+    public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes?.Cast<IReadOnlyList<IOutputAsyncExecSocket>>();
 
-    public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates;
+    public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates?.Cast<IReadOnlyList<IOutputDelegateSocket>>();
 
-    public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs;
+    public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs?.Cast<IReadOnlyList<IInputDataSocket>>();
 
-    public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs;
+    public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs?.Cast<IReadOnlyList<IOutputDataSocket>>();
 
-    public GeneralVisualFunction_BoolEquals_bool_bool_bool()
+    public GeneralVisualFunction_BoolEquals_bool_bool_bool() : base(ClassInjector.DerivedConstructorPointer<GeneralVisualFunction_BoolEquals_bool_bool_bool>())
     {
-      
+      ClassInjector.DerivedConstructorBody(this);
     }
 
-    protected override void Setup()
+    public override void Setup()
     {
-      base.Setup();
-
       m_dataInA = new InputDataSocket<bool>(this);
 
       m_dataInB = new InputDataSocket<bool>(this);
@@ -90,11 +87,14 @@ namespace BRARARIO.VisualScripting
 
     private void AssignSocketInfo()
     {
-      m_dataInA.SocketInfo = new VisualScriptSocketInfo(this, m_dataInA, "Bool A", "This is the first operand of the equal operation.", "A");
+      m_dataInA.m_name = "Bool A";
+      m_dataInA._Description_k__BackingField = "This is the first operand of the equal operation.";
 
-      m_dataInB.SocketInfo = new VisualScriptSocketInfo(this, m_dataInB, "Bool B", "This is the second operand of the equal operation.", "B");
+      m_dataInB.m_name = "Bool B";
+      m_dataInB._Description_k__BackingField = "This is the second operand of the equal operation.";
 
-      m_dataOutBoolean.SocketInfo = new VisualScriptSocketInfo(this, m_dataOutBoolean, "Returns", "True when Bool A is equal to Bool B.", "Equals");
+      m_dataOutBoolean.m_name = "Returns";
+      m_dataOutBoolean._Description_k__BackingField = "True when Bool A is equal to Bool B.";
     }
 
     /// <summary>
@@ -104,15 +104,11 @@ namespace BRARARIO.VisualScripting
     {
       // These lambdas read the fields when they are called, not when they are assigned, so they
       // reach whichever socket the field holds at that time.
-      m_dataInA.BoardSetter = (C, D) => m_dataInA.SetValue(C, D);
-      m_dataInA.BoardGetter = (C) => m_dataInA.GetValue(C);
-      m_dataInB.BoardSetter = (C, D) => m_dataInB.SetValue(C, D);
-      m_dataInB.BoardGetter = (C) => m_dataInB.GetValue(C);
-      m_dataOutBoolean.BoardSetter = (C, D) => m_dataOutBoolean.SetValue(C, D);
-      m_dataOutBoolean.BoardGetter = (C) => m_dataOutBoolean.GetValue(C);
+      m_dataInA.Accessor = (C) => m_dataInA.GetValue(C);
+      m_dataInB.Accessor = (C) => m_dataInB.GetValue(C);
     }
 
-    protected override void ExecuteInternal(Blackboard<DataID> context)
+    public override void ExecuteInternal(Blackboard<DataID> context)
     {
       // Comparing two bools acts as XNOR: true with true and false with false both give true,
       // while true with false gives false. Both operands are read from the same context before the

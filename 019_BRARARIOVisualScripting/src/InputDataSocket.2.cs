@@ -13,7 +13,7 @@ namespace BRARARIO.VisualScripting
     /// pointer held by the base wrapper.
     /// </summary>
     [Serializable]
-    public class InputDataSocket<TVal> : InputDataSocket
+    public partial class InputDataSocket<TVal> : InputDataSocket
     {
         public unsafe DefaultSocketValue<TVal> m_defaultSocketValue
         {

@@ -12,7 +12,7 @@ namespace BRARARIO.VisualScripting;
 [RegisterTypeInIl2Cpp]
 [Serializable]
 [SuppressMessage("ReSharper", "StaticMemberInGenericType", Justification = "Il2CppInterop")]
-public class OutputDataSocket<TVal> : OutputDataSocket
+public partial class OutputDataSocket<TVal> : OutputDataSocket
 {
     public OutputDataSocket() : base(ClassInjector.DerivedConstructorPointer<OutputDataSocket<TVal>>())
     {

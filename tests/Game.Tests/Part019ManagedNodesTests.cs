@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using BRARARIO.VisualScripting;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+using RenriNo;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>Part 019's managed nodes made and set up by their own code, then run as a runner runs
+    /// them: the host's Node.Execute calls the node's ExecuteInternal; the host's sockets construct,
+    /// hand out the values wired to an input and take the values written to an output.</summary>
+    public unsafe class Part019ManagedNodesTests
+    {
+        private readonly Dictionary<IntPtr, IntPtr> _inputs = new();
+        private readonly Dictionary<IntPtr, IntPtr> _outputs = new();
+        private int _continued;
+
+        public Part019ManagedNodesTests()
+        {
+            var node = Il2CppClassPointerStore<Node>.NativeClassPtr;
+            var executeInternal = IL2CPP.GetIl2CppMethodByToken(node, 100663348);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(node, 100663347), (self, args) =>
+            {
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, executeInternal), self, args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IntPtr.Zero;
+            });
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutputDataSocket>.NativeClassPtr, 100663421), (self, args) =>
+            {
+                _outputs[self] = (IntPtr)args[0];
+                return IntPtr.Zero;
+            });
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutputExecSocket>.NativeClassPtr, 100663463), (self, args) => { _continued++; return IntPtr.Zero; });
+        }
+
+        /// <summary>The host's typed input socket: constructs, and reads what is wired to it.</summary>
+        private void HostInputs<T>()
+        {
+            var klass = Il2CppClassPointerStore<InputDataSocket<T>>.NativeClassPtr;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663415), (self, args) => IntPtr.Zero);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663413), (self, args) => _inputs[self]);
+        }
+
+        private void Wire<T>(Il2CppObjectBase socket, T value) where T : unmanaged =>
+            _inputs[socket.Pointer] = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
+
+        private T Written<T>(Il2CppObjectBase socket) where T : unmanaged => *(T*)_outputs[socket.Pointer];
+
+        private static Blackboard<DataID> NewBlackboard() =>
+            new Blackboard<DataID>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Blackboard<DataID>>.NativeClassPtr));
+
+        [Fact]
+        public void BoolEqualsWritesWhetherItsInputsAgree()
+        {
+            HostInputs<bool>();
+            var node = new GeneralVisualFunction_BoolEquals_bool_bool_bool();
+            node.Setup();
+            var context = NewBlackboard();
+
+            Wire(node.m_dataInA, true);
+            Wire(node.m_dataInB, false);
+            node.Execute(context);
+            Assert.False(Written<bool>(node.m_dataOutBoolean));
+
+            Wire(node.m_dataInB, true);
+            node.Execute(context);
+            Assert.True(Written<bool>(node.m_dataOutBoolean));
+            Assert.Equal(node.Pointer, node.m_dataOutBoolean.m_parent.Pointer);
+        }
+    }
+}
