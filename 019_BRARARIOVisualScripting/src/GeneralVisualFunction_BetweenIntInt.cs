@@ -1,4 +1,5 @@
-using System.Collections.Generic;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppSystem.Collections.Generic;
 using RenriNo;
 using UnityEngine;
 
@@ -21,68 +22,72 @@ namespace BRARARIO.VisualScripting
 		private List<IOutputDataSocket> m_dataOutputs;
 
 		public override string Name => "Between[Int, Int]";
-		public override IInputExecSocket InputExecute => m_execInExecInput;
+		public override IInputExecSocket InputExecute => m_execInExecInput?.Cast<IInputExecSocket>();
 		public override IInputDelegateSocket InputDelegate => null;
-		public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes;
-		public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes;
-		public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates;
-		public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs;
-		public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs;
+		public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes?.Cast<IReadOnlyList<IOutputExecSocket>>();
+		public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes?.Cast<IReadOnlyList<IOutputAsyncExecSocket>>();
+		public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates?.Cast<IReadOnlyList<IOutputDelegateSocket>>();
+		public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs?.Cast<IReadOnlyList<IInputDataSocket>>();
+		public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs?.Cast<IReadOnlyList<IOutputDataSocket>>();
 
-		public GeneralVisualFunction_BetweenIntInt()
+		public GeneralVisualFunction_BetweenIntInt() : base(ClassInjector.DerivedConstructorPointer<GeneralVisualFunction_BetweenIntInt>())
+		{
+			ClassInjector.DerivedConstructorBody(this);
+		}
+
+		/// <summary>
+		/// The sockets must be in place (restored with the node) before Setup.
+		/// </summary>
+		public override void Setup()
 		{
 			// This node has a single exec output and no async or delegate outputs.
-			m_outputExecutes = new() { m_execOutExecOutput };
+			m_outputExecutes = new() { m_execOutExecOutput.Cast<IOutputExecSocket>() };
 			m_asyncExecutes = new() { };
 			m_outputDelegates = new() { };
 			// DataInputs exposes the inputs in this order: value, min, max.
-			m_dataInputs = new() { m_dataInValue, m_dataInMin, m_dataInMax };
-			m_dataOutputs = new() { m_dataOutBoolean };
-		}
-
-		protected override void Setup()
-		{
-			ValidateSockets();
+			m_dataInputs = new() { m_dataInValue.Cast<IInputDataSocket>(), m_dataInMin.Cast<IInputDataSocket>(), m_dataInMax.Cast<IInputDataSocket>() };
+			m_dataOutputs = new() { m_dataOutBoolean.Cast<IOutputDataSocket>() };
 
 			AssignSocketInfo();
+
+			ValidateSockets();
 		}
 
 		private void ValidateSockets()
 		{
-			Debug.Assert(m_dataInValue.Accessor != null);
-			Debug.Assert(m_dataInMin.Accessor != null);
-			Debug.Assert(m_dataInMax.Accessor != null);
+			UnityEngine.Debug.Assert(m_dataInValue.Accessor != null);
+			UnityEngine.Debug.Assert(m_dataInMin.Accessor != null);
+			UnityEngine.Debug.Assert(m_dataInMax.Accessor != null);
 		}
 
 		private void AssignSocketInfo()
 		{
-			m_execInExecInput.Name = nameof(m_execInExecInput);
-			m_execOutExecOutput.Name = nameof(m_execOutExecOutput);
-			m_dataInValue.Name = nameof(m_dataInValue);
-			m_dataInMin.Name = nameof(m_dataInMin);
-			m_dataInMax.Name = nameof(m_dataInMax);
-			m_dataOutBoolean.Name = nameof(m_dataOutBoolean);
+			m_execInExecInput.m_name = nameof(m_execInExecInput);
+			m_execOutExecOutput.m_name = nameof(m_execOutExecOutput);
+			m_dataInValue.m_name = nameof(m_dataInValue);
+			m_dataInMin.m_name = nameof(m_dataInMin);
+			m_dataInMax.m_name = nameof(m_dataInMax);
+			m_dataOutBoolean.m_name = nameof(m_dataOutBoolean);
 			AssignSocketAccessors();
 		}
 
 		private void AssignSocketAccessors()
 		{
-			// Each accessor returns its socket's own stored Value and ignores the context it is
-			// given.
-			m_dataInValue.Accessor = context => m_dataInValue.Value;
-			m_dataInMin.Accessor = context => m_dataInMin.Value;
-			m_dataInMax.Accessor = context => m_dataInMax.Value;
+			// Each accessor reads its socket's value for the context it is given.
+			m_dataInValue.Accessor = context => m_dataInValue.GetValue(context);
+			m_dataInMin.Accessor = context => m_dataInMin.GetValue(context);
+			m_dataInMax.Accessor = context => m_dataInMax.GetValue(context);
 
 			// Both bounds are inclusive: value 5 with min 1 and max 5 gives true. If min is
-			// greater than max, no value passes and the result is false. Passing null as context
-			// works because the accessors assigned above ignore it.
-			m_dataOutBoolean.Value = m_dataInValue.Accessor(null) >= m_dataInMin.Accessor(null) 
-				&& m_dataInValue.Accessor(null) <= m_dataInMax.Accessor(null);
+			// greater than max, no value passes and the result is false.
+			m_dataOutBoolean.Accessor = context => m_dataInValue.Accessor(context) >= m_dataInMin.Accessor(context) 
+				&& m_dataInValue.Accessor(context) <= m_dataInMax.Accessor(context);
 		}
 
-		protected override void ExecuteInternal(Blackboard<DataID> context)
+		public override void ExecuteInternal(Blackboard<DataID> context)
 		{
-			base.ExecuteInternal(context);
+			m_dataOutBoolean.SetValue(context, m_dataOutBoolean.GetValue(context));
+			m_execOutExecOutput.Execute(context);
 		}
 	}
 }

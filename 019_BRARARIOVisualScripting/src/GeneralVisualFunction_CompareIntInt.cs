@@ -1,4 +1,6 @@
-using System.Collections.Generic;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppSystem.Collections.Generic;
+using RenriNo;
 
 namespace BRARARIO.VisualScripting;
 
@@ -8,11 +10,11 @@ namespace BRARARIO.VisualScripting;
 /// </summary>
 public sealed class GeneralVisualFunction_CompareIntInt : Node
 {
-    public override string Name => $"{base.Name}Compare";
+    public override string Name => nameof(GeneralVisualFunction_CompareIntInt);
 
     public override IInputExecSocket InputExecute
     {
-        get { return m_execInExecInput; }
+        get { return m_execInExecInput?.Cast<IInputExecSocket>(); }
     }
 
     public override IInputDelegateSocket InputDelegate
@@ -23,27 +25,27 @@ public sealed class GeneralVisualFunction_CompareIntInt : Node
 
     public override IReadOnlyList<IOutputExecSocket> OutputExecutes
     {
-        get { return m_outputExecutes; }
+        get { return m_outputExecutes?.Cast<IReadOnlyList<IOutputExecSocket>>(); }
     }
 
     public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes
     {
-        get { return m_asyncExecutes; }
+        get { return m_asyncExecutes?.Cast<IReadOnlyList<IOutputAsyncExecSocket>>(); }
     }
 
     public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates
     {
-        get { return m_outputDelegates; }
+        get { return m_outputDelegates?.Cast<IReadOnlyList<IOutputDelegateSocket>>(); }
     }
 
     public override IReadOnlyList<IInputDataSocket> DataInputs
     {
-        get { return m_dataInputs; }
+        get { return m_dataInputs?.Cast<IReadOnlyList<IInputDataSocket>>(); }
     }
 
     public override IReadOnlyList<IOutputDataSocket> DataOutputs
     {
-        get { return m_dataOutputs; }
+        get { return m_dataOutputs?.Cast<IReadOnlyList<IOutputDataSocket>>(); }
     }
 
     public InputExecSocket m_execInExecInput;
@@ -68,19 +70,18 @@ public sealed class GeneralVisualFunction_CompareIntInt : Node
 
     public List<IOutputDataSocket> m_dataOutputs;
 
-    public GeneralVisualFunction_CompareIntInt()
+    public GeneralVisualFunction_CompareIntInt() : base(ClassInjector.DerivedConstructorPointer<GeneralVisualFunction_CompareIntInt>())
     {
+        ClassInjector.DerivedConstructorBody(this);
     }
-    protected override void Setup()
+    public override void Setup()
     {
-        base.Setup();
         // These are the fallback values: the operator's zero value, and 0 for A and B. With no
         // wiring, the node compares 0 against 0.
-        m_dataInOp = new(this, "Compare", default(GeneralVisualFunction.ComparisonOperator), 0, null);
-        m_dataInA = new(this, "A", default, 1, null);
-        m_dataInB = new(this, "B", default, 2, null);
-        m_dataOutBoolean = new(this, "Boolean", default, 0, null);
-        SetupDataSockets(m_dataInOp, m_dataInA, m_dataInB, m_dataOutBoolean);
+        m_dataInOp = new(this) { m_name = "Compare" };
+        m_dataInA = new(this) { m_name = "A" };
+        m_dataInB = new(this) { m_name = "B" };
+        m_dataOutBoolean = new(this) { m_name = "Boolean" };
         // This runs after the sockets are created because the accessor lists capture the socket
         // references at that moment. Replacing a socket later leaves the lists pointing at the old
         // one.
@@ -90,42 +91,26 @@ public sealed class GeneralVisualFunction_CompareIntInt : Node
     {
         // A missing socket only logs a warning, and setup carries on.
         if (m_dataInOp == null)
-            RenriNo.DebugTools.Warning($"[{Name}] {nameof(m_dataInOp)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
+            UnityEngine.Debug.LogWarning($"[{Name}] {nameof(m_dataInOp)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
         if (m_dataInA == null)
-            RenriNo.DebugTools.Warning($"[{Name}] {nameof(m_dataInA)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
+            UnityEngine.Debug.LogWarning($"[{Name}] {nameof(m_dataInA)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
         if (m_dataInB == null)
-            RenriNo.DebugTools.Warning($"[{Name}] {nameof(m_dataInB)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
+            UnityEngine.Debug.LogWarning($"[{Name}] {nameof(m_dataInB)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
         if (m_dataOutBoolean == null)
-            RenriNo.DebugTools.Warning($"[{Name}] {nameof(m_dataOutBoolean)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
+            UnityEngine.Debug.LogWarning($"[{Name}] {nameof(m_dataOutBoolean)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
         AssignSocketInfo();
         AssignSocketAccessors();
     }
     void AssignSocketInfo()
     {
-        m_execInExecInput
-            .SetInfo(this,  ID.Name.In.exec, 0, 
-                null, ID.Tooltip.In.exec);
-        m_execOutExecOutput
-            .SetInfo(this,  ID.Name.Out.exec, 0, 
-                null, ID.Tooltip.Out.exec);
-        m_dataInOp.SocketInfo
-            .SetInfo(this, ID.Name.In.compare, 0, 
-                null, ID.Tooltip.In.compare);
-        m_dataInA.SocketInfo
-            .SetInfo(this,  ID.Name.In.valueA, 1, 
-                null, ID.Tooltip.In.valueA);
-        m_dataInB.SocketInfo
-            .SetInfo(this,  ID.Name.In.valueB, 2, 
-                null, ID.Tooltip.In.valueB);
-        m_dataOutBoolean.SocketInfo
-            .SetInfo(this, ID.Name.Out.boolean, 0, 
-                null, ID.Tooltip.Out.boolean);
+        m_execInExecInput.m_parent = Cast<IScriptingComponent>();
+        m_execOutExecOutput.m_parent = Cast<IScriptingComponent>();
     }
     void AssignSocketAccessors()
     {
         m_outputExecutes = new()
         {
-            m_execOutExecOutput,
+            m_execOutExecOutput.Cast<IOutputExecSocket>(),
         };
         // These lists are left empty rather than null, so callers can iterate them without a
         // check.
@@ -135,35 +120,35 @@ public sealed class GeneralVisualFunction_CompareIntInt : Node
         m_outputDelegates = new()
         {
         };
-        // The list order follows the socket indices 0, 1 and 2 given in Setup and SetInfo. Keep
-        // all three in step when adding or reordering inputs.
+        // The list order is the inputs' order: operator, A, B. Keep it in step when adding or
+        // reordering inputs.
         m_dataInputs = new()
         {
-            m_dataInOp,
-            m_dataInA,
-            m_dataInB,
+            m_dataInOp.Cast<IInputDataSocket>(),
+            m_dataInA.Cast<IInputDataSocket>(),
+            m_dataInB.Cast<IInputDataSocket>(),
         };
         m_dataOutputs = new()
         {
-            m_dataOutBoolean,
+            m_dataOutBoolean.Cast<IOutputDataSocket>(),
         };
     }
-    protected override void ExecuteInternal(Core.Blackboard<DataID> context)
+    public override void ExecuteInternal(Blackboard<DataID> context)
     {
-        var compareEnum = m_dataInOp.Value(context);
-        var a = m_dataInA.Value(context);
-        var b = m_dataInB.Value(context);
+        var compareEnum = m_dataInOp.GetValue(context);
+        var a = m_dataInA.GetValue(context);
+        var b = m_dataInB.GetValue(context);
 
         // If the operator matches none of the six cases, the Boolean output is not written and
         // keeps whatever value the context already held for it.
         switch (compareEnum)
         {
-            case GeneralVisualFunction.ComparisonOperator.Equals: m_dataOutBoolean.SetValue(context, a == b); break;
-            case GeneralVisualFunction.ComparisonOperator.NotEquals: m_dataOutBoolean.SetValue(context, a != b); break;
+            case GeneralVisualFunction.ComparisonOperator.Equal: m_dataOutBoolean.SetValue(context, a == b); break;
+            case GeneralVisualFunction.ComparisonOperator.NotEqual: m_dataOutBoolean.SetValue(context, a != b); break;
             case GeneralVisualFunction.ComparisonOperator.LessThan: m_dataOutBoolean.SetValue(context, a < b); break;
-            case GeneralVisualFunction.ComparisonOperator.LessThanOrEqualTo: m_dataOutBoolean.SetValue(context, a <= b); break;
+            case GeneralVisualFunction.ComparisonOperator.LessThanEqual: m_dataOutBoolean.SetValue(context, a <= b); break;
             case GeneralVisualFunction.ComparisonOperator.GreaterThan: m_dataOutBoolean.SetValue(context, a > b); break;
-            case GeneralVisualFunction.ComparisonOperator.GreaterThanOrEqualTo: m_dataOutBoolean.SetValue(context, a >= b); break;
+            case GeneralVisualFunction.ComparisonOperator.GreaterThanEqual: m_dataOutBoolean.SetValue(context, a >= b); break;
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Game.Tests
     public unsafe class Part019ManagedNodesTests
     {
         private readonly Dictionary<IntPtr, IntPtr> _inputs = new();
-        private readonly Dictionary<IntPtr, IntPtr> _outputs = new();
+        private readonly Dictionary<IntPtr, (IntPtr Pointer, long Data)> _outputs = new();
         private int _continued;
 
         public Part019ManagedNodesTests()
@@ -30,7 +30,7 @@ namespace Game.Tests
             });
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutputDataSocket>.NativeClassPtr, 100663421), (self, args) =>
             {
-                _outputs[self] = (IntPtr)args[0];
+                _outputs[self] = ((IntPtr)args[0], *(long*)args[0]);
                 return IntPtr.Zero;
             });
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutputExecSocket>.NativeClassPtr, 100663463), (self, args) => { _continued++; return IntPtr.Zero; });
@@ -47,7 +47,9 @@ namespace Game.Tests
         private void Wire<T>(Il2CppObjectBase socket, T value) where T : unmanaged =>
             _inputs[socket.Pointer] = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
 
-        private T Written<T>(Il2CppObjectBase socket) where T : unmanaged => *(T*)_outputs[socket.Pointer];
+        private T Written<T>(Il2CppObjectBase socket) where T : unmanaged { var data = _outputs[socket.Pointer].Data; return *(T*)&data; }
+
+        private static T Made<T>() where T : Il2CppObjectBase => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         private static Blackboard<DataID> NewBlackboard() =>
             new Blackboard<DataID>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Blackboard<DataID>>.NativeClassPtr));
@@ -69,6 +71,56 @@ namespace Game.Tests
             node.Execute(context);
             Assert.True(Written<bool>(node.m_dataOutBoolean));
             Assert.Equal(node.Pointer, node.m_dataOutBoolean.m_parent.Pointer);
+        }
+    
+        [Fact]
+        public void CompareIntIntWritesTheComparisonItsOperatorNames()
+        {
+            HostInputs<int>();
+            HostInputs<GeneralVisualFunction.ComparisonOperator>();
+            var node = new GeneralVisualFunction_CompareIntInt { m_execInExecInput = Made<InputExecSocket>(), m_execOutExecOutput = Made<OutputExecSocket>() };
+            node.Setup();
+            var context = NewBlackboard();
+            Wire(node.m_dataInA, 3);
+            Wire(node.m_dataInB, 2);
+
+            Wire(node.m_dataInOp, GeneralVisualFunction.ComparisonOperator.GreaterThan);
+            node.Execute(context);
+            Assert.True(Written<bool>(node.m_dataOutBoolean));
+
+            Wire(node.m_dataInOp, GeneralVisualFunction.ComparisonOperator.LessThanEqual);
+            node.Execute(context);
+            Assert.False(Written<bool>(node.m_dataOutBoolean));
+
+            Wire(node.m_dataInB, 3);
+            Wire(node.m_dataInOp, GeneralVisualFunction.ComparisonOperator.NotEqual);
+            node.Execute(context);
+            Assert.False(Written<bool>(node.m_dataOutBoolean));
+        }
+    
+        [Fact]
+        public void BetweenIntIntWritesWhetherTheValueLiesInTheInclusiveRange_ThenContinues()
+        {
+            HostInputs<int>();
+            var node = new GeneralVisualFunction_BetweenIntInt
+            {
+                m_execInExecInput = Made<InputExecSocket>(), m_execOutExecOutput = Made<OutputExecSocket>(),
+                m_dataInValue = Made<InputDataSocket<int>>(), m_dataInMin = Made<InputDataSocket<int>>(), m_dataInMax = Made<InputDataSocket<int>>(),
+                m_dataOutBoolean = new OutputDataSocket<bool>(),
+            };
+            node.Setup();
+            var context = NewBlackboard();
+            Wire(node.m_dataInMin, 1);
+            Wire(node.m_dataInMax, 5);
+
+            Wire(node.m_dataInValue, 5);
+            node.Execute(context);
+            Assert.True(Written<bool>(node.m_dataOutBoolean));
+
+            Wire(node.m_dataInValue, 6);
+            node.Execute(context);
+            Assert.False(Written<bool>(node.m_dataOutBoolean));
+            Assert.Equal(2, _continued);
         }
     }
 }

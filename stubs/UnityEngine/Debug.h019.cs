@@ -1,0 +1,12 @@
+// Stand-in for the engine's Debug.Assert: a failed condition is logged as an assertion, as the
+// engine does; nothing is thrown.
+namespace UnityEngine
+{
+    public static partial class Debug
+    {
+        public static void Assert(bool condition)
+        {
+            if (!condition) LogError("Assertion failed");
+        }
+    }
+}
