@@ -26,6 +26,15 @@ public partial class InputDataSocket<TVal>
     /// The input's value for the context: what its source wrote there, else its default.
     /// </summary>
     public TVal GetValue(Blackboard<DataID> context) => Get(context);
+
+    /// <summary>
+    /// Reads the input's value for the context; false where it yields none (a null object).
+    /// </summary>
+    public bool TryGetValue(Blackboard<DataID> context, out TVal value)
+    {
+        value = Get(context);
+        return value != null;
+    }
 }
 
 public partial class OutputDataSocket<TVal>

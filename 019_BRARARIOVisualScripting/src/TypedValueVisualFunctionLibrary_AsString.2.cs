@@ -1,4 +1,5 @@
-using System.Collections.Generic;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppSystem.Collections.Generic;
 using RenriNo;
 
 namespace BRARARIO.VisualScripting
@@ -24,18 +25,22 @@ namespace BRARARIO.VisualScripting
 
         public override IInputDelegateSocket InputDelegate => null;
 
-        public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes;
-        public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes;
-        public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates;
-        public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs;
-        public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs;
+        public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes.Cast<IReadOnlyList<IOutputExecSocket>>();
+        public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes.Cast<IReadOnlyList<IOutputAsyncExecSocket>>();
+        public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates.Cast<IReadOnlyList<IOutputDelegateSocket>>();
+        public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs.Cast<IReadOnlyList<IInputDataSocket>>();
+        public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs.Cast<IReadOnlyList<IOutputDataSocket>>();
 
-        public TypedValueVisualFunctionLibrary_AsString() : base() { }
+        public TypedValueVisualFunctionLibrary_AsString() : base(ClassInjector.DerivedConstructorPointer<TypedValueVisualFunctionLibrary_AsString>()) { ClassInjector.DerivedConstructorBody(this); }
 
-        protected override void Setup()
+        public override void Setup()
         {
-            m_dataInValue.Setup(this, "Input", "Typed value");
-            m_dataOutString.Setup(this, "Output", "Typed string");
+            m_dataInValue.m_parent = Cast<IScriptingComponent>();
+            m_dataInValue.m_name = "Input";
+            m_dataInValue._Description_k__BackingField = "Typed value";
+            m_dataOutString.m_parent = Cast<IScriptingComponent>();
+            m_dataOutString.m_name = "Output";
+            m_dataOutString._Description_k__BackingField = "Typed string";
         }
 
         private void ValidateSockets() { }
@@ -44,25 +49,25 @@ namespace BRARARIO.VisualScripting
 
         private void AssignSocketAccessors()
         {
-            m_dataInValue.GetValueWhenExec = () =>
+            m_dataInValue.Accessor = (context) =>
             {
-                return m_dataInValue.GetSingle();
+                return m_dataInValue.GetValue(context);
             };
 
             // The string is derived from the input each time a reader asks for it in a given
             // context, so it tracks the input's current value without this node running.
-            m_dataOutString.GetValueImmediate = (context) =>
+            m_dataOutString.Accessor = (context) =>
             {
-                TypedValue input = m_dataInValue.GetSingleImmediate(context);
+                TypedValue input = m_dataInValue.GetValue(context);
                 return input.AsString();
             };
         }
 
-        protected override void ExecuteInternal(Blackboard<DataID> context)
+        public override void ExecuteInternal(Blackboard<DataID> context)
         {
             // This matches the on-demand conversion, so a stored value and a pulled value agree
             // for the same context.
-            TypedValue input = m_dataInValue.GetSingleImmediate(context);
+            TypedValue input = m_dataInValue.GetValue(context);
             string output = input.AsString();
             m_dataOutString.SetValue(context, output);
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using BRARARIO.VisualScripting;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -121,6 +122,59 @@ namespace Game.Tests
             node.Execute(context);
             Assert.False(Written<bool>(node.m_dataOutBoolean));
             Assert.Equal(2, _continued);
+        }
+    
+        [Fact]
+        public void AsStringWritesItsInputAsText()
+        {
+            // The host's socket hands the node its one typed value; the value's text is the host's.
+            var value = Made<TypedValue>();
+            var klass = Il2CppClassPointerStore<InputDataSocket<TypedValue>>.NativeClassPtr;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663415), (self, args) => IntPtr.Zero);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663413), (self, args) => value.Pointer);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValue>.NativeClassPtr, 100664627),
+                (self, args) => IL2CPP.ManagedStringToIl2Cpp(self == value.Pointer ? "42" : "?"));
+            var node = new TypedValueVisualFunctionLibrary_AsString();
+            node.Setup();
+
+            node.Execute(NewBlackboard());
+
+            Assert.Equal("42", IL2CPP.Il2CppStringToManaged(_outputs.Values.Single().Pointer));
+        }
+    
+        /// <summary>The host's typed values: each holds a float, which As reads.</summary>
+        private TypedValue FloatValue(float number)
+        {
+            var value = Made<TypedValue>();
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValue>.NativeClassPtr, 100664629),
+                (self, args) => { var f = _floats[self]; return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<float>.NativeClassPtr, (IntPtr)(&f)); });
+            _floats[value.Pointer] = number;
+            return value;
+        }
+
+        private readonly Dictionary<IntPtr, float> _floats = new();
+
+        [Fact]
+        public void GetRGBTypedValuesAsColor32WritesOneChannelEach_OrAllBlankWhereAnInputHasNoValue()
+        {
+            HostInputs<TypedValue>();
+            var node = new TypedValueVisualFunctionLibrary_GetRGBTypedValuesAsColor32();
+            node.Setup();
+            var context = NewBlackboard();
+            _inputs[node.DataInputs[0].Pointer] = FloatValue(200.7f).Pointer; // red
+            _inputs[node.DataInputs[1].Pointer] = FloatValue(10f).Pointer;    // blue
+            _inputs[node.DataInputs[2].Pointer] = FloatValue(1f).Pointer;     // green
+
+            node.Execute(context);
+
+            Assert.Equal(new UnityEngine.Color32(200, 0, 0, 255), Written<UnityEngine.Color32>(node.DataOutputs[0]));
+            Assert.Equal(new UnityEngine.Color32(0, 0, 10, 255), Written<UnityEngine.Color32>(node.DataOutputs[1]));
+            Assert.Equal(new UnityEngine.Color32(0, 1, 0, 255), Written<UnityEngine.Color32>(node.DataOutputs[2]));
+
+            _inputs[node.DataInputs[1].Pointer] = IntPtr.Zero;
+            node.Execute(context);
+            Assert.Equal(default(UnityEngine.Color32), Written<UnityEngine.Color32>(node.DataOutputs[0]));
+            Assert.Equal(default(UnityEngine.Color32), Written<UnityEngine.Color32>(node.DataOutputs[2]));
         }
     }
 }
