@@ -42,7 +42,7 @@ namespace BRARARIO.VisualScripting
         #endregion
         /*******************************************************************************/
         #region InputExecute
-        public override IInputExecSocket InputExecute => m_execInExecInput;
+        public override IInputExecSocket InputExecute => m_execInExecInput?.Cast<IInputExecSocket>();
         #endregion
         #region InputDelegate
         /// <summary>
@@ -55,22 +55,22 @@ namespace BRARARIO.VisualScripting
         /// Returns the field itself typed as a read-only list; no copy is made, so changes to
         /// m_outputExecutes show through to callers.
         /// </summary>
-        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes;
+        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes?.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket>>();
         #endregion
         #region AsyncExecutes
-        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes;
+        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes?.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket>>();
         #endregion
         #region OutputDelegates
-        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates;
+        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates?.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket>>();
         #endregion
         #region DataInputs
         /// <summary>
         /// Same as the other socket lists: the backing list is returned directly, not copied.
         /// </summary>
-        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs;
+        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs?.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket>>();
         #endregion
         #region DataOutputs
-        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs;
+        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs?.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket>>();
         #endregion
         /*******************************************************************************/
         #region Setup
@@ -81,8 +81,6 @@ namespace BRARARIO.VisualScripting
         #endregion 
         public override void Setup()
         {
-            // Base setup runs before this node's own socket steps.
-            base.Setup();
             // Sockets are checked before any info or accessors are assigned, so the next two steps
             // work on sockets that have passed validation.
             ValidateSockets();

@@ -176,5 +176,36 @@ namespace Game.Tests
             Assert.Equal(default(UnityEngine.Color32), Written<UnityEngine.Color32>(node.DataOutputs[0]));
             Assert.Equal(default(UnityEngine.Color32), Written<UnityEngine.Color32>(node.DataOutputs[2]));
         }
+    
+        [Fact]
+        public void TryCastToColor32WritesWhetherTheValueHoldsAColourAndTheColour_ThenContinues()
+        {
+            HostInputs<TypedValue>();
+            var colour = Made<TypedValue>();
+            var text = Made<TypedValue>();
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValue>.NativeClassPtr, 100664631), (self, args) =>
+            {
+                var holds = self == colour.Pointer;
+                if (holds) *(UnityEngine.Color32*)args[0] = new UnityEngine.Color32(1, 2, 3, 4);
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&holds));
+            });
+            var node = new TypedValueVisualFunctionLibrary_TryCastToColor32();
+            // Its exec sockets come restored with the node, as a loaded function holds them.
+            typeof(TypedValueVisualFunctionLibrary_TryCastToColor32).GetField("m_execInExecInput", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.SetValue(node, Made<InputExecSocket>());
+            typeof(TypedValueVisualFunctionLibrary_TryCastToColor32).GetField("m_execOutExecOutput", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.SetValue(node, Made<OutputExecSocket>());
+            node.Setup();
+            var context = NewBlackboard();
+
+            _inputs[node.DataInputs[0].Pointer] = colour.Pointer;
+            node.Execute(context);
+            Assert.True(Written<bool>(node.DataOutputs[0]));
+            Assert.Equal(new UnityEngine.Color32(1, 2, 3, 4), Written<UnityEngine.Color32>(node.DataOutputs[1]));
+
+            _inputs[node.DataInputs[0].Pointer] = text.Pointer;
+            node.Execute(context);
+            Assert.False(Written<bool>(node.DataOutputs[0]));
+            Assert.Equal(default(UnityEngine.Color32), Written<UnityEngine.Color32>(node.DataOutputs[1]));
+            Assert.Equal(2, _continued);
+        }
     }
 }
