@@ -1,5 +1,6 @@
 using System;
-using System.Collections.Generic;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppSystem.Collections.Generic;
 
 using RenriNo;
 
@@ -39,49 +40,43 @@ namespace BRARARIO.VisualScripting
 		public override IReadOnlyList<IInputDataSocket > DataInputs  { get; }
 		public override IReadOnlyList<IOutputDataSocket> DataOutputs { get; }
 
-		public TypedValueVisualFunctionLibrary_ShortToTypedValue() : base()
+		public TypedValueVisualFunctionLibrary_ShortToTypedValue() : base(ClassInjector.DerivedConstructorPointer<TypedValueVisualFunctionLibrary_ShortToTypedValue>())
 		{
+			ClassInjector.DerivedConstructorBody(this);
 			// These lists are never filled, so the node exposes no execution, async or delegate
 			// outputs.
 			this.m_outputExecutes = new List   <IOutputExecSocket>();
-			this.OutputExecutes   = this.m_outputExecutes.AsReadOnly();
+			this.OutputExecutes   = this.m_outputExecutes.Cast<IReadOnlyList<IOutputExecSocket>>();
 
 			this.m_asyncExecutes  = new List   <IOutputAsyncExecSocket>();
-			this.AsyncExecutes    = this.m_asyncExecutes.AsReadOnly();
+			this.AsyncExecutes    = this.m_asyncExecutes.Cast<IReadOnlyList<IOutputAsyncExecSocket>>();
 
 			this.m_outputDelegates = new List  <IOutputDelegateSocket>();
-			this.OutputDelegates   = this.m_outputDelegates.AsReadOnly();
+			this.OutputDelegates   = this.m_outputDelegates.Cast<IReadOnlyList<IOutputDelegateSocket>>();
 
 			// The read-only views below wrap these lists, so the sockets added to them later in
 			// Setup show through DataInputs and DataOutputs.
 			this.m_dataInputs = new List    <IInputDataSocket >();
-			this.DataInputs   = this.m_dataInputs.AsReadOnly();
+			this.DataInputs   = this.m_dataInputs.Cast<IReadOnlyList<IInputDataSocket>>();
 
 			this.m_dataOutputs = new List   <IOutputDataSocket>();
-			this.DataOutputs   = this.m_dataOutputs.AsReadOnly();
+			this.DataOutputs   = this.m_dataOutputs.Cast<IReadOnlyList<IOutputDataSocket>>();
 		}
 
-		protected override void Setup()
+		public override void Setup()
 		{
-			base.Setup();
-
 			// The last argument is the default, so the input reads zero when nothing supplies a
 			// value.
 			m_dataInValue = new InputDataSocket<short>(
 				this
-				, "InValue"
-				, "InValue"
-				, 0
-			);
+			) { m_name = "InValue", _Description_k__BackingField = "InValue" };
 			m_dataOutTypedValue = new OutputDataSocket<TypedValue>(
 				this
-				, "OutValue"
-				, "OutValue"
-			);
+			) { m_name = "OutValue", _Description_k__BackingField = "OutValue" };
 
-			m_dataInputs .Add(m_dataInValue);
+			m_dataInputs .Add(m_dataInValue.Cast<IInputDataSocket>());
 			
-			m_dataOutputs.Add(m_dataOutTypedValue);
+			m_dataOutputs.Add(m_dataOutTypedValue.Cast<IOutputDataSocket>());
 
 			// Checks that both data sockets were created before socket info and accessors are
 			// assigned.
@@ -92,13 +87,13 @@ namespace BRARARIO.VisualScripting
 
 		private void ValidateSockets()
 		{
-			PreconditionUtility.Assert(
+			UnityEngine.Debug.Assert(
 				condition:
 					m_dataInValue != null
 				, message:
 					"Data socket 'InValue' not assigned in the library setup method!"
 			);
-			PreconditionUtility.Assert(
+			UnityEngine.Debug.Assert(
 				condition:
 					m_dataOutTypedValue != null
 				, message:
@@ -114,12 +109,13 @@ namespace BRARARIO.VisualScripting
 		{
 		}
 
-		protected override void ExecuteInternal(Blackboard<DataID> context)
+		public override void ExecuteInternal(Blackboard<DataID> context)
 		{
-			// The Int16 tag records that the stored value is a short.
-			this.m_dataOutTypedValue.SetData(
-				value: new TypedValue(TypedValue.Type.Int16, this.m_dataInValue.GetData<short>())
-				
+			// The short typed value records that the stored value is a short.
+			var typedValue = new TypedValue<short>();
+			typedValue.SetValue(this.m_dataInValue.GetValue(context));
+			this.m_dataOutTypedValue.SetValue(
+				context, typedValue
 			);
 		}
 	}

@@ -8,5 +8,10 @@ namespace UnityEngine
         {
             if (!condition) LogError("Assertion failed");
         }
+
+        public static void Assert(bool condition, object message)
+        {
+            if (!condition) LogError(message);
+        }
     }
 }

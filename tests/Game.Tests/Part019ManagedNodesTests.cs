@@ -207,5 +207,23 @@ namespace Game.Tests
             Assert.Equal(default(UnityEngine.Color32), Written<UnityEngine.Color32>(node.DataOutputs[1]));
             Assert.Equal(2, _continued);
         }
+    
+        [Fact]
+        public void ShortToTypedValueWritesATypedValueHoldingItsShort()
+        {
+            HostInputs<short>();
+            var stored = new Dictionary<IntPtr, short>();
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValue<short>>.NativeClassPtr, 100664701), (self, args) => IntPtr.Zero);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValue>.NativeClassPtr, 100664640), (self, args) => { stored[self] = *(short*)args[0]; return IntPtr.Zero; });
+            var node = new TypedValueVisualFunctionLibrary_ShortToTypedValue();
+            node.Setup();
+            Wire(node.DataInputs[0], (short)-12);
+
+            node.Execute(NewBlackboard());
+
+            var written = _outputs[node.DataOutputs[0].Pointer].Pointer;
+            Assert.IsType<TypedValue<short>>(Il2CppObjectPool.Get<TypedValue>(written));
+            Assert.Equal(-12, stored[written]);
+        }
     }
 }
