@@ -225,5 +225,26 @@ namespace Game.Tests
             Assert.IsType<TypedValue<short>>(Il2CppObjectPool.Get<TypedValue>(written));
             Assert.Equal(-12, stored[written]);
         }
+    
+        [Fact]
+        public void LoopRunsItsBodyOncePerCount_WritingTheIndexFirst()
+        {
+            HostInputs<int>();
+            foreach (var (klass, token) in new[] { (Il2CppClassPointerStore<InputExecSocket>.NativeClassPtr, 100663453), (Il2CppClassPointerStore<OutputExecSocket>.NativeClassPtr, 100663466),
+                         (Il2CppClassPointerStore<AsyncOutputExecSocket>.NativeClassPtr, 100663458), (Il2CppClassPointerStore<OutputDelegateSocket>.NativeClassPtr, 100663451) })
+                NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, token), (self, args) => IntPtr.Zero);
+            var node = new GeneralVisualFunction_Loop();
+            node.Setup();
+            var context = NewBlackboard();
+
+            Wire(node.DataInputs[0], 3);
+            node.Execute(context);
+            Assert.Equal(3, _continued);
+            Assert.Equal(2, Written<int>(node.DataOutputs[0]));
+
+            Wire(node.DataInputs[0], 0);
+            node.Execute(context);
+            Assert.Equal(3, _continued);
+        }
     }
 }
