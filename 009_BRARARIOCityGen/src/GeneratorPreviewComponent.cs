@@ -56,6 +56,9 @@ namespace BRARARIO.CityGen
 
 		public unsafe virtual void Deactivated() => Invoke(NativeMethodInfoPtr_Deactivated, null);
 
+		/// <summary>The generator's context, as a preview reads it when it draws.</summary>
+		public GeneratorContext Context { get; set; }
+
 		private unsafe void Invoke(IntPtr method, IntPtr* args)
 		{
 			IntPtr exc;

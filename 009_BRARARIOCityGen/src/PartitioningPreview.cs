@@ -23,6 +23,7 @@ public sealed partial class PartitioningPreview : GeneratorPreviewComponent
     
     public override void Initialise(GeneratorContext context, CommandProcessor commandProcessor)
     {
+        Context = context;
         CommandName = StringInterner.Intern(CommandName);
 
         var command = commandProcessor.Register(CommandName, "Displays content partitioning areas", command =>
@@ -38,13 +39,13 @@ public sealed partial class PartitioningPreview : GeneratorPreviewComponent
         commandProcessor.Unregister(CommandName);
     }
 
-    protected override void Activated()
+    public override void Activated()
     {
         m_renderPass = new DebugLinePass(nameof(PartitioningPreview)) { RenderOrder = DebugLinePass.Order.Begin, ShowAfterPostProcessing = true };
         RenderPipelineManager.beginCameraRendering += Render;
     }
 
-    protected override void Deactivated()
+    public override void Deactivated()
     {
         RenderPipelineManager.beginCameraRendering -= Render;
     }
@@ -62,16 +63,16 @@ public sealed partial class PartitioningPreview : GeneratorPreviewComponent
         
         foreach (var partitioner in partitioners)
         {
-            m_renderPass?.LineRect(partitioner.Bounds, m_partitionLineThickness, m_partitionColour, Random.value);
+            m_renderPass?.LineRect(partitioner.Bounds, m_partitionLineThickness, m_partitionColour, UnityEngine.Random.value);
         }
 
         // Partitioners found in the preview area can hold items lying outside it, so only items
         // whose bounds overlap the area are drawn.
-        foreach (var item in partitioners.FindItems(ct: m_buffer).Where(item => item.Bounds.Overlaps(m_previewArea))) 
+        foreach (var item in partitioners.FindItems(ct: m_buffer).Where(item => item.AABB.Overlaps(m_previewArea))) 
         {
             // Items at most one unit in both width and height get double thickness, so an item
             // thickness of 0.05 draws at 0.1.
-            m_renderPass?.LineRect(item.Bounds, item.Bounds is Rect { width: <= 1f, height: <= 1f } ? m_itemLineThickness * 2f : m_itemLineThickness, m_itemColour, Random.value);
+            m_renderPass?.LineRect(item.AABB, item.AABB is Rect { width: <= 1f, height: <= 1f } ? m_itemLineThickness * 2f : m_itemLineThickness, m_itemColour, UnityEngine.Random.value);
         }
         
         // Emptied after drawing so the reused list holds no entities between refreshes.
