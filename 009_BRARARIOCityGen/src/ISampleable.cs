@@ -6,8 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace BRARARIO.CityGen;
 
 /// <summary>
-/// Generic sampling contract; the wrapper resolves the native Sample handle but exposes no call to
-/// it.
+/// Generic sampling contract: Sample reaches the sampler's own native Sample.
 /// </summary>
 public class ISampleable<TInput, TOutput> : Il2CppObjectBase
 {
@@ -24,6 +23,20 @@ public class ISampleable<TInput, TOutput> : Il2CppObjectBase
         })).TypeHandle.value);
         // Looked up on the closed type, so each TInput and TOutput pair gets its own handle.
         NativeMethodInfoPtr_Sample_Public_Abstract_Virtual_New_TOutput_TInput_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISampleable<TInput, TOutput>>.NativeClassPtr, 100663546);
+    }
+
+    /// <summary>
+    /// The sampler's value at <paramref name="input"/>. A value-type input is passed as a pointer to
+    /// its data, an object as its pointer; a value-type result arrives boxed.
+    /// </summary>
+    public unsafe virtual TOutput Sample(TInput input)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        void** args = stackalloc void*[1];
+        args[0] = typeof(TInput).IsValueType ? System.Runtime.CompilerServices.Unsafe.AsPointer(ref input) : (void*)IL2CPP.Il2CppObjectBaseToPtr(input as Il2CppObjectBase);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Sample_Public_Abstract_Virtual_New_TOutput_TInput_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.PointerToValueGeneric<TOutput>(result, false, true);
     }
 
     public ISampleable(System.IntPtr pointer)

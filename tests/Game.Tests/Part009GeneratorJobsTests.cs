@@ -12,11 +12,12 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Part 009's partitioning preview as the program runs it: set up with the generator's
-    /// context and the console's command processor, shown, its command run as the console runs it,
-    /// and its lines drawn by each camera that begins rendering.</summary>
+    /// <summary>Part 009's generator jobs as the program runs them: the partitioning preview set up
+    /// with the generator's context and the console's command processor, shown, its command run as
+    /// the console runs it and its lines drawn by each camera that begins rendering; the road mesh
+    /// step through the runtime stand-in.</summary>
     [Collection("Part009")]
-    public unsafe class Part009PreviewTests
+    public unsafe class Part009GeneratorJobsTests
     {
         private const int ContextGetGrid = 100663503, CityEntityGetAABB = 100663545;
 
@@ -96,6 +97,29 @@ namespace Game.Tests
             Assert.Empty(camera.GetUniversalAdditionalCameraData().scriptableRenderer.EnqueuedPasses);
             Assert.False(processor.m_processors.TryGetValue(PartitioningPreview.CommandName, out _));
             Assert.DoesNotContain(PartitioningPreview.CommandName, processor.m_commandNames);
+        }
+
+        [Fact]
+        public void RoadMeshStepTriangulatesAHighwayThroughTheRuntime()
+        {
+            var klass = Il2CppClassPointerStore<GenerateRoadMeshStep>.NativeClassPtr;
+            var mesh = new MeshData { indices = new int[] { 0, 1, 2 } };
+            int seenPoints = -1;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663862), (self, args) =>
+            {
+                seenPoints = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Vector2>>((IntPtr)args[0]).Count;
+                return mesh.Pointer;
+            });
+            var step = Il2CppObjectPool.Get<GenerateRoadMeshStep>(IL2CPP.il2cpp_object_new(klass));
+            var highway = new Il2CppSystem.Collections.Generic.List<Vector2>();
+            highway.Add(new Vector2(0f, 0f));
+            highway.Add(new Vector2(4f, 0f));
+            highway.Add(new Vector2(0f, 3f));
+
+            var result = step.GenerateRoadMeshData(highway);
+
+            Assert.Equal(3, seenPoints);
+            Assert.Equal(new[] { 0, 1, 2 }, (int[])result.indices);
         }
     }
 }
