@@ -19,14 +19,14 @@ namespace FM.UI
 {  
     public sealed partial class FMFCSystem : ScriptableObject
     {
-        public static string DorbetorOauthAddress = "https://auth.example/Oauth2/Token/grantToken.json";
-        public static string SytetraServiceAddress = "https://service.example";
+        public static string DorbetorOauthAddress = EventFromUI.ServiceAddress + "Oauth2/Token/grantToken.json";
+        public static string SytetraServiceAddress = EventFromUI.ServiceAddress?.TrimEnd('/');
         
         //Refreshes the client token and logs in
         public void RequestRefreshOrAutoLogin()
         {
-            GetNewClientToken();
-            RegularLoginRequest();
+            RequestRefreshLogin();
+            RequestAutoLogin();
         }
         
         
@@ -257,10 +257,10 @@ namespace FM.UI
                 {
                     new()
                     {
-                        eventText = "close",
-                        buttonText = LocalizationManager.GetString(CommonStringTable.Close),
-                        showBackButton = false,
-                        onButtonClicked = Button_OnClickFailed
+                        EventID = "close",
+                        Text = LocalizationManager.GetString(CommonStringTable.Close),
+                        NavigateBackOnClick = false,
+                        Callback = DelegateSupport.ConvertDelegate<SolnoRo.DialogManager.OnButtonClickedCallback>(new DialogButtonClicked(Button_OnClickFailed))
                     }
                 }
             });
@@ -277,10 +277,10 @@ namespace FM.UI
                 {
                     new()
                     {
-                        eventText = "close",
-                        buttonText = LocalizationManager.GetString(CommonStringTable.Close),
-                        showBackButton = false,
-                        onButtonClicked = Button_OnClickFailed
+                        EventID = "close",
+                        Text = LocalizationManager.GetString(CommonStringTable.Close),
+                        NavigateBackOnClick = false,
+                        Callback = DelegateSupport.ConvertDelegate<SolnoRo.DialogManager.OnButtonClickedCallback>(new DialogButtonClicked(Button_OnClickFailed))
                     },
                     
                 }
@@ -299,10 +299,10 @@ namespace FM.UI
                 {
                     new()
                     {
-                        eventText = "close",
-                        buttonText = LocalizationManager.GetString(CommonStringTable.Close),
-                        showBackButton = false,
-                        onButtonClicked = Button_OnClickSuccess
+                        EventID = "close",
+                        Text = LocalizationManager.GetString(CommonStringTable.Close),
+                        NavigateBackOnClick = false,
+                        Callback = DelegateSupport.ConvertDelegate<SolnoRo.DialogManager.OnButtonClickedCallback>(new DialogButtonClicked(Button_OnClickSuccess))
                     }
                 }
             });
@@ -318,10 +318,10 @@ namespace FM.UI
                 {
                     new()
                     {
-                        eventText = "close",
-                        buttonText = LocalizationManager.GetString(CommonStringTable.Close),
-                        showBackButton = false,
-                        onButtonClicked = Button_OnClickSuccess
+                        EventID = "close",
+                        Text = LocalizationManager.GetString(CommonStringTable.Close),
+                        NavigateBackOnClick = false,
+                        Callback = DelegateSupport.ConvertDelegate<SolnoRo.DialogManager.OnButtonClickedCallback>(new DialogButtonClicked(Button_OnClickSuccess))
                     }
                 }
             });

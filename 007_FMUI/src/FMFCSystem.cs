@@ -56,6 +56,7 @@ namespace FM.UI
             AutoLoginCredentials creds = DeserialiseCredentials();
             Email    = creds?.Email;
             Password = creds?.Token;
+            SetFMFCBindings();
         }
 
         /// <summary>

@@ -2,7 +2,10 @@
 // only (127.0.0.1, a free port) and answers each request as the service would. The UI's
 // EventFromUI posts an event as JSON to <address>/<event name>: ClientTokenEvent gets a fresh
 // client token, LogoutEvent ends the session of the user it names, UserEvent gets the user's
-// details or an error for a user it does not know. Each request is kept in Requests.
+// details or an error for a user it does not know, RegisterAccountEvent makes an account for an
+// email it does not hold yet. The token and login addresses (Oauth2/Token/grantToken.json,
+// api/v1/external_user/user/login.json) hand out a client token and sign in with one it handed
+// out, answering error E10305 to any other. Each request is kept in Requests.
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -18,6 +21,8 @@ namespace FMFCService
     {
         private readonly HttpListener m_listener = new HttpListener();
         private readonly ConcurrentDictionary<string, string> m_users = new ConcurrentDictionary<string, string>();
+        private readonly ConcurrentDictionary<string, string> m_accounts = new ConcurrentDictionary<string, string>();
+        private readonly ConcurrentDictionary<string, bool> m_clientTokens = new ConcurrentDictionary<string, bool>();
 
         public string Address { get; }
         public ConcurrentQueue<(string Name, JsonObject Body)> Requests { get; } = new ConcurrentQueue<(string, JsonObject)>();
@@ -45,11 +50,17 @@ namespace FMFCService
             m_listener.BeginGetContext(OnRequest, null);
 
             string name = context.Request.Url.AbsolutePath.Trim('/');
-            JsonObject body = JsonNode.Parse(new StreamReader(context.Request.InputStream).ReadToEnd()).AsObject();
+            string text = new StreamReader(context.Request.InputStream).ReadToEnd();
+            JsonObject body;
+            // The login requests write their JSON with single quotes.
+            try { body = JsonNode.Parse(text).AsObject(); }
+            catch (System.Text.Json.JsonException) { body = JsonNode.Parse(text.Replace('\'', '"')).AsObject(); }
             Requests.Enqueue((name, body));
             JsonObject answer = name switch
             {
-                "ClientTokenEvent" => new JsonObject { ["access_token"] = Convert.ToHexString(RandomNumberGenerator.GetBytes(16)), ["expires"] = 3600 },
+                "ClientTokenEvent" or "Oauth2/Token/grantToken.json" => NewClientToken(),
+                "api/v1/external_user/user/login.json" => m_clientTokens.ContainsKey((string)body["extid"] ?? "") ? new JsonObject { ["ok"] = true } : new JsonObject { ["error"] = "E10305" },
+                "RegisterAccountEvent" => m_accounts.TryAdd(((string)body["Email"] ?? "").ToLowerInvariant(), (string)body["Password"]) ? new JsonObject { ["ok"] = true } : new JsonObject { ["error"] = "email_exists" },
                 "LogoutEvent" => m_users.TryRemove((string)body["Guid"] ?? "", out _) ? new JsonObject { ["ok"] = true } : new JsonObject { ["error"] = "unknown_user" },
                 "UserEvent" => m_users.TryGetValue((string)body["Guid"] ?? "", out var email) ? new JsonObject { ["email"] = email } : new JsonObject { ["error"] = "unknown_user" },
                 _ => new JsonObject { ["error"] = "unknown_request" },
@@ -58,6 +69,13 @@ namespace FMFCService
             context.Response.ContentType = "application/json";
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
             context.Response.Close();
+        }
+
+        private JsonObject NewClientToken()
+        {
+            string token = Convert.ToHexString(RandomNumberGenerator.GetBytes(16));
+            m_clientTokens[token] = true;
+            return new JsonObject { ["access_token"] = token, ["expires"] = 3600 };
         }
 
         public void Dispose() => m_listener.Close();

@@ -1,0 +1,402 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
+using Newtonsoft.Json.Linq;
+using Localization;
+using Metadata;
+using static BRARARIO.Services.FMService;
+using UnityEngine;
+
+namespace FM.UI
+{
+    /// <summary>
+    /// The parts of FMFCSystem that FMFCSystem.2.cs calls and no file holds: the request events
+    /// the sign-in and sign-up panels send it (bound in Init, as the native _Init_b__66_* lambdas
+    /// are), the sign-up checks that lead to its error dialogs (the native class keeps a
+    /// description for each: missing fields, emails that differ, a password that fails the
+    /// policy, an account that exists), the account registration, and the web requests' manager.
+    /// </summary>
+    public sealed partial class FMFCSystem
+    {
+        /// <summary>The listener of each request event: the system that bound it last.</summary>
+        private static readonly Dictionary<Type, Delegate> s_listeners = new Dictionary<Type, Delegate>();
+
+        private Action<SignUpForFMFCEvent> _signUpForFMFCDelegate;
+        private Action<RequestLoginFMFCEvent> _requestLoginFMFCDelegate;
+        private Action<RequestLogoutFMFCEvent> _requestLogoutFMFCDelegate;
+        private Action<RequestResendVerificationEmailEvent> _requestResendVerificationEmailDelegate;
+        private Action<RequestForgottenPasswordEmailEvent> _requestForgottenPasswordEmailDelegate;
+        private Action<RequestRefreshOrAutoLoginEvent> _requestRefreshOrAutoLoginDelegate;
+
+        private FMFCWebRequestManager m_webRequests;
+
+        /// <summary>Each request's answer goes to the handler named by the request's event name.</summary>
+        private FMFCWebRequestManager _fmfcWebRequestManager => m_webRequests ??= new FMFCWebRequestManager(new Dictionary<string, Action>
+        {
+            ["ClientTokenWebRequestCompleted"] = HandleClientTokenResponse,
+            ["UserLoginWebRequestCompleted"] = HandleLoginResponse,
+        });
+
+        private static PlayerConfig _activePlayerConfig => PlayerConfig.Active;
+
+        private static void AddListener<T>(Action<T> listener) where T : FMFCRequestEvent
+        {
+            lock (s_listeners) s_listeners[typeof(T)] = listener;
+        }
+
+        internal static void Dispatch<T>(T evt) where T : FMFCRequestEvent
+        {
+            Delegate listener;
+            lock (s_listeners) s_listeners.TryGetValue(typeof(T), out listener);
+            (listener as Action<T>)?.Invoke(evt);
+        }
+
+        /// <summary>
+        /// Sign-up: every field must be filled, the two emails must match and the password must
+        /// meet the policy (ValidatePassword); otherwise the sign-up error dialog says which.
+        /// </summary>
+        private void _Init_b__66_0(SignUpForFMFCEvent evt)
+        {
+            if (string.IsNullOrEmpty(evt.Email) || string.IsNullOrEmpty(evt.ConfirmEmail) || string.IsNullOrEmpty(evt.Password)
+                || string.IsNullOrEmpty(evt.FirstName) || string.IsNullOrEmpty(evt.LastName))
+                CreateFMFCSignUpErrorDialog(LocalizationManager.GetString(FMFCStringTable.MissingRequiredFieldsDescription));
+            else if (!string.Equals(evt.Email, evt.ConfirmEmail, StringComparison.OrdinalIgnoreCase))
+                CreateFMFCSignUpErrorDialog(LocalizationManager.GetString(FMFCStringTable.EmailsDoNotMatchDescription));
+            else if (!ValidatePassword(evt.Password))
+                CreateFMFCSignUpErrorDialog(LocalizationManager.GetString(FMFCStringTable.PasswordCriteriaNotMetDescription));
+            else
+                RequestRegisterAccount(evt.Email, evt.Password, evt.FirstName, evt.LastName, getLocale(), evt.LoginImmediately);
+        }
+
+        private void _Init_b__66_1(RequestLoginFMFCEvent evt) => RequestLoginUser(evt.Email, evt.Password);
+
+        private void _Init_b__66_2(RequestLogoutFMFCEvent evt) => SignOut();
+
+        private void _Init_b__66_3(RequestResendVerificationEmailEvent evt) => RequestResendVerificationEmail(evt.Email);
+
+        private void _Init_b__66_4(RequestForgottenPasswordEmailEvent evt) => RequestForgottenPasswordEmail(evt.Email);
+
+        private void _Init_b__66_5(RequestRefreshOrAutoLoginEvent evt) => RequestRefreshOrAutoLogin();
+
+        /// <summary>
+        /// Registers the account with the service: an email it already holds gets the sign-up
+        /// error dialog, a new account the success dialog, and a sign-in at once when asked.
+        /// </summary>
+        public void RequestRegisterAccount(string email, string password, string firstName, string lastName, string locale, bool loginImmediately)
+        {
+            RegisterAccountEvent evt = EventFromUI.Create<RegisterAccountEvent>();
+            evt.Email = email;
+            evt.Password = password;
+            evt.FirstName = firstName;
+            evt.LastName = lastName;
+            evt.Locale = locale;
+            evt.Send(answer =>
+            {
+                if (answer == null)
+                {
+                    NotificationHandler.Instance.ShowNotification("Error", "Service unavailable.");
+                    return;
+                }
+                if (GetStringPropertyFromJson(answer, "error") == "email_exists")
+                {
+                    CreateFMFCSignUpErrorDialog(LocalizationManager.GetString(FMFCStringTable.EmailAccountAlreadyExistsDescription));
+                    return;
+                }
+                CreateFMFCSignUpSuccessDialog();
+                if (loginImmediately)
+                    RequestLoginUser(email, password);
+            });
+        }
+
+        /// <summary>The player has an account (or not): the sign-in panel or the sign-up panel is the one shown.</summary>
+        private void StatusSignUpHasAccount(bool hasAccount)
+        {
+            ShowingSignInPanel = hasAccount;
+        }
+
+        public bool ShowingSignInPanel { get; private set; }
+    }
+
+    /// <summary>The requests the sign-in and sign-up panels send to FMFCSystem.</summary>
+    public abstract class FMFCRequestEvent
+    {
+    }
+
+    public sealed class SignUpForFMFCEvent : FMFCRequestEvent
+    {
+        public string Email;
+        public string ConfirmEmail;
+        public string Password;
+        public string FirstName;
+        public string LastName;
+        public bool LoginImmediately;
+
+        public void Send() => FMFCSystem.Dispatch(this);
+    }
+
+    public sealed class RequestLoginFMFCEvent : FMFCRequestEvent
+    {
+        public string Email;
+        public string Password;
+
+        public void Send() => FMFCSystem.Dispatch(this);
+    }
+
+    public sealed class RequestLogoutFMFCEvent : FMFCRequestEvent
+    {
+        public void Send() => FMFCSystem.Dispatch(this);
+    }
+
+    public sealed class RequestResendVerificationEmailEvent : FMFCRequestEvent
+    {
+        public string Email;
+
+        public void Send() => FMFCSystem.Dispatch(this);
+    }
+
+    public sealed class RequestForgottenPasswordEmailEvent : FMFCRequestEvent
+    {
+        public string Email;
+
+        public void Send() => FMFCSystem.Dispatch(this);
+    }
+
+    public sealed class RequestRefreshOrAutoLoginEvent : FMFCRequestEvent
+    {
+        public void Send() => FMFCSystem.Dispatch(this);
+    }
+
+    /// <summary>Registers a new account with the sign-in service.</summary>
+    public sealed class RegisterAccountEvent : EventFromUI
+    {
+        public string Email;
+        public string Password;
+        public string FirstName;
+        public string LastName;
+        public string Locale;
+    }
+
+    /// <summary>
+    /// Makes the sign-in service's web requests: Invoke sends the body to the address and keeps
+    /// the answer's text for GetResponse, then runs the handler named by the request's event.
+    /// </summary>
+    public sealed class FMFCWebRequestManager
+    {
+        private static readonly HttpClient Client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
+        private readonly Dictionary<string, Action> m_completed;
+        private string m_response = string.Empty;
+
+        public FMFCWebRequestManager(Dictionary<string, Action> completed)
+        {
+            m_completed = completed;
+        }
+
+        public void Invoke(string eventName, string method, string url, string body, string window, UriType uriType)
+        {
+            try
+            {
+                using var request = new HttpRequestMessage(new HttpMethod(method), new Uri(url, UriKind.Absolute))
+                {
+                    Content = new StringContent(body, Encoding.UTF8, "application/json")
+                };
+                using var response = Client.Send(request);
+                m_response = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
+            }
+            catch (Exception e) when (e is HttpRequestException or TaskCanceledException or UriFormatException or ArgumentNullException)
+            {
+                Debug.LogWarning($"{eventName}: the sign-in service did not answer ({e.Message})");
+                return;
+            }
+            if (m_completed.TryGetValue(eventName, out var handler))
+                handler();
+        }
+
+        public string GetResponse() => m_response;
+    }
+
+    /// <summary>The signed-in player's settings: the service's client token, whether the login holds, the profile.</summary>
+    public sealed class PlayerConfig
+    {
+        public static PlayerConfig Active { get; } = new PlayerConfig();
+
+        public string clientToken;
+        public bool isLoggedIn;
+        public FMUserProfile fmProfile = new FMUserProfile();
+    }
+
+    /// <summary>The sign-in service's answer to a client token request.</summary>
+    public sealed class DorbetorClientTokenHTMLResponse
+    {
+        public string access_token;
+    }
+
+    /// <summary>The sign-in service's answer to a user info request.</summary>
+    public sealed class JsonRespUserInfo
+    {
+        public sealed class UserInfo { public string nick_name; public string cardnumber; public string level; }
+        public sealed class CharacterList { public PartnerData partner_chara_data; }
+        public sealed class PartnerData { public List<string> list; }
+        public sealed class PlateIntroList { public List<PlateIntro> list; }
+        public sealed class PlateIntro { public string plateintro_id; }
+        public sealed class NamePlate { public string jbc_namplate_id; }
+        public sealed class PlateBack { public string jbc_plateback_id; }
+
+        public UserInfo user_info;
+        public CharacterList play_characterlist;
+        public PlateIntroList user_plateintro_infolist;
+        public NamePlate user_passive_namplate;
+        public PlateBack user_passive_plateback;
+    }
+
+    /// <summary>The player's profile as the user info answer fills it.</summary>
+    public sealed class FMUserProfile
+    {
+        public string userId;
+        public string username;
+        public uint level;
+        public uint exp;
+        public int areaNumber;
+        public string partner;
+        public int plateBackground;
+        public string plateStage;
+        public string miniIntroduction;
+        public int badge;
+        public string lastNamePlate;
+        public string lastPlateback;
+        public string lastTicker;
+        public string lastFanart;
+        public int clearFlag;
+        public int arrobideFlags;
+        public int gweedFlags;
+        public int arenaFlags;
+        public int soaringSkyFlags;
+    }
+
+    /// <summary>Asks for a profile to become the active player's own: made, it is the active one.</summary>
+    public sealed class FMUpdateActiveSelfProfileRequestEvent
+    {
+        public FMUserProfile Profile { get; }
+
+        public FMUpdateActiveSelfProfileRequestEvent(FMUserProfile profile)
+        {
+            Profile = profile;
+            PlayerConfig.Active.fmProfile = profile;
+        }
+    }
+
+    /// <summary>The dialog of the sign-up flow: Populate shows it with its text and buttons.</summary>
+    public sealed class FMFCSignUpDialogManager
+    {
+        public sealed class FMFCSignUpDialogData
+        {
+            public string descriptionText;
+            public SolnoRo.DialogManager.DialogButtonData[] buttonDatas;
+        }
+
+        private static readonly FMFCSignUpDialogManager s_instance = new FMFCSignUpDialogManager();
+
+        public static FMFCSignUpDialogManager GetInstance() => s_instance;
+
+        /// <summary>The dialog on screen, or null.</summary>
+        public FMFCSignUpDialogData Shown { get; private set; }
+
+        public void Populate(FMFCSignUpDialogData data) => Shown = data;
+    }
+
+    /// <summary>The dialog of the sign-in flow: Populate shows it with its buttons.</summary>
+    public sealed class FMFCSignInDialogManager
+    {
+        public sealed class FMFCSignInDialogData
+        {
+            public SolnoRo.DialogManager.DialogButtonData[] buttonDatas;
+        }
+
+        private static readonly FMFCSignInDialogManager s_instance = new FMFCSignInDialogManager();
+
+        public static FMFCSignInDialogManager GetInstance() => s_instance;
+
+        public FMFCSignInDialogData Shown { get; private set; }
+
+        public void Populate(FMFCSignInDialogData data) => Shown = data;
+    }
+
+    /// <summary>A dialog button's click handler, as FMFCSystem's buttons are written.</summary>
+    public delegate void DialogButtonClicked(string type, ref SolnoRo.DialogManager.DialogButtonData a, ref SolnoRo.DialogManager.DialogResult result);
+}
+
+namespace BRARARIO.Services
+{
+    /// <summary>The game's web service kinds, named by FMFCSystem's requests and its display checks.</summary>
+    public static class FMService
+    {
+        /// <summary>How a request's address is sent.</summary>
+        public enum UriType
+        {
+            Serial,
+        }
+
+        /// <summary>Which display the game shows.</summary>
+        public enum DisplayType
+        {
+            Loading,
+            Game,
+        }
+
+        public sealed class DisplayConfig
+        {
+            private readonly DisplayType m_type;
+
+            public DisplayConfig(DisplayType type)
+            {
+                m_type = type;
+            }
+
+            public DisplayType GetDisplayType() => m_type;
+        }
+
+        /// <summary>The display the game shows: the loading display, where sign-in runs, until the game's own shows.</summary>
+        public sealed class DisplayManager
+        {
+            private static readonly DisplayManager s_instance = new DisplayManager();
+
+            private readonly DisplayConfig m_active = new DisplayConfig(DisplayType.Loading);
+
+            public static DisplayManager GetInstance() => s_instance;
+
+            public DisplayConfig GetActiveDisplayConfig() => m_active;
+        }
+    }
+}
+
+namespace Localization
+{
+    /// <summary>
+    /// Looks up a string by its table key. No language tables ship with this build, so a key
+    /// reads as its own name.
+    /// </summary>
+    public static class LocalizationManager
+    {
+        public static string GetString(Enum key) => key.ToString();
+    }
+}
+
+namespace Metadata
+{
+    /// <summary>Keys of the strings common to every screen.</summary>
+    public enum CommonStringTable
+    {
+        Close,
+    }
+
+    /// <summary>Keys of the FMFC sign-in and sign-up strings.</summary>
+    public enum FMFCStringTable
+    {
+        FM_FCSignUpSuccessDialog_DescriptionText,
+        MissingRequiredFieldsDescription,
+        EmailsDoNotMatchDescription,
+        PasswordCriteriaNotMetDescription,
+        EmailAccountAlreadyExistsDescription,
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+using System.IO;
+using System.Linq;
+using FM.UI;
+using FMFCService;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>FMFCSystem's sign-up with its password policy, and its refresh-or-auto-login, against the sign-in stand-in.</summary>
+    public sealed class Part007SignUpTests
+    {
+        private static void WithSystem(Action<FMFCSystem, SignInService> body)
+        {
+            string folder = Directory.CreateTempSubdirectory().FullName;
+            string saved = Application.persistentDataPath;
+            using var service = new SignInService();
+            try
+            {
+                Application.persistentDataPath = folder;
+                EventFromUI.ServiceAddress = service.Address;
+                FMFCSystem.DorbetorOauthAddress = service.Address + "Oauth2/Token/grantToken.json";
+                FMFCSystem.SytetraServiceAddress = service.Address.TrimEnd('/');
+                var fmfc = ScriptableObject.CreateInstance<FMFCSystem>();
+                fmfc.Init();
+                body(fmfc, service);
+            }
+            finally
+            {
+                Application.persistentDataPath = saved;
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void FMFCSystem_SignUpRefusesAPasswordOutsideThePolicy_RegistersOneInsideIt_AndRefusesTheSameEmailTwice()
+        {
+            WithSystem((fmfc, service) =>
+            {
+                var dialog = FMFCSignUpDialogManager.GetInstance();
+                var signUp = new SignUpForFMFCEvent { Email = "a@b.example", ConfirmEmail = "a@b.example", Password = "abc12345", FirstName = "Ann", LastName = "Bee" };
+
+                signUp.Send();
+                Assert.Equal("PasswordCriteriaNotMetDescription", dialog.Shown.descriptionText);
+                Assert.Equal("close", dialog.Shown.buttonDatas[0].EventID);
+                Assert.Empty(service.Requests);
+
+                signUp.Password = "Abcdefg1";
+                signUp.Send();
+                Assert.Equal("FM_FCSignUpSuccessDialog_DescriptionText", dialog.Shown.descriptionText);
+
+                signUp.Send();
+                Assert.Equal("EmailAccountAlreadyExistsDescription", dialog.Shown.descriptionText);
+                Assert.Equal(new[] { "RegisterAccountEvent", "RegisterAccountEvent" }, service.Requests.Select(r => r.Name));
+            });
+        }
+
+        [Fact]
+        public void FMFCSystem_SignUpChecksRequiredFieldsAndMatchingEmailsBeforeThePassword()
+        {
+            WithSystem((fmfc, service) =>
+            {
+                var dialog = FMFCSignUpDialogManager.GetInstance();
+                new SignUpForFMFCEvent { Email = "a@b.example", ConfirmEmail = "a@b.example", Password = "x", FirstName = "Ann" }.Send();
+                Assert.Equal("MissingRequiredFieldsDescription", dialog.Shown.descriptionText);
+                new SignUpForFMFCEvent { Email = "a@b.example", ConfirmEmail = "c@d.example", Password = "x", FirstName = "Ann", LastName = "Bee" }.Send();
+                Assert.Equal("EmailsDoNotMatchDescription", dialog.Shown.descriptionText);
+                Assert.Empty(service.Requests);
+            });
+        }
+
+        [Fact]
+        public void FMFCSystem_PasswordPolicy()
+        {
+            var fmfc = ScriptableObject.CreateInstance<FMFCSystem>();
+            Assert.True(fmfc.ValidatePassword("Abcdefg1"));
+            Assert.False(fmfc.ValidatePassword("Abcde1"));      // shorter than eight
+            Assert.False(fmfc.ValidatePassword("Abcdef!1"));    // a listed symbol
+            Assert.False(fmfc.ValidatePassword("Abcdef 1"));    // not a letter or digit
+            Assert.False(fmfc.ValidatePassword("Abcdefgh"));    // letters only
+            Assert.False(fmfc.ValidatePassword("12345678"));    // digits only
+            Assert.False(fmfc.ValidatePassword("abc12345"));    // lower case, then digits
+            Assert.False(fmfc.ValidatePassword("12345Abc"));    // starts with a digit
+        }
+
+        [Fact]
+        public void FMFCSystem_RefreshOrAutoLoginSignsInWithTheClientTokenTheServiceHandedOut()
+        {
+            WithSystem((fmfc, service) =>
+            {
+                PlayerConfig.Active.isLoggedIn = false;
+
+                new RequestRefreshOrAutoLoginEvent().Send();
+
+                Assert.True(PlayerConfig.Active.isLoggedIn);
+                Assert.Equal(new[] { "Oauth2/Token/grantToken.json", "api/v1/external_user/user/login.json", "UserEvent", "api/v1/external_user/user/login.json" },
+                    service.Requests.Select(r => r.Name));
+                Assert.All(service.Requests.Where(r => r.Name.EndsWith("login.json")), l => Assert.Equal(PlayerConfig.Active.clientToken, (string)l.Body["extid"]));
+
+                // A token address that hands out no token: the login does not hold.
+                FMFCSystem.DorbetorOauthAddress = service.Address + "nowhere";
+                new RequestRefreshOrAutoLoginEvent().Send();
+                Assert.False(PlayerConfig.Active.isLoggedIn);
+            });
+        }
+    }
+}
