@@ -77,6 +77,9 @@ namespace FM.UI
         {
             Init();
         }
+
+        // The engine starts the component; nothing else runs this step.
+        private void Start() => Run();
         
         public void OnCancel(InputAction.CallbackContext _)
         {
@@ -92,7 +95,7 @@ namespace FM.UI
             
             UISession.GetComponent<AutoPlayUIWindow>().DebugText.text = "";
             
-            string timestamp = DateTime.Now.ToString("yyyyMMdd_hhmmss");
+            string timestamp = System.DateTime.Now.ToString("yyyyMMdd_hhmmss");
             m_recordedRunName = $"Run_{timestamp}";
 
             SceneManager.sceneUnloaded -= _ => StopRecord();
@@ -108,7 +111,7 @@ namespace FM.UI
         public void PlayRun(string runName)
         {
             m_clickTimer = 0f;
-            m_currentRecordedRun = new AutoPlayRun($"Blank_{DateTime.Now.ToString("yyyyMMdd_hhmmss")}");
+            m_currentRecordedRun = new AutoPlayRun($"Blank_{System.DateTime.Now.ToString("yyyyMMdd_hhmmss")}");
             // Reads "<runName>.json" from the folder StopRecord writes to, so runName is given
             // without the extension.
             AutoPlayRun targetRun = (AutoPlayRun)Serializer.Deserialise(Application.persistentDataPath + "/", ZString.Concat( runName, ".json" ), typeof(AutoPlayRun));
@@ -133,7 +136,9 @@ namespace FM.UI
         }
         
         private void Init() {
-            State = InitialisationStepState.SIInitialisingStep;
+            State = InitialisationStepState.Initialising;
+            if ( m_inputActionClick != null ) m_inputActionClick.Action.performed += OnClick;
+            if ( m_inputActionCancel != null ) m_inputActionCancel.Action.performed += OnCancel;
             // Arguments are handled in order. Given both flags, StartRecord runs last and
             // recording wins over random play.
             foreach (string arg in Environment.GetCommandLineArgs()) {
@@ -151,7 +156,7 @@ namespace FM.UI
                 }
             }
 
-            State = InitialisationStepState.SIInitialised;
+            State = InitialisationStepState.Initialised;
         }
         
         private void HandleLogDuringRun(string str, string stackTrace, LogType type)
@@ -204,7 +209,7 @@ namespace FM.UI
 
             // A click adds a point and restarts the interval timer, so the stored Time is always
             // the gap since the previous point.
-            m_currentRecordedRun.AddData(new RunData(m_clickTimer, (double)m_targetPos.x, (double)m_targetPos.y, RunEventType.Click));
+            m_currentRecordedRun.AddData(new RunData(m_clickTimer, (double)FNMouse.current.position.ReadValue().x, (double)FNMouse.current.position.ReadValue().y, RunEventType.Click));
             m_clickTimer = 0f;    
         }
         
@@ -288,12 +293,12 @@ namespace FM.UI
                     // Linear interpolation from the segment start toward the current data point.
                     // With a start X of 100, a target X of 300, a segment length of 0.5 s and 0.25
                     // s elapsed, X = 100 + 200 / 0.5 * 0.25 = 200.
-                    ProcessMouseMove(new Vector2((((float)m_currentPlayedRun.Data[m_currentPlayedRunDataIndex].X - m_lastDataPointX) / (m_targetDataPointTime - m_lastDataPointTime) * m_clickTimer) + m_lastDataPointX, (((float)m_currentPlayedRun.Data[m_currentPlayedRunDataIndex].Y - m_lastDataPointY) / (m_targetDataPointTime - m_lastDataPointTime) * m_clickTimer) + m_lastDataPointY), false);
+                    ProcessMouseMove(new Vector2((((float)m_currentPlayedRun.Data[m_currentPlayedRunDataIndex].X - m_lastDataPointX) / m_targetDataPointTime * m_clickTimer) + m_lastDataPointX, (((float)m_currentPlayedRun.Data[m_currentPlayedRunDataIndex].Y - m_lastDataPointY) / m_targetDataPointTime * m_clickTimer) + m_lastDataPointY), false);
                     
                     m_clickTimer += Time.deltaTime;
-                    // The segment length is m_targetDataPointTime minus m_lastDataPointTime, the
-                    // same span the interpolation above divides by.
-                    if ( m_clickTimer >= (m_targetDataPointTime - m_lastDataPointTime) ) {
+                    // A point's Time is the gap since the point before (as recorded), so the
+                    // segment length is m_targetDataPointTime, the span the interpolation divides by.
+                    if ( m_clickTimer >= m_targetDataPointTime ) {
                         double newPosX = (float)m_currentPlayedRun.Data[m_currentPlayedRunDataIndex].X;
                         double newPosY = (float)m_currentPlayedRun.Data[m_currentPlayedRunDataIndex].Y;
 

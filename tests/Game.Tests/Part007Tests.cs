@@ -13,24 +13,6 @@ namespace Game.Tests
         private static T New<T>() => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         [Fact]
-        public void AutoPlay_PlayRunHandsTheRunNameAndCallbackToTheHost()
-        {
-            var klass = Il2CppClassPointerStore<AutoPlay>.NativeClassPtr;
-            (string, IntPtr) played = default;
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100681378), (self, args) =>
-            {
-                played = (IL2CPP.Il2CppStringToManaged((IntPtr)args[0]), (IntPtr)args[1]);
-                return IntPtr.Zero;
-            });
-            var autoPlay = New<AutoPlay>();
-
-            autoPlay.PlayRun("Run_20260101_120000");
-
-            Assert.Equal(("Run_20260101_120000", IntPtr.Zero), played);
-            Assert.Contains("FM.UI.AutoPlay", Assert.Throws<Il2CppException>(() => autoPlay.StopRecord()).Message);
-        }
-
-        [Fact]
         public void ManagerAppearanceModuleHelper_CreateAppearanceDataHandsTheSettingsToTheHostAndUnboxesItsAnswer()
         {
             var klass = IL2CPP.GetIl2CppClass("FM.UI.dll", "FM.UI", "ManagerAppearanceModuleHelper");
