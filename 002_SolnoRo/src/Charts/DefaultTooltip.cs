@@ -12,7 +12,7 @@ namespace SolnoRo.Charts
     // Summary:
     //     Defines a default chart tool tip based on a UI Toolkit visual element.
     [UxmlElement]
-    public partial class DefaultTooltip : VisualElement, IChartTooltip<UITKDrawingContext>
+    public partial class DefaultTooltip : VisualElement, IChartTooltip
     {
         public bool ConfineInChart { get; set; } = true;
 
@@ -21,7 +21,7 @@ namespace SolnoRo.Charts
 
         private IEnumerable<ChartPoint> m_tooltipPoints = null;
 
-        private Chart<UITKDrawingContext> m_chart = null;
+        private Chart m_chart = null;
 
         public DefaultTooltip() : base()
         {
@@ -32,14 +32,14 @@ namespace SolnoRo.Charts
         {
             if (tooltipPoints == null)
                 return;
-            Chart<UITKDrawingContext> chart = tooltipPoints.Select(x => x.Context.Chart).FirstOrDefault(x => x != null);
+            Chart chart = tooltipPoints.Select(x => x.Context.Chart).FirstOrDefault(x => x != null);
             // If no point carries a chart, matching compares only X.
             TooltipFindingStrategy findingStrategy = chart != null ? chart.TooltipFindingStrategy : TooltipFindingStrategy.CompareOnlyX;
             ChartPoint dataFromNearest = HoverableGeometry.GetMatchingTooltipPoints(tooltipPoints, findingStrategy).GetPointToTakeDataFrom();
             // With no matching point, the style is left as it was.
             if (dataFromNearest == null)
                 return;
-            Chart<UITKDrawingContext> tooltipChart = tooltipPoints.Select(x => x.Context.Chart).FirstOrDefault(x => x != null);
+            Chart tooltipChart = tooltipPoints.Select(x => x.Context.Chart).FirstOrDefault(x => x != null);
             this.ApplyTooltipStyle(tooltipChart.View.TooltipPosition);
         }
 
@@ -48,16 +48,16 @@ namespace SolnoRo.Charts
             this.UpdateLocation();
         }
 
-        void LiveChartsCore.Kernel.Sketches.IChartTooltip<UITKDrawingContext>.Show(
+        void LiveChartsCore.Kernel.Sketches.IChartTooltip.Show(
           IEnumerable<ChartPoint> tooltipPoints,
-          Chart<UITKDrawingContext> chart)
+          Chart chart)
         {
             this.m_tooltipPoints = tooltipPoints;
             this.m_chart = chart;
             this.UpdateLocation();
         }
 
-        void LiveChartsCore.Kernel.Sketches.IChartTooltip<UITKDrawingContext>.Hide()
+        void LiveChartsCore.Kernel.Sketches.IChartTooltip.Hide(Chart chart)
         {
             // Only the display changes; the stored chart is kept, so a later UpdateLocation can
             // make the tooltip visible again.

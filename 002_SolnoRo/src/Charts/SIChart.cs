@@ -11,6 +11,8 @@ using LiveChartsCore.Kernel.Events;
 using LiveChartsCore.Kernel.Sketches;
 using LiveChartsCore.Motion;
 using LiveChartsCore.Measure;
+using LiveChartsCore.Painting;
+using RenriNo;
 using UnityEngine;
 using UnityEngine.UIElements;
 
@@ -47,12 +49,14 @@ namespace SolnoRo.Charts;
 /// </summary>
 public abstract partial class SIChart : 
     VisualElement, 
-    IChartView<UITKDrawingContext>
+    IChartView
 {
     #region fields
 
     // Chart
-    private IChart? _core;
+    private Chart? _core;
+    /// <summary>The core as the derived charts set and read it (InitializeCore assigns it).</summary>
+    protected Chart? m_core { get => _core; set => _core = value; }
     /// <summary>
     /// Every update group starts pending, so the first RunActions pass that gets past its guards
     /// does a full initialisation; RunActions resets this to None after one complete pass.
@@ -65,23 +69,23 @@ public abstract partial class SIChart :
     private ChartUpdateActions _currentActions;
     // Legend
     private VisualElement? _legend;
-    private IPaint<UITKDrawingContext>? _legendTextPaint;
-    private IPaint<UITKDrawingContext>? _legendBackgroundPaint;
+    private Paint? _legendTextPaint;
+    private Paint? _legendBackgroundPaint;
     private double? _legendTextSize;
     // Tooltip
     private VisualElement? _tooltip;
-    private IPaint<UITKDrawingContext>? _tooltipTextPaint;
-    private IPaint<UITKDrawingContext>? _tooltipBackgroundPaint;
+    private Paint? _tooltipTextPaint;
+    private Paint? _tooltipBackgroundPaint;
     private double? _tooltipTextSize;
     // Title
     private Label? _title;
     // Extra visual elements
     private ObservableElementCollection? _visualsObserver;
-    private IEnumerable<ChartElement<UITKDrawingContext>>? _visuals;
+    private IEnumerable<ChartElement>? _visuals;
     // Bindable data
-    private BindableDataBinder<IEnumerable>? _binder;
-    private Key? _chartDataKey;
-    private Action<Key, TypedValue>? _chartDataValueChanged;
+    private Binder? _binder;
+    private Bindings.Key? _chartDataKey;
+    private Action<Bindings.Key, TypedValue>? _chartDataValueChanged;
     #endregion    
 
     #region events
@@ -89,15 +93,15 @@ public abstract partial class SIChart :
     /// <summary>
     /// Invoked when the chart is measuring
     /// </summary>
-    public event ChartEventHandler<UITKDrawingContext>? Measuring;
+    public event ChartEventHandler? Measuring;
     /// <summary>
     /// Invoked when a chart update has started
     /// </summary>
-    public event ChartEventHandler<UITKDrawingContext>? UpdateStarted;
+    public event ChartEventHandler? UpdateStarted;
     /// <summary>
     /// Invoked when a chart update has finished
     /// </summary>
-    public event ChartEventHandler<UITKDrawingContext>? UpdateFinished;
+    public event ChartEventHandler? UpdateFinished;
     /// <summary>
     /// Invoked when data points are pressed
     /// </summary>
@@ -109,7 +113,11 @@ public abstract partial class SIChart :
     /// <summary>
     /// Invoked when visual elements are pressed
     /// </summary>
-    public event VisualElementHandler<UITKDrawingContext>? VisualElementsPointerDown;
+    public event VisualElementsHandler? VisualElementsPointerDown;
+    /// <summary>
+    /// Invoked when the hovered points change
+    /// </summary>
+    public event ChartPointHoverHandler? HoveredPointsChanged;
 
     #endregion
 
@@ -135,6 +143,9 @@ public abstract partial class SIChart :
         // The chart is painted through generateVisualContent. RequestAnimationFrame marks the
         // element dirty, and DrawCanvas runs on the next repaint.
         generateVisualContent += DrawCanvas;
+        // The update pipeline runs once the element has been laid out (RunActions waits for a real
+        // size).
+        RegisterCallback<GeometryChangedEvent>(_ => RunActions());
     }
     #endregion
     #region properties
@@ -145,19 +156,19 @@ public abstract partial class SIChart :
     /// <summary>
     /// The left margin
     /// </summary>
-    public Optional<double> ChartLeftMargin { get; set; }
+    public double? ChartLeftMargin { get; set; }
     /// <summary>
     /// The bottom margin
     /// </summary>
-    public Optional<double> ChartBottomMargin { get; set; }
+    public double? ChartBottomMargin { get; set; }
     /// <summary>
     /// The right margin
     /// </summary>
-    public Optional<double> ChartRightMargin { get; set; }
+    public double? ChartRightMargin { get; set; }
     /// <summary>
     /// The top margin
     /// </summary>
-    public Optional<double> ChartTopMargin { get; set; }
+    public double? ChartTopMargin { get; set; }
     /// <summary>
     /// The visual tree asset used for rendering tooltip
     /// </summary>
@@ -175,7 +186,7 @@ public abstract partial class SIChart :
     /// Visual elements (<see cref="VisualElements"/>) defined from UXML are however still respected
     /// </para>
     /// </summary>
-    public bool AutoUpdateEnabled { get; } = true;
+    public bool AutoUpdateEnabled { get; set; } = true;
     /// <summary>
     /// The visual tree asset used for rendering legend
     /// </summary>
@@ -190,7 +201,7 @@ public abstract partial class SIChart :
     /// If set to LvcEasing.Custom, the effect from easing function is disabled, but the property <see cref="Chart{TDrawingContext}.AnimationsSpeed"/> is still applied
     /// </para>
     /// </summary>
-    public LvcEasing EasingFunctionType { get; set; } = LvcEasing.CubicOut;
+    public EasingFunctionHelper.LvcEasing EasingFunctionType { get; set; } = EasingFunctionHelper.LvcEasing.CubicOut;
     /// <summary>
     /// The chart's animation speed in seconds
     /// </summary>
@@ -206,14 +217,14 @@ public abstract partial class SIChart :
     /// <summary>
     /// Get the chart's core instance of type <see cref="IChart"/>
     /// </summary>
-    public IChart CoreChart => _core == null ? throw new InvalidOperationException("Tried to access the core instance of SIChart before it was properly setup") : _core;
+    public Chart CoreChart => _core == null ? throw new InvalidOperationException("Tried to access the core instance of SIChart before it was properly setup") : _core;
 
     #region IChartView implementation
 
     /// <summary>
     /// Gets the canvast
     /// </summary>
-    public MotionCanvas<UITKDrawingContext> CoreCanvas { get; } = new ();
+    public CoreMotionCanvas CoreCanvas { get; } = new ();
     /// <summary>
     /// Gets or sets the draw margin.
     /// </summary>
@@ -233,7 +244,7 @@ public abstract partial class SIChart :
     /// <summary>
     /// Gets or sets the legend.
     /// </summary>
-    public IChartLegend<UITKDrawingContext>? Legend { get; set; }
+    public IChartLegend? Legend { get; set; }
     /// <summary>
     /// Gets or sets the tooltip position.
     /// </summary>
@@ -241,11 +252,12 @@ public abstract partial class SIChart :
     /// <summary>
     /// Gets the chart's tooltip.
     /// </summary>
-    public IChartTooltip<UITKDrawingContext>? ChartTooltip { get; private set; }
+    public IChartTooltip? ChartTooltip { get; private set; }
+    IChartTooltip? IChartView.Tooltip { get => ChartTooltip; set => ChartTooltip = value; }
     /// <summary>
     /// Gets the throttler.
     /// </summary>
-    public TimeSpan UpdaterThrottler { get; } = TimeSpan.FromMilliseconds(40);
+    public TimeSpan UpdaterThrottler { get; set; } = TimeSpan.FromMilliseconds(40);
     bool IChartView.DesignerMode => false;
     /// <summary>
     /// The reported size goes through TrimSize, so the core measures with adjusted values rather
@@ -255,11 +267,29 @@ public abstract partial class SIChart :
     /// <summary>
     /// Gets or sets the extra visual elements of the chart.
     /// </summary>
-    public IEnumerable<ChartElement<UITKDrawingContext>>? VisualElements
+    public IEnumerable<ChartElement>? VisualElements
     {
         get => _visuals;
         set => _visuals = value;
     }
+    LvcColor IChartView.BackColor { get; set; }
+    Paint? IChartView.LegendTextPaint { get => _legendTextPaint; set => _legendTextPaint = value; }
+    Paint? IChartView.LegendBackgroundPaint { get => _legendBackgroundPaint; set => _legendBackgroundPaint = value; }
+    double IChartView.LegendTextSize { get => _legendTextSize ?? 0; set => _legendTextSize = value; }
+    Paint? IChartView.TooltipTextPaint { get => _tooltipTextPaint; set => _tooltipTextPaint = value; }
+    Paint? IChartView.TooltipBackgroundPaint { get => _tooltipBackgroundPaint; set => _tooltipBackgroundPaint = value; }
+    double IChartView.TooltipTextSize { get => _tooltipTextSize ?? 0; set => _tooltipTextSize = value; }
+    LiveChartsCore.VisualElements.VisualElement? IChartView.Title { get; set; }
+    object IChartView.SyncContext { get; set; } = new();
+    IEnumerable<ChartPoint> IChartView.GetPointsAt(LvcPointD point, FindingStrategy strategy, FindPointFor findPointFor) =>
+        _core == null ? Enumerable.Empty<ChartPoint>() : _core.Series.SelectMany(series => series.FindHitPoints(_core, new LvcPoint(point.X, point.Y), strategy, findPointFor));
+    IEnumerable<IChartElement> IChartView.GetVisualsAt(LvcPointD point) =>
+        _core == null || VisualElements == null ? Enumerable.Empty<IChartElement>() : VisualElements.OfType<LiveChartsCore.VisualElements.VisualElement>().Where(visual => visual.GetHitBox().Contains(new LvcPoint(point.X, point.Y)));
+    void IChartView.OnHoveredPointsChanged(IEnumerable<ChartPoint> newItems, IEnumerable<ChartPoint> oldItems) => HoveredPointsChanged?.Invoke(this, newItems, oldItems);
+    /// <summary>
+    /// The core asks for a new frame: the element repaints, and DrawCanvas draws the canvas.
+    /// </summary>
+    void IChartView.Invalidate() => RequestAnimationFrame();
 
     #endregion
 
@@ -410,7 +440,7 @@ public abstract partial class SIChart :
             _tooltipBackgroundPaint = DesignUtils.GetPaint(backgroundColor.r, backgroundColor.g, backgroundColor.b, backgroundColor.a, PaintStyle.Fill);
         } else
         {
-            _tooltipBackgroundPaint.SetStyle(LiveChartsCore.Drawing.Style.Fill);
+            _tooltipBackgroundPaint.IsStroke = false;
         }
         if (_tooltipTextPaint == null)
         {
@@ -419,7 +449,7 @@ public abstract partial class SIChart :
             var labelText = tooltipTemplateLabels.FirstOrDefault(x => x.style.color != StyleKeyword.Null);
             var color = labelText == null ? tooltip.resolvedStyle.color :  labelText.resolvedStyle.color;
             _tooltipTextPaint = DesignUtils.GetPaint(color.r, color.g, color.b);
-            _tooltipTextPaint.SetStyle(LiveChartsCore.Drawing.Style.Fill);
+            _tooltipTextPaint.IsStroke = false;
         }
         tooltip.style.display = DisplayStyle.Flex;
         if (_tooltipTextSize == null)
@@ -469,7 +499,7 @@ public abstract partial class SIChart :
         {
             var color = templateLabel!.resolvedStyle.color;
             _legendTextPaint = DesignUtils.GetPaint(color.r, color.g, color.b);
-            _legendTextPaint.SetStyle(LiveChartsCore.Drawing.Style.Fill);
+            _legendTextPaint.IsStroke = false;
         }
 
         if (_legendBackgroundPaint == null)
@@ -484,7 +514,7 @@ public abstract partial class SIChart :
         }
         else
         {
-            _legendBackgroundPaint.SetStyle(LiveChartsCore.Drawing.Style.Fill);
+            _legendBackgroundPaint.IsStroke = false;
         }
         // Unlike the tooltip, the legend text size is measured again on every legend pass. It uses
         // the same digit-prefix parsing, with the same throw on a non-numeric prefix.
@@ -547,7 +577,7 @@ public abstract partial class SIChart :
     /// </summary>
     /// <param name="key">The key of the bound dependency property</param>
     /// <param name="value">The new value</param>
-    protected virtual void OnChartDataValueChanged(Key key, TypedValue value)
+    protected virtual void OnChartDataValueChanged(Bindings.Key key, TypedValue value)
     {        
         // Changes for any other key are ignored. Once UnbindFromData has cleared the key, every
         // change is ignored.
@@ -597,7 +627,7 @@ public abstract partial class SIChart :
     {                
         // Events can only be wired when the core is the generic Chart; any other core type leaves
         // them unhooked.
-        if (_core is not Chart<UITKDrawingContext> chart)
+        if (_core is not Chart chart)
             return;
         chart.Measuring += OnCoreMeasuring;
         chart.UpdateStarted += OnCoreUpdateStarted;
@@ -608,7 +638,7 @@ public abstract partial class SIChart :
     /// </summary>
     protected virtual void UnregisterEvents()
     {        
-        if (_core is not Chart<UITKDrawingContext> chart)
+        if (_core is not Chart chart)
             return;
         chart.Measuring -= OnCoreMeasuring;
         chart.UpdateStarted -= OnCoreUpdateStarted;
@@ -664,7 +694,8 @@ public abstract partial class SIChart :
         var position = DesignUtils.TrimVector2(evt.localMousePosition + new Vector2(layout.position.x, layout.position.y));
         // CoreChart throws if the core is not created yet, so a mouse move before setup raises
         // InvalidOperationException.
-        CoreChart.InvokePointerMove(new LvcPoint(position.x, position.y));
+        // rc5.4 keeps the core's pointer entry points protected internal (its own views are friends).
+        typeof(Chart).GetMethod("InvokePointerMove", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)!.Invoke(CoreChart, new object[] { new LvcPoint(position.x, position.y) });
     }
     /// <summary>
     /// Invoked when the pointer button is no longer pressed on the chart
@@ -712,15 +743,15 @@ public abstract partial class SIChart :
     /// <summary>
     /// Invoked when a chart frame has been rendered
     /// </summary>
-    private void OnCoreUpdateFinished(IChartView<UITKDrawingContext> chart) => UpdateFinished?.Invoke(this);        
+    private void OnCoreUpdateFinished(IChartView chart) => UpdateFinished?.Invoke(this);        
     /// <summary>
     /// Invoked when a chart update has begun rendering
     /// </summary>
-    private void OnCoreUpdateStarted(IChartView<UITKDrawingContext> chart) => UpdateStarted?.Invoke(this);        
+    private void OnCoreUpdateStarted(IChartView chart) => UpdateStarted?.Invoke(this);        
     /// <summary>
     /// Invoked when the chart is measuring and preparing to animate
     /// </summary>
-    private void OnCoreMeasuring(IChartView<UITKDrawingContext> chart) => Measuring?.Invoke(this);        
+    private void OnCoreMeasuring(IChartView chart) => Measuring?.Invoke(this);        
     /// <summary>
     /// Invoked when the a composite property (like a list or <see cref="ObservableCollection{T}"/>) changes
     /// </summary>
@@ -740,7 +771,7 @@ public abstract partial class SIChart :
     /// </summary>
     /// <param name="points"></param>
     /// <param name="pointerPosition"></param>
-    void IChartView<UITKDrawingContext>.OnVisualElementPointerDown(IEnumerable<LiveChartsCore.VisualElements.VisualElement<UITKDrawingContext>> points, LvcPoint pointerPosition) { }
+    void IChartView.OnVisualElementPointerDown(IEnumerable<LiveChartsCore.VisualElements.IInteractable> points, LvcPoint pointerPosition) { }
     /// <summary>
     /// Invoked when missing elements needed by the chart are to be setup
     /// </summary>

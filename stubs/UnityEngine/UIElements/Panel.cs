@@ -17,7 +17,7 @@ namespace UnityEngine.UIElements
     }
 
     /// <summary>A runtime panel: the host makes one and adds elements under its visualTree.</summary>
-    public sealed class Panel : Il2CppSystem.Object, IPanel
+    public sealed partial class Panel : Il2CppSystem.Object, IPanel
     {
         private static readonly List<(VisualElement owner, ScheduledItem item)> Items = new();
         public static long TimeMs { get; private set; }

@@ -28,7 +28,7 @@ namespace UnityEngine.UIElements
         public static bool operator !=(Length a, Length b) => !a.Equals(b);
     }
 
-    public struct StyleLength
+    public partial struct StyleLength
     {
         public StyleLength(Length v) { value = v; keyword = StyleKeyword.Undefined; }
         public StyleLength(StyleKeyword k) { value = default; keyword = k; }
@@ -59,7 +59,7 @@ namespace UnityEngine.UIElements
         public static implicit operator StyleEnum<T>(StyleKeyword k) => new(k);
     }
 
-    public struct StyleColor
+    public partial struct StyleColor
     {
         public StyleColor(Color v) { value = v; keyword = StyleKeyword.Undefined; }
         public StyleColor(StyleKeyword k) { value = default; keyword = k; }
@@ -116,7 +116,7 @@ namespace UnityEngine.UIElements
         public static implicit operator StyleCursor(StyleKeyword k) => new(k);
     }
 
-    public interface IStyle
+    public partial interface IStyle
     {
         StyleLength width { get; set; }
         StyleLength height { get; set; }
@@ -152,7 +152,7 @@ namespace UnityEngine.UIElements
         StyleColor backgroundColor { get; set; }
     }
 
-    public interface IResolvedStyle
+    public partial interface IResolvedStyle
     {
         float width { get; }
         float height { get; }
@@ -167,7 +167,7 @@ namespace UnityEngine.UIElements
     }
 
     /// <summary>The values set on one element.</summary>
-    internal sealed class InlineStyle : IStyle, IResolvedStyle, ITransform
+    internal sealed partial class InlineStyle : IStyle, IResolvedStyle, ITransform
     {
         public StyleLength width { get; set; }
         public StyleLength height { get; set; }

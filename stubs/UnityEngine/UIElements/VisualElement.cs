@@ -316,7 +316,7 @@ namespace UnityEngine.UIElements
 
         public Vector2 WorldToLocal(Vector2 p) => new(p.x - worldBound.x, p.y - worldBound.y);
         public Vector2 LocalToWorld(Vector2 p) => new(p.x + worldBound.x, p.y + worldBound.y);
-        public void MarkDirtyRepaint() { }
+        public void MarkDirtyRepaint() => repaintPending = true;
 
         // ---- pointer capture ----
 
