@@ -56,10 +56,21 @@ namespace Game.Tests
             }
         }
 
-        private sealed class TestChart : SIChart
+        private class TestChart : SIChart
         {
             public Core TheCore => (Core)m_core;
+            public int Inits;
             protected override void InitializeCore() => m_core = new Core(this);
+            protected override void PreInit() => Inits++;
+        }
+
+        /// <summary>A chart whose series are not ready on its first pass.</summary>
+        private sealed class LateSeriesChart : TestChart
+        {
+            public bool SeriesReady;
+            public int Animations;
+            protected override bool InitSeries() => SeriesReady;
+            protected override void InitAnimation() { Animations++; base.InitAnimation(); }
         }
 
         [Fact]
@@ -90,6 +101,37 @@ namespace Game.Tests
                 Assert.Contains("LineTo (100.00, 20.00)", painter.Commands);
                 Assert.Contains(painter.Commands, c => c.StartsWith("Stroke RGBA(1.000, 0.000, 0.000, 1.000)"));
                 Assert.Empty(panel.Repaint());
+            }
+            finally
+            {
+                UnityEngine.Object.Destroy(game.gameObject);
+            }
+        }
+
+        [Fact]
+        public void Chart_RunsEveryPendingStepAgainAfterSeriesFail()
+        {
+            var game = new GameObject("ui").AddComponent<UITKGame>();
+            try
+            {
+                var chart = new LateSeriesChart();
+                chart.style.width = 200;
+                chart.style.height = 100;
+
+                chart.SendEvent(new GeometryChangedEvent());
+                Assert.Equal(1, chart.Inits);
+                Assert.Equal(0, chart.Animations);
+                Assert.Equal(0, chart.TheCore.Updates);
+
+                chart.SeriesReady = true;
+                chart.SendEvent(new GeometryChangedEvent());
+                Assert.Equal(2, chart.Inits);
+                Assert.Equal(1, chart.Animations);
+                Assert.Equal(1, chart.TheCore.Updates);
+
+                chart.SendEvent(new GeometryChangedEvent());
+                Assert.Equal(2, chart.Inits);
+                Assert.Equal(1, chart.Animations);
             }
             finally
             {
