@@ -164,5 +164,71 @@ namespace Game.Tests
                 UnityEngine.Object.Destroy(game.gameObject);
             }
         }
+
+        private sealed class Scatter : SIScatterChart { }
+
+        /// <summary>A scatter chart made as its UXML makes it, on a panel, 400 x 200, over the given axis ranges.</summary>
+        private static (UnityEngine.UIElements.Panel panel, Scatter chart) MakeScatter(Vector2 xAxis, Vector2 yAxis, params Vector2[] points)
+        {
+            var panel = new UnityEngine.UIElements.Panel();
+            var chart = new Scatter();
+            new SIScatterChart.UxmlSerializedData
+            {
+                DataPointTemplate = new VisualTreeAsset(),
+                DataPointTemplate_UxmlAttributeFlags = UxmlSerializedData.UxmlAttributeFlags.OverriddenInUxml,
+                DataPointTemplateBinding = nameof(SIScatterChart.DataPoint.MappedPosition),
+                DataPointTemplateBinding_UxmlAttributeFlags = UxmlSerializedData.UxmlAttributeFlags.OverriddenInUxml,
+            }.Deserialize(chart);
+            chart.style.width = 400;
+            chart.style.height = 200;
+            chart.ChartData = new SIScatterChart.ScatterChartData
+            {
+                DataPoints = points.Select(p => new SIScatterChart.DataPoint(p)).ToList(),
+                XAxisMinMax = xAxis,
+                YAxisMinMax = yAxis,
+                XAxisMeanValue = (xAxis.x + xAxis.y) / 2,
+                YAxisMeanValue = (yAxis.x + yAxis.y) / 2,
+            };
+            panel.visualTree.Add(chart);
+            return (panel, chart);
+        }
+
+        [Fact]
+        public void ScatterChart_MapsItsPointsOntoTheAxesAndDrawsTheLabels()
+        {
+            var (panel, chart) = MakeScatter(new Vector2(0, 200), new Vector2(0, 100), new Vector2(50, 25), new Vector2(200, 100));
+
+            var painter = Assert.Single(panel.Repaint(), c => c.visualElement == chart).painter2D;
+
+            // Each point element sits at its value's place between the axis ends, from the bottom left.
+            var points = chart.Children().ToArray();
+            Assert.Equal(2, points.Length);
+            Assert.Equal(new Vector2(100, -50), ((SIScatterChart.DataPoint)points[0].dataSource).MappedPosition);
+            Assert.Equal(new Vector3(400, -200, 0), points[1].transform.position);
+            // Range 200 gives a tick every 10: 21 ticks along the bottom, 20 px apart.
+            var xTicks = painter.Commands.Where(c => c.StartsWith("LineTo") && c.EndsWith(", 200.00)") && c != "LineTo (0.00, 200.00)").ToList();
+            Assert.Equal(21, xTicks.Count);
+            Assert.Contains("MoveTo (190.00, 200.00)", painter.Commands);
+            Assert.Contains("LineTo (210.00, 200.00)", painter.Commands);
+            // The label "100" (3 boxes of 7 x 14) is centred on its tick, above it: its first triangle.
+            Assert.Contains("MoveTo (189.50, 176.00)", painter.Commands);
+            Assert.Contains(painter.Commands, c => c.StartsWith("Fill"));
+            // The mean lines cross in the middle.
+            Assert.Contains("LineTo (200.00, 0.00)", painter.Commands);
+        }
+
+        [Theory]
+        [InlineData(150f, 3)]   // the tick shrinks until one covers the rest: 50 (ticks at 50, 100, 150)
+        [InlineData(37f, 38)]   // every minor tick of 10 is needed: 1 (ticks at 5 to 42)
+        [InlineData(0f, 1)]     // no range: a step of 1
+        public void ScatterChart_PicksItsTickStepFromTheRange(float range, int ticks)
+        {
+            var (panel, chart) = MakeScatter(new Vector2(5, 5 + range), new Vector2(0, 100), new Vector2(5, 50));
+
+            var painter = Assert.Single(panel.Repaint(), c => c.visualElement == chart).painter2D;
+
+            var xTicks = painter.Commands.Where(c => c.StartsWith("LineTo") && c.EndsWith(", 200.00)") && c != "LineTo (0.00, 200.00)");
+            Assert.Equal(ticks, xTicks.Count());
+        }
     }
 }

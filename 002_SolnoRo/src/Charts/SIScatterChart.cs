@@ -129,6 +129,12 @@ namespace SolnoRo.Charts
 
         public class DataPoint
         {
+            public DataPoint(Vector2 value, DynamicReference dataRef = null)
+            {
+                Value = value;
+                DataRef = dataRef;
+            }
+
             public Vector2 Value
             {
                 get;
@@ -237,6 +243,7 @@ namespace SolnoRo.Charts
         [Preserve]
         protected SIScatterChart() : base()
         {
+            m_renderer = new ScatterChartRenderer(this);
             RegisterEvents();
         }
 
@@ -249,6 +256,7 @@ namespace SolnoRo.Charts
             this.RegisterCallback<DetachFromPanelEvent>(OnDetachFromPanel);
             this.RegisterCallback<CustomStyleResolvedEvent>(CustomStylesResolved);
             this.RegisterCallback<GeometryChangedEvent>(OnGeometryChanged);
+            generateVisualContent += OnGenerateVisualContent;
         }
 
         /// <summary>
@@ -584,6 +592,20 @@ namespace SolnoRo.Charts
             {
                 return;
             }
+            // The chart draws through the painter of the repaint's mesh generation context: the
+            // layout is measured again when it was invalidated, the point elements follow their
+            // mapped positions, then the mean lines and the labels are drawn.
+            m_painter = context.painter2D;
+            ValidateLayout();
+            AdjustChartPoints();
+            DrawChartMeanAxis(m_painter);
+            if (!DisableAxisLabels)
+            {
+                DrawXAxisLabels(context);
+                DrawYAxisLabels(context);
+            }
+            if (ShowQuadrantLabels)
+                DrawQuadrantLabels(context);
         }
 
         private void AdjustChartPoints()

@@ -1,0 +1,28 @@
+// Stand-in for more of the engine's UI Toolkit (UnityEngine.UIElements), as the charts call it: an
+// element's data source and data source path (kept, no binding engine behind them), a custom style
+// property made from its name, and UxmlSerializedData's check whether an attribute was written in UXML.
+using Unity.Properties;
+
+namespace UnityEngine.UIElements
+{
+    public partial class VisualElement
+    {
+        public object dataSource { get; set; }
+        public PropertyPath dataSourcePath { get; set; }
+
+        /// <summary>Removes the element's data bindings (the stand-in holds none).</summary>
+        public void ClearBindings() { }
+    }
+
+    public sealed partial class CustomStyleProperty<T>
+    {
+        public CustomStyleProperty(string propertyName) => name = propertyName;
+        public string name { get; }
+    }
+
+    public abstract partial class UxmlSerializedData
+    {
+        protected static bool ShouldWriteAttributeValue(UxmlAttributeFlags attributeFlags) =>
+            (attributeFlags & UxmlAttributeFlags.OverriddenInUxml) != 0;
+    }
+}
