@@ -44,6 +44,8 @@ namespace Game.Tests
             public override IEnumerable<ISeries> Series => Array.Empty<ISeries>();
             public override IChartView View => m_view;
             public override IEnumerable<ChartPoint> FindHoveredPointsBy(LvcPoint pointerPosition) => Array.Empty<ChartPoint>();
+            public readonly List<LvcPoint> PointerMoves = new();
+            protected override void InvokePointerMove(LvcPoint point) => PointerMoves.Add(point);
             protected override void Measure() { }
 
             public override void Update(ChartUpdateParams chartUpdateParams = null)
@@ -132,6 +134,31 @@ namespace Game.Tests
                 chart.SendEvent(new GeometryChangedEvent());
                 Assert.Equal(2, chart.Inits);
                 Assert.Equal(1, chart.Animations);
+            }
+            finally
+            {
+                UnityEngine.Object.Destroy(game.gameObject);
+            }
+        }
+
+        [Fact]
+        public void Chart_HandsTheMouseToItsCoreInItsParentsFrame()
+        {
+            var game = new GameObject("ui").AddComponent<UITKGame>();
+            try
+            {
+                var chart = new TestChart();
+                chart.style.left = 10;
+                chart.style.top = 5;
+                chart.style.width = 200;
+                chart.style.height = 100;
+                chart.SendEvent(new GeometryChangedEvent());
+
+                chart.SendEvent(new MouseMoveEvent { localMousePosition = new Vector2(20.4f, 29.6f) });
+
+                var point = Assert.Single(chart.TheCore.PointerMoves);
+                Assert.Equal(30f, point.X);
+                Assert.Equal(35f, point.Y);
             }
             finally
             {
