@@ -10,7 +10,7 @@ namespace SolnoRo;
 
 //! Handle dymnamic data
 [RegisterTypeInIl2Cpp]
-public class DynamicDataHandler : Il2CppSystem.Object, IDataHandler
+public class DynamicDataHandler : IDataHandler
 {
     public sealed class Channel: Il2CppSystem.ValueType
     {
@@ -71,15 +71,15 @@ public class DynamicDataHandler : Il2CppSystem.Object, IDataHandler
         ClassInjector.DerivedConstructorBody(this);
     }
 
-    public BindingTree BindingTree { get; set; } = null!;
+    public override HandlerAccess BindingTree { get; set; } = null!;
 
-    public IDataHandler.HandlerPriority Priority { get; } = IDataHandler.HandlerPriority.Medium;
+    public override IDataHandler.HandlerPriority Priority { get; } = IDataHandler.HandlerPriority.Default;
 
     public Il2CppSystem.Collections.Generic.Dictionary<Key, Channel> m_channels = new();
 
-    public bool CanHandle(TypedValue source, Bindings.Property property, List<string> outRequiredContext)
+    public override bool CanHandle(TypedValue source, Bindings.Property property, List<string> outRequiredContext)
     {
-        // A null Il2Cpp type never counts as primitive, and an empty sources list never matches.
-        return source.value.Il2CppType?.IsPrimitive == true && property.sources.Any(x => x.Contains("/"));
+        // A null Il2Cpp type never counts as primitive, and a property without a name never matches.
+        return source.DataType?.IsPrimitive == true && property.Name?.Contains("/") == true;
     }
 }

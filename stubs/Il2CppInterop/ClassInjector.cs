@@ -17,6 +17,7 @@ namespace Il2CppInterop.Runtime.Injection
     public static unsafe class ClassInjector
     {
         [ThreadStatic] private static IntPtr _pending;
+        [ThreadStatic] private static Type _pendingType;
 
         public static bool IsTypeRegisteredInIl2Cpp(Type type) =>
             NativeRuntime.FindClass(Il2CppClassPointerStore.GetNativeClassPointer(type))?.Injected == true;
@@ -45,8 +46,9 @@ namespace Il2CppInterop.Runtime.Injection
                 {
                     if (Il2CppObjectPool.Get(typeof(Il2CppObjectBase), instance) is { } known && type.IsInstanceOfType(known)) return IntPtr.Zero;
                     _pending = instance;
+                    _pendingType = type;
                     try { Activator.CreateInstance(type); }
-                    finally { _pending = IntPtr.Zero; }
+                    finally { _pending = IntPtr.Zero; _pendingType = null; }
                     return IntPtr.Zero;
                 });
         }
@@ -67,15 +69,18 @@ namespace Il2CppInterop.Runtime.Injection
         public static IntPtr DerivedConstructorPointer<T>()
         {
             RegisterTypeInIl2Cpp(typeof(T));
-            return TakePendingPointer() ?? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+            return TakePendingPointer(typeof(T)) ?? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
         }
 
         public static void DerivedConstructorBody(Il2CppObjectBase objectBase) => Il2CppObjectPool.Register(objectBase);
 
-        /// <summary>The object the runtime asked to construct, when the runtime itself makes an injected object.</summary>
-        internal static IntPtr? TakePendingPointer()
+        /// <summary>The object the runtime asked to construct, when the runtime itself makes an injected object
+        /// of this type (not an object that its field initializers make first).</summary>
+        internal static IntPtr? TakePendingPointer(Type type)
         {
+            if (type != _pendingType) return null;
             var p = _pending;
+            _pendingType = null;
             _pending = IntPtr.Zero;
             return p == IntPtr.Zero ? null : p;
         }

@@ -18,7 +18,7 @@ namespace Il2CppInterop.Runtime.InteropTypes
         /// <summary>A managed subclass made by its own constructor: a native object of its own class.</summary>
         protected Il2CppObjectBase()
         {
-            Pointer = Injection.ClassInjector.TakePendingPointer() ?? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore.GetNativeClassPointer(GetType()));
+            Pointer = Injection.ClassInjector.TakePendingPointer(GetType()) ?? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore.GetNativeClassPointer(GetType()));
             Il2CppObjectPool.Register(this);
         }
 

@@ -20,6 +20,9 @@ namespace Il2CppInterop.Runtime
         public static object ToManaged(Type type, void* slot)
         {
             if (type == typeof(string)) return IL2CPP.Il2CppStringToManaged((IntPtr)slot);
+            // A runtime value type arrives as a pointer to its data, which lies inside its box.
+            if (typeof(Il2CppSystem.ValueType).IsAssignableFrom(type) && NativeRuntime.IsObject((IntPtr)slot - NativeRuntime.HeaderSize))
+                return Il2CppObjectPool.Get(type, (IntPtr)slot - NativeRuntime.HeaderSize);
             if (typeof(Il2CppObjectBase).IsAssignableFrom(type)) return Il2CppObjectPool.Get(type, (IntPtr)slot);
             if (type.IsValueType) return ReadMethod.MakeGenericMethod(type).Invoke(null, new object[] { (IntPtr)slot });
             throw new NotSupportedException("no native form for " + type);
