@@ -1,5 +1,5 @@
 using System;
-using Il2CppInterop.Common;
+using Attributes = Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using RenriNo;
@@ -84,7 +84,7 @@ public class FocusOnChildEventContext : EventContext<FocusOnChildEvent>
 
 	[Attributes.CallerCount(0)]
 	[Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void BindDataBeforeQueue()
+	protected unsafe override void BindDataBeforeQueue()
 	{
 		// The discarded call only checks that this wrapper has a native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

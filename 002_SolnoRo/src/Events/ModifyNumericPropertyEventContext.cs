@@ -155,7 +155,7 @@ public partial class ModifyNumericPropertyEventContext : EventContext<ModifyNume
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 444136, XrefRangeEnd = 444152, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void BindDataBeforeQueue()
+	protected unsafe override void BindDataBeforeQueue()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

@@ -4,11 +4,10 @@ using UnityEngine.UIElements;
 using Il2CppInterop.Runtime.Attributes;
 
 using RenriNo;
-using static SolnoRo.Defaults;
 
 namespace SolnoRo.Events
 {
-    public sealed class OpenPanelDataCollectionEvent : EventBase<OpenPanelDataCollectionEvent>
+    public sealed class OpenPanelDataCollectionEvent : RenriNo.EventBase<OpenPanelDataCollectionEvent>
     {
         #region Properties
 

@@ -86,7 +86,7 @@ public class PanelHistoryBackEventContext : EventContext<PanelHistoryBackEvent>
         // A single argument slot holds the stream's native pointer. A null stream is passed as a
         // zero pointer.
         IntPtr* arguments = stackalloc IntPtr[1];
-        *arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)stream);
+        *arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arguments, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
