@@ -66,6 +66,15 @@ public struct ReferenceID
     /// </summary>
     [FieldOffset(0)]
     public uint id;
+
+    public ReferenceID(uint id) => this.id = id;
+
+    /// <summary>Throws when this ID is the runtime's invalid ID, so no type is named.</summary>
+    public void CheckTypeValid()
+    {
+        if (id == InvalidID)
+            throw new InvalidOperationException($"ReferenceID {id} names no valid type.");
+    }
     public static unsafe ReferenceID Invalid
     {
         [Il2CppInterop.Common.Attributes.CallerCount(9)]
