@@ -1,0 +1,36 @@
+// Stand-in for more of the engine's UI Toolkit (UnityEngine.UIElements), as the part 002 widgets call
+// it: the test a UXML description makes before it copies an attribute, the mouse over/out events, and
+// the float and integer fields (a field keeps its value and sends ChangeEvent when it changes).
+using System;
+
+namespace UnityEngine.UIElements
+{
+    public abstract partial class UxmlSerializedData
+    {
+        /// <summary>An attribute is copied onto the element only when the layout file set it.</summary>
+        public static bool ShouldWriteAttributeValue(UxmlAttributeFlags attributeFlags) => (attributeFlags & UxmlAttributeFlags.OverriddenInUxml) != 0;
+    }
+
+    public partial class MouseOverEvent : MouseEventBase<MouseOverEvent> { public MouseOverEvent(IntPtr p) : base(p) { } public MouseOverEvent() { } }
+    public partial class MouseOutEvent : MouseEventBase<MouseOutEvent> { public MouseOutEvent(IntPtr p) : base(p) { } public MouseOutEvent() { } }
+
+    public abstract partial class TextInputBaseField<TValueType> { protected TextInputBaseField() { } }
+
+    public abstract partial class TextValueField<TValueType> { protected TextValueField() { } }
+
+    public partial class FloatField : TextValueField<float>
+    {
+        public FloatField(IntPtr pointer) : base(pointer) { }
+        public FloatField() { }
+        public override float value { get => NotifyingValue; set => NotifyingValue = value; }
+        public override float StringToValue(string str) => float.TryParse(str, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var v) ? v : 0f;
+    }
+
+    public partial class IntegerField : TextValueField<int>
+    {
+        public IntegerField(IntPtr pointer) : base(pointer) { }
+        public IntegerField() { }
+        public override int value { get => NotifyingValue; set => NotifyingValue = value; }
+        public override int StringToValue(string str) => int.TryParse(str, out var v) ? v : 0;
+    }
+}
