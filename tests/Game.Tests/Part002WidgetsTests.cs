@@ -54,5 +54,36 @@ namespace Game.Tests
             Assert.Equal(6, menu.SegmentCount);
             Assert.Throws<Il2CppException>(() => menu.HighlightedSegment);
         }
+            [Fact]
+        public unsafe void ColourPickerProxy_TakesHueFromTheStripAndSaturationValueFromTheFieldThroughTheRuntime()
+        {
+            // The host's part: the constructor, and the two handlers the native picker hangs on its hue
+            // strip (the slider holds 360 minus the hue) and on its saturation/value field.
+            var klass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "ColourPicker");
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100664922), (self, args) => IntPtr.Zero);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100664931), (self, args) =>
+            {
+                var change = Il2CppObjectPool.Get<ChangeEvent<float>>((IntPtr)args[0]);
+                Il2CppObjectPool.Get<ColourPicker>(self).m_hue = 360f - change.newValue;
+                return IntPtr.Zero;
+            });
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100664930), (self, args) =>
+            {
+                var change = Il2CppObjectPool.Get<ChangeEvent<UnityEngine.Vector2>>((IntPtr)args[0]);
+                var picker = Il2CppObjectPool.Get<ColourPicker>(self);
+                picker.m_saturation = change.newValue.x;
+                picker.m_value = change.newValue.y;
+                return IntPtr.Zero;
+            });
+
+            var picker = new ColourPicker();
+            picker.SetColourFromHueSlider(ChangeEvent<float>.GetPooled(360f, 300f));
+            picker.SetColourFromGradientField(ChangeEvent<UnityEngine.Vector2>.GetPooled(default, new UnityEngine.Vector2(40f, 75f)));
+
+            Assert.Equal(60f, picker.m_hue);
+            Assert.Equal(40f, picker.m_saturation);
+            Assert.Equal(75f, picker.m_value);
+            Assert.Throws<Il2CppException>(() => picker.UpdateGradientFieldTexture());
+        }
     }
 }
