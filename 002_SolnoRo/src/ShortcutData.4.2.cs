@@ -80,7 +80,7 @@ namespace SolnoRo
             // Slot 0 is the input action reference and slot 1 the shortcut element. Either may be
             // null.
             nint* ptr = stackalloc nint[2];
-            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)inputActionRef);
+            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(inputActionRef);
             *(nint*)((byte*)ptr + checked((nuint)1u * (nuint)sizeof(nint))) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)shortcutElement);
             IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_ObdaLioActionReference_IShortcutElement_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out IntPtr ptrToException);
             // Raises any pending native exception.
