@@ -10,7 +10,6 @@ namespace SolnoRo
 {
     public sealed partial class SIDropdown : NavigatableVisualElement
     {
-        [Serializable]
         public new sealed partial class UxmlSerializedData : NavigatableVisualElement.UxmlSerializedData
         {
             /// <summary>

@@ -11,6 +11,13 @@ namespace SolnoRo
     {
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+            private static readonly IntPtr NativeFieldInfoPtr___9__345_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__360_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__HandleClick_b__345_0_Internal_Void_ClickEvent_0;
+            private static readonly IntPtr NativeMethodInfoPtr__TriggerSelectionEvent_b__360_0_Internal_Boolean_VisualElement_0;
+
             static __c()
             {
                 // The nested class is looked up by its runtime name under the parent's native

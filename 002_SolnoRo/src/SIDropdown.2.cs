@@ -364,5 +364,15 @@ namespace SolnoRo
             NativeMethodInfoPtr__LazyInit_b__364_0_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SIDropdown>.NativeClassPtr, 100665296);
             NativeMethodInfoPtr__LazyInit_b__364_1_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SIDropdown>.NativeClassPtr, 100665297);
         }
+
+        public unsafe SIDropdown() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SIDropdown>.NativeClassPtr))
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public SIDropdown(nint pointer) : base(pointer)
+        {
+        }
     }
 }

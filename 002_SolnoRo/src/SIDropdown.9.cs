@@ -222,7 +222,7 @@ namespace SolnoRo
         /// Managed wrapper for the native delegate raised when the dropdown opens; it only holds a
         /// native pointer and forwards calls to it.
         /// </summary>
-        public sealed class DropdownOpened : MulticastDelegate
+        public sealed partial class DropdownOpened : MulticastDelegate
         {
             public DropdownOpened(nint pointer) : base(pointer)
             {

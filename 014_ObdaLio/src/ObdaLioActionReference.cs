@@ -10,8 +10,12 @@ namespace ObdaLio
     /// same ID compare equal and collide in sets.
     /// </summary>
     [Serializable]
-    public class ObdaLioActionReference : IEquatable<ObdaLioActionReference>
+    public class ObdaLioActionReference : Il2CppSystem.Object, IEquatable<ObdaLioActionReference>
     {
+        public ObdaLioActionReference() { }
+
+        public ObdaLioActionReference(IntPtr pointer) : base(pointer) { }
+
 #region ObdaLio Private Variables
 	public AssetReferenceT<InputActionAsset> m_inputActionAsset;
 	public string m_actionID;
