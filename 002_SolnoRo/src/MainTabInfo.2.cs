@@ -58,8 +58,8 @@ public class MainTabInfo : Il2CppSystem.Object
       get
       {
         var il2cppPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var field = (IntPtr) ((byte*) il2cppPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PanelRef));
-        var obj = *(IntPtr*) field;
+        var @field = (IntPtr) ((byte*) il2cppPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PanelRef));
+        var obj = *(IntPtr*) @field;
         // A zero field yields null, so callers must check before use.
         return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.AddressableAssets.AssetReferenceT<PanelID>>(obj);
       }
@@ -78,8 +78,8 @@ public class MainTabInfo : Il2CppSystem.Object
       get
       {
         var il2cppPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var field = (IntPtr) ((byte*) il2cppPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PanelID));
-        var obj = *(IntPtr*) field;
+        var @field = (IntPtr) ((byte*) il2cppPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PanelID));
+        var obj = *(IntPtr*) @field;
         // Null when no PanelID is assigned natively.
         return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<PanelID>(obj);
       }
@@ -96,8 +96,8 @@ public class MainTabInfo : Il2CppSystem.Object
       get
       {
         var il2cppPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var field = (IntPtr) ((byte*) il2cppPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PanelSubTabsList));
-        var obj = *(IntPtr*) field;
+        var @field = (IntPtr) ((byte*) il2cppPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PanelSubTabsList));
+        var obj = *(IntPtr*) @field;
         // Null when the tab has no sub-tab list assigned.
         return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<PanelSubtabsList>(obj);
       }

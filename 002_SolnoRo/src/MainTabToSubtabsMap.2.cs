@@ -114,8 +114,8 @@ public sealed class MainTabToSubtabsMap : UnityEngine.ScriptableObject
         var il2cppPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The field offset is looked up on every access, and the value is read in place from
         // native memory.
-        var field = (IntPtr) ((byte*) il2cppPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_map));
-        var obj = *(IntPtr*) field;
+        var @field = (IntPtr) ((byte*) il2cppPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_map));
+        var obj = *(IntPtr*) @field;
         // A zero pointer maps to null rather than to a wrapper. Otherwise the pool hands back a
         // wrapper for that native array.
         return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<MainTabInfo>>(obj);
