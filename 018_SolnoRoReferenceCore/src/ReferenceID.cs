@@ -93,15 +93,6 @@ public struct ReferenceID
         }
     }
 
-    public ReferenceID(uint id) => this.id = id;
-
-    /// <summary>Warns when this id is the invalid id (RemapInfo checks its type before it is saved).</summary>
-    public void CheckTypeValid()
-    {
-        if (id == InvalidID)
-            UnityEngine.Debug.LogWarning($"ReferenceID {id} is not a valid type.");
-    }
-
     public static unsafe uint InvalidID
     {
         get

@@ -1,6 +1,6 @@
 // Stand-in for more of the engine's UI Toolkit (UnityEngine.UIElements), as the charts call it: an
 // element's data source and data source path (kept, no binding engine behind them), a custom style
-// property made from its name, and UxmlSerializedData's check whether an attribute was written in UXML.
+// property made from its name. (UxmlSerializedData.ShouldWriteAttributeValue is in Widgets.h002w.cs.)
 using Unity.Properties;
 
 namespace UnityEngine.UIElements
@@ -18,11 +18,5 @@ namespace UnityEngine.UIElements
     {
         public CustomStyleProperty(string propertyName) => name = propertyName;
         public string name { get; }
-    }
-
-    public abstract partial class UxmlSerializedData
-    {
-        protected static bool ShouldWriteAttributeValue(UxmlAttributeFlags attributeFlags) =>
-            (attributeFlags & UxmlAttributeFlags.OverriddenInUxml) != 0;
     }
 }
