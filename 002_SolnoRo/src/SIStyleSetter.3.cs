@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.Injection;
 
 namespace SolnoRo
 {
-    public sealed class SIStyleSetter : VisualElement
+    public sealed partial class SIStyleSetter : VisualElement
 	{
 		private Bindings.ValueChangedCallback m_primaryColorBindingChanged;
 		private Bindings.ValueChangedCallback m_secondaryColorBindingChanged;

@@ -85,5 +85,33 @@ namespace Game.Tests
             Assert.Equal(75f, picker.m_value);
             Assert.Throws<Il2CppException>(() => picker.UpdateGradientFieldTexture());
         }
+            [Fact]
+        public void StyleSetter_SetsItsSizeAndColoursAndClearsThemWhenRemoving()
+        {
+            var setter = new SIStyleSetter();
+
+            setter.SetElementBorderColor(UnityEngine.Color.red, isRemoving: false);
+            setter.BindColorToTint(UnityEngine.Color.blue, isRemoving: false);
+            setter.SetElementHeightByPercentage(50f, isRemoving: false, isSetter: true);
+            setter.ScalePixelSizeByRatio(false, 200f, 400f, 50f);
+
+            Assert.Equal(UnityEngine.Color.red, setter.style.borderLeftColor.value);
+            Assert.Equal(UnityEngine.Color.red, setter.style.borderBottomColor.value);
+            Assert.Equal(UnityEngine.Color.blue, setter.style.unityBackgroundImageTintColor.value);
+            Assert.Equal(Length.Percent(50f), setter.style.height.value);
+            Assert.Equal(LengthUnit.Percent, setter.style.width.value.unit);
+            Assert.Equal(1f, setter.style.width.value.value, 4);
+
+            // Not a setter: the height goes back to its initial value; removing the background clears the tint too.
+            setter.SetElementHeightByPercentage(50f, isRemoving: false, isSetter: false);
+            setter.SetElementBackgroundColor(UnityEngine.Color.green, isRemoving: true);
+            setter.SetElementBorderColor(UnityEngine.Color.red, isRemoving: true);
+            setter.SetElementWidthByPercentage(1, 3, isRemoving: false);
+
+            Assert.Equal(StyleKeyword.Initial, setter.style.height.keyword);
+            Assert.Equal(StyleKeyword.Null, setter.style.unityBackgroundImageTintColor.keyword);
+            Assert.Equal(StyleKeyword.Null, setter.style.borderTopColor.keyword);
+            Assert.Equal(new Length(134f), setter.style.width.value);
+        }
     }
 }
