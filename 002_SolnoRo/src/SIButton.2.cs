@@ -8,6 +8,7 @@ using ObdaLio;
 using BRARARIO.VisualScripting;
 using UnityEngine;
 using UnityEngine.UIElements;
+using EventBase = UnityEngine.UIElements.EventBase;
 
 namespace SolnoRo;
 

@@ -11,7 +11,6 @@ namespace SolnoRo
 {
     public partial class SIButton : Button
     {
-        [Serializable]
         public new partial class UxmlSerializedData : Button.UxmlSerializedData
         {
             /// <summary>
