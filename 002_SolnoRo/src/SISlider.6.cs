@@ -300,7 +300,7 @@ namespace SolnoRo
                 IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 // This is a reference store, so it goes through the write barrier. A null value
                 // clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(SISlider.NativeFieldInfoPtr_m_uiEventQueueSystem), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(SISlider.NativeFieldInfoPtr_m_uiEventQueueSystem), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
 

@@ -11,7 +11,6 @@ public sealed partial class SISlider : Slider
 {
     #region Serialized data
 
-    [Serializable]
     public new sealed partial class UxmlSerializedData : Slider.UxmlSerializedData
     {
         /// <summary>

@@ -1,5 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Runtime = Il2CppInterop.Runtime.Runtime;
 using UnityEngine.UIElements;
 
 namespace SolnoRo;

@@ -113,5 +113,30 @@ namespace Game.Tests
             Assert.Equal(StyleKeyword.Null, setter.style.borderTopColor.keyword);
             Assert.Equal(new Length(134f), setter.style.width.value);
         }
+            [Fact]
+        public unsafe void SliderProxy_ReadsItsStepsThroughTheRuntime()
+        {
+            // The host's part: the step getters read the native step count and step size.
+            var klass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "SISlider");
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "get_SliderSteps", ""), (self, args) =>
+            {
+                var steps = Il2CppObjectPool.Get<SISlider>(self)._SliderSteps_k__BackingField;
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&steps));
+            });
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "get_HasSteps", ""), (self, args) =>
+            {
+                var hasSteps = Il2CppObjectPool.Get<SISlider>(self)._SliderSteps_k__BackingField > 0;
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&hasSteps));
+            });
+
+            // A slider the runtime made (from a layout file), reached through its pointer.
+            var slider = Il2CppObjectPool.Get<SISlider>(IL2CPP.il2cpp_object_new(klass));
+            Assert.False(slider.HasSteps);
+            slider._SliderSteps_k__BackingField = 5;
+
+            Assert.Equal(5, slider.SliderSteps);
+            Assert.True(slider.HasSteps);
+            Assert.Throws<Il2CppException>(() => slider.StepSize);
+        }
     }
 }
