@@ -138,5 +138,49 @@ namespace Game.Tests
             Assert.True(slider.HasSteps);
             Assert.Throws<Il2CppException>(() => slider.StepSize);
         }
+            [Fact]
+        public unsafe void Slider_LabelsItsValueAndMovesWithItsGamepadActionWhileBound()
+        {
+            // The host's part: the slider's native input action reference and its inversion flag.
+            var klass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "SISlider");
+            var action = new UnityEngine.InputSystem.InputAction();
+            action.Enable();
+            var reference = new ObdaLio.ObdaLioActionReference { m_action = action };
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "get_InputActionRef", ""), (self, args) => reference.Pointer);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "get_InvertGamepadInput", ""), (self, args) =>
+            {
+                var inverted = false;
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&inverted));
+            });
+            var slider = Il2CppObjectPool.Get<SISlider>(IL2CPP.il2cpp_object_new(klass));
+            slider.lowValue = 0f;
+            slider.highValue = 10f;
+            // The parts its layout gives it: the step track and the min/max labels.
+            var pips = new VisualElement { name = "unity-slider-pips" };
+            var minMax = new VisualElement { name = "unity-min-max-container" };
+            var start = new Label { name = "unity-min-max-start" };
+            var end = new Label { name = "unity-min-max-end" };
+            minMax.Add(start);
+            minMax.Add(end);
+            slider.Add(pips);
+            slider.Add(minMax);
+
+            slider.BindToData();
+            slider.value = 4f;
+
+            Assert.Equal("unity-slider-pips-parent", pips[0].name);
+            Assert.Equal("<b>4</b>", slider.label);
+            action.Perform(0.5f);
+            Assert.Equal(6f, slider.value);
+            Assert.Equal("<b>6</b>", slider.label);
+
+            // A 0..1 slider shows its ends with one decimal; unbound, the action no longer moves it.
+            slider.highValue = 1f;
+            slider.UnbindFromData();
+            action.Perform(0.5f);
+            Assert.Equal(6f, slider.value);
+            Assert.Equal("0.0", start.text);
+            Assert.Equal("1.0", end.text);
+        }
     }
 }

@@ -34,3 +34,12 @@ namespace UnityEngine.UIElements
         public override int StringToValue(string str) => int.TryParse(str, out var v) ? v : 0;
     }
 }
+
+namespace UnityEngine.UIElements
+{
+    public abstract partial class BaseSlider<TValueType>
+    {
+        /// <summary>How far a page step (a click on the track, a page key) moves the value; 0 moves it to the click.</summary>
+        public virtual float pageSize { get; set; }
+    }
+}
