@@ -1,0 +1,157 @@
+using Il2CppInterop.Runtime;
+
+namespace SolnoRo.Charts
+{
+    public unsafe partial class SILineChart
+    {
+        /// <summary>
+        /// The class, field and method handles of SILineChart that no slice of the class sets: the
+        /// class by its native name, fields and methods by name.
+        /// </summary>
+        static SILineChart()
+        {
+            Il2CppClassPointerStore<SILineChart>.NativeClassPtr = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo.Charts", "SILineChart");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SILineChart>.NativeClassPtr);
+            var classPtr = Il2CppClassPointerStore<SILineChart>.NativeClassPtr;
+            NativeFieldInfoPtr_s_layoutValidationMarker = IL2CPP.GetIl2CppField(classPtr, "s_layoutValidationMarker");
+            NativeFieldInfoPtr_s_siLineChartCreateDataPointVisualElements = IL2CPP.GetIl2CppField(classPtr, "s_siLineChartCreateDataPointVisualElements");
+            NativeFieldInfoPtr_s_drawCatmullRomSplineMarker = IL2CPP.GetIl2CppField(classPtr, "s_drawCatmullRomSplineMarker");
+            NativeFieldInfoPtr_s_onGeoChangedMarker = IL2CPP.GetIl2CppField(classPtr, "s_onGeoChangedMarker");
+            NativeFieldInfoPtr_s_axisWidth = IL2CPP.GetIl2CppField(classPtr, "s_axisWidth");
+            NativeFieldInfoPtr_s_axisColour = IL2CPP.GetIl2CppField(classPtr, "s_axisColour");
+            NativeFieldInfoPtr_s_axisFontSize = IL2CPP.GetIl2CppField(classPtr, "s_axisFontSize");
+            NativeFieldInfoPtr_s_lineWidth = IL2CPP.GetIl2CppField(classPtr, "s_lineWidth");
+            NativeFieldInfoPtr_s_lineColour = IL2CPP.GetIl2CppField(classPtr, "s_lineColour");
+            NativeFieldInfoPtr_s_fillColour = IL2CPP.GetIl2CppField(classPtr, "s_fillColour");
+            NativeFieldInfoPtr_m_axisColour = IL2CPP.GetIl2CppField(classPtr, "m_axisColour");
+            NativeFieldInfoPtr_m_axisWidth = IL2CPP.GetIl2CppField(classPtr, "m_axisWidth");
+            NativeFieldInfoPtr_m_axisFontSize = IL2CPP.GetIl2CppField(classPtr, "m_axisFontSize");
+            NativeFieldInfoPtr_m_lineWidth = IL2CPP.GetIl2CppField(classPtr, "m_lineWidth");
+            NativeFieldInfoPtr_m_lineColour = IL2CPP.GetIl2CppField(classPtr, "m_lineColour");
+            NativeFieldInfoPtr_m_fillColour = IL2CPP.GetIl2CppField(classPtr, "m_fillColour");
+            NativeFieldInfoPtr_m_series = IL2CPP.GetIl2CppField(classPtr, "m_series");
+            NativeFieldInfoPtr_m_textGenSettings = IL2CPP.GetIl2CppField(classPtr, "m_textGenSettings");
+            NativeFieldInfoPtr_m_textGenerator = IL2CPP.GetIl2CppField(classPtr, "m_textGenerator");
+            NativeFieldInfoPtr_m_binder = IL2CPP.GetIl2CppField(classPtr, "m_binder");
+            NativeFieldInfoPtr_m_chartPoints = IL2CPP.GetIl2CppField(classPtr, "m_chartPoints");
+            NativeFieldInfoPtr_m_lineColours = IL2CPP.GetIl2CppField(classPtr, "m_lineColours");
+            NativeFieldInfoPtr_m_fillColours = IL2CPP.GetIl2CppField(classPtr, "m_fillColours");
+            NativeFieldInfoPtr__XOrigin_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<XOrigin>k__BackingField");
+            NativeFieldInfoPtr__YOrigin_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<YOrigin>k__BackingField");
+            NativeFieldInfoPtr__ChartWidth_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<ChartWidth>k__BackingField");
+            NativeFieldInfoPtr__ChartHeight_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<ChartHeight>k__BackingField");
+            NativeFieldInfoPtr__MaxXAxisLabelWidth_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<MaxXAxisLabelWidth>k__BackingField");
+            NativeFieldInfoPtr__MaxXAxisLabelHeight_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<MaxXAxisLabelHeight>k__BackingField");
+            NativeFieldInfoPtr__MaxYAxisLabelWidth_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<MaxYAxisLabelWidth>k__BackingField");
+            NativeFieldInfoPtr__MaxYAxisLabelHeight_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<MaxYAxisLabelHeight>k__BackingField");
+            NativeFieldInfoPtr_m_layoutValid = IL2CPP.GetIl2CppField(classPtr, "m_layoutValid");
+            NativeFieldInfoPtr_m_textGenerationValid = IL2CPP.GetIl2CppField(classPtr, "m_textGenerationValid");
+            NativeFieldInfoPtr_s_splinePoints = IL2CPP.GetIl2CppField(classPtr, "s_splinePoints");
+            NativeFieldInfoPtr__ContainerHeight_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<ContainerHeight>k__BackingField");
+            NativeFieldInfoPtr__ContainerWidth_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<ContainerWidth>k__BackingField");
+            NativeFieldInfoPtr__MultipleChartData_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<MultipleChartData>k__BackingField");
+            NativeFieldInfoPtr__DataPointTemplate_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<DataPointTemplate>k__BackingField");
+            NativeFieldInfoPtr__DataPointTemplateBinding_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<DataPointTemplateBinding>k__BackingField");
+            NativeFieldInfoPtr__FillAreaUnderLine_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<FillAreaUnderLine>k__BackingField");
+            NativeFieldInfoPtr__LineStartsAtZero_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<LineStartsAtZero>k__BackingField");
+            NativeFieldInfoPtr__DisableXAxisLabels_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<DisableXAxisLabels>k__BackingField");
+            NativeFieldInfoPtr__DisableYAxisLabels_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<DisableYAxisLabels>k__BackingField");
+            NativeFieldInfoPtr__YAxisMaxValue_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<YAxisMaxValue>k__BackingField");
+            NativeFieldInfoPtr__YStrictEnforcementMax_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<YStrictEnforcementMax>k__BackingField");
+            NativeFieldInfoPtr__YAxisMinValue_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<YAxisMinValue>k__BackingField");
+            NativeFieldInfoPtr__YStrictEnforcementMin_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<YStrictEnforcementMin>k__BackingField");
+            NativeFieldInfoPtr__YAxisMajorUnit_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<YAxisMajorUnit>k__BackingField");
+            NativeFieldInfoPtr__ShouldDrawMajorUnitMarkers_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<ShouldDrawMajorUnitMarkers>k__BackingField");
+            NativeFieldInfoPtr__Y_AxisLabelType_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<Y_AxisLabelType>k__BackingField");
+            NativeFieldInfoPtr__LineSmoothness_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<LineSmoothness>k__BackingField");
+            NativeMethodInfoPtr_get_XOrigin_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_XOrigin", "");
+            NativeMethodInfoPtr_set_XOrigin_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_XOrigin", "");
+            NativeMethodInfoPtr_get_YOrigin_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_YOrigin", "");
+            NativeMethodInfoPtr_set_YOrigin_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_YOrigin", "");
+            NativeMethodInfoPtr_get_ChartWidth_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_ChartWidth", "");
+            NativeMethodInfoPtr_set_ChartWidth_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_ChartWidth", "");
+            NativeMethodInfoPtr_get_ChartHeight_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_ChartHeight", "");
+            NativeMethodInfoPtr_set_ChartHeight_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_ChartHeight", "");
+            NativeMethodInfoPtr_get_MaxXAxisLabelWidth_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_MaxXAxisLabelWidth", "");
+            NativeMethodInfoPtr_set_MaxXAxisLabelWidth_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_MaxXAxisLabelWidth", "");
+            NativeMethodInfoPtr_get_MaxXAxisLabelHeight_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_MaxXAxisLabelHeight", "");
+            NativeMethodInfoPtr_set_MaxXAxisLabelHeight_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_MaxXAxisLabelHeight", "");
+            NativeMethodInfoPtr_get_MaxYAxisLabelWidth_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_MaxYAxisLabelWidth", "");
+            NativeMethodInfoPtr_set_MaxYAxisLabelWidth_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_MaxYAxisLabelWidth", "");
+            NativeMethodInfoPtr_get_MaxYAxisLabelHeight_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_MaxYAxisLabelHeight", "");
+            NativeMethodInfoPtr_set_MaxYAxisLabelHeight_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_MaxYAxisLabelHeight", "");
+            NativeMethodInfoPtr_get_Series_Protected_get_List_1_SeriesData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Series", "");
+            NativeMethodInfoPtr_set_Series_Protected_set_Void_List_1_SeriesData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_Series", "");
+            NativeMethodInfoPtr_get_ContainerHeight_Private_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_ContainerHeight", "");
+            NativeMethodInfoPtr_set_ContainerHeight_Private_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_ContainerHeight", "");
+            NativeMethodInfoPtr_get_ContainerWidth_Private_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_ContainerWidth", "");
+            NativeMethodInfoPtr_set_ContainerWidth_Private_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_ContainerWidth", "");
+            NativeMethodInfoPtr_get_MultipleChartData_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_MultipleChartData", "");
+            NativeMethodInfoPtr_set_MultipleChartData_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_MultipleChartData", "");
+            NativeMethodInfoPtr_get_DataPointTemplate_Private_get_VisualTreeAsset_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_DataPointTemplate", "");
+            NativeMethodInfoPtr_set_DataPointTemplate_Private_set_Void_VisualTreeAsset_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_DataPointTemplate", "");
+            NativeMethodInfoPtr_get_DataPointTemplateBinding_Private_get_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_DataPointTemplateBinding", "");
+            NativeMethodInfoPtr_set_DataPointTemplateBinding_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_DataPointTemplateBinding", "");
+            NativeMethodInfoPtr_get_FillAreaUnderLine_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_FillAreaUnderLine", "");
+            NativeMethodInfoPtr_set_FillAreaUnderLine_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_FillAreaUnderLine", "");
+            NativeMethodInfoPtr_get_LineStartsAtZero_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_LineStartsAtZero", "");
+            NativeMethodInfoPtr_set_LineStartsAtZero_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_LineStartsAtZero", "");
+            NativeMethodInfoPtr_get_DisableXAxisLabels_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_DisableXAxisLabels", "");
+            NativeMethodInfoPtr_set_DisableXAxisLabels_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_DisableXAxisLabels", "");
+            NativeMethodInfoPtr_get_DisableYAxisLabels_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_DisableYAxisLabels", "");
+            NativeMethodInfoPtr_set_DisableYAxisLabels_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_DisableYAxisLabels", "");
+            NativeMethodInfoPtr_get_YAxisMaxValue_Protected_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_YAxisMaxValue", "");
+            NativeMethodInfoPtr_set_YAxisMaxValue_Protected_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_YAxisMaxValue", "");
+            NativeMethodInfoPtr_get_YStrictEnforcementMax_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_YStrictEnforcementMax", "");
+            NativeMethodInfoPtr_set_YStrictEnforcementMax_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_YStrictEnforcementMax", "");
+            NativeMethodInfoPtr_get_YAxisMinValue_Protected_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_YAxisMinValue", "");
+            NativeMethodInfoPtr_set_YAxisMinValue_Protected_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_YAxisMinValue", "");
+            NativeMethodInfoPtr_get_YStrictEnforcementMin_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_YStrictEnforcementMin", "");
+            NativeMethodInfoPtr_set_YStrictEnforcementMin_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_YStrictEnforcementMin", "");
+            NativeMethodInfoPtr_get_YAxisMajorUnit_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_YAxisMajorUnit", "");
+            NativeMethodInfoPtr_set_YAxisMajorUnit_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_YAxisMajorUnit", "");
+            NativeMethodInfoPtr_get_ShouldDrawMajorUnitMarkers_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_ShouldDrawMajorUnitMarkers", "");
+            NativeMethodInfoPtr_set_ShouldDrawMajorUnitMarkers_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_ShouldDrawMajorUnitMarkers", "");
+            NativeMethodInfoPtr_get_Y_AxisLabelType_Public_get_YAxisLabelType_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Y_AxisLabelType", "");
+            NativeMethodInfoPtr_set_Y_AxisLabelType_Private_set_Void_YAxisLabelType_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_Y_AxisLabelType", "");
+            NativeMethodInfoPtr_get_LineSmoothness_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_LineSmoothness", "");
+            NativeMethodInfoPtr_set_LineSmoothness_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_LineSmoothness", "");
+            NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "");
+            NativeMethodInfoPtr_RegisterEvents_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RegisterEvents", "");
+            NativeMethodInfoPtr_UnregisterEvents_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UnregisterEvents", "");
+            NativeMethodInfoPtr_CustomStylesResolved_Private_Void_CustomStyleResolvedEvent_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CustomStylesResolved", "");
+            NativeMethodInfoPtr_ResolveMultipleLineColors_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ResolveMultipleLineColors", "");
+            NativeMethodInfoPtr_ResolveMultipleFillColors_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ResolveMultipleFillColors", "");
+            NativeMethodInfoPtr_ValidateLayout_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ValidateLayout", "");
+            NativeMethodInfoPtr_RecalculateYAxisRange_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RecalculateYAxisRange", "");
+            NativeMethodInfoPtr_TranslateAxisValueToCurrency_Private_String_Double_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TranslateAxisValueToCurrency", "");
+            NativeMethodInfoPtr_GetYAxisValueString_Private_String_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetYAxisValueString", "");
+            NativeMethodInfoPtr_ConfigureYAxisLabels_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ConfigureYAxisLabels", "");
+            NativeMethodInfoPtr_CalculateLabelExtremitiesForXAxis_Private_ValueTuple_2_Single_Single_List_1_DataPoint_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CalculateLabelExtremitiesForXAxis", "");
+            NativeMethodInfoPtr_CalculateLabelExtremitiesForYAxis_Private_ValueTuple_2_Single_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CalculateLabelExtremitiesForYAxis", "");
+            NativeMethodInfoPtr_GetLongestSeriesData_Private_SeriesData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetLongestSeriesData", "");
+            NativeMethodInfoPtr_CalculateInternalLayoutPositions_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CalculateInternalLayoutPositions", "");
+            NativeMethodInfoPtr_TryUpdatingWidget_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TryUpdatingWidget", "");
+            NativeMethodInfoPtr_BindToData_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BindToData", "");
+            NativeMethodInfoPtr_UnbindFromData_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UnbindFromData", "");
+            NativeMethodInfoPtr_BindToDataInternal_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BindToDataInternal", "");
+            NativeMethodInfoPtr_UnbindFromDataInternal_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UnbindFromDataInternal", "");
+            NativeMethodInfoPtr_OnAttachToPanel_Private_Void_AttachToPanelEvent_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnAttachToPanel", "");
+            NativeMethodInfoPtr_OnDetachFromPanel_Private_Void_DetachFromPanelEvent_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnDetachFromPanel", "");
+            NativeMethodInfoPtr_OnGeometryChanged_Private_Void_GeometryChangedEvent_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnGeometryChanged", "");
+            NativeMethodInfoPtr_MeasureAxisLabelWidth_Private_Single_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MeasureAxisLabelWidth", "");
+            NativeMethodInfoPtr_MeasureAxisLabelHeight_Private_Single_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MeasureAxisLabelHeight", "");
+            NativeMethodInfoPtr_ClearDataPointVisualElements_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearDataPointVisualElements", "");
+            NativeMethodInfoPtr_CreateDataPointVisualElements_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateDataPointVisualElements", "");
+            NativeMethodInfoPtr_CalculateLabelXStep_Private_Int32_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CalculateLabelXStep", "");
+            NativeMethodInfoPtr_PopulateYAxisLabels_Private_Void_MeshGenerationContext_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PopulateYAxisLabels", "");
+            NativeMethodInfoPtr_PopulateXAxisLabels_Private_Void_MeshGenerationContext_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PopulateXAxisLabels", "");
+            NativeMethodInfoPtr_DrawAxisUnitMarkerLine_Private_Void_MeshGenerationContext_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DrawAxisUnitMarkerLine", "");
+            NativeMethodInfoPtr_DrawChartAxis_Private_Void_Painter2D_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DrawChartAxis", "");
+            NativeMethodInfoPtr_DrawCatmullRomSpline_Private_Void_Painter2D_List_1_Vector2_Single_Color_Color_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DrawCatmullRomSpline", "");
+            NativeMethodInfoPtr_CatmullRom_Private_Vector2_Vector2_Vector2_Vector2_Vector2_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CatmullRom", "");
+            NativeMethodInfoPtr_OnGenerateVisualContent_Private_Void_MeshGenerationContext_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnGenerateVisualContent", "");
+            NativeMethodInfoPtr_AdjustChartPoints_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AdjustChartPoints", "");
+        }
+    }
+}
