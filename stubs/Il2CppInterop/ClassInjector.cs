@@ -25,7 +25,11 @@ namespace Il2CppInterop.Runtime.Injection
 
         public static void RegisterTypeInIl2Cpp(Type type)
         {
-            var klass = NativeRuntime.FindClass(Il2CppClassPointerStore.GetNativeClassPointer(type));
+            var pointer = Il2CppClassPointerStore.GetNativeClassPointer(type);
+            // Registered from the type's own static constructor while its class pointer is being
+            // looked up: the class its names give, which the pointer store then takes.
+            if (pointer == IntPtr.Zero) pointer = Il2CppClassPointerStore.ClassForManagedType(type);
+            var klass = NativeRuntime.FindClass(pointer);
             if (klass.Injected) return;
             klass.Injected = true;
             const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;

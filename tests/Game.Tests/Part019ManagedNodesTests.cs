@@ -10,6 +10,8 @@ using Xunit;
 
 namespace Game.Tests
 {
+    public enum Part019Corner { Top, Bottom }
+
     /// <summary>Part 019's managed nodes made and set up by their own code, then run as a runner runs
     /// them: the host's Node.Execute calls the node's ExecuteInternal; the host's sockets construct,
     /// hand out the values wired to an input and take the values written to an output.</summary>
@@ -245,6 +247,30 @@ namespace Game.Tests
             Wire(node.DataInputs[0], 0);
             node.Execute(context);
             Assert.Equal(3, _continued);
+        }
+    
+        /// <summary>The runtime makes an injected object of the class it holds and calls it by name.</summary>
+        private static IntPtr RuntimeMakes(IntPtr klass)
+        {
+            var made = IL2CPP.il2cpp_object_new(klass);
+            IL2CPP.il2cpp_runtime_invoke(NativeRuntime.GetMethodByName(klass, ".ctor"), made, null, out var exc);
+            Assert.Equal(IntPtr.Zero, exc);
+            return made;
+        }
+
+        [Fact]
+        public void TheInjectedSocketsRegisterThemselves_SoTheRuntimeMakesAndCallsThem()
+        {
+            // No loader registers them: the class pointers are all the runtime holds.
+            var input = Il2CppObjectPool.Get<PropertyInputDataSocket<Part019Corner>>(RuntimeMakes(Il2CppClassPointerStore<PropertyInputDataSocket<Part019Corner>>.NativeClassPtr));
+            var output = Il2CppObjectPool.Get<OutputDataSocket<Part019Corner>>(RuntimeMakes(Il2CppClassPointerStore<OutputDataSocket<Part019Corner>>.NativeClassPtr));
+            input.m_serializedProperty = "Bottom";
+
+            IL2CPP.il2cpp_runtime_invoke(NativeRuntime.GetMethodByName(Il2CppClassPointerStore<PropertyInputDataSocket<Part019Corner>>.NativeClassPtr, "OnAfterDeserialize"), input.Pointer, null, out var exc);
+
+            Assert.Equal(IntPtr.Zero, exc);
+            Assert.Equal(Part019Corner.Bottom, input.m_property);
+            Assert.NotNull(output.OutDataFlows);
         }
     }
 }
