@@ -88,7 +88,8 @@ namespace Game.Tests
                 chart.style.width = 200;
                 chart.style.height = 100;
 
-                // Laid out: the pending steps run once, the core is made and updated.
+                // Attached, then laid out: the pending steps run once, the core is made and updated.
+                panel.visualTree.Add(chart);
                 chart.SendEvent(new GeometryChangedEvent());
                 Assert.NotNull(chart.TheCore);
                 Assert.Equal(1, chart.TheCore.Updates);
@@ -96,14 +97,9 @@ namespace Game.Tests
                 chart.SendEvent(new GeometryChangedEvent());
                 Assert.Equal(1, chart.TheCore.Updates);
 
-                panel.visualTree.Add(chart);
-                Assert.Equal(2, chart.TheCore.Updates);
-
-                var drawn = panel.Repaint();
-                var painter = Assert.Single(drawn, c => c.visualElement == chart).painter2D;
-                Assert.Contains("MoveTo (0.00, 10.00)", painter.Commands);
-                Assert.Contains("LineTo (100.00, 20.00)", painter.Commands);
-                Assert.Contains(painter.Commands, c => c.StartsWith("Stroke RGBA(1.000, 0.000, 0.000, 1.000)"));
+                // The core asked for a frame: the repaint draws its canvas through the chart's painter.
+                var painter = Assert.Single(panel.Repaint(), c => c.visualElement == chart).painter2D;
+                Assert.Equal(new[] { "BeginPath", "MoveTo (0.00, 10.00)", "LineTo (100.00, 10.00)", "Stroke RGBA(1.000, 0.000, 0.000, 1.000) 1" }, painter.Commands);
                 Assert.Empty(panel.Repaint());
             }
             finally
@@ -161,6 +157,45 @@ namespace Game.Tests
                 var point = Assert.Single(chart.TheCore.PointerMoves);
                 Assert.Equal(30f, point.X);
                 Assert.Equal(35f, point.Y);
+            }
+            finally
+            {
+                UnityEngine.Object.Destroy(game.gameObject);
+            }
+        }
+
+        [Fact]
+        public void Chart_TakesItsLegendPaintsFromTheLegendContainer()
+        {
+            var game = new GameObject("ui").AddComponent<UITKGame>();
+            try
+            {
+                var panel = new UnityEngine.UIElements.Panel();
+                var container = new TemplateContainer { name = "legend" };
+                var legend = new VisualElement();
+                legend.AddToClassList("legendContainer");
+                legend.style.backgroundColor = new Color(1f, 0.5f, 0f, 1f);
+                legend.style.opacity = 0.5f;
+                var label = new Label();
+                label.style.color = Color.white;
+                label.style.fontSize = 14.5f;
+                legend.Add(new VisualElement());
+                legend.Add(label);
+                container.Add(legend);
+                panel.visualTree.Add(container);
+                var chart = new TestChart { LegendContainerId = "legend" };
+                chart.style.width = 200;
+                chart.style.height = 100;
+                // As the engine does: attached first, then laid out.
+                panel.visualTree.Add(chart);
+                chart.SendEvent(new GeometryChangedEvent());
+
+                IChartView view = chart;
+                Assert.IsType<UITKLegend>(view.Legend);
+                Assert.Equal(Color.white, ((SolidPainterPaint)view.LegendTextPaint).Colour);
+                // The background is scaled by the legend's opacity, which also stands for its alpha.
+                Assert.Equal(new Color(0.5f, 0.25f, 0f, 0.5f), ((SolidPainterPaint)view.LegendBackgroundPaint).Colour);
+                Assert.Equal(14.5, view.LegendTextSize);
             }
             finally
             {

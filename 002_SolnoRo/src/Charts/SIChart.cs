@@ -650,13 +650,12 @@ public abstract partial class SIChart :
     /// <param name="evt"></param>
     protected virtual void OnAttachToPanel(AttachToPanelEvent evt)
     {
-        // In edit mode nothing is registered or updated. In play mode the core must already exist,
-        // or the null-forgiving access throws.
+        // In edit mode nothing is registered or updated. The engine attaches an element before it
+        // lays it out, so the core (made on the first laid-out pass) may not exist yet.
         if (!UnityEngine.Application.isPlaying) return;
         UnityExtensions._chartsByMemberList.Add(this);
         InitMargins();
-        // This throws if the element is attached while the core has not been created yet.
-        _core!.Update();
+        _core?.Update();
     }
     /// <summary>
     /// Invoked when the element is detached from a panel
