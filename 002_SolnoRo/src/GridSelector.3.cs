@@ -2,6 +2,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using RenriNo;
 using BRIDEZA;
+using VisualScripting = BRARARIO.VisualScripting;
 
 namespace SolnoRo
 {

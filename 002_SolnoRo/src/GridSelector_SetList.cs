@@ -11,7 +11,7 @@ namespace SolnoRo
     /// A visual scripting node that hands a list of items to a grid selector. Every member forwards
     /// to the native runtime, and the wrapper object holds no managed state of its own.
     /// </summary>
-    public sealed class GridSelector_SetList : Node
+    public sealed unsafe class GridSelector_SetList : Node
     {
         public override string Name
         {
@@ -229,11 +229,11 @@ namespace SolnoRo
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reads the raw object pointer stored at the object address plus the field offset.
                 // The offset is queried from the runtime on every access instead of being
                 // hard-coded.
-                IntPtr intPtr = *(IntPtr*)((long)field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execInExecInput));
+                IntPtr intPtr = *(IntPtr*)((long)@field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execInExecInput));
                 // A zero pointer maps to null, and any other value is wrapped through the object
                 // pool.
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputExecSocket>(intPtr);
@@ -252,8 +252,8 @@ namespace SolnoRo
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = *(IntPtr*)((long)field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execOutExecOutput));
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = *(IntPtr*)((long)@field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execOutExecOutput));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<OutputExecSocket>(intPtr);
             }
             set
@@ -270,8 +270,8 @@ namespace SolnoRo
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = *(IntPtr*)((long)field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_target));
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = *(IntPtr*)((long)@field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_target));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputDataSocket<GridSelector>>(intPtr);
             }
             set
@@ -288,8 +288,8 @@ namespace SolnoRo
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = *(IntPtr*)((long)field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInItems));
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = *(IntPtr*)((long)@field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInItems));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputDataSocket<Il2CppSystem.Collections.IList>>(intPtr);
             }
             set
@@ -307,8 +307,8 @@ namespace SolnoRo
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = *(IntPtr*)((long)field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputExecutes));
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = *(IntPtr*)((long)@field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputExecutes));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IOutputExecSocket>>(intPtr);
             }
             set
@@ -322,8 +322,8 @@ namespace SolnoRo
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = *(IntPtr*)((long)field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes));
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = *(IntPtr*)((long)@field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IOutputAsyncExecSocket>>(intPtr);
             }
             set
@@ -337,8 +337,8 @@ namespace SolnoRo
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = *(IntPtr*)((long)field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputDelegates));
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = *(IntPtr*)((long)@field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputDelegates));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IOutputDelegateSocket>>(intPtr);
             }
             set
@@ -352,8 +352,8 @@ namespace SolnoRo
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = *(IntPtr*)((long)field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInputs));
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = *(IntPtr*)((long)@field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInputs));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IInputDataSocket>>(intPtr);
             }
             set
@@ -367,8 +367,8 @@ namespace SolnoRo
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = *(IntPtr*)((long)field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutputs));
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = *(IntPtr*)((long)@field + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutputs));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IOutputDataSocket>>(intPtr);
             }
             set
