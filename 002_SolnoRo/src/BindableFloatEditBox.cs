@@ -79,7 +79,7 @@ namespace SolnoRo
             {
                 // Activator needs a public parameterless constructor here; UI Toolkit calls this
                 // to build the element from UXML.
-                return Activator.CreateInstance(typeof(BindableFloatEditBox));
+                return (Il2CppSystem.Object)Activator.CreateInstance(typeof(BindableFloatEditBox));
             }
         }
     }
