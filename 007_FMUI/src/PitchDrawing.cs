@@ -35,7 +35,7 @@ public partial class PitchDrawing : VisualElement
     /// </summary>
     private readonly Action<VisualElement> m_limitSetter = x => x.focusable = false;
     private PitchOrientation m_orientation = PitchOrientation.Horizontal;
-    private PitchZone m_zone = PitchZone.Whole;
+    private PitchZone m_zone = PitchZone.Full;
     private Color? m_customPitchColor;
     private Color m_grassColour;
     private float? m_customPitchLineWidth;
@@ -326,8 +326,8 @@ public partial class PitchDrawing : VisualElement
     protected Vector2 GetMatchEngineCoordPercentage(float length, float width)
     {
         // Length goes into y and width into z, with x left at 0.
-        var normalisedPoint = Utility.NormalisePitchCoordinates(new Vector3(0, length, width));
-        return Utility.GetPitchCoordPercentage(normalisedPoint);
+        var normalisedPoint = PitchDimensionsUtility.NormalisePitchCoordinates(new Vector3(0, length, width));
+        return PitchDimensionsUtility.GetPitchCoordPercentage(normalisedPoint);
     }
 
     /// <summary>
@@ -350,7 +350,7 @@ public partial class PitchDrawing : VisualElement
     /// </summary>
     protected Vector2 GetProjectedPointFromNormalisedCoordinates(Vector2 normalisedPoint)
     {
-        return Utility.GetPitchCoordPercentage(normalisedPoint);
+        return PitchDimensionsUtility.GetPitchCoordPercentage(normalisedPoint);
     }
 
     /// <summary>

@@ -1,0 +1,62 @@
+// Part of the engine stand-in (UnityEngine.UIElements), written for part 007's PitchDrawing: an
+// element's query (Query(): the element and all below it; Children<T>(): its direct children of a
+// type; First, Build, ForEach), and the vector painter an element draws with. The painter records
+// the path it is given; nothing is rendered.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace UnityEngine.UIElements
+{
+    public static partial class UQueryExtensions
+    {
+        public static UQueryBuilder<VisualElement> Query(this VisualElement e) => new UQueryBuilder<VisualElement>(e, Subtree(e));
+
+        internal static IEnumerable<VisualElement> Subtree(VisualElement e)
+        {
+            yield return e;
+            foreach (var child in e.Children())
+                foreach (var below in Subtree(child))
+                    yield return below;
+        }
+    }
+
+    public struct UQueryBuilder<T> where T : VisualElement
+    {
+        private readonly VisualElement m_root;
+        private readonly IEnumerable<VisualElement> m_matches;
+
+        internal UQueryBuilder(VisualElement root, IEnumerable<VisualElement> matches)
+        {
+            m_root = root;
+            m_matches = matches;
+        }
+
+        public UQueryBuilder<T2> Children<T2>() where T2 : VisualElement =>
+            new UQueryBuilder<T2>(m_root, m_root.Children().Where(c => c is T2));
+
+        public T First() => m_matches.OfType<T>().FirstOrDefault();
+
+        public UQueryState<T> Build() => new UQueryState<T>(m_matches.OfType<T>().ToList());
+    }
+
+    public struct UQueryState<T> where T : VisualElement
+    {
+        private readonly List<T> m_matches;
+
+        internal UQueryState(List<T> matches) => m_matches = matches;
+
+        public void ForEach(Action<T> action) => m_matches.ForEach(action);
+    }
+
+    public partial class Painter2D
+    {
+        internal List<(string Command, Vector2 Point)> Path { get; } = new();
+
+        public void BeginPath() => Path.Clear();
+        public void MoveTo(Vector2 point) => Path.Add(("MoveTo", point));
+        public void LineTo(Vector2 point) => Path.Add(("LineTo", point));
+        public void ClosePath() => Path.Add(("ClosePath", default));
+        public void Stroke() => Path.Add(("Stroke", default));
+    }
+}
