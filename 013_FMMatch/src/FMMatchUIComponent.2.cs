@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Reflection;
 using SolnoRo;
 using BRARARIO.Match;
+using BRARARIO.Match.UI;
 using BRARARIO.MatchTypes;
 using SIShared.Skinning;
 using System;
