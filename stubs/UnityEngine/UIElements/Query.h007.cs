@@ -1,7 +1,6 @@
 // Part of the engine stand-in (UnityEngine.UIElements), written for part 007's PitchDrawing: an
 // element's query (Query(): the element and all below it; Children<T>(): its direct children of a
-// type; First, Build, ForEach), and the vector painter an element draws with. The painter records
-// the path it is given; nothing is rendered.
+// type; First, Build, ForEach).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -47,16 +46,5 @@ namespace UnityEngine.UIElements
         internal UQueryState(List<T> matches) => m_matches = matches;
 
         public void ForEach(Action<T> action) => m_matches.ForEach(action);
-    }
-
-    public partial class Painter2D
-    {
-        internal List<(string Command, Vector2 Point)> Path { get; } = new();
-
-        public void BeginPath() => Path.Clear();
-        public void MoveTo(Vector2 point) => Path.Add(("MoveTo", point));
-        public void LineTo(Vector2 point) => Path.Add(("LineTo", point));
-        public void ClosePath() => Path.Add(("ClosePath", default));
-        public void Stroke() => Path.Add(("Stroke", default));
     }
 }
