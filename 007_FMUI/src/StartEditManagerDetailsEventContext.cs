@@ -93,7 +93,7 @@ public class StartEditManagerDetailsEventContext :
     // Uses the same one-slot argument layout as FillEvent, so a null stream becomes a zero
     // pointer.
     IntPtr* voidPtr = stackalloc IntPtr[1];
-    *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stream);
+    *voidPtr = IL2CPP.Il2CppObjectBaseToPtr(stream);
     IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), StartEditManagerDetailsEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out IntPtr exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
