@@ -27,5 +27,22 @@ namespace Game.Tests
             Assert.Same(callback, ColourSettingsDataRequestHandler.__c.__9__34_43);
             Assert.Null(ColourSettingsDataRequestHandler.__c.__9__34_44);
         }
+
+        [Fact]
+        public void GameWorldPanel_HandsTheReturnEventToTheRuntime_AndNewsActionHandlerModuleReadsItsStatics()
+        {
+            var klass = Il2CppClassPointerStore<GameWorldPanel>.NativeClassPtr;
+            IntPtr handed = IntPtr.Zero;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100681418), (self, args) => { handed = (IntPtr)args[0]; return IntPtr.Zero; });
+            var panel = New<GameWorldPanel>();
+            var evt = New<ReturnToBasePanelEvent>();
+            var module = Il2CppClassPointerStore<NewsActionHandlerModule>.NativeClassPtr;
+            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(module, "s_nextMessagePath"), (void*)IL2CPP.ManagedStringToIl2Cpp("Messages/Next"));
+
+            panel.OnReturnToBasePanel(evt);
+
+            Assert.Equal(evt.Pointer, handed);
+            Assert.Equal("Messages/Next", NewsActionHandlerModule.s_nextMessagePath);
+        }
     }
 }
