@@ -1,4 +1,4 @@
-using Newtonsoft.Json;
+using Il2CppNewtonsoft.Json;
 using BRARARIO.VisualScripting;
 
 namespace SolnoRo;

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Newtonsoft.Json;
+using Il2CppNewtonsoft.Json;
 using SolnoRo.Reference.Core;
 
 namespace SolnoRo

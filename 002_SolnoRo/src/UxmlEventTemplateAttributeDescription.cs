@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Newtonsoft.Json;
+using Il2CppNewtonsoft.Json;
 using Attributes = Il2CppInterop.Common.Attributes;
 namespace SolnoRo
 {

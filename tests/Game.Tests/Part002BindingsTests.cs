@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using RenriNo;
 using SolnoRo;
+using SolnoRo.Reference.Core;
 using Xunit;
 
 namespace Game.Tests
@@ -42,6 +43,24 @@ namespace Game.Tests
             Assert.False(CanHandleThroughTheRuntime(made, ValueOfType<int>(), "age"));
             Assert.False(CanHandleThroughTheRuntime(made, ValueOfType<string>(), "player/name"));
             Assert.Equal(IDataHandler.HandlerPriority.Default, new IDataHandler(made).Priority);
+        }
+        [Fact]
+        public unsafe void PropertyIDJsonConverter_DeserialisesAnIDThroughTheRuntime()
+        {
+            // The host's part: the runtime converter's DeserialiseID, which looks the name up.
+            RuntimeHelpers.RunClassConstructor(typeof(PropertyIDJsonConverter).TypeHandle);
+            var klass = Il2CppClassPointerStore<PropertyIDJsonConverter>.NativeClassPtr;
+            string asked = null;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100667650), (self, args) =>
+            {
+                asked = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]);
+                var id = new PropertyID { id = 42 };
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<PropertyID>.NativeClassPtr, (IntPtr)(&id));
+            });
+            IdentifierJsonConverter<PropertyIDInfo, PropertyID, PropertyIdentifierSet> converter = new PropertyIDJsonConverter(IL2CPP.il2cpp_object_new(klass));
+
+            Assert.Equal(42u, converter.DeserialiseID("Player.Age").id);
+            Assert.Equal("Player.Age", asked);
         }
     }
 }
