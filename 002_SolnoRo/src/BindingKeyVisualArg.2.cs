@@ -11,7 +11,7 @@ public class BindingKeyVisualArg : VisualArg<BindingKey>
 	/// </summary>
 	public override IVisualArg CreateInstance()
 	{
-		return new BindingKeyVisualArg();
+		return new BindingKeyVisualArg().Cast<IVisualArg>();
 	}
 
 	public override void Deserialize(BinaryReader reader)
