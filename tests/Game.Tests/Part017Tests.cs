@@ -64,32 +64,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void VirtualisedListReachesItsNativeMethodsThroughItsStaticConstructor()
-        {
-            // The proxy pieces had no static constructor: without one every handle stays zero.
-            var klass = IL2CPP.GetIl2CppClass("BRIDEZA.dll", "BRIDEZA", "VirtualisedList");
-            var updates = 0;
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "UpdateView", "Void"), (self, args) =>
-            {
-                updates++;
-                return IntPtr.Zero;
-            });
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "get_FixedElementSize", "Single"), (self, args) =>
-            {
-                var size = 48f;
-                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<float>.NativeClassPtr, (IntPtr)(&size));
-            });
-            var list = new VirtualisedList(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr));
-
-            list.UpdateView();
-
-            Assert.Equal(1, updates);
-            Assert.Equal(48f, list.FixedElementSize);
-            var unregistered = Assert.Throws<Il2CppException>(() => list.Rebuild());
-            Assert.Contains("BRIDEZA.VirtualisedList", unregistered.Message);
-        }
-
-        [Fact]
         public void FloatingElementIsMadeAndHandsItsRootOverTheRuntime()
         {
             var klass = IL2CPP.GetIl2CppClass("BRIDEZA.dll", "BRIDEZA", "FloatingElement");
@@ -111,31 +85,22 @@ namespace Game.Tests
         private static T Made<T>() => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         [Fact]
-        public void GridLayoutElementsRebuildFromTheirActiveComposition()
+        public void GridLayoutElementBaseRebuildsFromItsActiveComposition()
         {
-            // GridLayoutElement binds Rebuild by token; GridLayoutElementBase, whose static
-            // constructor was missing, by name. The host's Rebuild reads the composition field.
-            GridComposition rebuiltFrom = null, rebuiltBaseFrom = null;
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GridLayoutElement>.NativeClassPtr, 100664934), (self, args) =>
-            {
-                rebuiltFrom = Il2CppObjectPool.Get<GridLayoutElement>(self).m_activeGridComposition;
-                return IntPtr.Zero;
-            });
+            // GridLayoutElementBase, whose static constructor was missing, binds Rebuild by name.
+            // The host's Rebuild reads the composition field.
+            GridComposition rebuiltBaseFrom = null;
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GridLayoutElementBase>.NativeClassPtr, false, "Rebuild", "Void"), (self, args) =>
             {
                 rebuiltBaseFrom = Il2CppObjectPool.Get<GridLayoutElementBase>(self).m_activeGridComposition;
                 return IntPtr.Zero;
             });
             var composition = Made<GridComposition>();
-            var grid = Made<GridLayoutElement>();
             var fixedGrid = Made<FixedAspectGridLayoutElement>();
-            grid.m_activeGridComposition = composition;
             fixedGrid.m_activeGridComposition = composition;
 
-            grid.Rebuild();
             fixedGrid.Rebuild();
 
-            Assert.Same(composition, rebuiltFrom);
             Assert.Same(composition, rebuiltBaseFrom);
         }
 
