@@ -1,4 +1,4 @@
-using RenriNo;using ObdaLio;using BRIDEZA;using BRARARIO.VisualScripting;using System;using System.Collections.Generic;using System.Linq;using System.Text;using System.Threading;using System.Threading.Tasks;
+using RenriNo;using ObdaLio;using BRIDEZA;using BRARARIO.VisualScripting;using System;using Il2CppSystem.Collections.Generic;using Il2CppInterop.Runtime.Injection;using System.Linq;using System.Text;using System.Threading;using System.Threading.Tasks;
 namespace SolnoRo { 
     //
 	// Parameters
@@ -18,15 +18,15 @@ namespace SolnoRo {
         public override string Name => "Is Null or Whitespace (String)";
 		public override IInputExecSocket InputExecute => default;
 		public override IInputDelegateSocket InputDelegate => default;
-		public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes;
-		public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes;
-		public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates;
-		public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs;
-		public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs;
+		public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes.Cast<IReadOnlyList<IOutputExecSocket>>();
+		public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes.Cast<IReadOnlyList<IOutputAsyncExecSocket>>();
+		public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates.Cast<IReadOnlyList<IOutputDelegateSocket>>();
+		public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs.Cast<IReadOnlyList<IInputDataSocket>>();
+		public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs.Cast<IReadOnlyList<IOutputDataSocket>>();
 
-		public VisualFunctionLibrary_StringIsNullOrEmpty() { }
+		public VisualFunctionLibrary_StringIsNullOrEmpty() : base(ClassInjector.DerivedConstructorPointer<VisualFunctionLibrary_StringIsNullOrEmpty>()) { ClassInjector.DerivedConstructorBody(this); }
 
-		protected override void Setup() {
+		public override void Setup() {
 			m_dataInStr = new InputDataSocket<string>(this);
 			m_dataOutBoolean = new OutputDataSocket<bool>(this);
 			// Must run after both sockets are created, because it lists them and sets their Info
@@ -35,25 +35,26 @@ namespace SolnoRo {
 		}
 		private void ValidateSockets() {
 			// Each of these lists gets one default entry instead of staying empty.
-			m_outputExecutes.AddStrict(default);
-			m_asyncExecutes.AddStrict(default);
-			m_outputDelegates.AddStrict(default);
-			m_dataInputs.AddStrict(m_dataInStr);
-			m_dataOutputs.AddStrict(m_dataOutBoolean);
+			m_outputExecutes.Add(default);
+			m_asyncExecutes.Add(default);
+			m_outputDelegates.Add(default);
+			m_dataInputs.Add(m_dataInStr.Cast<IInputDataSocket>());
+			m_dataOutputs.Add(m_dataOutBoolean.Cast<IOutputDataSocket>());
 			AssignSocketInfo();
 			AssignSocketAccessors();
 		}
 		private void AssignSocketInfo() {
-			m_dataInStr.Info = new(this, dataSet: DatasetType.Primitive, arraySet: DataArrayType.Single, dataName: "String In");
-			m_dataOutBoolean.Info = new(this, dataSet: DatasetType.Output, arraySet: DataArrayType.Single, dataName: "Is Null or Whitespace");
+			// Each socket is named here; its node was made its owner when it was made.
+			m_dataInStr.m_name = "String In";
+			m_dataOutBoolean.m_name = "Is Null or Whitespace";
 		}
 		private void AssignSocketAccessors() {
 			var resultSocket = new OutputDataSocket<bool>(this);
 			// Runs on every read of the output, so it follows the input's current value in that
 			// context. Null, "" and whitespace-only text such as "  \t" all give true.
-			m_dataOutBoolean.Accessor = (context) => resultSocket.Value = string.IsNullOrWhiteSpace(m_dataInStr.GetValue(context));
+			m_dataOutBoolean.Accessor = (context) => { var result = string.IsNullOrWhiteSpace(m_dataInStr.GetValue(context)); resultSocket.SetValue(context, result); return result; };
 		}
-		protected override void ExecuteInternal(Blackboard<DataID> context) {
+		public override void ExecuteInternal(Blackboard<DataID> context) {
 			// Same test as the accessor, but the result is stored into the context when the node
 			// runs.
 			m_dataOutBoolean.SetValue(context, string.IsNullOrWhiteSpace(m_dataInStr.GetValue(context)));

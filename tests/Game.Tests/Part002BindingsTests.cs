@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using RenriNo;
 using SolnoRo;
 using SolnoRo.Reference.Core;
+using BRARARIO.VisualScripting;
 using Xunit;
 
 namespace Game.Tests
@@ -61,6 +62,41 @@ namespace Game.Tests
 
             Assert.Equal(42u, converter.DeserialiseID("Player.Age").id);
             Assert.Equal("Player.Age", asked);
+        }
+        [Fact]
+        public unsafe void StringIsNullOrEmptyNode_WritesWhetherItsTextIsBlank_AndItsOutputWorksItOutOnDemand()
+        {
+            // The host's part: Node.Execute runs the node's ExecuteInternal; the input socket hands
+            // out the text wired to it; the output socket keeps what the node writes.
+            var nodeClass = Il2CppClassPointerStore<Node>.NativeClassPtr;
+            var executeInternal = IL2CPP.GetIl2CppMethodByToken(nodeClass, 100663348);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(nodeClass, 100663347), (self, args) =>
+            {
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, executeInternal), self, args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IntPtr.Zero;
+            });
+            var text = "  \t";
+            var input = Il2CppClassPointerStore<InputDataSocket<string>>.NativeClassPtr;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(input, 100663415), (self, args) => IntPtr.Zero);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(input, 100663413), (self, args) => IL2CPP.ManagedStringToIl2Cpp(text));
+            var written = new System.Collections.Generic.Dictionary<IntPtr, bool>();
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutputDataSocket>.NativeClassPtr, 100663421), (self, args) =>
+            {
+                written[self] = *(bool*)args[0];
+                return IntPtr.Zero;
+            });
+            var node = new VisualFunctionLibrary_StringIsNullOrEmpty();
+            node.Setup();
+            var context = new Blackboard<DataID>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Blackboard<DataID>>.NativeClassPtr));
+
+            node.Execute(context);
+            Assert.True(written[node.m_dataOutBoolean.Pointer]);
+
+            text = "Player";
+            Assert.False(node.m_dataOutBoolean.GetValue(context));
+            Assert.Equal(node.Pointer, node.m_dataInStr.m_parent.Pointer);
+            Assert.Equal("String In", node.m_dataInStr.m_name);
         }
     }
 }
