@@ -1,6 +1,7 @@
 namespace SolnoRo;
 
-using System.Collections.Generic;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppSystem.Collections.Generic;
 using BRARARIO.VisualScripting;
 using RenriNo;
 
@@ -22,38 +23,44 @@ public sealed class VisualBindings_Insert_BindingPath_At_Index : Node
     private List<IInputDataSocket> m_dataInputs = new List<IInputDataSocket>();
     private List<IOutputDataSocket> m_dataOutputs = new List<IOutputDataSocket>();
 
+    public VisualBindings_Insert_BindingPath_At_Index() : base(ClassInjector.DerivedConstructorPointer<VisualBindings_Insert_BindingPath_At_Index>())
+    {
+        ClassInjector.DerivedConstructorBody(this);
+    }
+
     public override string Name => "Bindings - Insert Key At Index";
 
     [InputExecute]
-    public override IInputExecSocket InputExecute => m_execInExecInput;
+    public override IInputExecSocket InputExecute => m_execInExecInput?.Cast<IInputExecSocket>();
 
     [InputDelegate]
-    public override IInputDelegateSocket InputDelegate => this;
+    public override IInputDelegateSocket InputDelegate => Cast<IInputDelegateSocket>();
 
     [OutputExecute]
-    public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes;
+    public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes.Cast<IReadOnlyList<IOutputExecSocket>>();
 
     [OutputAsyncExecute]
-    public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes;
+    public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes.Cast<IReadOnlyList<IOutputAsyncExecSocket>>();
 
     [OutputDelegate]
-    public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates;
+    public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates.Cast<IReadOnlyList<IOutputDelegateSocket>>();
 
     [InputData]
-    public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs;
+    public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs.Cast<IReadOnlyList<IInputDataSocket>>();
 
     [OutputData]
-    public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs;
+    public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs.Cast<IReadOnlyList<IOutputDataSocket>>();
 
-    protected override void Setup()
+    public override void Setup()
     {
-        m_execInExecInput = AddExecInputSocket("In");
-        m_execOutExecOutput = AddExecOutputSocket("Out");
+        // Each socket is made for this node, which owns it, under its name.
+        m_execInExecInput = new() { m_name = "In", m_parent = Cast<IScriptingComponent>() };
+        m_execOutExecOutput = new() { m_name = "Out", m_parent = Cast<IScriptingComponent>() };
 
-        m_dataInList = AddDataInputSocket<StructList<BindingPath>>("Input");
-        m_dataInIndex = AddDataInputSocket<int>("Index");
-        m_dataInNewKey = AddDataInputSocket<BindingPath>("New Key");
-        m_dataOutStructList = AddDataOutputSocket<StructList<BindingPath>>("Output");
+        m_dataInList = new(this) { m_name = "Input" };
+        m_dataInIndex = new(this) { m_name = "Index" };
+        m_dataInNewKey = new(this) { m_name = "New Key" };
+        m_dataOutStructList = new(this) { m_name = "Output" };
 
         // Runs only after the sockets are created, otherwise the lists would hold nulls and the
         // accessors would be set on null sockets.
@@ -63,15 +70,16 @@ public sealed class VisualBindings_Insert_BindingPath_At_Index : Node
 
     private void ValidateSockets()
     {
-        ValidateSocketProperties(m_dataOutStructList, nameof(m_dataOutStructList));
+        if (m_dataOutStructList == null)
+            UnityEngine.Debug.LogWarning($"[{Name}] {nameof(m_dataOutStructList)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
     }
 
     private void AssignSocketInfo()
     {
         // Replaces the empty lists from the field initializers, so DataInputs and DataOutputs stay
         // empty until Setup runs.
-        m_dataInputs = new List<IInputDataSocket>() { m_dataInList, m_dataInIndex, m_dataInNewKey };
-        m_dataOutputs = new List<IOutputDataSocket>() { m_dataOutStructList };
+        m_dataInputs = new List<IInputDataSocket>() { m_dataInList.Cast<IInputDataSocket>(), m_dataInIndex.Cast<IInputDataSocket>(), m_dataInNewKey.Cast<IInputDataSocket>() };
+        m_dataOutputs = new List<IOutputDataSocket>() { m_dataOutStructList.Cast<IOutputDataSocket>() };
     }
 
     private void AssignSocketAccessors()
@@ -104,7 +112,7 @@ public sealed class VisualBindings_Insert_BindingPath_At_Index : Node
     /// No work happens on execution; the result is produced only when Output is pulled through its
     /// accessor.
     /// </summary>
-    protected override void ExecuteInternal(Blackboard<DataID> context)
+    public override void ExecuteInternal(Blackboard<DataID> context)
     {
     }
 

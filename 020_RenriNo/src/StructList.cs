@@ -213,6 +213,27 @@ public sealed unsafe class StructList<T> : Il2CppSystem.ValueType
     public int System_Collections_IList_Add(Il2CppSystem.Object value) =>
         ReadValue<int>(InvokeNativeWithArgument(this, NativeMethodInfoPtr_System_Collections_IList_Add_Private_Virtual_Final_New_Int32_Object_0, value));
     public void Clear() { InvokeNative(this, NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, null); }
+    /// <summary>
+    /// Inserts the item at the index through the native Insert. A value the runtime boxes goes in
+    /// as a pointer to its data; a runtime object as its pointer.
+    /// </summary>
+    public void Insert(int index, T item)
+    {
+        var args = stackalloc void*[2];
+        args[0] = &index;
+        if (item is Il2CppObjectBase runtimeObject)
+            args[1] = (void*)(runtimeObject is Il2CppSystem.ValueType ? IL2CPP.il2cpp_object_unbox(runtimeObject.Pointer) : runtimeObject.Pointer);
+        else if (item is string text)
+            args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
+        else
+            args[1] = typeof(T).IsValueType ? System.Runtime.CompilerServices.Unsafe.AsPointer(ref item) : null;
+        InvokeNative(this, NativeMethodInfoPtr_Insert_Public_Virtual_Final_New_Void_Int32_T_0, args);
+    }
+    /// <summary>
+    /// The list as a StructList of its own: a runtime value type comes back from every call as a
+    /// boxed copy, so the list this wrapper holds is already apart from the one it was read from.
+    /// </summary>
+    public StructList<T> ToStructList() => this;
     public bool System_Collections_IList_Contains(Il2CppSystem.Object value) =>
         ReadValue<bool>(InvokeNativeWithArgument(this, NativeMethodInfoPtr_System_Collections_IList_Contains_Private_Virtual_Final_New_Boolean_Object_0, value));
     public int System_Collections_IList_IndexOf(Il2CppSystem.Object value) =>

@@ -98,5 +98,36 @@ namespace Game.Tests
             Assert.Equal(node.Pointer, node.m_dataInStr.m_parent.Pointer);
             Assert.Equal("String In", node.m_dataInStr.m_name);
         }
+        [Fact]
+        public unsafe void InsertBindingPathNode_OutputIsItsInputListWithTheNewKeyInsertedAtTheIndex()
+        {
+            // The host's part: the sockets construct and hand out what is wired to them; the
+            // runtime's StructList inserts.
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputExecSocket>.NativeClassPtr, 100663453), (self, args) => IntPtr.Zero);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutputExecSocket>.NativeClassPtr, 100663466), (self, args) => IntPtr.Zero);
+            var list = new StructList<BindingPath>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StructList<BindingPath>>.NativeClassPtr));
+            var key = new BindingPath(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BindingPath>.NativeClassPtr));
+            var index = 1;
+            Wired<StructList<BindingPath>>(list.Pointer);
+            Wired<BindingPath>(key.Pointer);
+            Wired<int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&index)));
+            (IntPtr list, int index, IntPtr item) inserted = default;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructList<BindingPath>>.NativeClassPtr, 100664451),
+                (self, args) => { inserted = (self, *(int*)args[0], (IntPtr)args[1]); return IntPtr.Zero; });
+            var node = new VisualBindings_Insert_BindingPath_At_Index();
+            node.Setup();
+            var context = new Blackboard<DataID>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Blackboard<DataID>>.NativeClassPtr));
+
+            Assert.Same(list, node.DataOutputs[0].Cast<OutputDataSocket<StructList<BindingPath>>>().GetValue(context));
+            Assert.Equal((IL2CPP.il2cpp_object_unbox(list.Pointer), 1, IL2CPP.il2cpp_object_unbox(key.Pointer)), inserted);
+            Assert.Equal(3, node.DataInputs.Count);
+        }
+
+        private static unsafe void Wired<T>(IntPtr value)
+        {
+            var klass = Il2CppClassPointerStore<InputDataSocket<T>>.NativeClassPtr;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663415), (self, args) => IntPtr.Zero);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663413), (self, args) => value);
+        }
     }
 }
