@@ -17,27 +17,27 @@ namespace SolnoRo
         /// </summary>
         public OutputDataSocket<bool> m_dataOutBoolean = default;
         public OutputDataSocket<string> m_dataOutOutputValue = default;
-        public System.Collections.Generic.List<IOutputExecSocket> m_outputExecutes = default;
-        public System.Collections.Generic.List<IOutputAsyncExecSocket> m_asyncExecutes = default;
-        public System.Collections.Generic.List<IOutputDelegateSocket> m_outputDelegates = default;
-        public System.Collections.Generic.List<IInputDataSocket> m_dataInputs = default;
-        public System.Collections.Generic.List<IOutputDataSocket> m_dataOutputs = default;
+        public Il2CppSystem.Collections.Generic.List<IOutputExecSocket> m_outputExecutes = default;
+        public Il2CppSystem.Collections.Generic.List<IOutputAsyncExecSocket> m_asyncExecutes = default;
+        public Il2CppSystem.Collections.Generic.List<IOutputDelegateSocket> m_outputDelegates = default;
+        public Il2CppSystem.Collections.Generic.List<IInputDataSocket> m_dataInputs = default;
+        public Il2CppSystem.Collections.Generic.List<IOutputDataSocket> m_dataOutputs = default;
         public override string Name => "IMapper.TryMap";
-        public override IInputExecSocket InputExecute => m_execInExecInput;
+        public override IInputExecSocket InputExecute => m_execInExecInput?.Cast<IInputExecSocket>();
         /// <summary>
         /// This node takes no delegate input, so this always returns null.
         /// </summary>
         public override IInputDelegateSocket InputDelegate => default;
         /// <summary>
-        /// These getters return the backing lists themselves, not copies, so later changes to a
-        /// list show through them. Every field starts as null, so each getter returns null until
+        /// These getters return the backing lists themselves (seen as the runtime's read-only
+        /// lists), not copies, so later changes to a list show through them. Every field starts as null, so each getter returns null until
         /// its list is assigned.
         /// </summary>
-        public override System.Collections.Generic.IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes;
-        public override System.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes;
-        public override System.Collections.Generic.IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates;
-        public override System.Collections.Generic.IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs;
-        public override System.Collections.Generic.IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs;
+        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes?.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket>>();
+        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes?.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket>>();
+        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates?.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket>>();
+        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs?.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket>>();
+        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs?.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket>>();
 
         #endregion
         #region HELPER METHODS
