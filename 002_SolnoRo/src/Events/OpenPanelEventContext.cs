@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 using UnityEngine;
 using UnityEngine.AddressableAssets;
-using SolnoRo.UI.Behaviours;
 
 using RenriNo;
 
@@ -194,19 +193,21 @@ public class OpenPanelEventContext : EventContext<OpenPanelEvent>
 		}
 	}
 	
-	public unsafe Il2CppReferenceArray<EventContextBase.BindingData> m_bindings
+	// The runtime's BindingData objects, held as runtime objects: the built EventContextBase keeps
+	// its BindingData as a managed class.
+	public unsafe Il2CppReferenceArray<Il2CppSystem.Object> m_bindings
 	{
 		get
 		{
 			IntPtr value = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bindings));
-			Il2CppReferenceArray<EventContextBase.BindingData> result;
+			Il2CppReferenceArray<Il2CppSystem.Object> result;
 			if (value == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<EventContextBase.BindingData>>(value);
+				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<Il2CppSystem.Object>>(value);
 			}
 			return result;
 		}
