@@ -1,5 +1,5 @@
 using System;
-using System.IO;
+using Il2CppSystem.IO;
 using SolnoRo.Reference.Core;
 using BRARARIO.VisualScripting;
 
@@ -12,15 +12,15 @@ namespace RenriNo
 
         public override IVisualArg CreateInstance()
         {
-            // Returns this same instance, reset to INVALID.
-            m_TypedValue = ReferenceID.INVALID;
-            return this;
+            // Returns this same instance, reset to the invalid ID.
+            m_value = ReferenceID.Invalid;
+            return Cast<IVisualArg>();
         }
 
         public override void Deserialize(BinaryReader reader)
         {
             // Consumes exactly four bytes as the identifier.
-            m_TypedValue = new ReferenceID(reader.ReadInt32());
+            m_value = new ReferenceID((uint)reader.ReadInt32());
         }
 
         #endregion
