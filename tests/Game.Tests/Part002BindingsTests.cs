@@ -129,5 +129,16 @@ namespace Game.Tests
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663415), (self, args) => IntPtr.Zero);
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663413), (self, args) => value);
         }
+        [Fact]
+        public void DynamicDataHandlerChannel_EqualsAChannelOfTheSameSourceAndProperty_AndNoOtherObject()
+        {
+            var source = new DynamicReference(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DynamicReference>.NativeClassPtr));
+            var channel = new DynamicDataHandler.Channel(source, "player/age");
+
+            Assert.True(channel.Equals((Il2CppSystem.Object)new DynamicDataHandler.Channel(source, "player/age")));
+            Assert.False(channel.Equals(new DynamicDataHandler.Channel(source, "player/name")));
+            Assert.False(channel.Equals((Il2CppSystem.Object)source));
+            Assert.False(channel.Equals((Il2CppSystem.Object)null));
+        }
     }
 }
