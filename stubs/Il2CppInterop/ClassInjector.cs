@@ -73,16 +73,17 @@ namespace Il2CppInterop.Runtime.Injection
         public static IntPtr DerivedConstructorPointer<T>()
         {
             RegisterTypeInIl2Cpp(typeof(T));
-            return TakePendingPointer(typeof(T)) ?? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+            return TakePendingPointer(typeof(T), orDerived: true) ?? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
         }
 
         public static void DerivedConstructorBody(Il2CppObjectBase objectBase) => Il2CppObjectPool.Register(objectBase);
 
         /// <summary>The object the runtime asked to construct, when the runtime itself makes an injected object
-        /// of this type (not an object that its field initializers make first).</summary>
-        internal static IntPtr? TakePendingPointer(Type type)
+        /// of this type (or, for an injected base's constructor, of one derived from it); never an object
+        /// that its field initializers make first.</summary>
+        internal static IntPtr? TakePendingPointer(Type type, bool orDerived = false)
         {
-            if (type != _pendingType) return null;
+            if (_pendingType == null || (type != _pendingType && !(orDerived && type.IsAssignableFrom(_pendingType)))) return null;
             var p = _pending;
             _pendingType = null;
             _pending = IntPtr.Zero;
