@@ -44,5 +44,20 @@ namespace Game.Tests
             Assert.Equal(evt.Pointer, handed);
             Assert.Equal("Messages/Next", NewsActionHandlerModule.s_nextMessagePath);
         }
+
+        [Fact]
+        public void EmbeddedDataHandler_PersonReferenceClickedHandlerHandsTheClickToTheRuntime()
+        {
+            var klass = Il2CppClassPointerStore<EmbeddedDataHandler.PersonReferenceClickedHandler>.NativeClassPtr;
+            IntPtr clicked = IntPtr.Zero;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100679958), (self, args) => { clicked = (IntPtr)args[0]; return IntPtr.Zero; });
+            DataReferenceHandlerBase handler = New<EmbeddedDataHandler.PersonReferenceClickedHandler>();
+            var evt = New<SolnoRo.EmbeddedDataClickedEvent>();
+
+            handler.HandleClicked(evt);
+
+            Assert.Equal(evt.Pointer, clicked);
+            Assert.Contains("PersonReferenceClickedHandler", Assert.Throws<Il2CppException>(() => handler.Finish()).Message);
+        }
     }
 }
