@@ -158,7 +158,7 @@ namespace FM.UI {
 		/// A zero pointer maps to null. Any other pointer goes through the object pool, which
 		/// supplies the managed wrapper for that native object.
 		/// </summary>
-		private static T Wrap<T>(nint pointer) where T : Il2CppObjectBase {
+		private static T Wrap<T>(nint pointer) where T : class {
 			return pointer == 0 ? null : Il2CppObjectPool.Get<T>(pointer);
 		}
 
