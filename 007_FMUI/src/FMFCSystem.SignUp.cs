@@ -81,8 +81,9 @@ namespace FM.UI
         private void _Init_b__66_5(RequestRefreshOrAutoLoginEvent evt) => RequestRefreshOrAutoLogin();
 
         /// <summary>
-        /// Registers the account with the service: an email it already holds gets the sign-up
-        /// error dialog, a new account the success dialog, and a sign-in at once when asked.
+        /// Registers the account with the service: an email it already holds, or any other refusal,
+        /// gets the sign-up error dialog; a new account the success dialog, and a sign-in at once
+        /// when asked.
         /// </summary>
         public void RequestRegisterAccount(string email, string password, string firstName, string lastName, string locale, bool loginImmediately)
         {
@@ -99,9 +100,15 @@ namespace FM.UI
                     NotificationHandler.Instance.ShowNotification("Error", "Service unavailable.");
                     return;
                 }
-                if (GetStringPropertyFromJson(answer, "error") == "email_exists")
+                string error = GetStringPropertyFromJson(answer, "error");
+                if (error == "email_exists")
                 {
                     CreateFMFCSignUpErrorDialog(LocalizationManager.GetString(FMFCStringTable.EmailAccountAlreadyExistsDescription));
+                    return;
+                }
+                if (error != null)
+                {
+                    CreateFMFCSignUpErrorDialog(error);
                     return;
                 }
                 CreateFMFCSignUpSuccessDialog();

@@ -3,12 +3,13 @@
 // EventFromUI posts an event as JSON to <address>/<event name>: ClientTokenEvent gets a fresh
 // client token, LogoutEvent ends the session of the user it names, UserEvent gets the user's
 // details or an error for a user it does not know, RegisterAccountEvent makes an account for an
-// email it does not hold yet. The token and login addresses (Oauth2/Token/grantToken.json,
+// email it does not hold yet, with a password of its rules (eight or more letters and digits). The token and login addresses (Oauth2/Token/grantToken.json,
 // api/v1/external_user/user/login.json) hand out a client token and sign in with one it handed
 // out, answering error E10305 to any other. Each request is kept in Requests.
 using System;
 using System.Collections.Concurrent;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography;
@@ -60,7 +61,7 @@ namespace FMFCService
             {
                 "ClientTokenEvent" or "Oauth2/Token/grantToken.json" => NewClientToken(),
                 "api/v1/external_user/user/login.json" => m_clientTokens.ContainsKey((string)body["extid"] ?? "") ? new JsonObject { ["ok"] = true } : new JsonObject { ["error"] = "E10305" },
-                "RegisterAccountEvent" => m_accounts.TryAdd(((string)body["Email"] ?? "").ToLowerInvariant(), (string)body["Password"]) ? new JsonObject { ["ok"] = true } : new JsonObject { ["error"] = "email_exists" },
+                "RegisterAccountEvent" => Register((string)body["Email"], (string)body["Password"]),
                 "LogoutEvent" => m_users.TryRemove((string)body["Guid"] ?? "", out _) ? new JsonObject { ["ok"] = true } : new JsonObject { ["error"] = "unknown_user" },
                 "UserEvent" => m_users.TryGetValue((string)body["Guid"] ?? "", out var email) ? new JsonObject { ["email"] = email } : new JsonObject { ["error"] = "unknown_user" },
                 _ => new JsonObject { ["error"] = "unknown_request" },
@@ -69,6 +70,15 @@ namespace FMFCService
             context.Response.ContentType = "application/json";
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
             context.Response.Close();
+        }
+
+        /// <summary>A new account, for an email the service does not hold and a password of at least eight letters and digits with both.</summary>
+        private JsonObject Register(string email, string password)
+        {
+            password ??= "";
+            if (password.Length < 8 || !password.Any(char.IsLetter) || !password.Any(char.IsDigit) || !password.All(char.IsLetterOrDigit))
+                return new JsonObject { ["error"] = "weak_password" };
+            return m_accounts.TryAdd((email ?? "").ToLowerInvariant(), password) ? new JsonObject { ["ok"] = true } : new JsonObject { ["error"] = "email_exists" };
         }
 
         private JsonObject NewClientToken()
