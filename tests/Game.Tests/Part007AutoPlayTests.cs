@@ -141,5 +141,37 @@ namespace Game.Tests
                 Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void AutoPlay_PlayFlagMovesThePointerAtRandomOverTheCamera_AfterHalfASecond()
+        {
+            string folder = Directory.CreateTempSubdirectory().FullName;
+            string[] saved = Environment.GetCommandLineArgs();
+            GameObject[] objects = Array.Empty<GameObject>();
+            try
+            {
+                var camera = new GameObject("camera").AddComponent<Camera>();
+                camera.pixelWidth = 200;
+                camera.pixelHeight = 100;
+                (var autoPlay, _, _, objects) = Scene(folder, "-autoplay");
+                objects = objects.Append(camera.gameObject).ToArray();
+                MoveMouse(-50, -50);
+
+                EngineLoop.Frame();
+                Assert.EndsWith("Playing Random Run", autoPlay.ProgressMessage);
+                Assert.Equal(new Vector2(-50, -50), Mouse.current.position.ReadValue());
+
+                Frames(() => Mouse.current.position.ReadValue() != new Vector2(-50, -50));
+                var position = Mouse.current.position.ReadValue();
+                Assert.InRange(position.x, 0f, 199f);
+                Assert.InRange(position.y, 0f, 99f);
+            }
+            finally
+            {
+                Array.ForEach(objects, UnityEngine.Object.Destroy);
+                CommandLine.SetValue(null, saved);
+                Directory.Delete(folder, true);
+            }
+        }
     }
 }
