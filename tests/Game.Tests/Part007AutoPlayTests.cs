@@ -150,12 +150,14 @@ namespace Game.Tests
             GameObject[] objects = Array.Empty<GameObject>();
             try
             {
-                var camera = new GameObject("camera").AddComponent<Camera>();
-                camera.pixelWidth = 200;
-                camera.pixelHeight = 100;
+                var cameraObject = new GameObject("camera");
+                cameraObject.AddComponent<Camera>();
                 (var autoPlay, _, _, objects) = Scene(folder, "-autoplay");
-                objects = objects.Append(camera.gameObject).ToArray();
+                objects = objects.Append(cameraObject).ToArray();
+                var camera = BRARARIO.InSceneRoot.Camera;
                 MoveMouse(-50, -50);
+                // The frame time runs from here.
+                _ = Time.deltaTime;
 
                 EngineLoop.Frame();
                 Assert.EndsWith("Playing Random Run", autoPlay.ProgressMessage);
@@ -163,8 +165,8 @@ namespace Game.Tests
 
                 Frames(() => Mouse.current.position.ReadValue() != new Vector2(-50, -50));
                 var position = Mouse.current.position.ReadValue();
-                Assert.InRange(position.x, 0f, 199f);
-                Assert.InRange(position.y, 0f, 99f);
+                Assert.InRange(position.x, 0f, camera.pixelWidth - 1);
+                Assert.InRange(position.y, 0f, camera.pixelHeight - 1);
             }
             finally
             {
