@@ -9,7 +9,6 @@ namespace FM.UI
     // holds callbacks and fields of, written from it: each is found by its name and only carried
     // through, so a wrapper has its class lookup and the constructor the pool makes it with (an
     // event also the native constructor, looked up by name, that EventBase asks for).
-
     public sealed class AuditManagerEvent : EventBase<AuditManagerEvent>
     {
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
