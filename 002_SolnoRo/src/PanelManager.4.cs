@@ -250,6 +250,10 @@ namespace SolnoRo
                 }
             }
             
+            public PanelBuilder(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
             static PanelBuilder()
             {
                 // The class pointer is found as a nested type of the manager's class, so the
