@@ -100,7 +100,6 @@ namespace SolnoRo
         #endregion
 
 
-        [Serializable]
         public new partial class UxmlSerializedData : DiggableVisualElement.UxmlSerializedData
         {
             /// <summary>
@@ -225,6 +224,10 @@ namespace SolnoRo
             private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_Object_0;
 
             private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
+            public UxmlSerializedData() { }
+
+            public UxmlSerializedData(System.IntPtr pointer) : base(pointer) { }
         }
 
         #region SortData struct
