@@ -215,7 +215,7 @@ namespace SolnoRo
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406724, XrefRangeEnd = 406737, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public override unsafe void RegisterEvents()
+        public unsafe void RegisterEvents()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;

@@ -165,8 +165,8 @@ public partial class StreamedListView : DiggableVisualElement
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	// The virtual members its subclasses (StreamedObjectList, StreamedObjectListWithChildren)
-	// override: each is resolved per runtime class, like BindToDataInternal.
+	// The virtual members its subclasses (StreamedObjectList, StreamedObjectListWithChildren,
+	// StreamedDropdownList) override: each is resolved per runtime class, like BindToDataInternal.
 	public virtual unsafe VisualElement OnMakeItem()
 	{
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMakeItem_Protected_Abstract_Virtual_New_VisualElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
@@ -187,6 +187,20 @@ public partial class StreamedListView : DiggableVisualElement
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(items);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetList_Public_Virtual_New_Void_IList_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void OnGeometryChanged(GeometryChangedEvent evt)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnGeometryChanged_Protected_Virtual_Void_GeometryChangedEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void SetElementDefaultStyle()
+	{
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetElementDefaultStyle_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
