@@ -38,7 +38,7 @@ namespace SolnoRo
 			/// </summary>
 			[global::Il2CppInterop.Common.Attributes.CallerCountAttribute(17)]
 			[global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 220024, RefRangeEnd = 220041, XrefRangeStart = 220024, XrefRangeEnd = 220041, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public unsafe Factory(global::Il2CppSystem.Func<global::UnityEngine.UIElements.VisualElement> create, global::Il2CppSystem.Action<global::UnityEngine.UIElements.VisualElement,global::RenriNo.TypedValue,global::Bindings.Key> bind, global::Il2CppSystem.Action<global::UnityEngine.UIElements.VisualElement> unbind) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<DebugBindingElement.Factory>.NativeClassPtr))
+			public unsafe Factory(global::Il2CppSystem.Func<global::UnityEngine.UIElements.VisualElement> create, global::Il2CppSystem.Action<global::UnityEngine.UIElements.VisualElement,global::RenriNo.TypedValue,global::SolnoRo.Bindings.Key> bind, global::Il2CppSystem.Action<global::UnityEngine.UIElements.VisualElement> unbind) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<DebugBindingElement.Factory>.NativeClassPtr))
 			{
 				// The native constructor runs on an object that the chained constructor has
 				// already allocated, so failure here leaves an allocated but uninitialised managed
@@ -110,14 +110,14 @@ namespace SolnoRo
 			/// <summary>
 			/// Binds the editor <see cref="VisualElement"/> to a value and its key.
 			/// </summary>
-			public unsafe global::Il2CppSystem.Action<global::UnityEngine.UIElements.VisualElement, global::RenriNo.TypedValue, global::Bindings.Key> bind
+			public unsafe global::Il2CppSystem.Action<global::UnityEngine.UIElements.VisualElement, global::RenriNo.TypedValue, global::SolnoRo.Bindings.Key> bind
 			{
 				// Same read pattern as create: field address is object base plus native offset.
 				get
 				{
 					IntPtr fieldAddress = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DebugBindingElement.Factory.NativeFieldInfoPtr_bind));
 					IntPtr pointer = *(IntPtr*)fieldAddress;
-					global::Il2CppSystem.Action<global::UnityEngine.UIElements.VisualElement, global::RenriNo.TypedValue, global::Bindings.Key> result;
+					global::Il2CppSystem.Action<global::UnityEngine.UIElements.VisualElement, global::RenriNo.TypedValue, global::SolnoRo.Bindings.Key> result;
 					// An unset bind callback reads back as null.
 					if (pointer == IntPtr.Zero)
 					{
@@ -125,7 +125,7 @@ namespace SolnoRo
 					}
 					else
 					{
-						result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Action<global::UnityEngine.UIElements.VisualElement, global::RenriNo.TypedValue, global::Bindings.Key>>(pointer);
+						result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Action<global::UnityEngine.UIElements.VisualElement, global::RenriNo.TypedValue, global::SolnoRo.Bindings.Key>>(pointer);
 					}
 					return result;
 				}

@@ -7,7 +7,7 @@ namespace SolnoRo {
 	using Il2CppSystem.Collections.Generic;
 	using UnityEngine;
 	using UnityEngine.UIElements;
-	using Core;
+	using RenriNo;
 
 	public sealed partial class DebugBindingElement : VisualElement
 	{

@@ -80,6 +80,10 @@ public sealed partial class DebugBindingElement : VisualElement
 		/// Builds the managed wrapper and its native object together. The chained constructor
 		/// allocates the native object first, then the native parameterless constructor runs on it.
 		/// </summary>
+		public __c(nint pointer) : base(pointer)
+		{
+		}
+
 		[CallerCount(384)]
 		[CachedScanResults(RefRangeStart = 1016, RefRangeEnd = 1400, XrefRangeStart = 1016, XrefRangeEnd = 1400, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c()

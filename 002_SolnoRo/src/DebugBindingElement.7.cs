@@ -102,6 +102,93 @@ namespace SolnoRo
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
+		// The element's own handles, which no slice held: the class is looked up as its siblings'
+		// nested classes look up theirs, the fields by their names and the methods by name (no slice
+		// gives their tokens).
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_BoundUssClassName;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_InvalidBindingUssClassName;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_LabelUssClassName;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_PendingUssClassName;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_StyleSheetAddressableKey;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_StyleSheetPath;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_ToggleBindUssClassName;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_UssClassName;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_ValueUssClassName;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_VerticalUssClassName;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_alwaysDisplayVertically;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_autoBindPath;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_binding;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_bindingChanged;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_bindingToggle;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_fieldDataType;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_isEditable;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_key;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_label;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_styleSheethandle;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_targetKey;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_type;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_value;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_valueElement;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_s_factoryLookup;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_Bind_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_ClearValueElement_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_RefreshField_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_UnbindFromData_Public_Virtual_Final_New_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_Unbind_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_CreateElement_Private_Static_T_0;
+
+		private sealed class MethodInfoStoreGeneric_CreateElement_Private_Static_T_0<T>
+		{
+			internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(
+				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+					new global::Il2CppSystem.Reflection.MethodInfo(
+							global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_CreateElement_Private_Static_T_0,
+								global::Il2CppInterop.Runtime.Il2CppClassPointerStore<DebugBindingElement>.NativeClassPtr))
+						.MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[]
+						{
+							global::Il2CppSystem.Type.internal_from_handle(
+								global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))
+						}))));
+		}
+
+		static DebugBindingElement()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<DebugBindingElement>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "DebugBindingElement");
+			global::System.IntPtr klass = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<DebugBindingElement>.NativeClassPtr;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeFieldInfoPtr_BoundUssClassName = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "BoundUssClassName");
+			NativeFieldInfoPtr_InvalidBindingUssClassName = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "InvalidBindingUssClassName");
+			NativeFieldInfoPtr_LabelUssClassName = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "LabelUssClassName");
+			NativeFieldInfoPtr_PendingUssClassName = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "PendingUssClassName");
+			NativeFieldInfoPtr_StyleSheetAddressableKey = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "StyleSheetAddressableKey");
+			NativeFieldInfoPtr_StyleSheetPath = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "StyleSheetPath");
+			NativeFieldInfoPtr_ToggleBindUssClassName = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "ToggleBindUssClassName");
+			NativeFieldInfoPtr_UssClassName = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "UssClassName");
+			NativeFieldInfoPtr_ValueUssClassName = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "ValueUssClassName");
+			NativeFieldInfoPtr_VerticalUssClassName = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "VerticalUssClassName");
+			NativeFieldInfoPtr_m_alwaysDisplayVertically = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_alwaysDisplayVertically");
+			NativeFieldInfoPtr_m_autoBindPath = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_autoBindPath");
+			NativeFieldInfoPtr_m_binding = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_binding");
+			NativeFieldInfoPtr_m_bindingChanged = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_bindingChanged");
+			NativeFieldInfoPtr_m_bindingToggle = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_bindingToggle");
+			NativeFieldInfoPtr_m_fieldDataType = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_fieldDataType");
+			NativeFieldInfoPtr_m_isEditable = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_isEditable");
+			NativeFieldInfoPtr_m_key = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_key");
+			NativeFieldInfoPtr_m_label = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_label");
+			NativeFieldInfoPtr_m_styleSheethandle = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_styleSheethandle");
+			NativeFieldInfoPtr_m_targetKey = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_targetKey");
+			NativeFieldInfoPtr_m_type = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_type");
+			NativeFieldInfoPtr_m_value = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_value");
+			NativeFieldInfoPtr_m_valueElement = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_valueElement");
+			NativeFieldInfoPtr_s_factoryLookup = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "s_factoryLookup");
+			NativeMethodInfoPtr_Bind_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Bind", "System.Void");
+			NativeMethodInfoPtr_ClearValueElement_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "ClearValueElement", "System.Void");
+			NativeMethodInfoPtr_RefreshField_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "RefreshField", "System.Void");
+			NativeMethodInfoPtr_UnbindFromData_Public_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "UnbindFromData", "System.Void");
+			NativeMethodInfoPtr_Unbind_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Unbind", "System.Void");
+			NativeMethodInfoPtr_CreateElement_Private_Static_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, true, "CreateElement", "T");
+		}
+
 		/// <summary>
 		/// Wraps an existing native object. It does not allocate or initialise a new native
 		/// element.
