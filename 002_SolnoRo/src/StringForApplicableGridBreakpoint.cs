@@ -52,7 +52,7 @@ public sealed class StringForApplicableGridBreakpoint : Il2CppSystem.ValueType
 		}
 	}
 
-	public unsafe UI.ApplicableBreakpoints ApplicableBreakpoints
+	public unsafe BRIDEZA.ApplicableBreakpoints ApplicableBreakpoints
 	{
 		[CallerCount(92)]
 		[CachedScanResults(RefRangeStart = 219858L, RefRangeEnd = 219950L, XrefRangeStart = 219858L, XrefRangeEnd = 219950L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -65,7 +65,7 @@ public sealed class StringForApplicableGridBreakpoint : Il2CppSystem.ValueType
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns the struct boxed, so it is unboxed and copied out by
 			// value; later changes to the returned value do not reach the record.
-			return *(UI.ApplicableBreakpoints*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(BRIDEZA.ApplicableBreakpoints*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -112,16 +112,16 @@ public sealed class StringForApplicableGridBreakpoint : Il2CppSystem.ValueType
 		}
 	}
 
-	public unsafe UI.ApplicableBreakpoints m_applicableBreakpoints
+	public unsafe BRIDEZA.ApplicableBreakpoints m_applicableBreakpoints
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_applicableBreakpoints));
-			return *(UI.ApplicableBreakpoints*)(void*)intPtr;
+			return *(BRIDEZA.ApplicableBreakpoints*)(void*)intPtr;
 		}
 		set
 		{
-			*(UI.ApplicableBreakpoints*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_applicableBreakpoints)) = value;
+			*(BRIDEZA.ApplicableBreakpoints*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_applicableBreakpoints)) = value;
 		}
 	}
 }
