@@ -59,7 +59,33 @@ namespace Game.Tests
             Body<TableTemplate>(100668714, (self, args) => { calls.Add("reset"); return IntPtr.Zero; });
             Make<TableTemplate>().Reset();
 
-            Assert.Equal(new[] { "dim", "reset" }, calls);
+            // The debug element's handles are looked up by name: the host's body is found the same way.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DebugBindingElement).TypeHandle);
+            var debug = Make<DebugBindingElement>();
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugBindingElement>.NativeClassPtr, false, "RefreshField", null),
+                (self, args) => { calls.Add(self == debug.Pointer ? "refresh" : "?"); return IntPtr.Zero; });
+            debug.RefreshField();
+
+            Assert.Equal(new[] { "dim", "reset", "refresh" }, calls);
+        }
+
+        [Fact]
+        public void InputActionReference_ReachesTheHostAndComesBackAsItself()
+        {
+            // The proxies pass the input action reference to the runtime as an object of its own.
+            var shortcuts = Make<ShortcutData>();
+            var action = new ObdaLio.ObdaLioActionReference { m_actionID = "ui/submit" };
+            ObdaLio.ObdaLioActionReference enabled = null;
+            Body<ShortcutData>(100668599, (self, args) => { enabled = Il2CppObjectPool.Get<ObdaLio.ObdaLioActionReference>(args[0]); return IntPtr.Zero; });
+
+            shortcuts.EnableShortcut(action);
+
+            Assert.Same(action, enabled);
+            var dropdown = Make<SIDropdown>();
+            dropdown._InputActionRef_k__BackingField = action;
+            Assert.Equal("ui/submit", dropdown._InputActionRef_k__BackingField.ActionID);
+            dropdown._InputActionRef_k__BackingField = null;
+            Assert.Null(dropdown._InputActionRef_k__BackingField);
         }
     }
 }
