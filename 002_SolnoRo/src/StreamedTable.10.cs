@@ -10,6 +10,52 @@ namespace SolnoRo
 	{
 	    public sealed partial class SelectionCell : Cell
 	    {
+		// The handles no slice held, with the static constructor that looks them up: the class as its
+		// siblings look up theirs, the fields by name and the methods by name (no slice gives their tokens).
+		private static readonly global::System.IntPtr NativeFieldInfoPtr__AllowsInsideElementsNavigation_k__BackingField;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr__HasInitialFocus_k__BackingField;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr__SelectionIndex_k__BackingField;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr__WeakDownDirectionElement_k__BackingField;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr__WeakLeftDirectionElement_k__BackingField;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr__WeakRightDirectionElement_k__BackingField;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr__WeakUpDirectionElement_k__BackingField;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_onClick;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_onSubmit;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_pendingSelectedState;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_toggle;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_SetVisuals_Protected_Virtual_Void_VisualElement_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_get_AllowsInsideElementsNavigation_Public_Virtual_Final_New_get_Boolean_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_get_HasInitialFocus_Public_Virtual_Final_New_get_Boolean_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_get_WeakDownDirectionElement_Public_Virtual_Final_New_get_WeakReference_1_VisualElement_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_get_WeakRightDirectionElement_Public_Virtual_Final_New_get_WeakReference_1_VisualElement_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_set_WeakDownDirectionElement_Public_Virtual_Final_New_set_Void_WeakReference_1_VisualElement_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_set_WeakRightDirectionElement_Public_Virtual_Final_New_set_Void_WeakReference_1_VisualElement_0;
+
+		static SelectionCell()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SelectionCell>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<StreamedTable>.NativeClassPtr, "SelectionCell");
+			global::System.IntPtr klass = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SelectionCell>.NativeClassPtr;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeFieldInfoPtr__AllowsInsideElementsNavigation_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "<AllowsInsideElementsNavigation>k__BackingField");
+			NativeFieldInfoPtr__HasInitialFocus_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "<HasInitialFocus>k__BackingField");
+			NativeFieldInfoPtr__SelectionIndex_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "<SelectionIndex>k__BackingField");
+			NativeFieldInfoPtr__WeakDownDirectionElement_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "<WeakDownDirectionElement>k__BackingField");
+			NativeFieldInfoPtr__WeakLeftDirectionElement_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "<WeakLeftDirectionElement>k__BackingField");
+			NativeFieldInfoPtr__WeakRightDirectionElement_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "<WeakRightDirectionElement>k__BackingField");
+			NativeFieldInfoPtr__WeakUpDirectionElement_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "<WeakUpDirectionElement>k__BackingField");
+			NativeFieldInfoPtr_m_onClick = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_onClick");
+			NativeFieldInfoPtr_m_onSubmit = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_onSubmit");
+			NativeFieldInfoPtr_m_pendingSelectedState = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_pendingSelectedState");
+			NativeFieldInfoPtr_m_toggle = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "m_toggle");
+			NativeMethodInfoPtr_SetVisuals_Protected_Virtual_Void_VisualElement_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "SetVisuals", null);
+			NativeMethodInfoPtr_get_AllowsInsideElementsNavigation_Public_Virtual_Final_New_get_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "get_AllowsInsideElementsNavigation", null);
+			NativeMethodInfoPtr_get_HasInitialFocus_Public_Virtual_Final_New_get_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "get_HasInitialFocus", null);
+			NativeMethodInfoPtr_get_WeakDownDirectionElement_Public_Virtual_Final_New_get_WeakReference_1_VisualElement_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "get_WeakDownDirectionElement", null);
+			NativeMethodInfoPtr_get_WeakRightDirectionElement_Public_Virtual_Final_New_get_WeakReference_1_VisualElement_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "get_WeakRightDirectionElement", null);
+			NativeMethodInfoPtr_set_WeakDownDirectionElement_Public_Virtual_Final_New_set_Void_WeakReference_1_VisualElement_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "set_WeakDownDirectionElement", null);
+			NativeMethodInfoPtr_set_WeakRightDirectionElement_Public_Virtual_Final_New_set_Void_WeakReference_1_VisualElement_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "set_WeakRightDirectionElement", null);
+		}
+
 			public unsafe Il2CppSystem.WeakReference<VisualElement> WeakRightDirectionElement
 			{
 				[CallerCount(0)]
@@ -109,7 +155,7 @@ namespace SolnoRo
 
             [CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 407597, XrefRangeEnd = 407606)]
             [CallerCount(0)]
-            public override unsafe void SetVisuals(VisualElement visuals)
+            protected override unsafe void SetVisuals(VisualElement visuals)
             {
 				nint exception = IntPtr.Zero;
 				nint* arguments = stackalloc nint[1];

@@ -16,6 +16,62 @@ public sealed partial class StreamedTable : StreamedListView
 {
 	public sealed partial class __c__DisplayClass262_0 : Il2CppSystem.Object
 	{
+		// The handles no slice held, with the static constructor that looks them up: the class as its
+		// siblings look up theirs, the fields by name and the methods by name (no slice gives their tokens).
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__1;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__11;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__12;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__13;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__2;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__3;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__4;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__5;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__6;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_columnID;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__AddContextMenu_b__10_Internal_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__AddContextMenu_b__11_Internal_Boolean_String_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__AddContextMenu_b__12_Internal_Boolean_ColumnConfiguration_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__AddContextMenu_b__13_Internal_Boolean_String_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__AddContextMenu_b__2_Internal_Void_String_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__AddContextMenu_b__3_Internal_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__AddContextMenu_b__4_Internal_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__AddContextMenu_b__5_Internal_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__AddContextMenu_b__6_Internal_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__AddContextMenu_b__7_Internal_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__AddContextMenu_b__8_Internal_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__AddContextMenu_b__9_Internal_Void_0;
+
+		static __c__DisplayClass262_0()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass262_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<StreamedTable>.NativeClassPtr, "<>__DisplayClass262_0");
+			global::System.IntPtr klass = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass262_0>.NativeClassPtr;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "__4__this");
+			NativeFieldInfoPtr___9__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "__9__1");
+			NativeFieldInfoPtr___9__11 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "__9__11");
+			NativeFieldInfoPtr___9__12 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "__9__12");
+			NativeFieldInfoPtr___9__13 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "__9__13");
+			NativeFieldInfoPtr___9__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "__9__2");
+			NativeFieldInfoPtr___9__3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "__9__3");
+			NativeFieldInfoPtr___9__4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "__9__4");
+			NativeFieldInfoPtr___9__5 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "__9__5");
+			NativeFieldInfoPtr___9__6 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "__9__6");
+			NativeFieldInfoPtr_columnID = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "columnID");
+			NativeMethodInfoPtr__AddContextMenu_b__10_Internal_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<AddContextMenu>b__10", null);
+			NativeMethodInfoPtr__AddContextMenu_b__11_Internal_Boolean_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<AddContextMenu>b__11", null);
+			NativeMethodInfoPtr__AddContextMenu_b__12_Internal_Boolean_ColumnConfiguration_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<AddContextMenu>b__12", null);
+			NativeMethodInfoPtr__AddContextMenu_b__13_Internal_Boolean_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<AddContextMenu>b__13", null);
+			NativeMethodInfoPtr__AddContextMenu_b__2_Internal_Void_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<AddContextMenu>b__2", null);
+			NativeMethodInfoPtr__AddContextMenu_b__3_Internal_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<AddContextMenu>b__3", null);
+			NativeMethodInfoPtr__AddContextMenu_b__4_Internal_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<AddContextMenu>b__4", null);
+			NativeMethodInfoPtr__AddContextMenu_b__5_Internal_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<AddContextMenu>b__5", null);
+			NativeMethodInfoPtr__AddContextMenu_b__6_Internal_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<AddContextMenu>b__6", null);
+			NativeMethodInfoPtr__AddContextMenu_b__7_Internal_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<AddContextMenu>b__7", null);
+			NativeMethodInfoPtr__AddContextMenu_b__8_Internal_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<AddContextMenu>b__8", null);
+			NativeMethodInfoPtr__AddContextMenu_b__9_Internal_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<AddContextMenu>b__9", null);
+		}
+
 		/// <summary>
 		/// Reads and writes the object reference stored in the native field rather than keeping a
 		/// managed copy. A zero pointer reads back as null, and any other pointer is mapped to its

@@ -13,6 +13,8 @@ public sealed partial class StreamedTable : StreamedListView
 
         public Cell() { }
 
+        public Cell(System.IntPtr pointer) : base(pointer) { }
+
         public VisualElement Visuals
         {
             get => m_visuals;

@@ -19,6 +19,20 @@ namespace SolnoRo
     {
         public sealed partial class __c__DisplayClass295_0 : Il2CppSystem.Object
         {
+		// The handles no slice held, with the static constructor that looks them up: the class as its
+		// siblings look up theirs, the fields by name and the methods by name (no slice gives their tokens).
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_draggedColumn;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__OnEndReorder_b__0_Internal_Boolean_String_0;
+
+		static __c__DisplayClass295_0()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass295_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<StreamedTable>.NativeClassPtr, "<>__DisplayClass295_0");
+			global::System.IntPtr klass = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass295_0>.NativeClassPtr;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeFieldInfoPtr_draggedColumn = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "draggedColumn");
+			NativeMethodInfoPtr__OnEndReorder_b__0_Internal_Boolean_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<OnEndReorder>b__0", null);
+		}
+
             [CallerCount(384)]
             [CachedScanResults(RefRangeStart = 1016, RefRangeEnd = 1400, XrefRangeStart = 1016, XrefRangeEnd = 1400, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe __c__DisplayClass295_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SolnoRo.StreamedTable.__c__DisplayClass295_0>.NativeClassPtr))
