@@ -31,11 +31,14 @@ namespace SolnoRo
 		private static readonly global::System.IntPtr NativeMethodInfoPtr_set_WeakDownDirectionElement_Public_Virtual_Final_New_set_Void_WeakReference_1_VisualElement_0;
 		private static readonly global::System.IntPtr NativeMethodInfoPtr_set_WeakRightDirectionElement_Public_Virtual_Final_New_set_Void_WeakReference_1_VisualElement_0;
 
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static SelectionCell()
 		{
 			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SelectionCell>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<StreamedTable>.NativeClassPtr, "SelectionCell");
 			global::System.IntPtr klass = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SelectionCell>.NativeClassPtr;
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, ".ctor", null);
 			NativeFieldInfoPtr__AllowsInsideElementsNavigation_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "<AllowsInsideElementsNavigation>k__BackingField");
 			NativeFieldInfoPtr__HasInitialFocus_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "<HasInitialFocus>k__BackingField");
 			NativeFieldInfoPtr__SelectionIndex_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "<SelectionIndex>k__BackingField");

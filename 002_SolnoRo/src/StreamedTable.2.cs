@@ -181,6 +181,16 @@ namespace SolnoRo
 		NativeMethodInfoPtr_set_ViewDropdownName_Public_set_Void_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "set_ViewDropdownName", null);
 	}
 
+	public unsafe StreamedTable() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<StreamedTable>.NativeClassPtr))
+	{
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out global::System.IntPtr exc);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public StreamedTable(global::System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 		/// <summary>
 		/// Gets or sets the sorted column.
 		/// </summary>

@@ -24,11 +24,14 @@ namespace SolnoRo
 		private static readonly global::System.IntPtr NativeFieldInfoPtr_draggedColumn;
 		private static readonly global::System.IntPtr NativeMethodInfoPtr__OnEndReorder_b__0_Internal_Boolean_String_0;
 
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c__DisplayClass295_0()
 		{
 			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass295_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<StreamedTable>.NativeClassPtr, "<>__DisplayClass295_0");
 			global::System.IntPtr klass = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass295_0>.NativeClassPtr;
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, ".ctor", null);
 			NativeFieldInfoPtr_draggedColumn = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "draggedColumn");
 			NativeMethodInfoPtr__OnEndReorder_b__0_Internal_Boolean_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<OnEndReorder>b__0", null);
 		}

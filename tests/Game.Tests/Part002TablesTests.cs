@@ -59,12 +59,17 @@ namespace Game.Tests
             Body<TableTemplate>(100668714, (self, args) => { calls.Add("reset"); return IntPtr.Zero; });
             Make<TableTemplate>().Reset();
 
-            // The debug element's handles are looked up by name: the host's body is found the same way.
+            // The debug element's and the table's handles are looked up by name: the host's body is found the same way.
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DebugBindingElement).TypeHandle);
             var debug = Make<DebugBindingElement>();
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugBindingElement>.NativeClassPtr, false, "RefreshField", null),
                 (self, args) => { calls.Add(self == debug.Pointer ? "refresh" : "?"); return IntPtr.Zero; });
             debug.RefreshField();
+
+            var table = Make<StreamedTable>();
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StreamedTable>.NativeClassPtr, false, "get_SortedColumn", null),
+                (self, args) => IL2CPP.ManagedStringToIl2Cpp(self == table.Pointer ? "price" : "?"));
+            Assert.Equal("price", table.SortedColumn);
 
             Assert.Equal(new[] { "dim", "reset", "refresh" }, calls);
         }
