@@ -5,6 +5,8 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using RenriNo;
 using SolnoRo;
+using SolnoRo.Reference.Core;
+using BRARARIO.VisualScripting;
 using Xunit;
 
 namespace Game.Tests
@@ -42,6 +44,101 @@ namespace Game.Tests
             Assert.False(CanHandleThroughTheRuntime(made, ValueOfType<int>(), "age"));
             Assert.False(CanHandleThroughTheRuntime(made, ValueOfType<string>(), "player/name"));
             Assert.Equal(IDataHandler.HandlerPriority.Default, new IDataHandler(made).Priority);
+        }
+        [Fact]
+        public unsafe void PropertyIDJsonConverter_DeserialisesAnIDThroughTheRuntime()
+        {
+            // The host's part: the runtime converter's DeserialiseID, which looks the name up.
+            RuntimeHelpers.RunClassConstructor(typeof(PropertyIDJsonConverter).TypeHandle);
+            var klass = Il2CppClassPointerStore<PropertyIDJsonConverter>.NativeClassPtr;
+            string asked = null;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100667650), (self, args) =>
+            {
+                asked = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]);
+                var id = new PropertyID { id = 42 };
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<PropertyID>.NativeClassPtr, (IntPtr)(&id));
+            });
+            IdentifierJsonConverter<PropertyIDInfo, PropertyID, PropertyIdentifierSet> converter = new PropertyIDJsonConverter(IL2CPP.il2cpp_object_new(klass));
+
+            Assert.Equal(42u, converter.DeserialiseID("Player.Age").id);
+            Assert.Equal("Player.Age", asked);
+        }
+        [Fact]
+        public unsafe void StringIsNullOrEmptyNode_WritesWhetherItsTextIsBlank_AndItsOutputWorksItOutOnDemand()
+        {
+            // The host's part: Node.Execute runs the node's ExecuteInternal; the input socket hands
+            // out the text wired to it; the output socket keeps what the node writes.
+            var nodeClass = Il2CppClassPointerStore<Node>.NativeClassPtr;
+            var executeInternal = IL2CPP.GetIl2CppMethodByToken(nodeClass, 100663348);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(nodeClass, 100663347), (self, args) =>
+            {
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, executeInternal), self, args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IntPtr.Zero;
+            });
+            var text = "  \t";
+            var input = Il2CppClassPointerStore<InputDataSocket<string>>.NativeClassPtr;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(input, 100663415), (self, args) => IntPtr.Zero);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(input, 100663413), (self, args) => IL2CPP.ManagedStringToIl2Cpp(text));
+            var written = new System.Collections.Generic.Dictionary<IntPtr, bool>();
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutputDataSocket>.NativeClassPtr, 100663421), (self, args) =>
+            {
+                written[self] = *(bool*)args[0];
+                return IntPtr.Zero;
+            });
+            var node = new VisualFunctionLibrary_StringIsNullOrEmpty();
+            node.Setup();
+            var context = new Blackboard<DataID>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Blackboard<DataID>>.NativeClassPtr));
+
+            node.Execute(context);
+            Assert.True(written[node.m_dataOutBoolean.Pointer]);
+
+            text = "Player";
+            Assert.False(node.m_dataOutBoolean.GetValue(context));
+            Assert.Equal(node.Pointer, node.m_dataInStr.m_parent.Pointer);
+            Assert.Equal("String In", node.m_dataInStr.m_name);
+        }
+        [Fact]
+        public unsafe void InsertBindingPathNode_OutputIsItsInputListWithTheNewKeyInsertedAtTheIndex()
+        {
+            // The host's part: the sockets construct and hand out what is wired to them; the
+            // runtime's StructList inserts.
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputExecSocket>.NativeClassPtr, 100663453), (self, args) => IntPtr.Zero);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutputExecSocket>.NativeClassPtr, 100663466), (self, args) => IntPtr.Zero);
+            var list = new StructList<BindingPath>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StructList<BindingPath>>.NativeClassPtr));
+            var key = new BindingPath(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BindingPath>.NativeClassPtr));
+            var index = 1;
+            Wired<StructList<BindingPath>>(list.Pointer);
+            Wired<BindingPath>(key.Pointer);
+            Wired<int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&index)));
+            (IntPtr list, int index, IntPtr item) inserted = default;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructList<BindingPath>>.NativeClassPtr, 100664451),
+                (self, args) => { inserted = (self, *(int*)args[0], (IntPtr)args[1]); return IntPtr.Zero; });
+            var node = new VisualBindings_Insert_BindingPath_At_Index();
+            node.Setup();
+            var context = new Blackboard<DataID>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Blackboard<DataID>>.NativeClassPtr));
+
+            Assert.Same(list, node.DataOutputs[0].Cast<OutputDataSocket<StructList<BindingPath>>>().GetValue(context));
+            Assert.Equal((IL2CPP.il2cpp_object_unbox(list.Pointer), 1, IL2CPP.il2cpp_object_unbox(key.Pointer)), inserted);
+            Assert.Equal(3, node.DataInputs.Count);
+        }
+
+        private static unsafe void Wired<T>(IntPtr value)
+        {
+            var klass = Il2CppClassPointerStore<InputDataSocket<T>>.NativeClassPtr;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663415), (self, args) => IntPtr.Zero);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663413), (self, args) => value);
+        }
+        [Fact]
+        public void DynamicDataHandlerChannel_EqualsAChannelOfTheSameSourceAndProperty_AndNoOtherObject()
+        {
+            var source = new DynamicReference(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DynamicReference>.NativeClassPtr));
+            var channel = new DynamicDataHandler.Channel(source, "player/age");
+
+            Assert.True(channel.Equals((Il2CppSystem.Object)new DynamicDataHandler.Channel(source, "player/age")));
+            Assert.False(channel.Equals(new DynamicDataHandler.Channel(source, "player/name")));
+            Assert.False(channel.Equals((Il2CppSystem.Object)source));
+            Assert.False(channel.Equals((Il2CppSystem.Object)null));
         }
     }
 }

@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using RenriNo;
+using SolnoRo;
+using UnityEngine.UIElements;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>Part 002 (SolnoRo): tables, lists, shortcuts, dropdowns, panels and dialogs.</summary>
+    public sealed unsafe class Part002TablesTests
+    {
+        private static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
+
+        private static T Make<T>() => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+        private static void Body<T>(int token, Func<IntPtr, IntPtr[], IntPtr> body) =>
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T>.NativeClassPtr, token), (self, args) =>
+            {
+                var values = new IntPtr[4];
+                for (var i = 0; i < values.Length && args != null; i++)
+                    values[i] = (IntPtr)args[i];
+                return body(self, values);
+            });
+
+        [Fact]
+        public void ManagerAndTableProxies_ReachTheHostsMethods()
+        {
+            // The host's part: the native bodies behind each proxy's member.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(PanelManager.PanelBuilder).TypeHandle);
+            var calls = new List<string>();
+
+            Body<PanelManager.PanelBuilder>(100668031, (self, args) => Box(7u));
+            Assert.Equal(7u, Make<PanelManager.PanelBuilder>().Identifier);
+
+            Body<DialogManager>(100664127, (self, args) => Box(IL2CPP.Il2CppStringToManaged(args[0]) == "confirm"));
+            var dialogs = Make<DialogManager>();
+            Assert.True(dialogs.IsDialogVisible("confirm"));
+            Assert.False(dialogs.IsDialogVisible("other"));
+
+            Body<NotificationManager>(100667696, (self, args) => Box(InitialisationStepState.Initialised));
+            Assert.Equal(InitialisationStepState.Initialised, Make<NotificationManager>().State);
+
+            var shortcuts = Make<ShortcutData>();
+            var dimmed = new VisualElement();
+            Body<ShortcutData>(100668588, (self, args) => { calls.Add(self == shortcuts.Pointer && args[0] == dimmed.Pointer ? "dim" : "?"); return IntPtr.Zero; });
+            shortcuts.OnDimPushed(dimmed);
+
+            Body<SIDropdown>(100665252, (self, args) => Box(true));
+            Assert.True(Make<SIDropdown>().TryApplyPersistedSelection());
+
+            var view = Make<StreamedTableView>();
+            Assert.Throws<Il2CppException>(() => view.IsCustomView);
+            Body<StreamedTableView>(100668250, (self, args) => Box(self == view.Pointer));
+            Assert.True(view.IsCustomView);
+
+            Body<TableTemplate>(100668714, (self, args) => { calls.Add("reset"); return IntPtr.Zero; });
+            Make<TableTemplate>().Reset();
+
+            // The debug element's and the table's handles are looked up by name: the host's body is found the same way.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DebugBindingElement).TypeHandle);
+            var debug = Make<DebugBindingElement>();
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugBindingElement>.NativeClassPtr, false, "RefreshField", null),
+                (self, args) => { calls.Add(self == debug.Pointer ? "refresh" : "?"); return IntPtr.Zero; });
+            debug.RefreshField();
+
+            var table = Make<StreamedTable>();
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StreamedTable>.NativeClassPtr, false, "get_SortedColumn", null),
+                (self, args) => IL2CPP.ManagedStringToIl2Cpp(self == table.Pointer ? "price" : "?"));
+            Assert.Equal("price", table.SortedColumn);
+
+            Assert.Equal(new[] { "dim", "reset", "refresh" }, calls);
+        }
+
+        [Fact]
+        public void InputActionReference_ReachesTheHostAndComesBackAsItself()
+        {
+            // The proxies pass the input action reference to the runtime as an object of its own.
+            var shortcuts = Make<ShortcutData>();
+            var action = new ObdaLio.ObdaLioActionReference { m_actionID = "ui/submit" };
+            ObdaLio.ObdaLioActionReference enabled = null;
+            Body<ShortcutData>(100668599, (self, args) => { enabled = Il2CppObjectPool.Get<ObdaLio.ObdaLioActionReference>(args[0]); return IntPtr.Zero; });
+
+            shortcuts.EnableShortcut(action);
+
+            Assert.Same(action, enabled);
+            var dropdown = Make<SIDropdown>();
+            dropdown._InputActionRef_k__BackingField = action;
+            Assert.Equal("ui/submit", dropdown._InputActionRef_k__BackingField.ActionID);
+            dropdown._InputActionRef_k__BackingField = null;
+            Assert.Null(dropdown._InputActionRef_k__BackingField);
+        }
+    }
+}
