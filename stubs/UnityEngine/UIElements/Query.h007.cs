@@ -1,6 +1,6 @@
 // Part of the engine stand-in (UnityEngine.UIElements), written for part 007's PitchDrawing: an
 // element's query (Query(): the element and all below it; Children<T>(): its direct children of a
-// type; First, Build, ForEach).
+// type; First, Build, ForEach). The same query held boxed in a native field is in Widgets.h002w.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,12 +20,12 @@ namespace UnityEngine.UIElements
         }
     }
 
-    public struct UQueryBuilder<T> where T : VisualElement
+    public sealed partial class UQueryBuilder<T> where T : VisualElement
     {
         private readonly VisualElement m_root;
-        private readonly IEnumerable<VisualElement> m_matches;
+        private readonly IEnumerable<VisualElement> m_matches = Enumerable.Empty<VisualElement>();
 
-        internal UQueryBuilder(VisualElement root, IEnumerable<VisualElement> matches)
+        internal UQueryBuilder(VisualElement root, IEnumerable<VisualElement> matches) : base()
         {
             m_root = root;
             m_matches = matches;
