@@ -85,5 +85,102 @@ namespace Game.Tests
             Assert.Equal(75f, picker.m_value);
             Assert.Throws<Il2CppException>(() => picker.UpdateGradientFieldTexture());
         }
+            [Fact]
+        public void StyleSetter_SetsItsSizeAndColoursAndClearsThemWhenRemoving()
+        {
+            var setter = new SIStyleSetter();
+
+            setter.SetElementBorderColor(UnityEngine.Color.red, isRemoving: false);
+            setter.BindColorToTint(UnityEngine.Color.blue, isRemoving: false);
+            setter.SetElementHeightByPercentage(50f, isRemoving: false, isSetter: true);
+            setter.ScalePixelSizeByRatio(false, 200f, 400f, 50f);
+
+            Assert.Equal(UnityEngine.Color.red, setter.style.borderLeftColor.value);
+            Assert.Equal(UnityEngine.Color.red, setter.style.borderBottomColor.value);
+            Assert.Equal(UnityEngine.Color.blue, setter.style.unityBackgroundImageTintColor.value);
+            Assert.Equal(Length.Percent(50f), setter.style.height.value);
+            Assert.Equal(LengthUnit.Percent, setter.style.width.value.unit);
+            Assert.Equal(1f, setter.style.width.value.value, 4);
+
+            // Not a setter: the height goes back to its initial value; removing the background clears the tint too.
+            setter.SetElementHeightByPercentage(50f, isRemoving: false, isSetter: false);
+            setter.SetElementBackgroundColor(UnityEngine.Color.green, isRemoving: true);
+            setter.SetElementBorderColor(UnityEngine.Color.red, isRemoving: true);
+            setter.SetElementWidthByPercentage(1, 3, isRemoving: false);
+
+            Assert.Equal(StyleKeyword.Initial, setter.style.height.keyword);
+            Assert.Equal(StyleKeyword.Null, setter.style.unityBackgroundImageTintColor.keyword);
+            Assert.Equal(StyleKeyword.Null, setter.style.borderTopColor.keyword);
+            Assert.Equal(new Length(134f), setter.style.width.value);
+        }
+            [Fact]
+        public unsafe void SliderProxy_ReadsItsStepsThroughTheRuntime()
+        {
+            // The host's part: the step getters read the native step count and step size.
+            var klass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "SISlider");
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "get_SliderSteps", ""), (self, args) =>
+            {
+                var steps = Il2CppObjectPool.Get<SISlider>(self)._SliderSteps_k__BackingField;
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&steps));
+            });
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "get_HasSteps", ""), (self, args) =>
+            {
+                var hasSteps = Il2CppObjectPool.Get<SISlider>(self)._SliderSteps_k__BackingField > 0;
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&hasSteps));
+            });
+
+            // A slider the runtime made (from a layout file), reached through its pointer.
+            var slider = Il2CppObjectPool.Get<SISlider>(IL2CPP.il2cpp_object_new(klass));
+            Assert.False(slider.HasSteps);
+            slider._SliderSteps_k__BackingField = 5;
+
+            Assert.Equal(5, slider.SliderSteps);
+            Assert.True(slider.HasSteps);
+            Assert.Throws<Il2CppException>(() => slider.StepSize);
+        }
+            [Fact]
+        public unsafe void Slider_LabelsItsValueAndMovesWithItsGamepadActionWhileBound()
+        {
+            // The host's part: the slider's native input action reference and its inversion flag.
+            var klass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "SISlider");
+            var action = new UnityEngine.InputSystem.InputAction();
+            action.Enable();
+            var reference = new ObdaLio.ObdaLioActionReference { m_action = action };
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "get_InputActionRef", ""), (self, args) => reference.Pointer);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "get_InvertGamepadInput", ""), (self, args) =>
+            {
+                var inverted = false;
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&inverted));
+            });
+            var slider = Il2CppObjectPool.Get<SISlider>(IL2CPP.il2cpp_object_new(klass));
+            slider.lowValue = 0f;
+            slider.highValue = 10f;
+            // The parts its layout gives it: the step track and the min/max labels.
+            var pips = new VisualElement { name = "unity-slider-pips" };
+            var minMax = new VisualElement { name = "unity-min-max-container" };
+            var start = new Label { name = "unity-min-max-start" };
+            var end = new Label { name = "unity-min-max-end" };
+            minMax.Add(start);
+            minMax.Add(end);
+            slider.Add(pips);
+            slider.Add(minMax);
+
+            slider.BindToData();
+            slider.value = 4f;
+
+            Assert.Equal("unity-slider-pips-parent", pips[0].name);
+            Assert.Equal("<b>4</b>", slider.label);
+            action.Perform(0.5f);
+            Assert.Equal(6f, slider.value);
+            Assert.Equal("<b>6</b>", slider.label);
+
+            // A 0..1 slider shows its ends with one decimal; unbound, the action no longer moves it.
+            slider.highValue = 1f;
+            slider.UnbindFromData();
+            action.Perform(0.5f);
+            Assert.Equal(6f, slider.value);
+            Assert.Equal("0.0", start.text);
+            Assert.Equal("1.0", end.text);
+        }
     }
 }

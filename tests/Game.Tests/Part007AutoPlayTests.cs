@@ -141,5 +141,39 @@ namespace Game.Tests
                 Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void AutoPlay_PlayFlagMovesThePointerAtRandomOverTheCamera_AfterHalfASecond()
+        {
+            string folder = Directory.CreateTempSubdirectory().FullName;
+            string[] saved = Environment.GetCommandLineArgs();
+            GameObject[] objects = Array.Empty<GameObject>();
+            try
+            {
+                var cameraObject = new GameObject("camera");
+                cameraObject.AddComponent<Camera>();
+                (var autoPlay, _, _, objects) = Scene(folder, "-autoplay");
+                objects = objects.Append(cameraObject).ToArray();
+                var camera = BRARARIO.InSceneRoot.Camera;
+                MoveMouse(-50, -50);
+                // The frame time runs from here.
+                _ = Time.deltaTime;
+
+                EngineLoop.Frame();
+                Assert.EndsWith("Playing Random Run", autoPlay.ProgressMessage);
+                Assert.Equal(new Vector2(-50, -50), Mouse.current.position.ReadValue());
+
+                Frames(() => Mouse.current.position.ReadValue() != new Vector2(-50, -50));
+                var position = Mouse.current.position.ReadValue();
+                Assert.InRange(position.x, 0f, camera.pixelWidth - 1);
+                Assert.InRange(position.y, 0f, camera.pixelHeight - 1);
+            }
+            finally
+            {
+                Array.ForEach(objects, UnityEngine.Object.Destroy);
+                CommandLine.SetValue(null, saved);
+                Directory.Delete(folder, true);
+            }
+        }
     }
 }
