@@ -1,7 +1,7 @@
 // Stand-in for more of the engine's UI Toolkit (UnityEngine.UIElements), as the part 002 widgets call
 // it: the test a UXML description makes before it copies an attribute, the mouse over/out events, the
-// float and integer fields (a field keeps its value and sends ChangeEvent when it changes), and a
-// slider's page size.
+// float and integer fields (a field keeps its value and sends ChangeEvent when it changes), a slider's
+// page size, and the query builder a native field holds.
 using System;
 
 namespace UnityEngine.UIElements
@@ -42,5 +42,14 @@ namespace UnityEngine.UIElements
     {
         /// <summary>How far a page step (a click on the track, a page key) moves the value; 0 moves it to the click.</summary>
         public virtual float pageSize { get; set; }
+    }
+}
+
+namespace UnityEngine.UIElements
+{
+    /// <summary>A query over an element's tree (a value type), as a native field holds it boxed.</summary>
+    public sealed partial class UQueryBuilder<T> : Il2CppSystem.ValueType
+    {
+        public UQueryBuilder(IntPtr pointer) : base(pointer) { }
     }
 }
