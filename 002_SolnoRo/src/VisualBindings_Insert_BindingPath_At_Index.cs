@@ -31,36 +31,35 @@ public sealed class VisualBindings_Insert_BindingPath_At_Index : Node
     public override string Name => "Bindings - Insert Key At Index";
 
     [InputExecute]
-    public override IInputExecSocket InputExecute => m_execInExecInput?.Cast<IInputExecSocket>();
+    public override IInputExecSocket InputExecute => m_execInExecInput;
 
     [InputDelegate]
-    public override IInputDelegateSocket InputDelegate => Cast<IInputDelegateSocket>();
+    public override IInputDelegateSocket InputDelegate => this;
 
     [OutputExecute]
-    public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes.Cast<IReadOnlyList<IOutputExecSocket>>();
+    public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes;
 
     [OutputAsyncExecute]
-    public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes.Cast<IReadOnlyList<IOutputAsyncExecSocket>>();
+    public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes;
 
     [OutputDelegate]
-    public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates.Cast<IReadOnlyList<IOutputDelegateSocket>>();
+    public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates;
 
     [InputData]
-    public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs.Cast<IReadOnlyList<IInputDataSocket>>();
+    public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs;
 
     [OutputData]
-    public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs.Cast<IReadOnlyList<IOutputDataSocket>>();
+    public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs;
 
     public override void Setup()
     {
-        // Each socket is made for this node, which owns it, under its name.
-        m_execInExecInput = new() { m_name = "In", m_parent = Cast<IScriptingComponent>() };
-        m_execOutExecOutput = new() { m_name = "Out", m_parent = Cast<IScriptingComponent>() };
+        m_execInExecInput = AddExecInputSocket("In");
+        m_execOutExecOutput = AddExecOutputSocket("Out");
 
-        m_dataInList = new(this) { m_name = "Input" };
-        m_dataInIndex = new(this) { m_name = "Index" };
-        m_dataInNewKey = new(this) { m_name = "New Key" };
-        m_dataOutStructList = new(this) { m_name = "Output" };
+        m_dataInList = AddDataInputSocket<StructList<BindingPath>>("Input");
+        m_dataInIndex = AddDataInputSocket<int>("Index");
+        m_dataInNewKey = AddDataInputSocket<BindingPath>("New Key");
+        m_dataOutStructList = AddDataOutputSocket<StructList<BindingPath>>("Output");
 
         // Runs only after the sockets are created, otherwise the lists would hold nulls and the
         // accessors would be set on null sockets.
@@ -70,16 +69,15 @@ public sealed class VisualBindings_Insert_BindingPath_At_Index : Node
 
     private void ValidateSockets()
     {
-        if (m_dataOutStructList == null)
-            UnityEngine.Debug.LogWarning($"[{Name}] {nameof(m_dataOutStructList)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
+        ValidateSocketProperties(m_dataOutStructList, nameof(m_dataOutStructList));
     }
 
     private void AssignSocketInfo()
     {
         // Replaces the empty lists from the field initializers, so DataInputs and DataOutputs stay
         // empty until Setup runs.
-        m_dataInputs = new List<IInputDataSocket>() { m_dataInList.Cast<IInputDataSocket>(), m_dataInIndex.Cast<IInputDataSocket>(), m_dataInNewKey.Cast<IInputDataSocket>() };
-        m_dataOutputs = new List<IOutputDataSocket>() { m_dataOutStructList.Cast<IOutputDataSocket>() };
+        m_dataInputs = new List<IInputDataSocket>() { m_dataInList, m_dataInIndex, m_dataInNewKey };
+        m_dataOutputs = new List<IOutputDataSocket>() { m_dataOutStructList };
     }
 
     private void AssignSocketAccessors()

@@ -18,11 +18,11 @@ namespace SolnoRo {
         public override string Name => "Is Null or Whitespace (String)";
 		public override IInputExecSocket InputExecute => default;
 		public override IInputDelegateSocket InputDelegate => default;
-		public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes.Cast<IReadOnlyList<IOutputExecSocket>>();
-		public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes.Cast<IReadOnlyList<IOutputAsyncExecSocket>>();
-		public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates.Cast<IReadOnlyList<IOutputDelegateSocket>>();
-		public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs.Cast<IReadOnlyList<IInputDataSocket>>();
-		public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs.Cast<IReadOnlyList<IOutputDataSocket>>();
+		public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes;
+		public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes;
+		public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates;
+		public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs;
+		public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs;
 
 		public VisualFunctionLibrary_StringIsNullOrEmpty() : base(ClassInjector.DerivedConstructorPointer<VisualFunctionLibrary_StringIsNullOrEmpty>()) { ClassInjector.DerivedConstructorBody(this); }
 
@@ -35,24 +35,23 @@ namespace SolnoRo {
 		}
 		private void ValidateSockets() {
 			// Each of these lists gets one default entry instead of staying empty.
-			m_outputExecutes.Add(default);
-			m_asyncExecutes.Add(default);
-			m_outputDelegates.Add(default);
-			m_dataInputs.Add(m_dataInStr.Cast<IInputDataSocket>());
-			m_dataOutputs.Add(m_dataOutBoolean.Cast<IOutputDataSocket>());
+			m_outputExecutes.AddStrict(default);
+			m_asyncExecutes.AddStrict(default);
+			m_outputDelegates.AddStrict(default);
+			m_dataInputs.AddStrict(m_dataInStr);
+			m_dataOutputs.AddStrict(m_dataOutBoolean);
 			AssignSocketInfo();
 			AssignSocketAccessors();
 		}
 		private void AssignSocketInfo() {
-			// Each socket is named here; its node was made its owner when it was made.
-			m_dataInStr.m_name = "String In";
-			m_dataOutBoolean.m_name = "Is Null or Whitespace";
+			m_dataInStr.Info = new(this, dataSet: DatasetType.Primitive, arraySet: DataArrayType.Single, dataName: "String In");
+			m_dataOutBoolean.Info = new(this, dataSet: DatasetType.Output, arraySet: DataArrayType.Single, dataName: "Is Null or Whitespace");
 		}
 		private void AssignSocketAccessors() {
 			var resultSocket = new OutputDataSocket<bool>(this);
 			// Runs on every read of the output, so it follows the input's current value in that
 			// context. Null, "" and whitespace-only text such as "  \t" all give true.
-			m_dataOutBoolean.Accessor = (context) => { var result = string.IsNullOrWhiteSpace(m_dataInStr.GetValue(context)); resultSocket.SetValue(context, result); return result; };
+			m_dataOutBoolean.Accessor = (context) => resultSocket.Value = string.IsNullOrWhiteSpace(m_dataInStr.GetValue(context));
 		}
 		public override void ExecuteInternal(Blackboard<DataID> context) {
 			// Same test as the accessor, but the result is stored into the context when the node

@@ -15,7 +15,7 @@ namespace BRARARIO.VisualScripting
     /// instance points to.
     /// </summary>
     [Serializable]
-    public class AsyncOutputExecSocket : OutputExecSocket
+    public partial class AsyncOutputExecSocket : OutputExecSocket
     {
         private static readonly IntPtr NativeFieldInfoPtr__Outputs_k__BackingField;
         

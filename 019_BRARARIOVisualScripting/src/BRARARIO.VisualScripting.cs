@@ -11,7 +11,7 @@ namespace BRARARIO.VisualScripting;
 /// its own beyond the object pointer.
 /// </summary>
 [Serializable]
-public class Node : Il2CppSystem.Object
+public partial class Node : Il2CppSystem.Object
 {
     /// <summary>
     /// Wraps an existing native object at this address without running its native constructor. Use

@@ -22,13 +22,13 @@ namespace BRARARIO.VisualScripting
 		private List<IOutputDataSocket> m_dataOutputs;
 
 		public override string Name => "Between[Int, Int]";
-		public override IInputExecSocket InputExecute => m_execInExecInput?.Cast<IInputExecSocket>();
+		public override IInputExecSocket InputExecute => m_execInExecInput;
 		public override IInputDelegateSocket InputDelegate => null;
-		public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes?.Cast<IReadOnlyList<IOutputExecSocket>>();
-		public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes?.Cast<IReadOnlyList<IOutputAsyncExecSocket>>();
-		public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates?.Cast<IReadOnlyList<IOutputDelegateSocket>>();
-		public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs?.Cast<IReadOnlyList<IInputDataSocket>>();
-		public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs?.Cast<IReadOnlyList<IOutputDataSocket>>();
+		public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes;
+		public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes;
+		public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates;
+		public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs;
+		public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs;
 
 		public GeneralVisualFunction_BetweenIntInt() : base(ClassInjector.DerivedConstructorPointer<GeneralVisualFunction_BetweenIntInt>())
 		{
@@ -41,12 +41,12 @@ namespace BRARARIO.VisualScripting
 		public override void Setup()
 		{
 			// This node has a single exec output and no async or delegate outputs.
-			m_outputExecutes = new() { m_execOutExecOutput.Cast<IOutputExecSocket>() };
+			m_outputExecutes = new() { m_execOutExecOutput };
 			m_asyncExecutes = new() { };
 			m_outputDelegates = new() { };
 			// DataInputs exposes the inputs in this order: value, min, max.
-			m_dataInputs = new() { m_dataInValue.Cast<IInputDataSocket>(), m_dataInMin.Cast<IInputDataSocket>(), m_dataInMax.Cast<IInputDataSocket>() };
-			m_dataOutputs = new() { m_dataOutBoolean.Cast<IOutputDataSocket>() };
+			m_dataInputs = new() { m_dataInValue, m_dataInMin, m_dataInMax };
+			m_dataOutputs = new() { m_dataOutBoolean };
 
 			AssignSocketInfo();
 

@@ -3,6 +3,8 @@ using Il2CppSystem.Collections.Generic;
 
 using RenriNo;
 
+using UDebug = UnityEngine.Debug;
+
 namespace BRARARIO.VisualScripting
 {
   /// <summary>
@@ -34,19 +36,19 @@ namespace BRARARIO.VisualScripting
 
     public override string Name => "Equals Bool";
 
-    public override IInputExecSocket InputExecute => null;
+    public override IInputExecSocket InputExecute => m_inputExecute;
 
-    public override IInputDelegateSocket InputDelegate => null;
+    public override IInputDelegateSocket InputDelegate => m_inputDelegate;
 
-    public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes?.Cast<IReadOnlyList<IOutputExecSocket>>();
+    public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes;
 
-    public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes?.Cast<IReadOnlyList<IOutputAsyncExecSocket>>();
+    public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes;
 
-    public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates?.Cast<IReadOnlyList<IOutputDelegateSocket>>();
+    public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates;
 
-    public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs?.Cast<IReadOnlyList<IInputDataSocket>>();
+    public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs;
 
-    public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs?.Cast<IReadOnlyList<IOutputDataSocket>>();
+    public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs;
 
     public GeneralVisualFunction_BoolEquals_bool_bool_bool() : base(ClassInjector.DerivedConstructorPointer<GeneralVisualFunction_BoolEquals_bool_bool_bool>())
     {
@@ -87,14 +89,11 @@ namespace BRARARIO.VisualScripting
 
     private void AssignSocketInfo()
     {
-      m_dataInA.m_name = "Bool A";
-      m_dataInA._Description_k__BackingField = "This is the first operand of the equal operation.";
+      m_dataInA.SocketInfo = new VisualScriptSocketInfo(this, m_dataInA, "Bool A", "This is the first operand of the equal operation.", "A");
 
-      m_dataInB.m_name = "Bool B";
-      m_dataInB._Description_k__BackingField = "This is the second operand of the equal operation.";
+      m_dataInB.SocketInfo = new VisualScriptSocketInfo(this, m_dataInB, "Bool B", "This is the second operand of the equal operation.", "B");
 
-      m_dataOutBoolean.m_name = "Returns";
-      m_dataOutBoolean._Description_k__BackingField = "True when Bool A is equal to Bool B.";
+      m_dataOutBoolean.SocketInfo = new VisualScriptSocketInfo(this, m_dataOutBoolean, "Returns", "True when Bool A is equal to Bool B.", "Equals");
     }
 
     /// <summary>

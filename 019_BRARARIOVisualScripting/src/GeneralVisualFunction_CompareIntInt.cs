@@ -14,7 +14,7 @@ public sealed class GeneralVisualFunction_CompareIntInt : Node
 
     public override IInputExecSocket InputExecute
     {
-        get { return m_execInExecInput?.Cast<IInputExecSocket>(); }
+        get { return m_execInExecInput; }
     }
 
     public override IInputDelegateSocket InputDelegate
@@ -25,27 +25,27 @@ public sealed class GeneralVisualFunction_CompareIntInt : Node
 
     public override IReadOnlyList<IOutputExecSocket> OutputExecutes
     {
-        get { return m_outputExecutes?.Cast<IReadOnlyList<IOutputExecSocket>>(); }
+        get { return m_outputExecutes; }
     }
 
     public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes
     {
-        get { return m_asyncExecutes?.Cast<IReadOnlyList<IOutputAsyncExecSocket>>(); }
+        get { return m_asyncExecutes; }
     }
 
     public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates
     {
-        get { return m_outputDelegates?.Cast<IReadOnlyList<IOutputDelegateSocket>>(); }
+        get { return m_outputDelegates; }
     }
 
     public override IReadOnlyList<IInputDataSocket> DataInputs
     {
-        get { return m_dataInputs?.Cast<IReadOnlyList<IInputDataSocket>>(); }
+        get { return m_dataInputs; }
     }
 
     public override IReadOnlyList<IOutputDataSocket> DataOutputs
     {
-        get { return m_dataOutputs?.Cast<IReadOnlyList<IOutputDataSocket>>(); }
+        get { return m_dataOutputs; }
     }
 
     public InputExecSocket m_execInExecInput;
@@ -78,10 +78,11 @@ public sealed class GeneralVisualFunction_CompareIntInt : Node
     {
         // These are the fallback values: the operator's zero value, and 0 for A and B. With no
         // wiring, the node compares 0 against 0.
-        m_dataInOp = new(this) { m_name = "Compare" };
-        m_dataInA = new(this) { m_name = "A" };
-        m_dataInB = new(this) { m_name = "B" };
-        m_dataOutBoolean = new(this) { m_name = "Boolean" };
+        m_dataInOp = new(this, "Compare", default(GeneralVisualFunction.ComparisonOperator), 0, null);
+        m_dataInA = new(this, "A", default, 1, null);
+        m_dataInB = new(this, "B", default, 2, null);
+        m_dataOutBoolean = new(this, "Boolean", default, 0, null);
+        SetupDataSockets(m_dataInOp, m_dataInA, m_dataInB, m_dataOutBoolean);
         // This runs after the sockets are created because the accessor lists capture the socket
         // references at that moment. Replacing a socket later leaves the lists pointing at the old
         // one.
@@ -91,26 +92,42 @@ public sealed class GeneralVisualFunction_CompareIntInt : Node
     {
         // A missing socket only logs a warning, and setup carries on.
         if (m_dataInOp == null)
-            UnityEngine.Debug.LogWarning($"[{Name}] {nameof(m_dataInOp)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
+            RenriNo.DebugTools.Warning($"[{Name}] {nameof(m_dataInOp)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
         if (m_dataInA == null)
-            UnityEngine.Debug.LogWarning($"[{Name}] {nameof(m_dataInA)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
+            RenriNo.DebugTools.Warning($"[{Name}] {nameof(m_dataInA)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
         if (m_dataInB == null)
-            UnityEngine.Debug.LogWarning($"[{Name}] {nameof(m_dataInB)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
+            RenriNo.DebugTools.Warning($"[{Name}] {nameof(m_dataInB)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
         if (m_dataOutBoolean == null)
-            UnityEngine.Debug.LogWarning($"[{Name}] {nameof(m_dataOutBoolean)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
+            RenriNo.DebugTools.Warning($"[{Name}] {nameof(m_dataOutBoolean)} must not be null. Set this field in the {nameof(Setup)}() virtual method.");
         AssignSocketInfo();
         AssignSocketAccessors();
     }
     void AssignSocketInfo()
     {
-        m_execInExecInput.m_parent = Cast<IScriptingComponent>();
-        m_execOutExecOutput.m_parent = Cast<IScriptingComponent>();
+        m_execInExecInput
+            .SetInfo(this,  ID.Name.In.exec, 0, 
+                null, ID.Tooltip.In.exec);
+        m_execOutExecOutput
+            .SetInfo(this,  ID.Name.Out.exec, 0, 
+                null, ID.Tooltip.Out.exec);
+        m_dataInOp.SocketInfo
+            .SetInfo(this, ID.Name.In.compare, 0, 
+                null, ID.Tooltip.In.compare);
+        m_dataInA.SocketInfo
+            .SetInfo(this,  ID.Name.In.valueA, 1, 
+                null, ID.Tooltip.In.valueA);
+        m_dataInB.SocketInfo
+            .SetInfo(this,  ID.Name.In.valueB, 2, 
+                null, ID.Tooltip.In.valueB);
+        m_dataOutBoolean.SocketInfo
+            .SetInfo(this, ID.Name.Out.boolean, 0, 
+                null, ID.Tooltip.Out.boolean);
     }
     void AssignSocketAccessors()
     {
         m_outputExecutes = new()
         {
-            m_execOutExecOutput.Cast<IOutputExecSocket>(),
+            m_execOutExecOutput,
         };
         // These lists are left empty rather than null, so callers can iterate them without a
         // check.
@@ -120,24 +137,24 @@ public sealed class GeneralVisualFunction_CompareIntInt : Node
         m_outputDelegates = new()
         {
         };
-        // The list order is the inputs' order: operator, A, B. Keep it in step when adding or
-        // reordering inputs.
+        // The list order follows the socket indices 0, 1 and 2 given in Setup and SetInfo. Keep
+        // all three in step when adding or reordering inputs.
         m_dataInputs = new()
         {
-            m_dataInOp.Cast<IInputDataSocket>(),
-            m_dataInA.Cast<IInputDataSocket>(),
-            m_dataInB.Cast<IInputDataSocket>(),
+            m_dataInOp,
+            m_dataInA,
+            m_dataInB,
         };
         m_dataOutputs = new()
         {
-            m_dataOutBoolean.Cast<IOutputDataSocket>(),
+            m_dataOutBoolean,
         };
     }
     public override void ExecuteInternal(Blackboard<DataID> context)
     {
-        var compareEnum = m_dataInOp.GetValue(context);
-        var a = m_dataInA.GetValue(context);
-        var b = m_dataInB.GetValue(context);
+        var compareEnum = m_dataInOp.Value(context);
+        var a = m_dataInA.Value(context);
+        var b = m_dataInB.Value(context);
 
         // If the operator matches none of the six cases, the Boolean output is not written and
         // keeps whatever value the context already held for it.

@@ -29,43 +29,43 @@ namespace BRARARIO.VisualScripting {
         public override string Name => nameof(GeneralVisualFunction_Loop);
 
         /// <inheritdoc />
-        public override IInputExecSocket InputExecute => this.m_execInExecInput.Cast<IInputExecSocket>();
+        public override IInputExecSocket InputExecute => this.m_execInExecInput;
 
         /// <inheritdoc />
         public override IInputDelegateSocket InputDelegate => null;
 
         /// <inheritdoc />
-        public override IReadOnlyList<IOutputExecSocket> OutputExecutes => this.m_outputExecutes?.Cast<IReadOnlyList<IOutputExecSocket>>();
+        public override IReadOnlyList<IOutputExecSocket> OutputExecutes => this.m_outputExecutes;
 
         /// <inheritdoc />
-        public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => this.m_asyncExecutes?.Cast<IReadOnlyList<IOutputAsyncExecSocket>>();
+        public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => this.m_asyncExecutes;
 
         /// <inheritdoc />
-        public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => this.m_outputDelegates?.Cast<IReadOnlyList<IOutputDelegateSocket>>();
+        public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => this.m_outputDelegates;
 
         /// <inheritdoc />
-        public override IReadOnlyList<IInputDataSocket> DataInputs => this.m_dataInputs?.Cast<IReadOnlyList<IInputDataSocket>>();
+        public override IReadOnlyList<IInputDataSocket> DataInputs => this.m_dataInputs;
 
         /// <inheritdoc />
-        public override IReadOnlyList<IOutputDataSocket> DataOutputs => this.m_dataOutputs?.Cast<IReadOnlyList<IOutputDataSocket>>();
+        public override IReadOnlyList<IOutputDataSocket> DataOutputs => this.m_dataOutputs;
 
         /// <summary>
         /// This only creates the sockets; they get their configuration in Setup.
         /// </summary>
         public GeneralVisualFunction_Loop() : base(ClassInjector.DerivedConstructorPointer<GeneralVisualFunction_Loop>()) {
             ClassInjector.DerivedConstructorBody(this);
-            this.m_execInExecInput = new InputExecSocket();
-            this.m_execOutExecOutput = new OutputExecSocket();
-            this.m_asyncOutBodyPin = new AsyncOutputExecSocket();
-            this.m_deleOutBodyPin = new OutputDelegateSocket();
+            this.m_execInExecInput = new InputExecSocket(this);
+            this.m_execOutExecOutput = new OutputExecSocket(this);
+            this.m_asyncOutBodyPin = new AsyncOutputExecSocket(this);
+            this.m_deleOutBodyPin = new OutputDelegateSocket(this);
             this.m_dataInCount = new InputDataSocket<int>(this);
             this.m_dataOutBodyPin0 = new OutputDataSocket<int>(this);
         }
 
         /// <inheritdoc />
         public override void Setup() {
-            // Each socket gets its owner first. After that come its names, and only then is it
-            // listed in the accessor lists.
+            // Each socket gets its input or output group first. After that come its types, and
+            // only then is it listed in the accessor lists.
             this.ValidateSockets();
             this.AssignSocketInfo();
             this.AssignSocketAccessors();
@@ -73,24 +73,37 @@ namespace BRARARIO.VisualScripting {
         }
 
         private void ValidateSockets() {
-            var owner = this.Cast<IScriptingComponent>();
-            this.m_execInExecInput.m_parent = owner;
-            this.m_execOutExecOutput.m_parent = owner;
-            this.m_asyncOutBodyPin.m_parent = owner;
-            this.m_deleOutBodyPin.m_parent = owner;
+            this.m_execInExecInput.Setup(Group.Input);
+            this.m_execOutExecOutput.Setup(Group.Output);
+            this.m_asyncOutBodyPin.Setup(Group.Output);
+            this.m_deleOutBodyPin.Setup(Group.Output);
+            this.m_dataInCount.Setup(Group.Input);
+            this.m_dataOutBodyPin0.Setup(Group.Output);
         }
 
         private void AssignSocketInfo() {
-            // The count input and the index output carry ints, and accept only int connections:
-            // their sockets' classes are typed so.
+            this.m_execInExecInput.Type = typeof(int);
+
+            this.m_execOutExecOutput.Type = typeof(int);
+
+            this.m_asyncOutBodyPin.Type = typeof(int);
+
+            this.m_deleOutBodyPin.Type = typeof(int);
+
+            this.m_dataInCount.Type = typeof(int);
+            // The count input accepts only int connections.
+            this.m_dataInCount.AllowedTypes = RegisterAllowedTypes.RegisterType<int>().Types;
+
+            this.m_dataOutBodyPin0.Type = typeof(int);
+            this.m_dataOutBodyPin0.AllowedTypes = RegisterAllowedTypes.RegisterType<int>().Types;
         }
 
         private void AssignSocketAccessors() {
-            this.m_outputExecutes = new List<IOutputExecSocket>() { this.m_execOutExecOutput.Cast<IOutputExecSocket>() };
-            this.m_asyncExecutes = new List<IOutputAsyncExecSocket>() { this.m_asyncOutBodyPin.Cast<IOutputAsyncExecSocket>() };
-            this.m_outputDelegates = new List<IOutputDelegateSocket>() { this.m_deleOutBodyPin.Cast<IOutputDelegateSocket>() };
-            this.m_dataInputs = new List<IInputDataSocket>() { this.m_dataInCount.Cast<IInputDataSocket>() };
-            this.m_dataOutputs = new List<IOutputDataSocket>() { this.m_dataOutBodyPin0.Cast<IOutputDataSocket>() };
+            this.m_outputExecutes = new List<IOutputExecSocket>() { this.m_execOutExecOutput };
+            this.m_asyncExecutes = new List<IOutputAsyncExecSocket>() { this.m_asyncOutBodyPin };
+            this.m_outputDelegates = new List<IOutputDelegateSocket>() { this.m_deleOutBodyPin };
+            this.m_dataInputs = new List<IInputDataSocket>() { this.m_dataInCount };
+            this.m_dataOutputs = new List<IOutputDataSocket>() { this.m_dataOutBodyPin0 };
         }
 
         private void AssignDelegateArgs() {

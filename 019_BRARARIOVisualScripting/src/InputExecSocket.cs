@@ -10,7 +10,7 @@ namespace BRARARIO.VisualScripting
     /// Input socket that runs a step and passes along the shared Blackboard&lt;DataID&gt; context.
     /// </summary>
     [Serializable]
-    public class InputExecSocket : Socket
+    public partial class InputExecSocket : Socket
     {
         private static readonly nint NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Blackboard_1_DataID_0;
 

@@ -13,7 +13,7 @@ namespace BRARARIO.VisualScripting
     /// runtime through handles that the static constructor resolves once.
     /// </summary>
     [Serializable]
-    public class OutputDelegateSocket : Socket
+    public partial class OutputDelegateSocket : Socket
     {
         /// <summary>
         /// These field and method handles stay zero until the static constructor fills them.

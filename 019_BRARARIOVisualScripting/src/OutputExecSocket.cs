@@ -14,7 +14,7 @@ namespace BRARARIO.VisualScripting;
 /// native object's memory, so this class keeps no state beyond the pointer.
 /// </summary>
 [Serializable]
-public class OutputExecSocket : Socket
+public partial class OutputExecSocket : Socket
 {
 	private static readonly IntPtr NativeFieldInfoPtr_m_destinationID;
 	private static readonly IntPtr NativeMethodInfoPtr_get_Destination_Public_Virtual_Final_New_get_IInputExecSocket_0;

@@ -13,7 +13,7 @@ namespace BRARARIO.VisualScripting;
 /// exceptions as managed ones.
 /// </summary>
 [Serializable]
-public class Socket : Il2CppSystem.Object
+public partial class Socket : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Field info pointers are used only by the raw field accessors at the end of the type. Their

@@ -25,22 +25,18 @@ namespace BRARARIO.VisualScripting
 
         public override IInputDelegateSocket InputDelegate => null;
 
-        public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes.Cast<IReadOnlyList<IOutputExecSocket>>();
-        public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes.Cast<IReadOnlyList<IOutputAsyncExecSocket>>();
-        public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates.Cast<IReadOnlyList<IOutputDelegateSocket>>();
-        public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs.Cast<IReadOnlyList<IInputDataSocket>>();
-        public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs.Cast<IReadOnlyList<IOutputDataSocket>>();
+        public override IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes;
+        public override IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes;
+        public override IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates;
+        public override IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs;
+        public override IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs;
 
         public TypedValueVisualFunctionLibrary_AsString() : base(ClassInjector.DerivedConstructorPointer<TypedValueVisualFunctionLibrary_AsString>()) { ClassInjector.DerivedConstructorBody(this); }
 
         public override void Setup()
         {
-            m_dataInValue.m_parent = Cast<IScriptingComponent>();
-            m_dataInValue.m_name = "Input";
-            m_dataInValue._Description_k__BackingField = "Typed value";
-            m_dataOutString.m_parent = Cast<IScriptingComponent>();
-            m_dataOutString.m_name = "Output";
-            m_dataOutString._Description_k__BackingField = "Typed string";
+            m_dataInValue.Setup(this, "Input", "Typed value");
+            m_dataOutString.Setup(this, "Output", "Typed string");
         }
 
         private void ValidateSockets() { }
@@ -56,9 +52,9 @@ namespace BRARARIO.VisualScripting
 
             // The string is derived from the input each time a reader asks for it in a given
             // context, so it tracks the input's current value without this node running.
-            m_dataOutString.Accessor = (context) =>
+            m_dataOutString.GetValueImmediate = (context) =>
             {
-                TypedValue input = m_dataInValue.GetValue(context);
+                TypedValue input = m_dataInValue.GetSingleImmediate(context);
                 return input.AsString();
             };
         }
@@ -67,7 +63,7 @@ namespace BRARARIO.VisualScripting
         {
             // This matches the on-demand conversion, so a stored value and a pulled value agree
             // for the same context.
-            TypedValue input = m_dataInValue.GetValue(context);
+            TypedValue input = m_dataInValue.GetSingleImmediate(context);
             string output = input.AsString();
             m_dataOutString.SetValue(context, output);
         }

@@ -25,30 +25,30 @@ namespace BRARARIO.VisualScripting
         public override void Setup()
         {          
             m_dataInRedReplacemnt = new InputDataSocket<TypedValue>();
-            m_dataInRedReplacemnt.m_name = "Red";
+            m_dataInRedReplacemnt.Title = "Red";
 
             m_dataInBlueReplacemnt = new InputDataSocket<TypedValue>();
-            m_dataInBlueReplacemnt.m_name = "Blue";
+            m_dataInBlueReplacemnt.Title = "Blue";
 
             m_dataInGreenReplacemnt = new InputDataSocket<TypedValue>();
-            m_dataInGreenReplacemnt.m_name = "Green";
+            m_dataInGreenReplacemnt.Title = "Green";
 
             m_dataOutRedColor32 = new OutputDataSocket<UnityEngine.Color32>();
-            m_dataOutRedColor32.m_name = "Red Color32";
+            m_dataOutRedColor32.Title = "Red Color32";
 
             m_dataOutBlueColor32 = new OutputDataSocket<UnityEngine.Color32>();
-            m_dataOutBlueColor32.m_name = "Blue Color32";
+            m_dataOutBlueColor32.Title = "Blue Color32";
 
             m_dataOutGreenColor32 = new OutputDataSocket<UnityEngine.Color32>();
-            m_dataOutGreenColor32.m_name = "Green Color32";
+            m_dataOutGreenColor32.Title = "Green Color32";
 
-            m_dataInputs.Add(m_dataInRedReplacemnt.Cast<IInputDataSocket>());
-            m_dataInputs.Add(m_dataInBlueReplacemnt.Cast<IInputDataSocket>());
-            m_dataInputs.Add(m_dataInGreenReplacemnt.Cast<IInputDataSocket>());
+            m_dataInputs.Add(m_dataInRedReplacemnt);
+            m_dataInputs.Add(m_dataInBlueReplacemnt);
+            m_dataInputs.Add(m_dataInGreenReplacemnt);
 
-            m_dataOutputs.Add(m_dataOutRedColor32.Cast<IOutputDataSocket>());
-            m_dataOutputs.Add(m_dataOutBlueColor32.Cast<IOutputDataSocket>());
-            m_dataOutputs.Add(m_dataOutGreenColor32.Cast<IOutputDataSocket>());
+            m_dataOutputs.Add(m_dataOutRedColor32);
+            m_dataOutputs.Add(m_dataOutBlueColor32);
+            m_dataOutputs.Add(m_dataOutGreenColor32);
 
             ValidateSockets();
         }
@@ -61,9 +61,9 @@ namespace BRARARIO.VisualScripting
 
             // && short-circuits, so if Red cannot be acquired, Blue and Green are never read, and
             // a single missing input sends all three outputs down the default branch.
-            if (m_dataInRedReplacemnt.TryGetValue(context, out TypedValue valueA) == true &&
-                m_dataInBlueReplacemnt.TryGetValue(context, out TypedValue valueB) == true &&
-                m_dataInGreenReplacemnt.TryGetValue(context, out TypedValue valueC) == true)
+            if (m_dataInRedReplacemnt.TryAcquireContextSpecific(context, out TypedValue valueA) == true &&
+                m_dataInBlueReplacemnt.TryAcquireContextSpecific(context, out TypedValue valueB) == true &&
+                m_dataInGreenReplacemnt.TryAcquireContextSpecific(context, out TypedValue valueC) == true)
             {
                 // The float is truncated, not rounded, and not scaled from 0..1, so 200.7 gives
                 // 200 and 1.0 gives 1. Alpha is always 255.
@@ -83,9 +83,9 @@ namespace BRARARIO.VisualScripting
             }
 
             // All three outputs are written on every run, including the default branch.
-            m_dataOutRedColor32.Set(outputRed, context);
-            m_dataOutBlueColor32.Set(outputBlue, context);
-            m_dataOutGreenColor32.Set(outputGreen, context);
+            m_dataOutRedColor32.SetValueAndConnections(outputRed, context);
+            m_dataOutBlueColor32.SetValueAndConnections(outputBlue, context);
+            m_dataOutGreenColor32.SetValueAndConnections(outputGreen, context);
         }
     }
 }

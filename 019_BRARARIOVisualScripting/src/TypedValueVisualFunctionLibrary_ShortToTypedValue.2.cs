@@ -46,21 +46,21 @@ namespace BRARARIO.VisualScripting
 			// These lists are never filled, so the node exposes no execution, async or delegate
 			// outputs.
 			this.m_outputExecutes = new List   <IOutputExecSocket>();
-			this.OutputExecutes   = this.m_outputExecutes.Cast<IReadOnlyList<IOutputExecSocket>>();
+			this.OutputExecutes   = this.m_outputExecutes.AsReadOnly();
 
 			this.m_asyncExecutes  = new List   <IOutputAsyncExecSocket>();
-			this.AsyncExecutes    = this.m_asyncExecutes.Cast<IReadOnlyList<IOutputAsyncExecSocket>>();
+			this.AsyncExecutes    = this.m_asyncExecutes.AsReadOnly();
 
 			this.m_outputDelegates = new List  <IOutputDelegateSocket>();
-			this.OutputDelegates   = this.m_outputDelegates.Cast<IReadOnlyList<IOutputDelegateSocket>>();
+			this.OutputDelegates   = this.m_outputDelegates.AsReadOnly();
 
 			// The read-only views below wrap these lists, so the sockets added to them later in
 			// Setup show through DataInputs and DataOutputs.
 			this.m_dataInputs = new List    <IInputDataSocket >();
-			this.DataInputs   = this.m_dataInputs.Cast<IReadOnlyList<IInputDataSocket>>();
+			this.DataInputs   = this.m_dataInputs.AsReadOnly();
 
 			this.m_dataOutputs = new List   <IOutputDataSocket>();
-			this.DataOutputs   = this.m_dataOutputs.Cast<IReadOnlyList<IOutputDataSocket>>();
+			this.DataOutputs   = this.m_dataOutputs.AsReadOnly();
 		}
 
 		public override void Setup()
@@ -69,14 +69,19 @@ namespace BRARARIO.VisualScripting
 			// value.
 			m_dataInValue = new InputDataSocket<short>(
 				this
-			) { m_name = "InValue", _Description_k__BackingField = "InValue" };
+				, "InValue"
+				, "InValue"
+				, 0
+			);
 			m_dataOutTypedValue = new OutputDataSocket<TypedValue>(
 				this
-			) { m_name = "OutValue", _Description_k__BackingField = "OutValue" };
+				, "OutValue"
+				, "OutValue"
+			);
 
-			m_dataInputs .Add(m_dataInValue.Cast<IInputDataSocket>());
+			m_dataInputs .Add(m_dataInValue);
 			
-			m_dataOutputs.Add(m_dataOutTypedValue.Cast<IOutputDataSocket>());
+			m_dataOutputs.Add(m_dataOutTypedValue);
 
 			// Checks that both data sockets were created before socket info and accessors are
 			// assigned.
@@ -87,13 +92,13 @@ namespace BRARARIO.VisualScripting
 
 		private void ValidateSockets()
 		{
-			UnityEngine.Debug.Assert(
+			PreconditionUtility.Assert(
 				condition:
 					m_dataInValue != null
 				, message:
 					"Data socket 'InValue' not assigned in the library setup method!"
 			);
-			UnityEngine.Debug.Assert(
+			PreconditionUtility.Assert(
 				condition:
 					m_dataOutTypedValue != null
 				, message:

@@ -42,7 +42,7 @@ namespace BRARARIO.VisualScripting
         #endregion
         /*******************************************************************************/
         #region InputExecute
-        public override IInputExecSocket InputExecute => m_execInExecInput?.Cast<IInputExecSocket>();
+        public override IInputExecSocket InputExecute => m_execInExecInput;
         #endregion
         #region InputDelegate
         /// <summary>
@@ -55,22 +55,22 @@ namespace BRARARIO.VisualScripting
         /// Returns the field itself typed as a read-only list; no copy is made, so changes to
         /// m_outputExecutes show through to callers.
         /// </summary>
-        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes?.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket>>();
+        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputExecSocket> OutputExecutes => m_outputExecutes;
         #endregion
         #region AsyncExecutes
-        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes?.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket>>();
+        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputAsyncExecSocket> AsyncExecutes => m_asyncExecutes;
         #endregion
         #region OutputDelegates
-        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates?.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket>>();
+        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDelegateSocket> OutputDelegates => m_outputDelegates;
         #endregion
         #region DataInputs
         /// <summary>
         /// Same as the other socket lists: the backing list is returned directly, not copied.
         /// </summary>
-        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs?.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket>>();
+        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IInputDataSocket> DataInputs => m_dataInputs;
         #endregion
         #region DataOutputs
-        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs?.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket>>();
+        public override Il2CppSystem.Collections.Generic.IReadOnlyList<IOutputDataSocket> DataOutputs => m_dataOutputs;
         #endregion
         /*******************************************************************************/
         #region Setup

@@ -92,3 +92,11 @@ public static class ListExtensions {
 		}
 	}
 }
+
+public static class ListStrictExtensions {
+	/// <summary>Adds the item, which the list must not hold yet.</summary>
+	public static void AddStrict<T>(this List<T> list, T item) {
+		if (list.Contains(item)) throw new System.InvalidOperationException($"The list already holds {item}.");
+		list.Add(item);
+	}
+}
