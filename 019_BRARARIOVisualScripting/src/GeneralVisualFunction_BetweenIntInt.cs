@@ -62,12 +62,12 @@ namespace BRARARIO.VisualScripting
 
 		private void AssignSocketInfo()
 		{
-			m_execInExecInput.m_name = nameof(m_execInExecInput);
-			m_execOutExecOutput.m_name = nameof(m_execOutExecOutput);
-			m_dataInValue.m_name = nameof(m_dataInValue);
-			m_dataInMin.m_name = nameof(m_dataInMin);
-			m_dataInMax.m_name = nameof(m_dataInMax);
-			m_dataOutBoolean.m_name = nameof(m_dataOutBoolean);
+			m_execInExecInput.Name = nameof(m_execInExecInput);
+			m_execOutExecOutput.Name = nameof(m_execOutExecOutput);
+			m_dataInValue.Name = nameof(m_dataInValue);
+			m_dataInMin.Name = nameof(m_dataInMin);
+			m_dataInMax.Name = nameof(m_dataInMax);
+			m_dataOutBoolean.Name = nameof(m_dataOutBoolean);
 			AssignSocketAccessors();
 		}
 

@@ -105,6 +105,7 @@ namespace Game.Tests
         public void BetweenIntIntWritesWhetherTheValueLiesInTheInclusiveRange_ThenContinues()
         {
             HostInputs<int>();
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Socket>.NativeClassPtr, 100663473), (self, args) => IntPtr.Zero); // the host's Socket.Name setter
             var node = new GeneralVisualFunction_BetweenIntInt
             {
                 m_execInExecInput = Made<InputExecSocket>(), m_execOutExecOutput = Made<OutputExecSocket>(),
