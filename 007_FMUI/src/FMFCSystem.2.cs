@@ -19,8 +19,8 @@ namespace FM.UI
 {  
     public sealed partial class FMFCSystem : ScriptableObject
     {
-        public static string DorbetorOauthAddress = EventFromUI.ServiceAddress + "Oauth2/Token/grantToken.json";
-        public static string SytetraServiceAddress = EventFromUI.ServiceAddress?.TrimEnd('/');
+        public static string DorbetorOauthAddress = "https://auth.example/Oauth2/Token/grantToken.json";
+        public static string SytetraServiceAddress = "https://service.example";
         
         //Refreshes the client token and logs in
         public void RequestRefreshOrAutoLogin()

@@ -204,7 +204,12 @@ namespace FM.UI
         {
             try
             {
-                using var request = new HttpRequestMessage(new HttpMethod(method), new Uri(url, UriKind.Absolute))
+                // The service's address is a setting (EventFromUI.ServiceAddress): where it is set, the
+                // request goes there, to the path and query the url names.
+                Uri target = new Uri(url, UriKind.Absolute);
+                if (EventFromUI.ServiceAddress != null)
+                    target = new Uri(new Uri(EventFromUI.ServiceAddress), target.PathAndQuery.TrimStart('/'));
+                using var request = new HttpRequestMessage(new HttpMethod(method), target)
                 {
                     Content = new StringContent(body, Encoding.UTF8, "application/json")
                 };
@@ -331,79 +336,4 @@ namespace FM.UI
 
     /// <summary>A dialog button's click handler, as FMFCSystem's buttons are written.</summary>
     public delegate void DialogButtonClicked(string type, ref SolnoRo.DialogManager.DialogButtonData a, ref SolnoRo.DialogManager.DialogResult result);
-}
-
-namespace BRARARIO.Services
-{
-    /// <summary>The game's web service kinds, named by FMFCSystem's requests and its display checks.</summary>
-    public static class FMService
-    {
-        /// <summary>How a request's address is sent.</summary>
-        public enum UriType
-        {
-            Serial,
-        }
-
-        /// <summary>Which display the game shows.</summary>
-        public enum DisplayType
-        {
-            Loading,
-            Game,
-        }
-
-        public sealed class DisplayConfig
-        {
-            private readonly DisplayType m_type;
-
-            public DisplayConfig(DisplayType type)
-            {
-                m_type = type;
-            }
-
-            public DisplayType GetDisplayType() => m_type;
-        }
-
-        /// <summary>The display the game shows: the loading display, where sign-in runs, until the game's own shows.</summary>
-        public sealed class DisplayManager
-        {
-            private static readonly DisplayManager s_instance = new DisplayManager();
-
-            private readonly DisplayConfig m_active = new DisplayConfig(DisplayType.Loading);
-
-            public static DisplayManager GetInstance() => s_instance;
-
-            public DisplayConfig GetActiveDisplayConfig() => m_active;
-        }
-    }
-}
-
-namespace Localization
-{
-    /// <summary>
-    /// Looks up a string by its table key. No language tables ship with this build, so a key
-    /// reads as its own name.
-    /// </summary>
-    public static class LocalizationManager
-    {
-        public static string GetString(Enum key) => key.ToString();
-    }
-}
-
-namespace Metadata
-{
-    /// <summary>Keys of the strings common to every screen.</summary>
-    public enum CommonStringTable
-    {
-        Close,
-    }
-
-    /// <summary>Keys of the FMFC sign-in and sign-up strings.</summary>
-    public enum FMFCStringTable
-    {
-        FM_FCSignUpSuccessDialog_DescriptionText,
-        MissingRequiredFieldsDescription,
-        EmailsDoNotMatchDescription,
-        PasswordCriteriaNotMetDescription,
-        EmailAccountAlreadyExistsDescription,
-    }
 }

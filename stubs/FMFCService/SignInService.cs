@@ -1,11 +1,15 @@
 // Stand-in for the FMFC sign-in service (a remote server, not rebuilt): it listens on this machine
-// only (127.0.0.1, a free port) and answers each request as the service would. The UI's
-// EventFromUI posts an event as JSON to <address>/<event name>: ClientTokenEvent gets a fresh
-// client token, LogoutEvent ends the session of the user it names, UserEvent gets the user's
-// details or an error for a user it does not know, RegisterAccountEvent makes an account for an
-// email it does not hold yet, with a password of its rules (eight or more letters and digits). The token and login addresses (Oauth2/Token/grantToken.json,
-// api/v1/external_user/user/login.json) hand out a client token and sign in with one it handed
-// out, answering error E10305 to any other. Each request is kept in Requests.
+// only (loopback, a free port) and checks what each request carries before it answers. The UI's
+// EventFromUI posts an event as JSON to <address>/<event name>; FMFCSystem's web requests post to
+// the token and login addresses. The token address (Oauth2/Token/grantToken.json) and
+// ClientTokenEvent hand out a client token only for a password grant (grant_type "password")
+// whose username and password match an account the service holds; anything else gets error
+// "invalid_grant". The login address (api/v1/external_user/user/login.json) signs in with a
+// client token it handed out that has not expired (extid), and answers error E10305 to any other.
+// RegisterAccountEvent makes an account for an email it does not hold yet, with a password of
+// its rules (eight or more letters and digits, both). LogoutEvent ends the session of the user it
+// names and UserEvent gets that user's details; a user without a session gets an error. Each
+// request is kept in Requests.
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -23,7 +27,7 @@ namespace FMFCService
         private readonly HttpListener m_listener = new HttpListener();
         private readonly ConcurrentDictionary<string, string> m_users = new ConcurrentDictionary<string, string>();
         private readonly ConcurrentDictionary<string, string> m_accounts = new ConcurrentDictionary<string, string>();
-        private readonly ConcurrentDictionary<string, bool> m_clientTokens = new ConcurrentDictionary<string, bool>();
+        private readonly ConcurrentDictionary<string, DateTime> m_clientTokens = new ConcurrentDictionary<string, DateTime>();
 
         public string Address { get; }
         public ConcurrentQueue<(string Name, JsonObject Body)> Requests { get; } = new ConcurrentQueue<(string, JsonObject)>();
@@ -43,6 +47,9 @@ namespace FMFCService
         /// <summary>A user with a session, known by the guid the UI holds.</summary>
         public void AddUser(string guid, string email) => m_users[guid] = email;
 
+        /// <summary>An account the service holds already, as one made before this run.</summary>
+        public void AddAccount(string email, string password) => m_accounts[email.ToLowerInvariant()] = password;
+
         private void OnRequest(IAsyncResult result)
         {
             HttpListenerContext context;
@@ -59,8 +66,9 @@ namespace FMFCService
             Requests.Enqueue((name, body));
             JsonObject answer = name switch
             {
-                "ClientTokenEvent" or "Oauth2/Token/grantToken.json" => NewClientToken(),
-                "api/v1/external_user/user/login.json" => m_clientTokens.ContainsKey((string)body["extid"] ?? "") ? new JsonObject { ["ok"] = true } : new JsonObject { ["error"] = "E10305" },
+                "ClientTokenEvent" or "Oauth2/Token/grantToken.json" => Grant((string)body["grant_type"], (string)body["username"], (string)body["password"]),
+                "api/v1/external_user/user/login.json" => m_clientTokens.TryGetValue((string)body["extid"] ?? "", out var expiry) && expiry > DateTime.UtcNow
+                    ? new JsonObject { ["ok"] = true } : new JsonObject { ["error"] = "E10305" },
                 "RegisterAccountEvent" => Register((string)body["Email"], (string)body["Password"]),
                 "LogoutEvent" => m_users.TryRemove((string)body["Guid"] ?? "", out _) ? new JsonObject { ["ok"] = true } : new JsonObject { ["error"] = "unknown_user" },
                 "UserEvent" => m_users.TryGetValue((string)body["Guid"] ?? "", out var email) ? new JsonObject { ["email"] = email } : new JsonObject { ["error"] = "unknown_user" },
@@ -81,10 +89,14 @@ namespace FMFCService
             return m_accounts.TryAdd((email ?? "").ToLowerInvariant(), password) ? new JsonObject { ["ok"] = true } : new JsonObject { ["error"] = "email_exists" };
         }
 
-        private JsonObject NewClientToken()
+        /// <summary>A client token, good for an hour, for a password grant that matches an account held.</summary>
+        private JsonObject Grant(string grantType, string username, string password)
         {
+            if (grantType != "password" || username == null || password == null
+                || !m_accounts.TryGetValue(username.ToLowerInvariant(), out var held) || held != password)
+                return new JsonObject { ["error"] = "invalid_grant" };
             string token = Convert.ToHexString(RandomNumberGenerator.GetBytes(16));
-            m_clientTokens[token] = true;
+            m_clientTokens[token] = DateTime.UtcNow.AddSeconds(3600);
             return new JsonObject { ["access_token"] = token, ["expires"] = 3600 };
         }
 

@@ -3,12 +3,13 @@ using System.IO;
 using System.Linq;
 using FM.UI;
 using FMFCService;
+using static BRARARIO.Services.FMService;
 using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>FMFCSystem's sign-up with its password policy, and its refresh-or-auto-login, against the sign-in stand-in.</summary>
+    /// <summary>FMFCSystem's sign-up with its password policy, and its refresh-or-auto-login (answers taken only in the loading display), against the sign-in stand-in.</summary>
     public sealed class Part007SignUpTests
     {
         private static void WithSystem(Action<FMFCSystem, SignInService> body)
@@ -20,8 +21,8 @@ namespace Game.Tests
             {
                 Application.persistentDataPath = folder;
                 EventFromUI.ServiceAddress = service.Address;
-                FMFCSystem.DorbetorOauthAddress = service.Address + "Oauth2/Token/grantToken.json";
-                FMFCSystem.SytetraServiceAddress = service.Address.TrimEnd('/');
+                PlayerConfig.Active.clientToken = null;
+                PlayerConfig.Active.isLoggedIn = false;
                 var fmfc = ScriptableObject.CreateInstance<FMFCSystem>();
                 fmfc.Init();
                 body(fmfc, service);
@@ -85,23 +86,47 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void FMFCSystem_RefreshOrAutoLoginSignsInWithTheClientTokenTheServiceHandedOut()
+        public void FMFCSystem_RefreshOrAutoLoginSignsInOnlyWithATokenGrantedForAnAccountTheServiceHolds()
         {
             WithSystem((fmfc, service) =>
             {
-                PlayerConfig.Active.isLoggedIn = false;
+                // The token request carries the username and password its body names; the service holds no such account yet.
+                new RequestRefreshOrAutoLoginEvent().Send();
+                Assert.Null(PlayerConfig.Active.clientToken);
+                Assert.False(PlayerConfig.Active.isLoggedIn);
 
+                service.AddAccount("YOUR_USERNAME", "YOUR_PASSWORD");
+                service.Requests.Clear();
                 new RequestRefreshOrAutoLoginEvent().Send();
 
                 Assert.True(PlayerConfig.Active.isLoggedIn);
-                Assert.Equal(new[] { "Oauth2/Token/grantToken.json", "api/v1/external_user/user/login.json", "UserEvent", "api/v1/external_user/user/login.json" },
-                    service.Requests.Select(r => r.Name));
-                Assert.All(service.Requests.Where(r => r.Name.EndsWith("login.json")), l => Assert.Equal(PlayerConfig.Active.clientToken, (string)l.Body["extid"]));
+                Assert.Equal("Oauth2/Token/grantToken.json", service.Requests.First().Name);
+                var logins = service.Requests.Where(r => r.Name.EndsWith("login.json")).ToList();
+                Assert.NotEmpty(logins);
+                Assert.All(logins, l => Assert.Equal(PlayerConfig.Active.clientToken, (string)l.Body["extid"]));
+            });
+        }
 
-                // A token address that hands out no token: the login does not hold.
-                FMFCSystem.DorbetorOauthAddress = service.Address + "nowhere";
-                new RequestRefreshOrAutoLoginEvent().Send();
-                Assert.False(PlayerConfig.Active.isLoggedIn);
+        [Fact]
+        public void FMFCSystem_DropsTheServiceAnswersOutsideTheLoadingDisplay()
+        {
+            WithSystem((fmfc, service) =>
+            {
+                service.AddAccount("YOUR_USERNAME", "YOUR_PASSWORD");
+                var displays = DisplayManager.GetInstance();
+                displays.SetActiveDisplayConfig(new DisplayConfig(DisplayType.Game));
+                try
+                {
+                    new RequestRefreshOrAutoLoginEvent().Send();
+
+                    Assert.Equal(new[] { "Oauth2/Token/grantToken.json", "api/v1/external_user/user/login.json" }, service.Requests.Select(r => r.Name));
+                    Assert.Null(PlayerConfig.Active.clientToken);
+                    Assert.False(PlayerConfig.Active.isLoggedIn);
+                }
+                finally
+                {
+                    displays.SetActiveDisplayConfig(new DisplayConfig(DisplayType.Loading));
+                }
             });
         }
     }

@@ -1,0 +1,11 @@
+// Stand-in for the game's localisation lookup (outside code: no part of the project holds the
+// Localization namespace). No language tables ship with this build, so a key reads as its own name.
+using System;
+
+namespace Localization
+{
+    public static partial class LocalizationManager
+    {
+        public static string GetString(Enum key) => key.ToString();
+    }
+}
