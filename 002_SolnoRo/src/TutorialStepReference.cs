@@ -10,7 +10,7 @@ using SolnoRo.Reference.Core;
 namespace SolnoRo
 {	
 	[Serializable]
-	public class TutorialStepReference
+	public class TutorialStepReference : Il2CppSystem.Object
 	{
 		#region Fields
 		public static readonly uint	UID;
@@ -54,20 +54,20 @@ namespace SolnoRo
 				// Icon events are bound only when the step has an image, and always before the
 				// content events.
 				if (HasImage && target != null)
-					EventList.SetupEvents(target.Q("visual.icon"), 1, null, 1);
+					EventList.Setup(target.Q("visual.icon"));
 
 				if (target != null)
-					EventList.SetupEvents(target.Q("visual.content"));
+					EventList.Setup(target.Q("visual.content"));
 			}
 		}
 
 		public void TeardownEvents()
 		{
 			if (EventList is not null)
-				EventList.TeardownEvents();
+				EventList.Teardown();
 		}
 
-		public static ReferenceID Identifier { get { return 100667428; } }
+		public static ReferenceID Identifier { get { return new ReferenceID(100667428); } }
 		public virtual ReferenceID ID { get { return TutorialStepReference.Identifier; } }
 
 		public virtual void GetProperties(
