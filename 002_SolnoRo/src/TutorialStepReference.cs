@@ -43,6 +43,11 @@ namespace SolnoRo
 		public TranslationID TitleID { get { return m_titleTranslationID; } }
 		public TranslationID DescriptionID { get { return m_descriptionTranslationID; } }
 		#endregion
+
+		public TutorialStepReference() { }
+
+		/// <summary>Wraps a step the runtime holds, such as an element of a section's Steps.</summary>
+		public TutorialStepReference(IntPtr pointer) : base(pointer) { }
 		#region Interface
 		/// <summary>
 		/// This does nothing when EventList or target is null.

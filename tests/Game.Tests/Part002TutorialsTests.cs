@@ -20,14 +20,18 @@ namespace Game.Tests
             RuntimeHelpers.RunClassConstructor(typeof(TutorialSection).TypeHandle);
             var klass = Il2CppClassPointerStore<TutorialSection>.NativeClassPtr;
             var section = Il2CppObjectPool.Get<TutorialSection>(IL2CPP.il2cpp_object_new(klass));
-            var first = new TutorialStepReference();
-            var second = new TutorialStepReference { AssetID = 3 };
-            section.Steps = new Il2CppReferenceArray<TutorialStepReference>(new[] { first, second });
+            var made = new TutorialStepReference { AssetID = 3 };
+            // A step the runtime made, as the game's data holds them.
+            var held = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TutorialStepReference>.NativeClassPtr);
+            section.Steps = new Il2CppReferenceArray<TutorialStepReference>(new[] { made, null });
+            section.Steps[1] = Il2CppObjectPool.Get<TutorialStepReference>(held);
 
             var steps = Il2CppObjectPool.Get<TutorialSection>(section.Pointer).Steps;
             Assert.Equal(2, steps.Length);
-            Assert.Same(second, steps[1]);
-            Assert.True(steps[1].HasImage);
+            Assert.Same(made, steps[0]);
+            Assert.True(steps[0].HasImage);
+            Assert.Equal(held, steps[1].Pointer);
+            Assert.False(steps[1].HasImage);
 
             var unregistered = Assert.Throws<Il2CppException>(() => section.StartSection());
             Assert.Contains("TutorialSection", unregistered.Message);
