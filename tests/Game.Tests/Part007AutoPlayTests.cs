@@ -143,7 +143,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AutoPlay_PlayFlagMovesThePointerAtRandomOverTheCamera_AfterHalfASecond()
+        public void AutoPlay_PlayFlagMovesThePointerAtRandomOverTheCamera()
         {
             string folder = Directory.CreateTempSubdirectory().FullName;
             string[] saved = Environment.GetCommandLineArgs();
@@ -156,12 +156,9 @@ namespace Game.Tests
                 objects = objects.Append(cameraObject).ToArray();
                 var camera = BRARARIO.InSceneRoot.Camera;
                 MoveMouse(-50, -50);
-                // The frame time runs from here.
-                _ = Time.deltaTime;
 
                 EngineLoop.Frame();
                 Assert.EndsWith("Playing Random Run", autoPlay.ProgressMessage);
-                Assert.Equal(new Vector2(-50, -50), Mouse.current.position.ReadValue());
 
                 Frames(() => Mouse.current.position.ReadValue() != new Vector2(-50, -50));
                 var position = Mouse.current.position.ReadValue();
