@@ -25,6 +25,8 @@ namespace FM.UI
         //Refreshes the client token and logs in
         public void RequestRefreshOrAutoLogin()
         {
+            // Only RequestRefreshLogin's answer sets the client token that the login sends (clientToken);
+            // that answer logs in again once the new token is held.
             RequestRefreshLogin();
             RequestAutoLogin();
         }
