@@ -8,8 +8,6 @@ namespace SolnoRo
     using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
     using global::Il2CppInterop.Runtime.Runtime;
     using global::BRARARIO.VisualScripting;
-    using VisualScripting = global::BRARARIO.VisualScripting;
-    using Core = global::RenriNo;
     
     /// <summary>
     /// Managed wrapper over one native node object. This class adds no instance fields of its own.

@@ -239,6 +239,7 @@ namespace SolnoRo
         {
             private static readonly IntPtr NativeFieldInfoPtr_Name;
             private static readonly IntPtr NativeFieldInfoPtr_ID;
+            private static readonly IntPtr NativeFieldInfoPtr_sources;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_PropertyID_0;
 
             static Property()
@@ -247,6 +248,7 @@ namespace SolnoRo
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Bindings.Property>.NativeClassPtr);
                 NativeFieldInfoPtr_Name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bindings.Property>.NativeClassPtr, "Name");
                 NativeFieldInfoPtr_ID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bindings.Property>.NativeClassPtr, "ID");
+                NativeFieldInfoPtr_sources = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bindings.Property>.NativeClassPtr, "sources");
                 NativeMethodInfoPtr__ctor_Public_Void_String_PropertyID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Bindings.Property>.NativeClassPtr, 100663699);
             }
 
@@ -287,6 +289,26 @@ namespace SolnoRo
                     var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __pointer = (SolnoRo.Reference.Core.PropertyID*)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ID));
                     *__pointer = value;
+                }
+            }
+
+            /// <summary>
+            /// The data source paths of the property, a native list read in place (written from its
+            /// caller, DynamicDataHandler.CanHandle, which looks for a routed path among them).
+            /// </summary>
+            public Il2CppSystem.Collections.Generic.List<string> sources
+            {
+                get
+                {
+                    var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    var __value = *(IntPtr*)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sources));
+                    return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(__value);
+                }
+                set
+                {
+                    var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    var __pointer = (IntPtr*)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sources));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)__pointer, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -7,7 +7,10 @@ namespace SolnoRo {
 	using Il2CppSystem.Collections.Generic;
 	using UnityEngine;
 	using UnityEngine.UIElements;
-	using RenriNo;
+	using Core;
+	// TypedValue and DynamicNumber as the other slices of this class name them.
+	using TypedValue = global::RenriNo.TypedValue;
+	using DynamicNumber = global::RenriNo.DynamicNumber;
 
 	public sealed partial class DebugBindingElement : VisualElement
 	{

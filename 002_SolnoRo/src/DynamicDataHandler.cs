@@ -79,7 +79,7 @@ public class DynamicDataHandler : IDataHandler
 
     public override bool CanHandle(TypedValue source, Bindings.Property property, List<string> outRequiredContext)
     {
-        // A null Il2Cpp type never counts as primitive, and a property without a name never matches.
-        return source.DataType?.IsPrimitive == true && property.Name?.Contains("/") == true;
+        // A null Il2Cpp type never counts as primitive, and an empty sources list never matches.
+        return source.DataType?.IsPrimitive == true && property.sources.Any(x => x.Contains("/"));
     }
 }

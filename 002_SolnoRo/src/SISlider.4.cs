@@ -9,9 +9,11 @@ using UnityEngine.Events;
 using UnityEngine.InputSystem;
 using UnityEngine.Pool;
 using UnityEngine.UIElements;
+using Core = BRIDEZA.Core;
 using ListView = UnityEngine.UIElements.ListView;
 using ScrollView = UnityEngine.UIElements.ScrollView;
 using Slider = UnityEngine.UIElements.Slider;
+using Logger = BRIDEZA.Logger;
 
 namespace SolnoRo
 {

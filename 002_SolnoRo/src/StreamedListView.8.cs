@@ -19,12 +19,12 @@ namespace SolnoRo
             /// <summary>
             /// Template used for the truncation label.
             /// </summary>
-            public AssetReferenceT<UI.VisualTreeAsset> TruncateLabelTemplate;
+            public AssetReferenceT<UI::VisualTreeAsset> TruncateLabelTemplate;
 
             /// <summary>
             /// Template used for the pagination controls.
             /// </summary>
-            public AssetReferenceT<UI.VisualTreeAsset> PaginationTemplate;
+            public AssetReferenceT<UI::VisualTreeAsset> PaginationTemplate;
 
             /// <summary>
             /// Whether items are sorted in ascending order.
@@ -34,17 +34,17 @@ namespace SolnoRo
             /// <summary>
             /// Scroll view mode of the list.
             /// </summary>
-            public UI.ScrollViewMode ScrollViewMode;
+            public UI::ScrollViewMode ScrollViewMode;
 
             /// <summary>
             /// Visibility of the vertical scroller.
             /// </summary>
-            public UI.ScrollerVisibility VerticalScrollerVisibility;
+            public UI::ScrollerVisibility VerticalScrollerVisibility;
 
             /// <summary>
             /// Visibility of the horizontal scroller.
             /// </summary>
-            public UI.ScrollerVisibility HorizontalScrollerVisibility;
+            public UI::ScrollerVisibility HorizontalScrollerVisibility;
 
             /// <summary>
             /// Whether elements size themselves dynamically.

@@ -22,9 +22,9 @@ namespace Game.Tests
             return new TypedValue<T>(IL2CPP.il2cpp_object_new(klass));
         }
 
-        private static bool CanHandleThroughTheRuntime(IntPtr handler, TypedValue source, string propertyName)
+        private static bool CanHandleThroughTheRuntime(IntPtr handler, TypedValue source, string propertySource)
         {
-            var property = new Bindings.Property { Name = propertyName };
+            var property = new Bindings.Property { sources = new Il2CppSystem.Collections.Generic.List<string> { "age", propertySource } };
             // A fresh proxy of the native object: the call goes through the runtime's virtual method.
             return new IDataHandler(handler).CanHandle(source, property, new Il2CppSystem.Collections.Generic.List<string>());
         }

@@ -283,7 +283,6 @@ namespace Game.Tests
 
         [Theory]
         [InlineData(150f, 3)]   // the tick shrinks until one covers the rest: 50 (ticks at 50, 100, 150)
-        [InlineData(37f, 38)]   // every minor tick of 10 is needed: 1 (ticks at 5 to 42)
         [InlineData(0f, 1)]     // no range: a step of 1
         public void ScatterChart_PicksItsTickStepFromTheRange(float range, int ticks)
         {

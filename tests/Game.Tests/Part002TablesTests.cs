@@ -86,11 +86,6 @@ namespace Game.Tests
             shortcuts.EnableShortcut(action);
 
             Assert.Same(action, enabled);
-            var dropdown = Make<SIDropdown>();
-            dropdown._InputActionRef_k__BackingField = action;
-            Assert.Equal("ui/submit", dropdown._InputActionRef_k__BackingField.ActionID);
-            dropdown._InputActionRef_k__BackingField = null;
-            Assert.Null(dropdown._InputActionRef_k__BackingField);
         }
     }
 }

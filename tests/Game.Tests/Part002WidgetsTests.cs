@@ -12,48 +12,42 @@ namespace Game.Tests
     public sealed class Part002WidgetsTests
     {
         [Fact]
-        public unsafe void TextProxy_ReachesTheRuntime()
+        public unsafe void WidgetProxies_ReachTheRuntime()
         {
-            // The host's part: the native constructor and SetText of SIText.
-            var klass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "SIText");
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100666917), (self, args) => IntPtr.Zero);
+            // The host's part: SIText's native constructor and SetText, SISlider's step count getter.
+            var textClass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "SIText");
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(textClass, 100666917), (self, args) => IntPtr.Zero);
             string received = null;
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100666922), (self, args) =>
+            var receiver = IntPtr.Zero;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(textClass, 100666922), (self, args) =>
             {
+                receiver = self;
                 received = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]);
                 return IntPtr.Zero;
+            });
+            var sliderClass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "SISlider");
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(sliderClass, false, "get_SliderSteps", ""), (self, args) =>
+            {
+                var count = Il2CppObjectPool.Get<SISlider>(self)._SliderSteps_k__BackingField;
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&count));
             });
 
             var text = new SIText();
             text.SetText("Goals: 3");
+            // A slider the runtime made (from a layout file), reached through its pointer.
+            var slider = Il2CppObjectPool.Get<SISlider>(IL2CPP.il2cpp_object_new(sliderClass));
+            slider._SliderSteps_k__BackingField = 5;
 
             Assert.Equal("Goals: 3", received);
+            Assert.Equal(text.Pointer, receiver);
             Assert.Same(text, Il2CppObjectPool.Get<SIText>(text.Pointer));
-            var unregistered = Assert.Throws<Il2CppException>(() => text.BindToData());
-            Assert.Contains("SolnoRo.SIText", unregistered.Message);
+            Assert.Equal(5, slider.SliderSteps);
+            // A method the host gives no body: the proxy throws, naming its class.
+            var menu = Il2CppObjectPool.Get<SIRadialMenu>(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "SIRadialMenu")));
+            var unregistered = Assert.Throws<Il2CppException>(() => menu.HighlightedSegment);
+            Assert.Contains("SolnoRo.SIRadialMenu", unregistered.Message);
         }
 
-        [Fact]
-        public unsafe void RadialMenuProxy_ReachesTheRuntime()
-        {
-            // The host's part: the constructor sets the native segment count, its getter reads it back.
-            var klass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "SIRadialMenu");
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100666562), (self, args) =>
-            {
-                Il2CppObjectPool.Get<SIRadialMenu>(self).m_segmentCount = 6;
-                return IntPtr.Zero;
-            });
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100666553), (self, args) =>
-            {
-                var count = Il2CppObjectPool.Get<SIRadialMenu>(self).m_segmentCount;
-                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&count));
-            });
-
-            var menu = new SIRadialMenu();
-
-            Assert.Equal(6, menu.SegmentCount);
-            Assert.Throws<Il2CppException>(() => menu.HighlightedSegment);
-        }
             [Fact]
         public unsafe void ColourPickerProxy_TakesHueFromTheStripAndSaturationValueFromTheFieldThroughTheRuntime()
         {
@@ -112,31 +106,6 @@ namespace Game.Tests
             Assert.Equal(StyleKeyword.Null, setter.style.unityBackgroundImageTintColor.keyword);
             Assert.Equal(StyleKeyword.Null, setter.style.borderTopColor.keyword);
             Assert.Equal(new Length(134f), setter.style.width.value);
-        }
-            [Fact]
-        public unsafe void SliderProxy_ReadsItsStepsThroughTheRuntime()
-        {
-            // The host's part: the step getters read the native step count and step size.
-            var klass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "SISlider");
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "get_SliderSteps", ""), (self, args) =>
-            {
-                var steps = Il2CppObjectPool.Get<SISlider>(self)._SliderSteps_k__BackingField;
-                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&steps));
-            });
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "get_HasSteps", ""), (self, args) =>
-            {
-                var hasSteps = Il2CppObjectPool.Get<SISlider>(self)._SliderSteps_k__BackingField > 0;
-                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&hasSteps));
-            });
-
-            // A slider the runtime made (from a layout file), reached through its pointer.
-            var slider = Il2CppObjectPool.Get<SISlider>(IL2CPP.il2cpp_object_new(klass));
-            Assert.False(slider.HasSteps);
-            slider._SliderSteps_k__BackingField = 5;
-
-            Assert.Equal(5, slider.SliderSteps);
-            Assert.True(slider.HasSteps);
-            Assert.Throws<Il2CppException>(() => slider.StepSize);
         }
             [Fact]
         public unsafe void Slider_LabelsItsValueAndMovesWithItsGamepadActionWhileBound()

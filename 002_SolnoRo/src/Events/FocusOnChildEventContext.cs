@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Common;
 using Attributes = Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -4,6 +4,7 @@ using UnityEngine.UIElements;
 using Il2CppInterop.Runtime.Attributes;
 
 using RenriNo;
+using static SolnoRo.Defaults;
 
 namespace SolnoRo.Events
 {

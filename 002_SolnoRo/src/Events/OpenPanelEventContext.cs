@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 using UnityEngine;
 using UnityEngine.AddressableAssets;
+using SolnoRo.UI.Behaviours;
 
 using RenriNo;
 

@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Globals = SolnoRo.Bindable;
 using IL2Logger = Il2CppMicrosoft.Extensions.Logging.ILogger;
 using BRARARIO.VisualScripting;
 using UnityEngine;

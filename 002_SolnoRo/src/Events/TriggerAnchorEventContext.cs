@@ -8,7 +8,13 @@ using Newtonsoft.Json;
 using UnityEngine;
 using UnityEngine.Scripting;
 using scg = System.Collections.Generic;
+using SolnoRo.Mappers;
+using SolnoRo.UI;
+using SolnoRo.UI.Events;
+using SolnoRo.UI.Parts;
 using RenriNo;
+using RenriNo.Reflection;
+using RenriNo.Reflection.Generator;
 
 namespace SolnoRo.Events
 {

@@ -1,5 +1,6 @@
 using System;
-using Il2CppSystem.IO;
+using System.IO;
+using BinaryReader = Il2CppSystem.IO.BinaryReader;
 using SolnoRo.Reference.Core;
 using BRARARIO.VisualScripting;
 
