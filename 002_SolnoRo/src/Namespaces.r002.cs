@@ -17,3 +17,4 @@ namespace SolnoRo.UI.Reflection { internal static class NamespaceMarkerR002 { } 
 namespace SolnoRo.UI.UITK.Animation { internal static class NamespaceMarkerR002 { } }
 namespace SolnoRo.UI.UITK.Embedded._3rdParty { internal static class NamespaceMarkerR002 { } }
 namespace RenriNo.Reflection.Generator { internal static class NamespaceMarkerR002 { } }
+namespace ReferenceCore { internal static class NamespaceMarkerR002 { } }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using SolnoRo.Reference.Core;
+using ReferenceCore;
 using SolnoRo;
 using RenriNo;
 using static RenriNo.EventDispatcher;
