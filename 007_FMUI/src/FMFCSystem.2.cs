@@ -19,12 +19,14 @@ namespace FM.UI
 {  
     public sealed partial class FMFCSystem : ScriptableObject
     {
-        public static string DorbetorOauthAddress = EventFromUI.ServiceAddress + "Oauth2/Token/grantToken.json";
-        public static string SytetraServiceAddress = EventFromUI.ServiceAddress?.TrimEnd('/');
+        public static string DorbetorOauthAddress = "https://auth.example/Oauth2/Token/grantToken.json";
+        public static string SytetraServiceAddress = "https://service.example";
         
         //Refreshes the client token and logs in
         public void RequestRefreshOrAutoLogin()
         {
+            // Only RequestRefreshLogin's answer sets the client token that the login sends (clientToken);
+            // that answer logs in again once the new token is held.
             RequestRefreshLogin();
             RequestAutoLogin();
         }
