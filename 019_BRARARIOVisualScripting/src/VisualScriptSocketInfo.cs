@@ -91,5 +91,5 @@ public static class SocketInfoExtensions
 {
     /// <summary>Gives an exec socket its info (owner, name, index, label, tooltip).</summary>
     public static VisualScriptSocketInfo SetInfo(this Socket socket, Node node, string name, int index, string label, string tooltip) =>
-        new VisualScriptSocketInfo(node, socket, name, tooltip, label).SetInfo(node, name, index, label, tooltip);
+        VisualScriptSocketInfo.Of(socket).SetInfo(node, name, index, label, tooltip);
 }

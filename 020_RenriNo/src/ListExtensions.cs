@@ -14,6 +14,11 @@ public static class ListExtensions {
 		// empty list yields index 0 and the indexer fails.
 		return list[Random.RandomRangeInt(0, list.Count)];
 	}
+	/// <summary>Adds the item, which the list must not hold yet.</summary>
+	public static void AddStrict<T>(this List<T> list, T item) {
+		if (list.Contains(item)) throw new System.InvalidOperationException($"The list already holds {item}.");
+		list.Add(item);
+	}
 	public static void AddRange<T>(this List<T> dst, List<T> src) {
 		// The cast to the interface selects the Il2Cpp AddRange overload that takes an enumerable.
 		dst.AddRange(src.Cast<IEnumerable<T>>());
@@ -90,13 +95,5 @@ public static class ListExtensions {
 			get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Size));
 			set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Size)) = value;
 		}
-	}
-}
-
-public static class ListStrictExtensions {
-	/// <summary>Adds the item, which the list must not hold yet.</summary>
-	public static void AddStrict<T>(this List<T> list, T item) {
-		if (list.Contains(item)) throw new System.InvalidOperationException($"The list already holds {item}.");
-		list.Add(item);
 	}
 }
