@@ -278,7 +278,7 @@ public partial class Node : Il2CppSystem.Object
             // The native getter is abstract, so the override for the object's actual class is
             // looked up first. Invoking the stored base pointer directly would reach a method with
             // no body.
-            var intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0), intPtr, null, out var ex);
+            var intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Dispatched(NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0), intPtr, null, out var ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
         }
@@ -417,7 +417,7 @@ public partial class Node : Il2CppSystem.Object
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(context);
         // The native method is protected and virtual; the override for the object's actual class
         // is resolved before invoking, so each node type runs its own body.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_New_Void_Blackboard_1_DataID_0), intPtr, (void**)ptr, out var ex);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Dispatched(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_New_Void_Blackboard_1_DataID_0), intPtr, (void**)ptr, out var ex);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -473,7 +473,7 @@ public partial class Node : Il2CppSystem.Object
         var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The native Setup is protected and virtual and is dispatched on the runtime class, so
         // subclasses can create their sockets here.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Protected_Virtual_New_Void_0), intPtr, null, out var ex);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Dispatched(NativeMethodInfoPtr_Setup_Protected_Virtual_New_Void_0), intPtr, null, out var ex);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -1,12 +1,14 @@
 using System;
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using RenriNo;
 
 namespace BRARARIO.VisualScripting;
 
 // The typed data sockets as the managed nodes use them: made for their node (with their name, info,
-// default and place), read and written by context, given an accessor the node computes a value
-// through, and held in the node's socket lists as the runtime's socket interfaces.
+// default and place), read and written by context or as their one stored value (an input's is its
+// native default), given an accessor the node computes a value through, and held in the node's
+// socket lists as the runtime's socket interfaces.
 
 public partial class InputDataSocket<TVal>
 {
@@ -63,8 +65,39 @@ public partial class InputDataSocket<TVal>
         Setup(node, name, description);
     }
 
-    /// <summary>The value the node gives the socket where nothing is wired to it.</summary>
-    public TVal DefaultValue { [HideFromIl2Cpp] get; [HideFromIl2Cpp] set; }
+    /// <summary>
+    /// The value the node gives the socket where nothing is wired to it: the socket's native default,
+    /// which its Get reads.
+    /// </summary>
+    public TVal DefaultValue
+    {
+        [HideFromIl2Cpp] get => m_defaultSocketValue is { } stored ? stored.m_value : default;
+        [HideFromIl2Cpp] set => (m_defaultSocketValue ??= new DefaultSocketValue<TVal>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DefaultSocketValue<TVal>>.NativeClassPtr))).m_value = value;
+    }
+
+    /// <summary>The socket's own stored value, for no context: its default.</summary>
+    public TVal Value { [HideFromIl2Cpp] get => DefaultValue; }
+
+    /// <summary>The socket's one stored value, for no context.</summary>
+    public TVal GetSingle() => Value;
+
+    /// <summary>The socket's stored value as the type asked for; that type's default where it holds another.</summary>
+    public T GetData<T>() => Value is T data ? data : default;
+
+    /// <summary>Reads the socket's value when its node runs, where the node sets one.</summary>
+    public Func<TVal> GetValueWhenExec { [HideFromIl2Cpp] get; [HideFromIl2Cpp] set; }
+
+    /// <summary>How the visual script writes this socket's value into a context.</summary>
+    public Action<Blackboard<DataID>, TVal> BoardSetter { [HideFromIl2Cpp] get; [HideFromIl2Cpp] set; }
+
+    /// <summary>How the visual script reads this socket's value from a context.</summary>
+    public Func<Blackboard<DataID>, TVal> BoardGetter { [HideFromIl2Cpp] get; [HideFromIl2Cpp] set; }
+
+    /// <summary>
+    /// Writes the input's value for the context where it reads it: in its source output's place. An
+    /// input wired to nothing has no place in the context; it gives its default there.
+    /// </summary>
+    public void SetValue(Blackboard<DataID> context, TVal value) => Source?.Cast<OutputDataSocket>().Set(value, context);
 
     /// <summary>What the node tells of this socket; setting it names the socket.</summary>
     public VisualScriptSocketInfo SocketInfo
@@ -84,9 +117,6 @@ public partial class InputDataSocket<TVal>
 
     /// <summary>The types of value the socket accepts connections of.</summary>
     public System.Type[] AllowedTypes { [HideFromIl2Cpp] get; [HideFromIl2Cpp] set; }
-
-    /// <summary>The input's value for the context.</summary>
-    public TVal Value(Blackboard<DataID> context) => GetValue(context);
 
     /// <summary>The input's value for the context, read when asked.</summary>
     public TVal GetSingleImmediate(Blackboard<DataID> context) => GetValue(context);
@@ -121,8 +151,21 @@ public partial class OutputDataSocket<TVal>
     [HideFromIl2Cpp]
     public void SetValueAndConnections(TVal value, Blackboard<DataID> context) => Set(value, context);
 
-    /// <summary>A value given to the socket with no context.</summary>
+    /// <summary>A value given to the socket with no context; the value it starts from.</summary>
     public TVal Value { [HideFromIl2Cpp] get; [HideFromIl2Cpp] set; }
+
+    /// <summary>Gives the socket its value with no context.</summary>
+    public void SetData(TVal value) => Value = value;
+
+    /// <summary>Hands the output's value for the context to the action given.</summary>
+    [HideFromIl2Cpp]
+    public void Pass(Blackboard<DataID> context, Action<TVal> action) => action(GetValue(context));
+
+    /// <summary>How the visual script writes this socket's value into a context.</summary>
+    public Action<Blackboard<DataID>, TVal> BoardSetter { [HideFromIl2Cpp] get; [HideFromIl2Cpp] set; }
+
+    /// <summary>How the visual script reads this socket's value from a context.</summary>
+    public Func<Blackboard<DataID>, TVal> BoardGetter { [HideFromIl2Cpp] get; [HideFromIl2Cpp] set; }
 
     /// <summary>The socket's name as its node shows it.</summary>
     public string Title { [HideFromIl2Cpp] get => m_name; [HideFromIl2Cpp] set => m_name = value; }
@@ -139,7 +182,7 @@ public partial class OutputDataSocket<TVal>
     /// </summary>
     public OutputDataSocket(Node node, string name, TVal defaultValue, int index, string label) : this(node)
     {
-        DefaultValue = defaultValue;
+        Value = defaultValue;
         SocketInfo.SetInfo(node, name, index, label, null);
     }
 
@@ -150,9 +193,6 @@ public partial class OutputDataSocket<TVal>
     {
         Setup(node, name, description);
     }
-
-    /// <summary>The value the socket starts from.</summary>
-    public TVal DefaultValue { [HideFromIl2Cpp] get; [HideFromIl2Cpp] set; }
 
     /// <summary>What the node tells of this socket; setting it names the socket.</summary>
     public VisualScriptSocketInfo SocketInfo
@@ -180,4 +220,10 @@ public partial class OutputDataSocket<TVal>
     /// <summary>The socket as the node's list of data outputs holds it.</summary>
     [HideFromIl2Cpp]
     public static implicit operator IOutputDataSocket(OutputDataSocket<TVal> socket) => socket?.Cast<IOutputDataSocket>();
+}
+
+public static class InputDataSocketValues
+{
+    /// <summary>The input's value for the context (its stored <c>Value</c> is the one for no context).</summary>
+    public static TVal Value<TVal>(this InputDataSocket<TVal> socket, Blackboard<DataID> context) => socket.GetValue(context);
 }

@@ -41,6 +41,13 @@ public class DefaultSocketValue<T> : Il2CppSystem.Object
 			// different conversion flags from the method calls.
 			return IL2CPP.PointerToValueGeneric<T>(intPtr, true, false);
 		}
+		set
+		{
+			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_value));
+			// A value type is stored in the field itself; a string or an object as its pointer.
+			if (typeof(T).IsValueType) System.Runtime.CompilerServices.Unsafe.Write((void*)intPtr, value);
+			else *(IntPtr*)intPtr = value is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+		}
 	}
 
 	static DefaultSocketValue()

@@ -50,7 +50,7 @@ namespace BRARARIO.VisualScripting
 
 			AssignSocketInfo();
 
-			ValidateSockets();
+			ValidateSockets(); // after AssignSocketInfo, which gives the accessors it checks
 		}
 
 		private void ValidateSockets()
@@ -73,21 +73,22 @@ namespace BRARARIO.VisualScripting
 
 		private void AssignSocketAccessors()
 		{
-			// Each accessor reads its socket's value for the context it is given.
-			m_dataInValue.Accessor = context => m_dataInValue.GetValue(context);
-			m_dataInMin.Accessor = context => m_dataInMin.GetValue(context);
-			m_dataInMax.Accessor = context => m_dataInMax.GetValue(context);
+			// Each accessor returns its socket's own stored Value and ignores the context it is
+			// given.
+			m_dataInValue.Accessor = context => m_dataInValue.Value;
+			m_dataInMin.Accessor = context => m_dataInMin.Value;
+			m_dataInMax.Accessor = context => m_dataInMax.Value;
 
 			// Both bounds are inclusive: value 5 with min 1 and max 5 gives true. If min is
-			// greater than max, no value passes and the result is false.
-			m_dataOutBoolean.Accessor = context => m_dataInValue.Accessor(context) >= m_dataInMin.Accessor(context) 
-				&& m_dataInValue.Accessor(context) <= m_dataInMax.Accessor(context);
+			// greater than max, no value passes and the result is false. Passing null as context
+			// works because the accessors assigned above ignore it.
+			m_dataOutBoolean.Value = m_dataInValue.Accessor(null) >= m_dataInMin.Accessor(null) 
+				&& m_dataInValue.Accessor(null) <= m_dataInMax.Accessor(null);
 		}
 
 		public override void ExecuteInternal(Blackboard<DataID> context)
 		{
-			m_dataOutBoolean.SetValue(context, m_dataOutBoolean.GetValue(context));
-			m_execOutExecOutput.Execute(context);
+			base.ExecuteInternal(context);
 		}
 	}
 }

@@ -57,6 +57,8 @@ namespace BRARARIO.VisualScripting
 
     public override void Setup()
     {
+      base.Setup();
+
       m_dataInA = new InputDataSocket<bool>(this);
 
       m_dataInB = new InputDataSocket<bool>(this);
@@ -103,8 +105,12 @@ namespace BRARARIO.VisualScripting
     {
       // These lambdas read the fields when they are called, not when they are assigned, so they
       // reach whichever socket the field holds at that time.
-      m_dataInA.Accessor = (C) => m_dataInA.GetValue(C);
-      m_dataInB.Accessor = (C) => m_dataInB.GetValue(C);
+      m_dataInA.BoardSetter = (C, D) => m_dataInA.SetValue(C, D);
+      m_dataInA.BoardGetter = (C) => m_dataInA.GetValue(C);
+      m_dataInB.BoardSetter = (C, D) => m_dataInB.SetValue(C, D);
+      m_dataInB.BoardGetter = (C) => m_dataInB.GetValue(C);
+      m_dataOutBoolean.BoardSetter = (C, D) => m_dataOutBoolean.SetValue(C, D);
+      m_dataOutBoolean.BoardGetter = (C) => m_dataOutBoolean.GetValue(C);
     }
 
     public override void ExecuteInternal(Blackboard<DataID> context)

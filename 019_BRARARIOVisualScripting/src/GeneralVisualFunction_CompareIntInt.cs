@@ -10,7 +10,7 @@ namespace BRARARIO.VisualScripting;
 /// </summary>
 public sealed class GeneralVisualFunction_CompareIntInt : Node
 {
-    public override string Name => nameof(GeneralVisualFunction_CompareIntInt);
+    public override string Name => $"{base.Name}Compare";
 
     public override IInputExecSocket InputExecute
     {
@@ -76,6 +76,7 @@ public sealed class GeneralVisualFunction_CompareIntInt : Node
     }
     public override void Setup()
     {
+        base.Setup();
         // These are the fallback values: the operator's zero value, and 0 for A and B. With no
         // wiring, the node compares 0 against 0.
         m_dataInOp = new(this, "Compare", default(GeneralVisualFunction.ComparisonOperator), 0, null);

@@ -101,7 +101,7 @@ namespace BRARARIO.VisualScripting {
         private void AssignSocketAccessors() {
             this.m_outputExecutes = new List<IOutputExecSocket>() { this.m_execOutExecOutput };
             this.m_asyncExecutes = new List<IOutputAsyncExecSocket>() { this.m_asyncOutBodyPin };
-            this.m_outputDelegates = new List<IOutputDelegateSocket>() { this.m_deleOutBodyPin };
+            this.m_outputDelegates = new List<IOutputDelegateSocket>() { this.m_deleOutBodyPin }; // the summary above has every list set here; the host walks OutputDelegates
             this.m_dataInputs = new List<IInputDataSocket>() { this.m_dataInCount };
             this.m_dataOutputs = new List<IOutputDataSocket>() { this.m_dataOutBodyPin0 };
         }
@@ -111,15 +111,18 @@ namespace BRARARIO.VisualScripting {
 
         /// <inheritdoc />
         public override void ExecuteInternal(Blackboard<DataID> context) {
-            // The count is read again at every loop check, not once up front. A count of 3 runs
-            // the body three times, with i taking 0, 1 and 2, each written to the body's index
-            // output first. A count of zero or a negative count skips the body.
-            for (int i = 0; i < this.m_dataInCount.GetValue(context); i++) {
-                this.m_dataOutBodyPin0.SetValue(context, i);
-                // Every repetition gets the same context, so values set during one pass are
-                // still there in the next.
-                this.m_asyncOutBodyPin.Execute(context);
-            }
+            // The loop runs inside the callback given to Pass, so the body only repeats when Pass
+            // invokes that callback.
+            this.m_dataOutBodyPin0.Pass(context, (value) => {
+                // The count is read through Value again at every loop check, not once up front. A
+                // count of 3 runs the body three times, with i taking 0, 1 and 2. A count of zero
+                // or a negative count skips the body.
+                for (int i = 0; i < this.m_dataInCount.Value; i++) {
+                    // Every repetition gets the same context, so values set during one pass are
+                    // still there in the next.
+                    this.m_asyncOutBodyPin.Execute(context);
+                }
+            });
         }
     }
 }

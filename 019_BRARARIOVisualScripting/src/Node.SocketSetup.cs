@@ -1,3 +1,7 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+
 namespace BRARARIO.VisualScripting;
 
 // What the managed nodes call on their base while they set their sockets up.
@@ -9,6 +13,15 @@ public partial class Node
     protected IInputExecSocket m_inputExecute;
 
     protected IInputDelegateSocket m_inputDelegate;
+
+    /// <summary>
+    /// The method a call of Setup, ExecuteInternal or Name on this node reaches: the override of its
+    /// runtime class. A managed node reaches the base's body only by its base call (its own override
+    /// is what the runtime dispatches to, which would call itself again), so that call reaches the
+    /// base's own method.
+    /// </summary>
+    private IntPtr Dispatched(IntPtr method) =>
+        ClassInjector.IsTypeRegisteredInIl2Cpp(GetType()) ? method : IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method);
 
     /// <summary>
     /// Makes this node the owner of the data sockets given.

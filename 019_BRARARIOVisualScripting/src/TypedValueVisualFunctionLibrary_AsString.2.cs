@@ -45,9 +45,9 @@ namespace BRARARIO.VisualScripting
 
         private void AssignSocketAccessors()
         {
-            m_dataInValue.Accessor = (context) =>
+            m_dataInValue.GetValueWhenExec = () =>
             {
-                return m_dataInValue.GetValue(context);
+                return m_dataInValue.GetSingle();
             };
 
             // The string is derived from the input each time a reader asks for it in a given

@@ -65,6 +65,8 @@ namespace BRARARIO.VisualScripting
 
 		public override void Setup()
 		{
+			base.Setup();
+
 			// The last argument is the default, so the input reads zero when nothing supplies a
 			// value.
 			m_dataInValue = new InputDataSocket<short>(
@@ -116,11 +118,10 @@ namespace BRARARIO.VisualScripting
 
 		public override void ExecuteInternal(Blackboard<DataID> context)
 		{
-			// The short typed value records that the stored value is a short.
-			var typedValue = new TypedValue<short>();
-			typedValue.SetValue(this.m_dataInValue.GetValue(context));
-			this.m_dataOutTypedValue.SetValue(
-				context, typedValue
+			// The Int16 tag records that the stored value is a short.
+			this.m_dataOutTypedValue.SetData(
+				value: new TypedValue(TypedValue.Type.Int16, this.m_dataInValue.GetData<short>())
+				
 			);
 		}
 	}

@@ -81,6 +81,8 @@ namespace BRARARIO.VisualScripting
         #endregion 
         public override void Setup()
         {
+            // Base setup runs before this node's own socket steps.
+            base.Setup();
             // Sockets are checked before any info or accessors are assigned, so the next two steps
             // work on sockets that have passed validation.
             ValidateSockets();

@@ -71,7 +71,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public static implicit operator Il2CppStructArray<T>(T[] array) => array == null ? null : new Il2CppStructArray<T>(array);
     }
 
-    public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
+    public unsafe partial class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
     {
         public Il2CppReferenceArray(IntPtr pointer) : base(pointer) { }
 

@@ -20,6 +20,7 @@ namespace Game.Tests
         private readonly Dictionary<IntPtr, IntPtr> _inputs = new();
         private readonly Dictionary<IntPtr, (IntPtr Pointer, long Data)> _outputs = new();
         private int _continued;
+        private int _baseExecuted;
 
         public Part019ManagedNodesTests()
         {
@@ -31,6 +32,10 @@ namespace Game.Tests
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IntPtr.Zero;
             });
+            // The base's own Setup and ExecuteInternal, which a node's base calls reach: the host's
+            // ownership stamping and its walk on along the exec outputs.
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(node, 100663353), (self, args) => IntPtr.Zero);
+            NativeRuntime.RegisterBody(executeInternal, (self, args) => { _baseExecuted++; return IntPtr.Zero; });
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutputDataSocket>.NativeClassPtr, 100663421), (self, args) =>
             {
                 _outputs[self] = ((IntPtr)args[0], *(long*)args[0]);
@@ -102,9 +107,8 @@ namespace Game.Tests
         }
     
         [Fact]
-        public void BetweenIntIntWritesWhetherTheValueLiesInTheInclusiveRange_ThenContinues()
+        public void BetweenIntIntWorksOutWhetherItsInputsStoredValueLiesInTheInclusiveRange_AndExecutesAsItsBaseDoes()
         {
-            HostInputs<int>();
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Socket>.NativeClassPtr, 100663473), (self, args) => IntPtr.Zero); // the host's Socket.Name setter
             var node = new GeneralVisualFunction_BetweenIntInt
             {
@@ -112,19 +116,19 @@ namespace Game.Tests
                 m_dataInValue = Made<InputDataSocket<int>>(), m_dataInMin = Made<InputDataSocket<int>>(), m_dataInMax = Made<InputDataSocket<int>>(),
                 m_dataOutBoolean = new OutputDataSocket<bool>(),
             };
+            node.m_dataInMin.DefaultValue = 1;
+            node.m_dataInMax.DefaultValue = 5;
+
+            node.m_dataInValue.DefaultValue = 5;
             node.Setup();
-            var context = NewBlackboard();
-            Wire(node.m_dataInMin, 1);
-            Wire(node.m_dataInMax, 5);
+            Assert.True(node.m_dataOutBoolean.Value);
 
-            Wire(node.m_dataInValue, 5);
-            node.Execute(context);
-            Assert.True(Written<bool>(node.m_dataOutBoolean));
+            node.m_dataInValue.DefaultValue = 6;
+            node.Setup();
+            Assert.False(node.m_dataOutBoolean.Value);
 
-            Wire(node.m_dataInValue, 6);
-            node.Execute(context);
-            Assert.False(Written<bool>(node.m_dataOutBoolean));
-            Assert.Equal(2, _continued);
+            node.Execute(NewBlackboard());
+            Assert.Equal(1, _baseExecuted);
         }
     
         [Fact]
@@ -212,40 +216,46 @@ namespace Game.Tests
         }
     
         [Fact]
-        public void ShortToTypedValueWritesATypedValueHoldingItsShort()
+        public void ShortToTypedValueGivesItsOutputATypedValueHoldingItsInputsShort()
         {
             HostInputs<short>();
             var stored = new Dictionary<IntPtr, short>();
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValue<short>>.NativeClassPtr, 100664701), (self, args) => IntPtr.Zero);
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValue>.NativeClassPtr, 100664640), (self, args) => { stored[self] = *(short*)args[0]; return IntPtr.Zero; });
             var node = new TypedValueVisualFunctionLibrary_ShortToTypedValue();
             node.Setup();
-            Wire(node.DataInputs[0], (short)-12);
+            var input = Il2CppObjectPool.Get<InputDataSocket<short>>(node.DataInputs[0].Pointer);
+            Assert.Equal(0, input.Value);
+            input.DefaultValue = -12;
 
             node.Execute(NewBlackboard());
 
-            var written = _outputs[node.DataOutputs[0].Pointer].Pointer;
-            Assert.IsType<TypedValue<short>>(Il2CppObjectPool.Get<TypedValue>(written));
-            Assert.Equal(-12, stored[written]);
+            var written = Il2CppObjectPool.Get<OutputDataSocket<TypedValue>>(node.DataOutputs[0].Pointer).Value;
+            Assert.Equal(Il2CppClassPointerStore<TypedValue<short>>.NativeClassPtr, IL2CPP.il2cpp_object_get_class(written.Pointer));
+            Assert.Equal(-12, stored[written.Pointer]);
         }
     
         [Fact]
-        public void LoopRunsItsBodyOncePerCount_WritingTheIndexFirst()
+        public void LoopRunsItsBodyOncePerItsCountsStoredValue_InsideItsIndexOutputsPass()
         {
-            HostInputs<int>();
             foreach (var (klass, token) in new[] { (Il2CppClassPointerStore<InputExecSocket>.NativeClassPtr, 100663453), (Il2CppClassPointerStore<OutputExecSocket>.NativeClassPtr, 100663466),
                          (Il2CppClassPointerStore<AsyncOutputExecSocket>.NativeClassPtr, 100663458), (Il2CppClassPointerStore<OutputDelegateSocket>.NativeClassPtr, 100663451) })
                 NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, token), (self, args) => IntPtr.Zero);
+            var passed = 0;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutputDataSocket>.NativeClassPtr, 100663420), (self, args) =>
+            {
+                passed++; var nothing = 0; return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&nothing));
+            }); // the host's output hands the value its context holds
             var node = new GeneralVisualFunction_Loop();
             node.Setup();
+            var count = Il2CppObjectPool.Get<InputDataSocket<int>>(node.DataInputs[0].Pointer);
             var context = NewBlackboard();
 
-            Wire(node.DataInputs[0], 3);
+            count.DefaultValue = 3;
             node.Execute(context);
             Assert.Equal(3, _continued);
-            Assert.Equal(2, Written<int>(node.DataOutputs[0]));
+            Assert.Equal(1, passed);
 
-            Wire(node.DataInputs[0], 0);
+            count.DefaultValue = 0;
             node.Execute(context);
             Assert.Equal(3, _continued);
         }
