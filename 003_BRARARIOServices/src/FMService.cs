@@ -13,7 +13,6 @@ namespace BRARARIO.Services
         public enum DisplayType
         {
             Loading,
-            Game,
         }
 
         public sealed class DisplayConfig
@@ -30,19 +29,17 @@ namespace BRARARIO.Services
 
         /// <summary>
         /// The display the game shows: the loading display, where sign-in runs, when the game
-        /// starts; then the one the game sets.
+        /// starts. Nothing in these parts switches the display, so it stays the loading one.
         /// </summary>
         public sealed class DisplayManager
         {
             private static readonly DisplayManager s_instance = new DisplayManager();
 
-            private DisplayConfig m_active = new DisplayConfig(DisplayType.Loading);
+            private readonly DisplayConfig m_active = new DisplayConfig(DisplayType.Loading);
 
             public static DisplayManager GetInstance() => s_instance;
 
             public DisplayConfig GetActiveDisplayConfig() => m_active;
-
-            public void SetActiveDisplayConfig(DisplayConfig config) => m_active = config;
         }
     }
 }

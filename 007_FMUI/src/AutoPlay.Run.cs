@@ -10,7 +10,9 @@ namespace FM.UI
 {
     /// <summary>
     /// What AutoPlay.cs records and plays back: a named run of pointer points, saved as JSON
-    /// (Serializer) under the player's data folder.
+    /// (Serializer) under the player's data folder. Written from AutoPlay.cs's calls: the proxy
+    /// AutoPlayRun.cs (left out) is another API, whose Data holds AutoPlayClick and which has no
+    /// AutoPlayRun(string name) constructor and no AddData(RunData).
     /// </summary>
     public sealed class AutoPlayRun
     {
@@ -58,15 +60,6 @@ namespace FM.UI
     public class AutoPlayUIWindow : MonoBehaviour
     {
         public TMP_Text DebugText;
-    }
-}
-
-namespace RenriNo.Registrar
-{
-    /// <summary>The UI session: the components of the UI that stands in the scene.</summary>
-    public static class UISession
-    {
-        public static T GetComponent<T>() where T : Component => UnityEngine.Object.FindObjectOfType<T>();
     }
 }
 

@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
+using BRARARIO.Translation;
+using Il2CppInterop.Runtime;
 using Localization;
-using Metadata;
 using static BRARARIO.Services.FMService;
 using UnityEngine;
 
@@ -14,8 +16,8 @@ namespace FM.UI
     /// <summary>
     /// The parts of FMFCSystem that FMFCSystem.2.cs calls and no file holds: the request events
     /// the sign-in and sign-up panels send it (bound in Init, as the native _Init_b__66_* lambdas
-    /// are), the sign-up checks that lead to its error dialogs (the native class keeps a
-    /// description for each: missing fields, emails that differ, a password that fails the
+    /// are), the sign-up checks that lead to its error dialogs (their texts are the class's own
+    /// m_*Description fields: missing fields, emails that differ, a password that fails the
     /// policy, an account that exists), the account registration, and the web requests' manager.
     /// </summary>
     public sealed partial class FMFCSystem
@@ -61,14 +63,18 @@ namespace FM.UI
         {
             if (string.IsNullOrEmpty(evt.Email) || string.IsNullOrEmpty(evt.ConfirmEmail) || string.IsNullOrEmpty(evt.Password)
                 || string.IsNullOrEmpty(evt.FirstName) || string.IsNullOrEmpty(evt.LastName))
-                CreateFMFCSignUpErrorDialog(LocalizationManager.GetString(FMFCStringTable.MissingRequiredFieldsDescription));
+                CreateFMFCSignUpErrorDialog(Description(NativeFieldInfoPtr_m_MissingRequiredFieldsDescription));
             else if (!string.Equals(evt.Email, evt.ConfirmEmail, StringComparison.OrdinalIgnoreCase))
-                CreateFMFCSignUpErrorDialog(LocalizationManager.GetString(FMFCStringTable.EmailsDoNotMatchDescription));
+                CreateFMFCSignUpErrorDialog(Description(NativeFieldInfoPtr_m_EmailsDoNotMatchDescription));
             else if (!ValidatePassword(evt.Password))
-                CreateFMFCSignUpErrorDialog(LocalizationManager.GetString(FMFCStringTable.PasswordCriteriaNotMetDescription));
+                CreateFMFCSignUpErrorDialog(Description(NativeFieldInfoPtr_m_PasswordCriteriaNotMetDescription));
             else
                 RequestRegisterAccount(evt.Email, evt.Password, evt.FirstName, evt.LastName, getLocale(), evt.LoginImmediately);
         }
+
+        /// <summary>The text of one of the class's description fields: a TranslationID on the native object, which the game's asset sets.</summary>
+        private unsafe string Description(IntPtr field) =>
+            LocalizationManager.GetString(IL2CPP.Il2CppStringToManaged(((TranslationID*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field)))->m_key));
 
         private void _Init_b__66_1(RequestLoginFMFCEvent evt) => RequestLoginUser(evt.Email, evt.Password);
 
@@ -103,7 +109,7 @@ namespace FM.UI
                 string error = GetStringPropertyFromJson(answer, "error");
                 if (error == "email_exists")
                 {
-                    CreateFMFCSignUpErrorDialog(LocalizationManager.GetString(FMFCStringTable.EmailAccountAlreadyExistsDescription));
+                    CreateFMFCSignUpErrorDialog(Description(NativeFieldInfoPtr_m_EmailAccountAlreadyExistsDescription));
                     return;
                 }
                 if (error != null)
@@ -117,13 +123,14 @@ namespace FM.UI
             });
         }
 
-        /// <summary>The player has an account (or not): the sign-in panel or the sign-up panel is the one shown.</summary>
+        /// <summary>
+        /// The player has an account (or not): the sign-in panel or the sign-up panel is the one
+        /// shown. Those panels (m_signInPanel, m_signUpPanel) are the game's, and nothing in these
+        /// parts shows them, so the choice changes nothing here.
+        /// </summary>
         private void StatusSignUpHasAccount(bool hasAccount)
         {
-            ShowingSignInPanel = hasAccount;
         }
-
-        public bool ShowingSignInPanel { get; private set; }
     }
 
     /// <summary>The requests the sign-in and sign-up panels send to FMFCSystem.</summary>
@@ -298,7 +305,10 @@ namespace FM.UI
         }
     }
 
-    /// <summary>The dialog of the sign-up flow: Populate shows it with its text and buttons.</summary>
+    /// <summary>
+    /// The dialog of the sign-up flow: Populate shows it with its text and buttons. The game's
+    /// dialog panel is not in these parts, so it is shown in the log.
+    /// </summary>
     public sealed class FMFCSignUpDialogManager
     {
         public sealed class FMFCSignUpDialogData
@@ -311,13 +321,11 @@ namespace FM.UI
 
         public static FMFCSignUpDialogManager GetInstance() => s_instance;
 
-        /// <summary>The dialog on screen, or null.</summary>
-        public FMFCSignUpDialogData Shown { get; private set; }
-
-        public void Populate(FMFCSignUpDialogData data) => Shown = data;
+        public void Populate(FMFCSignUpDialogData data) =>
+            Debug.Log($"FMFC sign-up dialog: {data.descriptionText} [{string.Join(", ", data.buttonDatas.Select(b => b.Text))}]");
     }
 
-    /// <summary>The dialog of the sign-in flow: Populate shows it with its buttons.</summary>
+    /// <summary>The dialog of the sign-in flow: Populate shows it with its buttons, in the log (as the sign-up one).</summary>
     public sealed class FMFCSignInDialogManager
     {
         public sealed class FMFCSignInDialogData
@@ -329,9 +337,8 @@ namespace FM.UI
 
         public static FMFCSignInDialogManager GetInstance() => s_instance;
 
-        public FMFCSignInDialogData Shown { get; private set; }
-
-        public void Populate(FMFCSignInDialogData data) => Shown = data;
+        public void Populate(FMFCSignInDialogData data) =>
+            Debug.Log($"FMFC sign-in dialog: [{string.Join(", ", data.buttonDatas.Select(b => b.Text))}]");
     }
 
     /// <summary>A dialog button's click handler, as FMFCSystem's buttons are written.</summary>

@@ -1,11 +1,12 @@
 // Stand-in for the FMFC sign-in service (a remote server, not rebuilt): it listens on this machine
 // only (loopback, a free port) and checks what each request carries before it answers. The UI's
 // EventFromUI posts an event as JSON to <address>/<event name>; FMFCSystem's web requests post to
-// the token and login addresses. The token address (Oauth2/Token/grantToken.json) and
-// ClientTokenEvent hand out a client token only for a password grant (grant_type "password")
-// whose username and password match an account the service holds; anything else gets error
-// "invalid_grant". The login address (api/v1/external_user/user/login.json) signs in with a
-// client token it handed out that has not expired (extid), and answers error E10305 to any other.
+// the token and login addresses. The token address (Oauth2/Token/grantToken.json) hands out a
+// client token only for a password grant (grant_type "password") whose username and password
+// match an account the service holds; anything else gets error "invalid_grant". ClientTokenEvent
+// is answered the same way, but it carries no fields, so it always gets "invalid_grant". The
+// login address (api/v1/external_user/user/login.json) signs in with a client token it handed
+// out that has not expired (extid), and answers error E10305 to any other.
 // RegisterAccountEvent makes an account for an email it does not hold yet, with a password of
 // its rules (eight or more letters and digits, both). LogoutEvent ends the session of the user it
 // names and UserEvent gets that user's details; a user without a session gets an error. Each

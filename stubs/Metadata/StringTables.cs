@@ -12,9 +12,5 @@ namespace Metadata
     public enum FMFCStringTable
     {
         FM_FCSignUpSuccessDialog_DescriptionText,
-        MissingRequiredFieldsDescription,
-        EmailsDoNotMatchDescription,
-        PasswordCriteriaNotMetDescription,
-        EmailAccountAlreadyExistsDescription,
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the engine's Time (written for part 020's TickSubsystem): deltaTime is the real time
-// in seconds between the last two frames that EngineLoop.Frame() stepped.
+// in seconds between the last two frames that EngineLoop.Frame() stepped, or captureDeltaTime where set.
 using System.Diagnostics;
 
 namespace UnityEngine
@@ -17,7 +17,7 @@ namespace UnityEngine
                 if (EngineLoop.FrameCount != s_frame)
                 {
                     var now = s_clock.Elapsed.TotalSeconds;
-                    s_delta = s_frame < 0 ? 0 : now - s_frameStart;
+                    s_delta = captureDeltaTime > 0 ? captureDeltaTime : s_frame < 0 ? 0 : now - s_frameStart;
                     s_frameStart = now;
                     s_frame = EngineLoop.FrameCount;
                 }

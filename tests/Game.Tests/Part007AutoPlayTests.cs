@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using FM.UI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -16,9 +15,14 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>AutoPlay (AutoPlay.cs) made and driven by the engine stand-in, started with the game's command line.</summary>
-    public sealed unsafe class Part007AutoPlayTests
+    /// <summary>AutoPlay (AutoPlay.cs) made and driven by the engine stand-in, started with the game's command line;
+    /// each frame takes a tenth of a second.</summary>
+    public sealed unsafe class Part007AutoPlayTests : IDisposable
     {
+        public Part007AutoPlayTests() => Time.captureDeltaTime = 0.1f;
+
+        public void Dispose() => Time.captureDeltaTime = 0;
+
         private static readonly FieldInfo CommandLine = typeof(Environment)
             .GetFields(BindingFlags.NonPublic | BindingFlags.Static)
             .First(f => f.FieldType == typeof(string[]) && f.Name.Contains("ommandLine"));
@@ -51,10 +55,7 @@ namespace Game.Tests
         private static void Frames(Func<bool> until)
         {
             for (int i = 0; i < 400 && !until(); i++)
-            {
-                Thread.Sleep(5);
                 EngineLoop.Frame();
-            }
         }
 
         [Fact]
@@ -75,11 +76,9 @@ namespace Game.Tests
                 Assert.EndsWith("Recording Inputs", autoPlay.ProgressMessage);
 
                 MoveMouse(100, 50);
-                Thread.Sleep(20);
                 EngineLoop.Frame();
                 click.Perform();
                 MoveMouse(300, 80);
-                Thread.Sleep(20);
                 EngineLoop.Frame();
                 click.Perform();
                 cancel.Perform();
@@ -125,13 +124,12 @@ namespace Game.Tests
                 autoPlay.PlayRun("Run_gaps");
                 Frames(() => Mouse.current.position.ReadValue().x >= 100);
                 cancel.Perform();
-                // Each frame places the pointer by the time gone before it.
-                Thread.Sleep(60);
+                // Each frame places the pointer by the time gone before it: 0 s, then 0.1 s of 0.3 s.
                 EngineLoop.Frame();
+                Assert.Equal(100f, Mouse.current.position.ReadValue().x);
                 EngineLoop.Frame();
 
-                float x = Mouse.current.position.ReadValue().x;
-                Assert.InRange(x, 100.5f, 199.5f);
+                Assert.Equal(133.33, Mouse.current.position.ReadValue().x, 2);
                 Assert.EndsWith("Playing Recorded Run", autoPlay.ProgressMessage);
             }
             finally

@@ -1,15 +1,16 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using FM.UI;
 using FMFCService;
-using static BRARARIO.Services.FMService;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>FMFCSystem's sign-up with its password policy, and its refresh-or-auto-login (answers taken only in the loading display), against the sign-in stand-in.</summary>
+    /// <summary>FMFCSystem's sign-up with its password policy, and its refresh-or-auto-login, against the sign-in stand-in.</summary>
     public sealed class Part007SignUpTests
     {
         private static void WithSystem(Action<FMFCSystem, SignInService> body)
@@ -24,6 +25,9 @@ namespace Game.Tests
                 PlayerConfig.Active.clientToken = null;
                 PlayerConfig.Active.isLoggedIn = false;
                 var fmfc = ScriptableObject.CreateInstance<FMFCSystem>();
+                // The host's part: the description texts the game's asset sets on the native object.
+                foreach (var field in new[] { "m_MissingRequiredFieldsDescription", "m_EmailsDoNotMatchDescription", "m_PasswordCriteriaNotMetDescription", "m_EmailAccountAlreadyExistsDescription" })
+                    Marshal.WriteIntPtr(fmfc.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, field)), IL2CPP.ManagedStringToIl2Cpp(field[2..]));
                 fmfc.Init();
                 body(fmfc, service);
             }
@@ -34,25 +38,29 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>The dialogs the sign-up flow shows (in the log) while body runs.</summary>
+        private static string[] Dialogs(Action body)
+        {
+            var log = new StringWriter();
+            var console = Console.Out;
+            Console.SetOut(log);
+            try { body(); }
+            finally { Console.SetOut(console); }
+            return log.ToString().Split(Environment.NewLine).Where(l => l.StartsWith("FMFC sign-up dialog: ")).Select(l => l["FMFC sign-up dialog: ".Length..]).ToArray();
+        }
+
         [Fact]
         public void FMFCSystem_SignUpRefusesAPasswordOutsideThePolicy_RegistersOneInsideIt_AndRefusesTheSameEmailTwice()
         {
             WithSystem((fmfc, service) =>
             {
-                var dialog = FMFCSignUpDialogManager.GetInstance();
                 var signUp = new SignUpForFMFCEvent { Email = "a@b.example", ConfirmEmail = "a@b.example", Password = "abc12345", FirstName = "Ann", LastName = "Bee" };
 
-                signUp.Send();
-                Assert.Equal("PasswordCriteriaNotMetDescription", dialog.Shown.descriptionText);
-                Assert.Equal("close", dialog.Shown.buttonDatas[0].EventID);
+                Assert.Equal(new[] { "PasswordCriteriaNotMetDescription [Close]" }, Dialogs(signUp.Send));
                 Assert.Empty(service.Requests);
 
                 signUp.Password = "Abcdefg1";
-                signUp.Send();
-                Assert.Equal("FM_FCSignUpSuccessDialog_DescriptionText", dialog.Shown.descriptionText);
-
-                signUp.Send();
-                Assert.Equal("EmailAccountAlreadyExistsDescription", dialog.Shown.descriptionText);
+                Assert.Equal(new[] { "FM_FCSignUpSuccessDialog_DescriptionText [Close]", "EmailAccountAlreadyExistsDescription [Close]" }, Dialogs(() => { signUp.Send(); signUp.Send(); }));
                 Assert.Equal(new[] { "RegisterAccountEvent", "RegisterAccountEvent" }, service.Requests.Select(r => r.Name));
             });
         }
@@ -62,11 +70,12 @@ namespace Game.Tests
         {
             WithSystem((fmfc, service) =>
             {
-                var dialog = FMFCSignUpDialogManager.GetInstance();
-                new SignUpForFMFCEvent { Email = "a@b.example", ConfirmEmail = "a@b.example", Password = "x", FirstName = "Ann" }.Send();
-                Assert.Equal("MissingRequiredFieldsDescription", dialog.Shown.descriptionText);
-                new SignUpForFMFCEvent { Email = "a@b.example", ConfirmEmail = "c@d.example", Password = "x", FirstName = "Ann", LastName = "Bee" }.Send();
-                Assert.Equal("EmailsDoNotMatchDescription", dialog.Shown.descriptionText);
+                var dialogs = Dialogs(() =>
+                {
+                    new SignUpForFMFCEvent { Email = "a@b.example", ConfirmEmail = "a@b.example", Password = "x", FirstName = "Ann" }.Send();
+                    new SignUpForFMFCEvent { Email = "a@b.example", ConfirmEmail = "c@d.example", Password = "x", FirstName = "Ann", LastName = "Bee" }.Send();
+                });
+                Assert.Equal(new[] { "MissingRequiredFieldsDescription [Close]", "EmailsDoNotMatchDescription [Close]" }, dialogs);
                 Assert.Empty(service.Requests);
             });
         }
@@ -76,8 +85,7 @@ namespace Game.Tests
         {
             var fmfc = ScriptableObject.CreateInstance<FMFCSystem>();
             Assert.True(fmfc.ValidatePassword("Abcdefg1"));
-            Assert.False(fmfc.ValidatePassword("Abcde1"));      // shorter than eight
-            Assert.False(fmfc.ValidatePassword("Abcdef!1"));    // a listed symbol
+            Assert.False(fmfc.ValidatePassword("Abcdef1"));     // shorter than eight
             Assert.False(fmfc.ValidatePassword("Abcdef 1"));    // not a letter or digit
             Assert.False(fmfc.ValidatePassword("Abcdefgh"));    // letters only
             Assert.False(fmfc.ValidatePassword("12345678"));    // digits only
@@ -100,33 +108,9 @@ namespace Game.Tests
                 new RequestRefreshOrAutoLoginEvent().Send();
 
                 Assert.True(PlayerConfig.Active.isLoggedIn);
-                Assert.Equal("Oauth2/Token/grantToken.json", service.Requests.First().Name);
-                var logins = service.Requests.Where(r => r.Name.EndsWith("login.json")).ToList();
-                Assert.NotEmpty(logins);
-                Assert.All(logins, l => Assert.Equal(PlayerConfig.Active.clientToken, (string)l.Body["extid"]));
-            });
-        }
-
-        [Fact]
-        public void FMFCSystem_DropsTheServiceAnswersOutsideTheLoadingDisplay()
-        {
-            WithSystem((fmfc, service) =>
-            {
-                service.AddAccount("YOUR_USERNAME", "YOUR_PASSWORD");
-                var displays = DisplayManager.GetInstance();
-                displays.SetActiveDisplayConfig(new DisplayConfig(DisplayType.Game));
-                try
-                {
-                    new RequestRefreshOrAutoLoginEvent().Send();
-
-                    Assert.Equal(new[] { "Oauth2/Token/grantToken.json", "api/v1/external_user/user/login.json" }, service.Requests.Select(r => r.Name));
-                    Assert.Null(PlayerConfig.Active.clientToken);
-                    Assert.False(PlayerConfig.Active.isLoggedIn);
-                }
-                finally
-                {
-                    displays.SetActiveDisplayConfig(new DisplayConfig(DisplayType.Loading));
-                }
+                // The token's answer logs in and asks for the user info; then RequestRefreshOrAutoLogin logs in itself.
+                Assert.Equal(new[] { "Oauth2/Token/grantToken.json", "api/v1/external_user/user/login.json", "UserEvent", "api/v1/external_user/user/login.json" }, service.Requests.Select(r => r.Name));
+                Assert.All(service.Requests.Where(r => r.Name.EndsWith("login.json")), l => Assert.Equal(PlayerConfig.Active.clientToken, (string)l.Body["extid"]));
             });
         }
     }

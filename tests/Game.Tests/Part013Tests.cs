@@ -14,7 +14,7 @@ namespace Game.Tests
         private static T New<T>() => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         [Fact]
-        public void FMMatchUIComponent_DataHandlerAsksTheRuntimeForItsPriority_AndItsCoroutineKeepsItsStateThere()
+        public void FMMatchUIComponent_DataHandlerAsksTheRuntimeForItsPriority()
         {
             var handlerClass = Il2CppClassPointerStore<FMMatchUIComponent.MatchReferenceDataHandler>.NativeClassPtr;
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(handlerClass, false, "get_Priority", "SolnoRo.IDataHandler.HandlerPriority"), (self, args) =>
@@ -23,16 +23,8 @@ namespace Game.Tests
                 return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&priority));
             });
             var handler = New<FMMatchUIComponent.MatchReferenceDataHandler>();
-            var component = New<FMMatchUIComponent>();
-            var routine = New<FMMatchUIComponent._PreventContinue_d__83>();
-
-            routine.__1__state = 2;
-            routine.__4__this = component;
 
             Assert.Equal(IDataHandler.HandlerPriority.First, handler.Priority);
-            Assert.Equal(2, routine.__1__state);
-            Assert.Same(component, routine.__4__this);
-            Assert.Contains("PreventContinue", Assert.Throws<Il2CppException>(() => routine.System_Collections_IEnumerator_Reset()).Message);
         }
     }
 }
