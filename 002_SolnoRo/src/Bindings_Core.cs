@@ -304,12 +304,6 @@ namespace SolnoRo
                     var __value = *(IntPtr*)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sources));
                     return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(__value);
                 }
-                set
-                {
-                    var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var __pointer = (IntPtr*)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sources));
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)__pointer, IL2CPP.Il2CppObjectBaseToPtr(value));
-                }
             }
         }
 

@@ -59,10 +59,10 @@ namespace SolnoRo
 				// Icon events are bound only when the step has an image, and always before the
 				// content events.
 				if (HasImage && target != null)
-					EventList.Setup(target.Q("visual.icon"));
+					EventList.SetupEvents(target.Q("visual.icon"), 1, null, 1);
 
 				if (target != null)
-					EventList.Setup(target.Q("visual.content"));
+					EventList.SetupEvents(target.Q("visual.content"));
 			}
 		}
 

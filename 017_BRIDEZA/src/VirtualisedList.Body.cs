@@ -9,7 +9,8 @@ namespace BRIDEZA
     // calls: its state, its set-up, and filling the active range with item elements.
     public partial class VirtualisedList
     {
-        // Pointer travel, in pixels, before a press on an item turns into a drag.
+        // Pointer travel, in pixels, before a press on an item turns into a drag: chosen here, as no
+        // caller, name or comment gives the distance.
         private const float DragStartThreshold = 5f;
 
         private float m_fixedElementSize;

@@ -173,6 +173,9 @@ namespace BRIDEZA
         {
             private readonly List<T> m_active = new();
 
+            // The list makes its elements itself (MakeItemElement sets up the owner's item view and
+            // the drag callback) and destroys each one it releases, so nothing is taken from the pool
+            // and the create function the list hands in is never called.
             public ObjectPool(Func<T> createFunc) { }
 
             public int CountActive => m_active.Count;

@@ -16,10 +16,11 @@ public sealed class CommandProcessor : Il2CppSystem.Object
     /// Adds a console command under <paramref name="name"/>, run by <paramref name="executor"/> with
     /// the text typed after the name. Written from its callers (the generator previews): the
     /// command is kept as the processor the console looks up by name, and its Format may be set.
+    /// Nothing reads the description, so it is not kept.
     /// </summary>
     public Command Register(string name, string description, Func<string, bool> executor)
     {
-        var command = new Command { Name = name, Description = description, Executor = executor };
+        var command = new Command { Name = name, Executor = executor };
         (m_commandNames ??= new Il2CppSystem.Collections.Generic.List<string>()).Add(name);
         (m_processors ??= new StringDictionary<ICommandProcessor>())[name] = command;
         return command;
@@ -31,11 +32,16 @@ public sealed class CommandProcessor : Il2CppSystem.Object
         m_processors?.Remove(name);
     }
 
-    /// <summary>A command added by Register: runs its executor, and gives its format from Format when set.</summary>
+    /// <summary>
+    /// A command added by Register: runs its executor, and gives its format from Format when set.
+    /// DelegateCommandProcessor can't be used for it: its constructor and methods are native calls
+    /// whose bodies are the game's and stand nowhere in these parts, it is no ICommandProcessor (it derives Il2CppSystem.Object, so it can't
+    /// stand in m_processors), and its CommandFormat takes a ReadOnlySpan, on which the callers'
+    /// Format lambdas (command.Trim()) don't compile.
+    /// </summary>
     public sealed class Command : ICommandProcessor
     {
         public string Name;
-        public string Description;
         public Func<string, bool> Executor;
         public Func<string, string> Format;
 

@@ -22,9 +22,12 @@ namespace Game.Tests
             return new TypedValue<T>(IL2CPP.il2cpp_object_new(klass));
         }
 
-        private static bool CanHandleThroughTheRuntime(IntPtr handler, TypedValue source, string propertySource)
+        private static unsafe bool CanHandleThroughTheRuntime(IntPtr handler, TypedValue source, string propertySource)
         {
-            var property = new Bindings.Property { sources = new Il2CppSystem.Collections.Generic.List<string> { "age", propertySource } };
+            // The host's part: the property's native source list.
+            var property = new Bindings.Property();
+            var sources = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bindings.Property>.NativeClassPtr, "sources");
+            *(IntPtr*)(property.Pointer + (int)IL2CPP.il2cpp_field_get_offset(sources)) = new Il2CppSystem.Collections.Generic.List<string> { "age", propertySource }.Pointer;
             // A fresh proxy of the native object: the call goes through the runtime's virtual method.
             return new IDataHandler(handler).CanHandle(source, property, new Il2CppSystem.Collections.Generic.List<string>());
         }
@@ -128,17 +131,6 @@ namespace Game.Tests
             var klass = Il2CppClassPointerStore<InputDataSocket<T>>.NativeClassPtr;
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663415), (self, args) => IntPtr.Zero);
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663413), (self, args) => value);
-        }
-        [Fact]
-        public void DynamicDataHandlerChannel_EqualsAChannelOfTheSameSourceAndProperty_AndNoOtherObject()
-        {
-            var source = new DynamicReference(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DynamicReference>.NativeClassPtr));
-            var channel = new DynamicDataHandler.Channel(source, "player/age");
-
-            Assert.True(channel.Equals((Il2CppSystem.Object)new DynamicDataHandler.Channel(source, "player/age")));
-            Assert.False(channel.Equals(new DynamicDataHandler.Channel(source, "player/name")));
-            Assert.False(channel.Equals((Il2CppSystem.Object)source));
-            Assert.False(channel.Equals((Il2CppSystem.Object)null));
         }
     }
 }

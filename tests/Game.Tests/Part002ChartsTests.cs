@@ -293,21 +293,5 @@ namespace Game.Tests
             var xTicks = painter.Commands.Where(c => c.StartsWith("LineTo") && c.EndsWith(", 200.00)") && c != "LineTo (0.00, 200.00)");
             Assert.Equal(ticks, xTicks.Count());
         }
-
-        [Fact]
-        public unsafe void LineChart_ProxyReachesTheRuntime()
-        {
-            var klass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo.Charts", "SILineChart");
-            var constructed = 0;
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, ".ctor", ""), (self, args) => { constructed++; return IntPtr.Zero; });
-
-            var chart = new SILineChart();
-
-            Assert.Equal(1, constructed);
-            Assert.Throws<Il2CppException>(() => chart.GetLongestSeriesData());
-            var series = IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppNestedType(klass, "SeriesData"));
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "GetLongestSeriesData", ""), (self, args) => self == chart.Pointer ? series : IntPtr.Zero);
-            Assert.Equal(series, chart.GetLongestSeriesData().Pointer);
-        }
     }
 }

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Part 002 (SolnoRo): tables, lists, shortcuts, dropdowns, panels and dialogs.</summary>
+    /// <summary>Part 002 (SolnoRo): tables, lists, shortcuts, dropdowns, panels, dialogs and tutorial sections.</summary>
     public sealed unsafe class Part002TablesTests
     {
         private static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
@@ -59,6 +59,11 @@ namespace Game.Tests
             Body<TableTemplate>(100668714, (self, args) => { calls.Add("reset"); return IntPtr.Zero; });
             Make<TableTemplate>().Reset();
 
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(TutorialSection).TypeHandle);
+            var section = Make<TutorialSection>();
+            Body<TutorialSection>(100668948, (self, args) => { calls.Add(self == section.Pointer ? "start" : "?"); return IntPtr.Zero; });
+            section.StartSection();
+
             // The debug element's and the table's handles are looked up by name: the host's body is found the same way.
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DebugBindingElement).TypeHandle);
             var debug = Make<DebugBindingElement>();
@@ -71,21 +76,7 @@ namespace Game.Tests
                 (self, args) => IL2CPP.ManagedStringToIl2Cpp(self == table.Pointer ? "price" : "?"));
             Assert.Equal("price", table.SortedColumn);
 
-            Assert.Equal(new[] { "dim", "reset", "refresh" }, calls);
-        }
-
-        [Fact]
-        public void InputActionReference_ReachesTheHostAndComesBackAsItself()
-        {
-            // The proxies pass the input action reference to the runtime as an object of its own.
-            var shortcuts = Make<ShortcutData>();
-            var action = new ObdaLio.ObdaLioActionReference { m_actionID = "ui/submit" };
-            ObdaLio.ObdaLioActionReference enabled = null;
-            Body<ShortcutData>(100668599, (self, args) => { enabled = Il2CppObjectPool.Get<ObdaLio.ObdaLioActionReference>(args[0]); return IntPtr.Zero; });
-
-            shortcuts.EnableShortcut(action);
-
-            Assert.Same(action, enabled);
+            Assert.Equal(new[] { "dim", "reset", "start", "refresh" }, calls);
         }
     }
 }

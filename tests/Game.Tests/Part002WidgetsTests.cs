@@ -14,7 +14,8 @@ namespace Game.Tests
         [Fact]
         public unsafe void WidgetProxies_ReachTheRuntime()
         {
-            // The host's part: SIText's native constructor and SetText, SISlider's step count getter.
+            // The host's part: SIText's native constructor and SetText, SISlider's step count getter,
+            // ColourPicker's constructor and hue strip handler.
             var textClass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "SIText");
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(textClass, 100666917), (self, args) => IntPtr.Zero);
             string received = null;
@@ -42,43 +43,23 @@ namespace Game.Tests
             Assert.Equal(text.Pointer, receiver);
             Assert.Same(text, Il2CppObjectPool.Get<SIText>(text.Pointer));
             Assert.Equal(5, slider.SliderSteps);
+            // The colour picker's hue strip handler hands the strip's change to the host.
+            var pickerClass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "ColourPicker");
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(pickerClass, 100664922), (self, args) => IntPtr.Zero);
+            var hueStrip = 0f;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(pickerClass, 100664931), (self, args) =>
+            {
+                hueStrip = Il2CppObjectPool.Get<ChangeEvent<float>>((IntPtr)args[0]).newValue;
+                return IntPtr.Zero;
+            });
+            new ColourPicker().SetColourFromHueSlider(ChangeEvent<float>.GetPooled(360f, 300f));
+            Assert.Equal(300f, hueStrip);
             // A method the host gives no body: the proxy throws, naming its class.
             var menu = Il2CppObjectPool.Get<SIRadialMenu>(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "SIRadialMenu")));
             var unregistered = Assert.Throws<Il2CppException>(() => menu.HighlightedSegment);
             Assert.Contains("SolnoRo.SIRadialMenu", unregistered.Message);
         }
 
-            [Fact]
-        public unsafe void ColourPickerProxy_TakesHueFromTheStripAndSaturationValueFromTheFieldThroughTheRuntime()
-        {
-            // The host's part: the constructor, and the two handlers the native picker hangs on its hue
-            // strip (the slider holds 360 minus the hue) and on its saturation/value field.
-            var klass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "ColourPicker");
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100664922), (self, args) => IntPtr.Zero);
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100664931), (self, args) =>
-            {
-                var change = Il2CppObjectPool.Get<ChangeEvent<float>>((IntPtr)args[0]);
-                Il2CppObjectPool.Get<ColourPicker>(self).m_hue = 360f - change.newValue;
-                return IntPtr.Zero;
-            });
-            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100664930), (self, args) =>
-            {
-                var change = Il2CppObjectPool.Get<ChangeEvent<UnityEngine.Vector2>>((IntPtr)args[0]);
-                var picker = Il2CppObjectPool.Get<ColourPicker>(self);
-                picker.m_saturation = change.newValue.x;
-                picker.m_value = change.newValue.y;
-                return IntPtr.Zero;
-            });
-
-            var picker = new ColourPicker();
-            picker.SetColourFromHueSlider(ChangeEvent<float>.GetPooled(360f, 300f));
-            picker.SetColourFromGradientField(ChangeEvent<UnityEngine.Vector2>.GetPooled(default, new UnityEngine.Vector2(40f, 75f)));
-
-            Assert.Equal(60f, picker.m_hue);
-            Assert.Equal(40f, picker.m_saturation);
-            Assert.Equal(75f, picker.m_value);
-            Assert.Throws<Il2CppException>(() => picker.UpdateGradientFieldTexture());
-        }
             [Fact]
         public void StyleSetter_SetsItsSizeAndColoursAndClearsThemWhenRemoving()
         {

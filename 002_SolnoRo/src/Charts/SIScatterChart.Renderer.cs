@@ -14,15 +14,15 @@ namespace SolnoRo.Charts
     {
         private readonly ScatterChartRenderer m_renderer;
         private Painter2D m_painter;
+        // Cleared by UnbindFromData; nothing reads it.
         private bool hasBoundData;
 
         /// <summary>Releases the binder of the chart's data, if any.</summary>
         private void ClearBinding() => m_binder?.Unbind();
 
-        /// <summary>The data binding changed: the chart is bound and measures its layout again.</summary>
+        /// <summary>The data binding changed: the chart measures its layout again.</summary>
         private void DataBindingUpdated()
         {
-            hasBoundData = true;
             m_layoutValid = false;
             MarkDirtyRepaint();
         }

@@ -14,13 +14,11 @@ namespace SolnoRo.Charts
     {
         private readonly VisualElement m_visualElement;
 
+        /// <summary>The chart passes its ConfineTooltipInChart; nothing here places the tooltip, so it is not kept.</summary>
         public UITKTooltip(VisualElement visualElement, bool confineInChart)
         {
             m_visualElement = visualElement;
-            ConfineInChart = confineInChart;
         }
-
-        public bool ConfineInChart { get; }
 
         public void Show(IEnumerable<ChartPoint> foundPoints, Chart chart) => m_visualElement.style.display = DisplayStyle.Flex;
 
@@ -33,9 +31,8 @@ namespace SolnoRo.Charts
     /// </summary>
     public sealed class UITKLegend : IChartLegend
     {
-        private readonly SIChart m_chart;
-
-        public UITKLegend(SIChart chart) => m_chart = chart;
+        /// <summary>The chart passes itself; the legend draws nothing on the canvas, so it is not kept.</summary>
+        public UITKLegend(SIChart chart) { }
 
         public void Draw(Chart chart) { }
 
