@@ -278,7 +278,9 @@ public partial class Node : Il2CppSystem.Object
             // The native getter is abstract, so the override for the object's actual class is
             // looked up first. Invoking the stored base pointer directly would reach a method with
             // no body.
-            var intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Dispatched(NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0), intPtr, null, out var ex);
+            // A managed node reaches this only by its base call, which has no body to reach: the node's own stored name stands for it.
+            if (Il2CppInterop.Runtime.Injection.ClassInjector.IsTypeRegisteredInIl2Cpp(GetType())) return m_name;
+            var intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0), intPtr, null, out var ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
         }

@@ -15,7 +15,7 @@ public partial class Node
     protected IInputDelegateSocket m_inputDelegate;
 
     /// <summary>
-    /// The method a call of Setup, ExecuteInternal or Name on this node reaches: the override of its
+    /// The method a call of Setup or ExecuteInternal on this node reaches: the override of its
     /// runtime class. A managed node reaches the base's body only by its base call (its own override
     /// is what the runtime dispatches to, which would call itself again), so that call reaches the
     /// base's own method.

@@ -104,6 +104,9 @@ namespace Game.Tests
             Wire(node.m_dataInOp, GeneralVisualFunction.ComparisonOperator.NotEqual);
             node.Execute(context);
             Assert.False(Written<bool>(node.m_dataOutBoolean));
+
+            node.m_name = "Int";
+            Assert.Equal("IntCompare", node.Name);
         }
     
         [Fact]
