@@ -1,7 +1,5 @@
 // Part of the Il2CppInterop stand-in: namespaces of the library that the callers import but take no
 // member from. A namespace exists only through a type, so each holds one empty marker.
-namespace Il2CppInterop { internal static class NamespaceMarker { } }
-namespace Il2CppInterop.Common { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Common.Host { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Common.XrefScans { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Runtime.InteropTypes.Fields { internal static class NamespaceMarker { } }

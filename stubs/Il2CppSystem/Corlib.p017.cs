@@ -54,10 +54,6 @@ namespace Il2CppSystem.Collections.Generic
     }
 }
 
-namespace Il2CppSystem.Runtime.CompilerServices { internal static class NamespaceMarkerP017 { } }
 namespace Il2CppSystem.Runtime.Versioning { internal static class NamespaceMarkerP017 { } }
-namespace Il2CppSystem.Runtime.InteropServices { internal static class NamespaceMarkerP017 { } }
-namespace Il2CppSystem.Reflection { internal static class NamespaceMarkerP017 { } }
 namespace Il2CppSystem.Linq { internal static class NamespaceMarkerP017 { } }
-namespace Il2CppSystem.IO { internal static class NamespaceMarkerP017 { } }
 namespace Il2CppSystem.Collections.ObjectModel { internal static class NamespaceMarkerP017 { } }

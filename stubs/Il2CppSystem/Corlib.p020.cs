@@ -213,4 +213,3 @@ namespace Il2CppSystem.Runtime.InteropServices
     }
 }
 
-namespace Il2CppSystem.Runtime.Serialization { internal static class NamespaceMarker { } }

@@ -95,18 +95,10 @@ namespace Unity.Profiling
     }
 }
 
-namespace UnityEngine.Events { internal static class NamespaceMarkerP017 { } }
-namespace UnityEngine.SceneManagement { internal static class NamespaceMarkerP017 { } }
-namespace UnityEngine.Scripting { internal static class NamespaceMarkerP017 { } }
 namespace UnityEngine.UI { internal static class NamespaceMarkerP017 { } }
 namespace UnityEngine.Serialization { internal static class NamespaceMarkerP017 { } }
-namespace UnityEngine.Playables { internal static class NamespaceMarkerP017 { } }
-namespace UnityEngine.Profiling { internal static class NamespaceMarkerP017 { } }
-namespace UnityEngine.Rendering { internal static class NamespaceMarkerP017 { } }
 namespace UnityEngine.ResourceManagement.AsyncOperations
 {
     public sealed partial class AsyncOperationHandle<TObject> : Il2CppSystem.ValueType { }
 }
-namespace UnityEngine.ResourceManagement.ResourceProviders { internal static class NamespaceMarkerP017 { } }
 namespace UnityEngine.UIElements.UIR { internal static class NamespaceMarkerP017 { } }
-namespace UnityEngine.UIElements.StyleSheets { internal static class NamespaceMarkerP017 { } }

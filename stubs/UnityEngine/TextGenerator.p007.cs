@@ -1,6 +1,7 @@
 // Stand-in for the engine's legacy text layout (UnityEngine.TextGenerator, TextGenerationSettings)
-// and the UI Toolkit vector painter (UnityEngine.UIElements.Painter2D): runtime objects a chart
-// holds in its fields and hands to its native drawing methods; nothing is laid out or drawn.
+// and the UI Toolkit vector painter (UnityEngine.UIElements.Painter2D), as runtime objects a chart
+// holds in its fields and hands to its native drawing methods; the layout is in TextGenerator.h002c.cs,
+// the painter's drawing in UIElements/Painter2D.h002c.cs.
 using System;
 
 namespace UnityEngine

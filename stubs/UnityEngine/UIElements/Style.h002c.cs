@@ -1,7 +1,6 @@
 // Stand-in for the engine's UI Toolkit style values (UnityEngine.UIElements), the members the charts
 // read: the font size, and the resolved colours, opacity and font size; a style value compares with
-// a keyword (an inline value never set counts as StyleKeyword.Null, as in the engine); Q<T> finds the
-// first element of a type.
+// a keyword (an inline value never set counts as StyleKeyword.Null, as in the engine).
 namespace UnityEngine.UIElements
 {
     public partial struct StyleLength
@@ -42,21 +41,5 @@ namespace UnityEngine.UIElements
         Color IResolvedStyle.backgroundColor => backgroundColor.value;
         float IResolvedStyle.opacity => opacity.value;
         float IResolvedStyle.fontSize => fontSize.value.value;
-    }
-
-    public static partial class UQueryExtensions
-    {
-        public static T Q<T>(this VisualElement e, string name = null, string className = null) where T : VisualElement
-        {
-            if (e is T match && (name == null || e.name == name) && (className == null || e.ClassListContains(className)))
-                return match;
-            foreach (var child in e.Children())
-            {
-                var found = child.Q<T>(name, className);
-                if (found != null)
-                    return found;
-            }
-            return null;
-        }
     }
 }

@@ -1,20 +1,14 @@
-// Stand-in for UnityEngine.UIElements.UQueryExtensions.Q: the first element, this one or below it,
-// with the given name and class (either may be null).
+// Stand-in for UnityEngine.UIElements.UQueryExtensions.Q: the first element, this one or below it
+// (depth first), of the given type, name and class (either may be null).
+using System.Linq;
+
 namespace UnityEngine.UIElements
 {
     public static partial class UQueryExtensions
     {
-        public static VisualElement Q(this VisualElement e, string name = null, string className = null)
-        {
-            if ((name == null || e.name == name) && (className == null || e.ClassListContains(className)))
-                return e;
-            foreach (var child in e.Children())
-            {
-                var found = child.Q(name, className);
-                if (found != null)
-                    return found;
-            }
-            return null;
-        }
+        public static VisualElement Q(this VisualElement e, string name = null, string className = null) => e.Q<VisualElement>(name, className);
+
+        public static T Q<T>(this VisualElement e, string name = null, string className = null) where T : VisualElement =>
+            Subtree(e).OfType<T>().FirstOrDefault(x => (name == null || x.name == name) && (className == null || x.ClassListContains(className)));
     }
 }
