@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 {
@@ -113,5 +114,15 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         }
 
         public static implicit operator Il2CppStringArray(string[] array) => array == null ? null : new Il2CppStringArray(array);
+    }
+}
+
+// Il2CppInterop's Il2CppReferenceArray<T>: the size constructor as the proxies call it
+// with an int literal (without it, an int picks the pointer constructor).
+namespace Il2CppInterop.Runtime.InteropTypes.Arrays
+{
+    public partial class Il2CppReferenceArray<T> where T : Il2CppObjectBase
+    {
+        public Il2CppReferenceArray(int size) : this((long)size) { }
     }
 }

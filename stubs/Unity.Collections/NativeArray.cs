@@ -9,3 +9,15 @@ namespace Unity.Collections
         public NativeArray(IntPtr pointer) : base(pointer) { }
     }
 }
+
+// A buffer made on the
+// managed side and disposed with `using`.
+namespace Unity.Collections
+{
+    public sealed partial class NativeArray<T> : System.IDisposable
+    {
+        public NativeArray() { }
+
+        public void Dispose() { }
+    }
+}

@@ -233,3 +233,21 @@ namespace UnityEngine
         public override int GetHashCode() => HashCode.Combine(x, y, width, height);
     }
 }
+
+// The engine's math (UnityEngine.Mathf): the base-10 logarithm the charts call.
+namespace UnityEngine
+{
+    public static partial class Mathf
+    {
+        public static float Log10(float f) => (float)System.Math.Log10(f);
+    }
+}
+
+// The engine's Vector2 (UnityEngine): the member part 017's drag-and-drop subsystem uses.
+namespace UnityEngine
+{
+    public partial struct Vector2
+    {
+        public static Vector2 negativeInfinity => new(float.NegativeInfinity, float.NegativeInfinity);
+    }
+}

@@ -150,3 +150,45 @@ namespace Il2CppSystem.Collections.Generic
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 }
+
+// The dictionary's
+// enumerator as the proxies hold it, a boxed runtime struct.
+namespace Il2CppSystem.Collections.Generic
+{
+    public partial class Dictionary<TKey, TValue>
+    {
+        public sealed partial class Enumerator : ValueType
+        {
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
+    }
+}
+
+// The game runtime's corlib collections (Il2CppSystem.Collections.Generic): a list seen
+// as its read-only interface, as the managed nodes hand their socket lists out.
+namespace Il2CppSystem.Collections.Generic
+{
+    public partial class List<T>
+    {
+        /// <summary>The same list as its read-only interface (no copy: later adds show through).</summary>
+        public static implicit operator IReadOnlyList<T>(List<T> list) => list?.Cast<IReadOnlyList<T>>();
+
+        /// <summary>A read-only view of this list (no copy: later adds show through).</summary>
+        public IReadOnlyList<T> AsReadOnly() => this;
+    }
+}
+
+// The game runtime's LinkedList<T> and LinkedListNode<T> as Il2CppInterop shows them:
+// wrapper classes the proxies hand back by pointer (DialogManager's dialog queue). No member is called.
+namespace Il2CppSystem.Collections.Generic
+{
+    public partial class LinkedList<T> : Object
+    {
+        public LinkedList(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class LinkedListNode<T> : Object
+    {
+        public LinkedListNode(IntPtr pointer) : base(pointer) { }
+    }
+}

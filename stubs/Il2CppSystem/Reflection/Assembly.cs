@@ -1,5 +1,5 @@
 // Stand-in for the runtime corlib's Assembly (Il2CppSystem.Reflection) as the proxies hold it: a
-// runtime object reached through its pointer. MethodInfo is in Corlib.p020.cs.
+// runtime object reached through its pointer. MethodInfo is in Corlib.cs.
 using System;
 
 namespace Il2CppSystem.Reflection

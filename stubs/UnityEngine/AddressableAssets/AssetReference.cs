@@ -21,3 +21,13 @@ namespace UnityEngine.AddressableAssets
         public AssetReferenceT(string guid) : base(guid) { }
     }
 }
+
+// The engine's addressable asset reference (UnityEngine.AddressableAssets.AssetReferenceT):
+// the empty reference a table's slice starts its asset fields with.
+namespace UnityEngine.AddressableAssets
+{
+    public partial class AssetReferenceT<TObject>
+    {
+        public AssetReferenceT() { }
+    }
+}

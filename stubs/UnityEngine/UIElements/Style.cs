@@ -1,6 +1,7 @@
 // Stand-in for the engine's UI Toolkit style values (UnityEngine.UIElements): an element's inline
 // style keeps what is set on it, and its resolved style reads the same values back.
 using System;
+using UnityEngine.UIElements.StyleSheets;
 
 namespace UnityEngine.UIElements
 {
@@ -222,5 +223,99 @@ namespace UnityEngine.UIElements
     public sealed partial class CustomStyleProperty<T> : Il2CppSystem.ValueType
     {
         public CustomStyleProperty(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+// The engine's UI Toolkit style values (UnityEngine.UIElements), the members the charts
+// read: the font size, and the resolved colours, opacity and font size; a style value compares with
+// a keyword (an inline value never set counts as StyleKeyword.Null, as in the engine).
+namespace UnityEngine.UIElements
+{
+    public partial struct StyleLength
+    {
+        private StyleKeyword Kind => keyword == StyleKeyword.Undefined && value == default ? StyleKeyword.Null : keyword;
+        public static bool operator ==(StyleLength a, StyleLength b) => a.Kind == b.Kind && a.value == b.value;
+        public static bool operator !=(StyleLength a, StyleLength b) => !(a == b);
+        public override bool Equals(object obj) => obj is StyleLength other && this == other;
+        public override int GetHashCode() => System.HashCode.Combine(Kind, value);
+    }
+
+    public partial struct StyleColor
+    {
+        private StyleKeyword Kind => keyword == StyleKeyword.Undefined && value == default ? StyleKeyword.Null : keyword;
+        public static bool operator ==(StyleColor a, StyleColor b) => a.Kind == b.Kind && a.value == b.value;
+        public static bool operator !=(StyleColor a, StyleColor b) => !(a == b);
+        public override bool Equals(object obj) => obj is StyleColor other && this == other;
+        public override int GetHashCode() => System.HashCode.Combine(Kind, value);
+    }
+
+    public partial interface IStyle
+    {
+        StyleLength fontSize { get; set; }
+    }
+
+    public partial interface IResolvedStyle
+    {
+        Color color { get; }
+        Color backgroundColor { get; }
+        float opacity { get; }
+        float fontSize { get; }
+    }
+
+    internal sealed partial class InlineStyle
+    {
+        public StyleLength fontSize { get; set; }
+        Color IResolvedStyle.color => color.value;
+        Color IResolvedStyle.backgroundColor => backgroundColor.value;
+        float IResolvedStyle.opacity => opacity.value;
+        float IResolvedStyle.fontSize => fontSize.value.value;
+    }
+}
+
+// More of the engine's UI Toolkit style values (UnityEngine.UIElements), as the part 002
+// widgets set them: the border colours and the background image tint, and a property set by its USS
+// name from a style sheet value (UnityEngine.UIElements.StyleSheets.StyleValueType); a keyword value
+// is the keyword's USS name ("initial", "auto", "none", "null").
+namespace UnityEngine.UIElements.StyleSheets
+{
+    public enum StyleValueType { Invalid, Keyword, Float, Dimension, Color, ResourcePath, AssetReference, Enum, Variable, String, Function, CommaSeparator, ScalableImage, MissingAssetReference }
+}
+
+namespace UnityEngine.UIElements
+{
+    public partial interface IStyle
+    {
+        StyleColor borderTopColor { get; set; }
+        StyleColor borderBottomColor { get; set; }
+        StyleColor borderLeftColor { get; set; }
+        StyleColor borderRightColor { get; set; }
+        StyleColor unityBackgroundImageTintColor { get; set; }
+        void SetValue(string propertyName, StyleValueType valueType, string value);
+    }
+
+    internal sealed partial class InlineStyle
+    {
+        public StyleColor borderTopColor { get; set; }
+        public StyleColor borderBottomColor { get; set; }
+        public StyleColor borderLeftColor { get; set; }
+        public StyleColor borderRightColor { get; set; }
+        public StyleColor unityBackgroundImageTintColor { get; set; }
+
+        public void SetValue(string propertyName, StyleValueType valueType, string value)
+        {
+            StyleLength length = valueType switch
+            {
+                StyleValueType.Keyword => Enum.Parse<StyleKeyword>(value, ignoreCase: true),
+                StyleValueType.Float or StyleValueType.Dimension when value.EndsWith('%') => Length.Percent(float.Parse(value.TrimEnd('%'), System.Globalization.CultureInfo.InvariantCulture)),
+                StyleValueType.Float or StyleValueType.Dimension => float.Parse(value.Replace("px", ""), System.Globalization.CultureInfo.InvariantCulture),
+                _ => throw new NotSupportedException($"{valueType} value for {propertyName}"),
+            };
+            switch (propertyName)
+            {
+                case "width": width = length; break;
+                case "height": height = length; break;
+                default: throw new NotSupportedException($"style property {propertyName}");
+            }
+        }
     }
 }

@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Unity.Properties;
 
 namespace UnityEngine.UIElements
 {
@@ -408,5 +409,26 @@ namespace UnityEngine.UIElements
         protected UxmlAttributeDescription(IntPtr pointer) : base(pointer) { }
         protected UxmlAttributeDescription() { }
         public string name { get; set; }
+    }
+}
+
+// More of the engine's UI Toolkit (UnityEngine.UIElements), as the charts call it: an
+// element's data source and data source path (kept, no binding engine behind them), a custom style
+// property made from its name. (UxmlSerializedData.ShouldWriteAttributeValue is in Widgets.cs.)
+namespace UnityEngine.UIElements
+{
+    public partial class VisualElement
+    {
+        public object dataSource { get; set; }
+        public PropertyPath dataSourcePath { get; set; }
+
+        /// <summary>Removes the element's data bindings (the stand-in holds none).</summary>
+        public void ClearBindings() { }
+    }
+
+    public sealed partial class CustomStyleProperty<T>
+    {
+        public CustomStyleProperty(string propertyName) => name = propertyName;
+        public string name { get; }
     }
 }

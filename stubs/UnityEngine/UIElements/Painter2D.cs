@@ -74,3 +74,12 @@ namespace UnityEngine.UIElements
     public partial class MouseMoveEvent : MouseEventBase<MouseMoveEvent> { public MouseMoveEvent(IntPtr p) : base(p) { } public MouseMoveEvent() { } }
     public partial class MouseUpEvent : MouseEventBase<MouseUpEvent> { public MouseUpEvent(IntPtr p) : base(p) { } public MouseUpEvent() { } }
 }
+
+// Stand-in for the engine's UI Toolkit mesh vertex (UnityEngine.UIElements.Vertex), the element type
+// of SIGradient's native vertex array; no caller reads its fields.
+namespace UnityEngine.UIElements
+{
+    public partial struct Vertex
+    {
+    }
+}

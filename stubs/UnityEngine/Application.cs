@@ -2,6 +2,7 @@
 // settings per log type, and the engine's logger (Debug.unityLogger), which reports each message to
 // Application.logMessageReceived and writes it to the console.
 using System;
+using System.IO;
 
 namespace UnityEngine
 {
@@ -49,5 +50,27 @@ namespace UnityEngine
     public static partial class Debug
     {
         public static ILogger unityLogger { get; } = new Logger();
+    }
+}
+
+// Stand-in for UnityEngine.Application.isPlaying (the engine is running: always true here).
+namespace UnityEngine
+{
+    public static partial class Application
+    {
+        public static bool isPlaying => true;
+    }
+}
+
+// Part of the engine stand-in (written for part 007's callers): the folder the player keeps its
+// saved data in. The engine names a folder per user and product; the stand-in takes it from the
+// UNITY_PERSISTENT_DATA_PATH environment variable, else a folder under the user's local data.
+namespace UnityEngine
+{
+    public static partial class Application
+    {
+        public static string persistentDataPath { get; set; } =
+            Environment.GetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH")
+            ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Game");
     }
 }

@@ -1,10 +1,43 @@
-// Stand-in for the game runtime's own Newtonsoft.Json JsonConverter<T> as Il2CppInterop shows it
-// (Il2CppNewtonsoft.Json), for part 002's converters: a wrapper over a runtime converter, whose
-// object-typed members run the runtime's methods of those names on the converter's own class.
+// Stand-in for the game runtime's own Newtonsoft.Json as Il2CppInterop shows it (Il2CppNewtonsoft.Json):
+// wrappers over objects of the runtime stand-in, which the proxies derive from or pass on.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
+namespace Il2CppNewtonsoft.Json
+{
+    public abstract partial class JsonConverter : Il2CppSystem.Object
+    {
+        protected JsonConverter(IntPtr pointer) : base(pointer) { }
+        public abstract bool CanConvert(Il2CppSystem.Type objectType);
+        public abstract Il2CppSystem.Object ReadJson(JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, JsonSerializer serializer);
+        public abstract void WriteJson(JsonWriter writer, Il2CppSystem.Object value, JsonSerializer serializer);
+    }
+
+    public abstract partial class JsonReader : Il2CppSystem.Object
+    {
+        protected JsonReader(IntPtr pointer) : base(pointer) { }
+    }
+
+    public abstract partial class JsonWriter : Il2CppSystem.Object
+    {
+        protected JsonWriter(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class JsonSerializer : Il2CppSystem.Object
+    {
+        public JsonSerializer(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class JsonSerializerSettings : Il2CppSystem.Object
+    {
+        public JsonSerializerSettings(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+// Stand-in for the game runtime's own Newtonsoft.Json JsonConverter<T> as Il2CppInterop shows it
+// (Il2CppNewtonsoft.Json), for part 002's converters: a wrapper over a runtime converter, whose
+// object-typed members run the runtime's methods of those names on the converter's own class.
 namespace Il2CppNewtonsoft.Json
 {
     public abstract partial class JsonConverter

@@ -1,6 +1,6 @@
 // Part of the engine stand-in (UnityEngine.UIElements), written for part 007's PitchDrawing: an
 // element's query (Query(): the element and all below it; Children<T>(): its direct children of a
-// type; First, Build, ForEach). The same query held boxed in a native field is in Widgets.h002w.cs.
+// type; First, Build, ForEach). The same query held boxed in a native field is in Widgets.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -46,5 +46,18 @@ namespace UnityEngine.UIElements
         internal UQueryState(List<T> matches) => m_matches = matches;
 
         public void ForEach(Action<T> action) => m_matches.ForEach(action);
+    }
+}
+
+// UnityEngine.UIElements.UQueryExtensions.Q: the first element, this one or below it
+// (depth first), of the given type, name and class (either may be null).
+namespace UnityEngine.UIElements
+{
+    public static partial class UQueryExtensions
+    {
+        public static VisualElement Q(this VisualElement e, string name = null, string className = null) => e.Q<VisualElement>(name, className);
+
+        public static T Q<T>(this VisualElement e, string name = null, string className = null) where T : VisualElement =>
+            Subtree(e).OfType<T>().FirstOrDefault(x => (name == null || x.name == name) && (className == null || x.ClassListContains(className)));
     }
 }
