@@ -21,10 +21,5 @@ namespace RenriNo {
         public static void DoForeach<T>(this List<T> list, Action<T> action) {
             for (int i = 0; i < list.Count; i++) { action(list[i]); }
         }
-
-        /// <summary>Calls the action on each item, last to first.</summary>
-        public static void DoForeachReverse<T>(this List<T> list, Action<T> action) {
-            for (int i = list.Count - 1; i >= 0; i--) { action(list[i]); }
-        }
     }
 }

@@ -60,9 +60,9 @@ namespace RenriNo {
             // Set only after pending actions are applied, so Unregister calls made by a Tick are
             // queued instead of changing the list mid-iteration.
             this.m_isProcessingTicks = true;
-            // Iterates from the end, so entries with larger Priority values tick first, for
-            // example 2 before 1 before 0.
-            this.m_tickables.DoForeachReverse((entry) => {
+            // Iterates in ascending Priority, so EarlyTickPriority (0) ticks before
+            // DefaultPriority (1) before LateTickPriority (2).
+            this.m_tickables.DoForeach((entry) => {
                 // Inactive tickables stay in the list and are only skipped.
                 if(!entry.Tickable.IsActive || !entry.Tickable.IsRegistered) { return; }
                 entry.Tickable.Tick(UnityEngine.Time.deltaTime);

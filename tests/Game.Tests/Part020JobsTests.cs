@@ -198,7 +198,7 @@ namespace Game.Tests
             ticks.m_pendingActions.Add(new TickSubsystem.PendingTickableEntry { Tickable = early, Priority = TickSubsystem.EarlyTickPriority });
             ticks.m_pendingActions.Add(new TickSubsystem.PendingTickableEntry { Tickable = idle, Priority = TickSubsystem.DefaultPriority });
             EngineLoop.Frame();
-            Assert.Equal(new[] { "late", "early" }, log);
+            Assert.Equal(new[] { "early", "late" }, log);
             Assert.True(idle.IsRegistered);
 
             ticks.Unregister(early);
