@@ -51,7 +51,7 @@ namespace GoalkeeperKitManager
 
         /// <summary>
         /// Prefers the plugin DLL's own folder, then a created folder under the BepInEx plugin
-        /// path, then the working directory. Texture paths are resolved against this.
+        /// path, then the working directory. A relative texture path is resolved against this.
         /// </summary>
         private static string ResolveBaseDirectory()
         {
@@ -81,9 +81,10 @@ namespace GoalkeeperKitManager
         private static string ResolveKitsRoot()
         {
             // Surrounding whitespace and quotes are stripped so a path pasted with quotes into the
-            // config still resolves.
+            // config still resolves; a relative path is resolved here, once, against the working
+            // directory, so the kit paths the database keeps are absolute.
             if (!string.IsNullOrWhiteSpace(Settings.KitsScanPath))
-                return Settings.KitsScanPath.Trim().Trim('"');
+                return Path.GetFullPath(Settings.KitsScanPath.Trim().Trim('"'));
 
             // Standard FM26 3D-kits location on Windows.
             try
@@ -492,8 +493,8 @@ namespace GoalkeeperKitManager
             }
 
             // The sentinel prefix is how TryGetKitTexturePrefix later tells our IDs from the
-            // game's. It strips the prefix and loads the remainder relative to BaseDir, so
-            // kit.Gk3D must stay a path and must not start with the sentinel itself.
+            // game's. It strips the prefix and loads the remainder as a path (absolute, under the
+            // kits root), so kit.Gk3D must stay a path and must not start with the sentinel itself.
             string resourceId = Sentinel + kit.Gk3D;
             string existing = GetMember(setup, LicensedMember) as string;
             // The same setup can pass through several hooks: the direct call, its iterator

@@ -120,6 +120,20 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void KitsScanPath_Relative_ResolvedOnceAtLoad_KeeperGetsItsTexture()
+        {
+            Kit("clubA/config.xml", "<r from=\"gkA_home\" to=\"team/41/kit_textures/gk_home\"/>", "gkA_home.png");
+            var cwd = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(_game);
+            try { Start("[General]", "KitsScanPath = kits"); }
+            finally { Directory.SetCurrentDirectory(cwd); }
+            var factory = new MatchCharacterFactory(Environment(homeTeam: 41, homeKitType: 0, awayTeam: 42, awayKitType: 1));
+
+            Assert.True(factory.TryGetKitTexture(factory.CreateMatchCharacter(0, Keeper(side: 0)), out var texture));
+            Assert.NotNull(texture);
+        }
+
+        [Fact]
         public void Patching_IteratorHook_HarvestsFromProxyOuterInstance()
         {
             Kit("config.xml", "<r from=\"gk31\" to=\"team/31/kit_textures/gk_home\"/>", "gk31.png");
