@@ -98,8 +98,8 @@ namespace FM.UI
             string timestamp = System.DateTime.Now.ToString("yyyyMMdd_hhmmss");
             m_recordedRunName = $"Run_{timestamp}";
 
-            SceneManager.sceneUnloaded -= _ => StopRecord();
-            SceneManager.sceneUnloaded += _ => StopRecord();
+            SceneManager.sceneUnloaded -= OnSceneUnloaded;
+            SceneManager.sceneUnloaded += OnSceneUnloaded;
             
             m_clickTimer = 0f;
             m_currentRecordedRun = new AutoPlayRun(m_recordedRunName);
@@ -185,16 +185,20 @@ namespace FM.UI
             
             UISession.GetComponent<AutoPlayUIWindow>().DebugText.text = "";
             Debug.Log(ZString.Concat( "Recording new run: ", m_recordedRunName ));
-            SceneManager.sceneUnloaded -= _ => StopRecord();
-            SceneManager.sceneUnloaded += _ => StopRecord();
+            SceneManager.sceneUnloaded -= OnSceneUnloaded;
+            SceneManager.sceneUnloaded += OnSceneUnloaded;
             
             m_clickTimer = 0f;
             m_currentRecordedRun = new AutoPlayRun(m_recordedRunName);
             m_currentRecordedRun.AddData(new RunData(m_clickTimer, (double)FNMouse.current.position.ReadValue().x, (double)FNMouse.current.position.ReadValue().y, RunEventType.Click));
         }
 
+        // The one handler a recording puts on sceneUnloaded, so StopRecord can take it off again.
+        private void OnSceneUnloaded(Scene _) => StopRecord();
+
         private void StopRecord()
         {
+            SceneManager.sceneUnloaded -= OnSceneUnloaded;
             Debug.Log(ZString.Concat( "Run recording finished: ", m_recordedRunName ));
             // The file name is the run name plus "json", placed under persistentDataPath.
             Serializer.Serialise(Application.persistentDataPath + "/", m_recordedRunName, "json", m_currentRecordedRun);

@@ -105,6 +105,43 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>The engine's part when a scene is unloaded: it raises SceneManager.sceneUnloaded.</summary>
+        private static void UnloadScene() =>
+            ((UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene>)typeof(UnityEngine.SceneManagement.SceneManager)
+                .GetField(nameof(UnityEngine.SceneManagement.SceneManager.sceneUnloaded), BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))
+                ?.Invoke(default);
+
+        [Fact]
+        public void AutoPlay_ASceneUnloadedAfterARecordingEndsLeavesTheSavedRunAndALaterPlaybackAlone()
+        {
+            string folder = Directory.CreateTempSubdirectory().FullName;
+            string[] saved = Environment.GetCommandLineArgs();
+            GameObject[] objects = Array.Empty<GameObject>();
+            try
+            {
+                (var autoPlay, var click, var cancel, objects) = Scene(folder, "-autoplay-record");
+                MoveMouse(10, 20);
+                EngineLoop.Frame();
+                MoveMouse(100, 50);
+                click.Perform();
+                cancel.Perform();
+                string file = Assert.Single(Directory.GetFiles(folder, "Run_*.json"));
+                string run = File.ReadAllText(file);
+
+                autoPlay.PlayRun(Path.GetFileNameWithoutExtension(file));
+                UnloadScene();
+
+                Assert.Equal(run, File.ReadAllText(file));
+                Assert.EndsWith("Playing Recorded Run", autoPlay.ProgressMessage);
+            }
+            finally
+            {
+                Array.ForEach(objects, UnityEngine.Object.Destroy);
+                CommandLine.SetValue(null, saved);
+                Directory.Delete(folder, true);
+            }
+        }
+
         [Fact]
         public void AutoPlay_PlaybackMovesOverEachPointsRecordedGap_AndCancelDoesNotStopIt()
         {
