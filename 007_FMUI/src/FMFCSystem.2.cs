@@ -10,6 +10,7 @@ using BRARARIO.Graphics;
 using static BRARARIO.Services.FMService;
 using System;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using Metadata;
@@ -124,6 +125,10 @@ namespace FM.UI
         //HTML response for login
         public void HandleLoginResponse()
         {
+            // A sign-in the player asked for (RequestLoginUser) ends with this answer, on any display.
+            if (EmailPending != null)
+                CompletePendingLogin(JObject.Parse(_fmfcWebRequestManager.GetResponse()));
+
             //Handles we are not in the loading screen
             var displayManager = DisplayManager.GetInstance();
             // As with the token response, a login reply that arrives outside the loading display

@@ -40,9 +40,12 @@ namespace FM.UI
         }
     }
 
-    /// <summary>Asks the service for a new client token.</summary>
+    /// <summary>Asks the service for a new client token: a password grant for the user's email and password.</summary>
     public sealed class ClientTokenEvent : EventFromUI
     {
+        public string grant_type = "password";
+        public string username;
+        public string password;
     }
 
     /// <summary>Signs the user out of the service.</summary>

@@ -251,11 +251,51 @@ namespace FM.UI
             Debug.Log("Checkpoint 4");
 
             ClientTokenEvent evt = EventFromUI.Create<ClientTokenEvent>();
+            evt.username = EmailPending;
+            evt.password = PasswordPending;
             Debug.Log("Checkpoint 4.1");
 
-            evt.Send();
+            // The token's answer carries on the login pending, if any: as HandleClientTokenResponse
+            // does, the token is held and the login sent with it (HandleLoginResponse ends it); a
+            // token refused ends it refused.
+            evt.Send(answer =>
+            {
+                if (EmailPending == null)
+                    return;
+                string token = answer == null ? null : GetStringPropertyFromJson(answer, "access_token");
+                if (token == null)
+                {
+                    CompletePendingLogin(answer);
+                    return;
+                }
+                _activePlayerConfig.clientToken = token;
+                RequestAutoLogin();
+            });
             Debug.Log("Checkpoint 4.2");
 
+        }
+
+        /// <summary>
+        /// Ends the login pending with the service's answer: one that names the user signs them in
+        /// (their details held, the credentials cached for the next start); any other shows the
+        /// sign-in error. The pending values are cleared either way.
+        /// </summary>
+        private void CompletePendingLogin(JObject answer)
+        {
+            string guid = answer == null ? null : GetStringPropertyFromJson(answer, "Guid");
+            if (guid == null)
+                CreateFMFCSignInErrorDialog();
+            else
+            {
+                UserGuid         = guid;
+                CurrentEmail     = GetStringPropertyFromJson(answer, "Email");
+                CurrentFirstName = GetStringPropertyFromJson(answer, "FirstName");
+                CurrentLastName  = GetStringPropertyFromJson(answer, "LastName");
+                Email            = EmailPending;
+                Password         = PasswordPending;
+                SerialiseCredentials();
+            }
+            ClearPendingDetails();
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>FMFCSystem's sign-up with its password policy, and its refresh-or-auto-login, against the sign-in stand-in.</summary>
+    /// <summary>FMFCSystem's sign-up with its password policy, its sign-in, and its refresh-or-auto-login, against the sign-in stand-in.</summary>
     public sealed class Part007SignUpTests
     {
         private static void WithSystem(Action<FMFCSystem, SignInService> body)
@@ -38,15 +38,16 @@ namespace Game.Tests
             }
         }
 
-        /// <summary>The dialogs the sign-up flow shows (in the log) while body runs.</summary>
-        private static string[] Dialogs(Action body)
+        /// <summary>The dialogs the sign-up (or sign-in) flow shows (in the log) while body runs.</summary>
+        private static string[] Dialogs(Action body, string flow = "sign-up")
         {
             var log = new StringWriter();
             var console = Console.Out;
             Console.SetOut(log);
             try { body(); }
             finally { Console.SetOut(console); }
-            return log.ToString().Split(Environment.NewLine).Where(l => l.StartsWith("FMFC sign-up dialog: ")).Select(l => l["FMFC sign-up dialog: ".Length..]).ToArray();
+            string prefix = $"FMFC {flow} dialog: ";
+            return log.ToString().Split(Environment.NewLine).Where(l => l.StartsWith(prefix)).Select(l => l[prefix.Length..]).ToArray();
         }
 
         [Fact]
@@ -77,6 +78,34 @@ namespace Game.Tests
                 });
                 Assert.Equal(new[] { "MissingRequiredFieldsDescription [Close]", "EmailsDoNotMatchDescription [Close]" }, dialogs);
                 Assert.Empty(service.Requests);
+            });
+        }
+
+        [Fact]
+        public void FMFCSystem_SignInWithTheSignedUpPasswordHoldsTheUserWhomSignOutNames_AWrongOneShowsTheSignInError()
+        {
+            WithSystem((fmfc, service) =>
+            {
+                new SignUpForFMFCEvent { Email = "a@b.example", ConfirmEmail = "a@b.example", Password = "Abcdefg1", FirstName = "Ann", LastName = "Bee" }.Send();
+                var emailPending = typeof(FMFCSystem).GetProperty("EmailPending", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+                Assert.Equal(new[] { "[Close]" }, Dialogs(new RequestLoginFMFCEvent { Email = "a@b.example", Password = "Abcdefg2" }.Send, "sign-in"));
+                Assert.Null(emailPending.GetValue(fmfc));
+                Assert.False(fmfc.IsLoggedIn());
+
+                Assert.Empty(Dialogs(new RequestLoginFMFCEvent { Email = "a@b.example", Password = "Abcdefg1" }.Send, "sign-in"));
+                Assert.Null(emailPending.GetValue(fmfc));
+                Assert.True(fmfc.IsLoggedIn());
+                Assert.Equal(("a@b.example", "Ann", "Bee"), (fmfc.CurrentEmail, fmfc.CurrentFirstName, fmfc.CurrentLastName));
+                Assert.True(File.Exists(Path.Combine(Application.persistentDataPath, "FMFCLogin.dat")));
+                Assert.Equal(new[] { "RegisterAccountEvent", "ClientTokenEvent", "ClientTokenEvent", "api/v1/external_user/user/login.json" }, service.Requests.Select(r => r.Name));
+
+                string guid = Assert.IsType<string>(fmfc.UserGuid);
+                service.Requests.Clear();
+                fmfc.SignOut();
+                var signOut = Assert.Single(service.Requests);
+                Assert.Equal(("LogoutEvent", guid), (signOut.Name, (string)signOut.Body["Guid"]));
+                Assert.False(fmfc.IsLoggedIn());
             });
         }
 
