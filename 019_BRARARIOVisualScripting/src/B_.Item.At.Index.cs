@@ -15,7 +15,13 @@ namespace BRARARIO.VisualScripting
         /// <summary>
         /// Gets the name of this node.
         /// </summary>
-        public override string Name => nameof(GeneralVisualFunction_Get_Item_At_Index);
+        public override string Name => Key_Immutables_Description.ToString();
+
+        /// <summary>
+        /// The string-table key of the node's name. No language tables ship with this build, so the
+        /// key reads as its own name.
+        /// </summary>
+        private static readonly string Key_Immutables_Description = nameof(Key_Immutables_Description);
 
         /// <summary>
         /// The execution input.
@@ -124,6 +130,7 @@ namespace BRARARIO.VisualScripting
         {
             // The socket lists returned by the overridden properties are built only here, so those
             // properties return null until Setup has run.
+            base.Setup();
             ValidateSockets();
         }
 

@@ -81,8 +81,8 @@ public partial class InputDataSocket<TVal>
     /// <summary>The socket's one stored value, for no context.</summary>
     public TVal GetSingle() => Value;
 
-    /// <summary>The socket's stored value as the type asked for; that type's default where it holds another.</summary>
-    public T GetData<T>() => Value is T data ? data : default;
+    /// <summary>The input's value for the context as the type asked for; that type's default where it holds another.</summary>
+    public T GetData<T>(Blackboard<DataID> context) => GetValue(context) is T data ? data : default;
 
     /// <summary>Reads the socket's value when its node runs, where the node sets one.</summary>
     public Func<TVal> GetValueWhenExec { [HideFromIl2Cpp] get; [HideFromIl2Cpp] set; }
@@ -154,8 +154,8 @@ public partial class OutputDataSocket<TVal>
     /// <summary>A value given to the socket with no context; the value it starts from.</summary>
     public TVal Value { [HideFromIl2Cpp] get; [HideFromIl2Cpp] set; }
 
-    /// <summary>Gives the socket its value with no context.</summary>
-    public void SetData(TVal value) => Value = value;
+    /// <summary>Writes the output's value for the context, where its connected inputs read it.</summary>
+    public void SetData(TVal value, Blackboard<DataID> context) => Set(value, context);
 
     /// <summary>Hands the output's value for the context to the action given.</summary>
     [HideFromIl2Cpp]

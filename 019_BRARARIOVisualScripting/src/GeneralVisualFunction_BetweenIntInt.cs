@@ -33,13 +33,6 @@ namespace BRARARIO.VisualScripting
 		public GeneralVisualFunction_BetweenIntInt() : base(ClassInjector.DerivedConstructorPointer<GeneralVisualFunction_BetweenIntInt>())
 		{
 			ClassInjector.DerivedConstructorBody(this);
-		}
-
-		/// <summary>
-		/// The sockets must be in place (restored with the node) before Setup.
-		/// </summary>
-		public override void Setup()
-		{
 			// This node has a single exec output and no async or delegate outputs.
 			m_outputExecutes = new() { m_execOutExecOutput };
 			m_asyncExecutes = new() { };
@@ -47,10 +40,16 @@ namespace BRARARIO.VisualScripting
 			// DataInputs exposes the inputs in this order: value, min, max.
 			m_dataInputs = new() { m_dataInValue, m_dataInMin, m_dataInMax };
 			m_dataOutputs = new() { m_dataOutBoolean };
+		}
+
+		/// <summary>
+		/// The sockets must be in place (restored with the node) before Setup.
+		/// </summary>
+		public override void Setup()
+		{
+			ValidateSockets();
 
 			AssignSocketInfo();
-
-			ValidateSockets(); // after AssignSocketInfo, which gives the accessors it checks
 		}
 
 		private void ValidateSockets()

@@ -65,9 +65,9 @@ namespace BRARARIO.VisualScripting
 
       m_dataOutBoolean = new OutputDataSocket<bool>(this);
 
-      // This node has no execution, async or delegate outputs, so these lists stay empty. They are
-      // created here so the matching properties return empty lists instead of null once Setup has
-      // run.
+      // This node has no execution, async or delegate outputs, so those lists stay empty; the data
+      // lists are filled in AssignSocketAccessors. They are created here so the matching properties
+      // return lists instead of null once Setup has run.
       m_outputExecutes = new List<IOutputExecSocket>();
       m_asyncExecutes = new List<IOutputAsyncExecSocket>();
       m_outputDelegates = new List<IOutputDelegateSocket>();
@@ -111,6 +111,9 @@ namespace BRARARIO.VisualScripting
       m_dataInB.BoardGetter = (C) => m_dataInB.GetValue(C);
       m_dataOutBoolean.BoardSetter = (C, D) => m_dataOutBoolean.SetValue(C, D);
       m_dataOutBoolean.BoardGetter = (C) => m_dataOutBoolean.GetValue(C);
+      m_dataInputs.Add(m_dataInA);
+      m_dataInputs.Add(m_dataInB);
+      m_dataOutputs.Add(m_dataOutBoolean);
     }
 
     public override void ExecuteInternal(Blackboard<DataID> context)

@@ -1,5 +1,6 @@
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Collections.Generic;
+using Localization;
 using RenriNo;
 
 namespace BRARARIO.VisualScripting
@@ -9,7 +10,7 @@ namespace BRARARIO.VisualScripting
         /// <summary>
         /// Gets the name of the node.
         /// </summary>
-        public override string Name => nameof(GeneralVisualFunction_CompareDoubleDouble);
+        public override string Name => StringTable.GetCatalog("shared", LanguageManager.GetLanguage()).Get("general_function_compare_double_double_name");
 
         public override IInputExecSocket InputExecute => m_execInExecInput.Cast<IInputExecSocket>();
         public override IInputDelegateSocket InputDelegate => null;
@@ -48,7 +49,7 @@ namespace BRARARIO.VisualScripting
         public override void Setup()
         {
             // Call once per instance: the socket lists are appended to and never cleared, so a
-            // second call adds every socket again. Missing data sockets are created first because
+            // second call adds every socket again. Missing sockets are created first because
             // AssignSocketInfo sets Node on each of them.
             ValidateSockets();
             AssignSocketInfo();
@@ -56,11 +57,16 @@ namespace BRARARIO.VisualScripting
         }
 
         /// <summary>
-        /// Only the data sockets are created here; both exec sockets must already be non-null
-        /// before Setup, or AssignSocketInfo throws on them.
+        /// Creates each socket that is missing: exec and data sockets alike.
         /// </summary>
         private void ValidateSockets()
         {
+            if (m_execInExecInput is null)
+                m_execInExecInput = new InputExecSocket();
+
+            if (m_execOutExecOutput is null)
+                m_execOutExecOutput = new OutputExecSocket();
+
             if (m_dataInOp is null)
                 m_dataInOp = new InputDataSocket<GeneralVisualFunction.ComparisonOperator>();
 
@@ -96,8 +102,8 @@ namespace BRARARIO.VisualScripting
 
         public override void ExecuteInternal(Blackboard<DataID> context)
         {
-            // Comparisons follow IEEE double rules: if A or B is NaN, every case writes false. An
-            // operator value outside these five cases writes nothing to the output.
+            // Comparisons follow IEEE double rules: if A or B is NaN, every case but NotEqual writes
+            // false. An operator value outside these six cases writes nothing to the output.
             switch (m_dataInOp.Get(context))
             {
                 case GeneralVisualFunction.ComparisonOperator.Equal:
@@ -115,6 +121,9 @@ namespace BRARARIO.VisualScripting
                     break;
                 case GeneralVisualFunction.ComparisonOperator.GreaterThanEqual:
                     m_dataOutBoolean.Set(m_dataInA.Get(context) >= m_dataInB.Get(context), context);
+                    break;
+                case GeneralVisualFunction.ComparisonOperator.NotEqual:
+                    m_dataOutBoolean.Set(m_dataInA.Get(context) != m_dataInB.Get(context), context);
                     break;
             }
 

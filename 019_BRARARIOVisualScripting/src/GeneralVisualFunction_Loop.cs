@@ -114,10 +114,10 @@ namespace BRARARIO.VisualScripting {
             // The loop runs inside the callback given to Pass, so the body only repeats when Pass
             // invokes that callback.
             this.m_dataOutBodyPin0.Pass(context, (value) => {
-                // The count is read through Value again at every loop check, not once up front. A
-                // count of 3 runs the body three times, with i taking 0, 1 and 2. A count of zero
-                // or a negative count skips the body.
-                for (int i = 0; i < this.m_dataInCount.Value; i++) {
+                // The count is read for the context (what is wired to it, else its default) again
+                // at every loop check, not once up front. A count of 3 runs the body three times,
+                // with i taking 0, 1 and 2. A count of zero or a negative count skips the body.
+                for (int i = 0; i < this.m_dataInCount.Value(context); i++) {
                     // Every repetition gets the same context, so values set during one pass are
                     // still there in the next.
                     this.m_asyncOutBodyPin.Execute(context);

@@ -30,7 +30,23 @@ public partial class OutputDataSocket<TVal> : OutputDataSocket
     public OutputDataSocket(nint pointer) : base(pointer) { }
 
     /// <summary>
-    /// The inputs this output feeds, by the input socket's id.
+    /// The inputs this output feeds, by the input socket's id. The runtime holds a connection on its
+    /// input (the input's Source), so they are the data inputs of its function's nodes whose Source
+    /// is this output; an output with no owner stands in no function and feeds none.
     /// </summary>
-    public System.Collections.Generic.Dictionary<Il2CppSystem.Guid, InputDataSocket> OutDataFlows { [HideFromIl2Cpp] get; } = new();
+    public System.Collections.Generic.Dictionary<Il2CppSystem.Guid, InputDataSocket> OutDataFlows
+    {
+        [HideFromIl2Cpp]
+        get
+        {
+            var flows = new System.Collections.Generic.Dictionary<Il2CppSystem.Guid, InputDataSocket>();
+            if ((m_parent == null ? null : Function?.Nodes) is { } nodes)
+                foreach (var node in nodes)
+                    if (node?.DataInputs is { } inputs)
+                        foreach (var input in inputs)
+                            if (input?.TryCast<InputDataSocket>() is { } socket && socket.Source?.Pointer == Pointer)
+                                flows[socket.Id] = socket;
+            return flows;
+        }
+    }
 }

@@ -37,6 +37,7 @@ namespace BRARARIO.VisualScripting
         {
             m_dataInValue.Setup(this, "Input", "Typed value");
             m_dataOutString.Setup(this, "Output", "Typed string");
+            AssignSocketAccessors();
         }
 
         private void ValidateSockets() { }
@@ -57,6 +58,9 @@ namespace BRARARIO.VisualScripting
                 TypedValue input = m_dataInValue.GetSingleImmediate(context);
                 return input.AsString();
             };
+
+            m_dataInputs.Add(m_dataInValue);
+            m_dataOutputs.Add(m_dataOutString);
         }
 
         public override void ExecuteInternal(Blackboard<DataID> context)

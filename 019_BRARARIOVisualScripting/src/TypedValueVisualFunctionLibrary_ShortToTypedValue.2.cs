@@ -120,8 +120,8 @@ namespace BRARARIO.VisualScripting
 		{
 			// The Int16 tag records that the stored value is a short.
 			this.m_dataOutTypedValue.SetData(
-				value: new TypedValue(TypedValue.Type.Int16, this.m_dataInValue.GetData<short>())
-				
+				value: new TypedValue(TypedValue.Type.Int16, this.m_dataInValue.GetData<short>(context))
+				, context: context
 			);
 		}
 	}

@@ -16,10 +16,12 @@ namespace BRARARIO.VisualScripting
         }
 
         /// <summary>
-        /// The exec sockets come with the node; the data sockets are made here where missing.
+        /// Makes each socket that is missing: exec and data sockets alike.
         /// </summary>
         private void ValidateSockets()
         {
+            m_execInExecInput ??= new InputExecSocket(this);
+            m_execOutExecOutput ??= new OutputExecSocket(this);
             m_dataInValue ??= new InputDataSocket<TypedValue>(this);
             m_dataOutBoolean ??= new OutputDataSocket<bool>(this);
             m_dataOutFloatValue ??= new OutputDataSocket<Color32>(this);

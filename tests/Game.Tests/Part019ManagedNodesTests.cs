@@ -52,6 +52,26 @@ namespace Game.Tests
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663413), (self, args) => _inputs[self]);
         }
 
+        /// <summary>The host's typed input socket as a runner reads it: what is wired to it, else its default.</summary>
+        private void HostInputsOrDefaults<T>() where T : unmanaged
+        {
+            HostInputs<T>();
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDataSocket<T>>.NativeClassPtr, 100663413), (self, args) =>
+            {
+                if (_inputs.TryGetValue(self, out var wired)) return wired;
+                var stored = Il2CppObjectPool.Get<InputDataSocket<T>>(self).DefaultValue;
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&stored));
+            });
+        }
+
+        /// <summary>The host's exec sockets: they construct.</summary>
+        private static void HostExecSockets()
+        {
+            foreach (var (klass, token) in new[] { (Il2CppClassPointerStore<InputExecSocket>.NativeClassPtr, 100663453), (Il2CppClassPointerStore<OutputExecSocket>.NativeClassPtr, 100663466),
+                         (Il2CppClassPointerStore<AsyncOutputExecSocket>.NativeClassPtr, 100663458), (Il2CppClassPointerStore<OutputDelegateSocket>.NativeClassPtr, 100663451) })
+                NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, token), (self, args) => IntPtr.Zero);
+        }
+
         private void Wire<T>(Il2CppObjectBase socket, T value) where T : unmanaged =>
             _inputs[socket.Pointer] = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
 
@@ -79,6 +99,8 @@ namespace Game.Tests
             node.Execute(context);
             Assert.True(Written<bool>(node.m_dataOutBoolean));
             Assert.Equal(node.Pointer, node.m_dataOutBoolean.m_parent.Pointer);
+            Assert.Equal(new[] { node.m_dataInA.Pointer, node.m_dataInB.Pointer }, node.DataInputs.Select(socket => socket.Pointer));
+            Assert.Equal(node.m_dataOutBoolean.Pointer, node.DataOutputs.Single().Pointer);
         }
     
         [Fact]
@@ -150,6 +172,8 @@ namespace Game.Tests
             node.Execute(NewBlackboard());
 
             Assert.Equal("42", IL2CPP.Il2CppStringToManaged(_outputs.Values.Single().Pointer));
+            Assert.Equal(_outputs.Keys.Single(), node.DataOutputs.Single().Pointer);
+            Assert.Single(node.DataInputs);
         }
     
         /// <summary>The host's typed values: each holds a float, which As reads.</summary>
@@ -199,10 +223,8 @@ namespace Game.Tests
                 if (holds) *(UnityEngine.Color32*)args[0] = new UnityEngine.Color32(1, 2, 3, 4);
                 return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&holds));
             });
+            HostExecSockets();
             var node = new TypedValueVisualFunctionLibrary_TryCastToColor32();
-            // Its exec sockets come restored with the node, as a loaded function holds them.
-            typeof(TypedValueVisualFunctionLibrary_TryCastToColor32).GetField("m_execInExecInput", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.SetValue(node, Made<InputExecSocket>());
-            typeof(TypedValueVisualFunctionLibrary_TryCastToColor32).GetField("m_execOutExecOutput", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.SetValue(node, Made<OutputExecSocket>());
             node.Setup();
             var context = NewBlackboard();
 
@@ -219,30 +241,34 @@ namespace Game.Tests
         }
     
         [Fact]
-        public void ShortToTypedValueGivesItsOutputATypedValueHoldingItsInputsShort()
+        public void ShortToTypedValueWritesATypedValueHoldingTheShortWiredToIt_ElseItsDefault()
         {
-            HostInputs<short>();
+            HostInputsOrDefaults<short>();
             var stored = new Dictionary<IntPtr, short>();
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValue>.NativeClassPtr, 100664640), (self, args) => { stored[self] = *(short*)args[0]; return IntPtr.Zero; });
             var node = new TypedValueVisualFunctionLibrary_ShortToTypedValue();
             node.Setup();
             var input = Il2CppObjectPool.Get<InputDataSocket<short>>(node.DataInputs[0].Pointer);
             Assert.Equal(0, input.Value);
-            input.DefaultValue = -12;
+            input.DefaultValue = 5;
+            var context = NewBlackboard();
 
-            node.Execute(NewBlackboard());
+            Wire(input, (short)-7);
+            node.Execute(context);
+            var written = _outputs[node.DataOutputs[0].Pointer].Pointer;
+            Assert.Equal(Il2CppClassPointerStore<TypedValue<short>>.NativeClassPtr, IL2CPP.il2cpp_object_get_class(written));
+            Assert.Equal(-7, stored[written]);
 
-            var written = Il2CppObjectPool.Get<OutputDataSocket<TypedValue>>(node.DataOutputs[0].Pointer).Value;
-            Assert.Equal(Il2CppClassPointerStore<TypedValue<short>>.NativeClassPtr, IL2CPP.il2cpp_object_get_class(written.Pointer));
-            Assert.Equal(-12, stored[written.Pointer]);
+            _inputs.Remove(input.Pointer);
+            node.Execute(context);
+            Assert.Equal(5, stored[_outputs[node.DataOutputs[0].Pointer].Pointer]);
         }
     
         [Fact]
-        public void LoopRunsItsBodyOncePerItsCountsStoredValue_InsideItsIndexOutputsPass()
+        public void LoopRunsItsBodyOncePerTheCountWiredToIt_ElseItsDefault_InsideItsIndexOutputsPass()
         {
-            foreach (var (klass, token) in new[] { (Il2CppClassPointerStore<InputExecSocket>.NativeClassPtr, 100663453), (Il2CppClassPointerStore<OutputExecSocket>.NativeClassPtr, 100663466),
-                         (Il2CppClassPointerStore<AsyncOutputExecSocket>.NativeClassPtr, 100663458), (Il2CppClassPointerStore<OutputDelegateSocket>.NativeClassPtr, 100663451) })
-                NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, token), (self, args) => IntPtr.Zero);
+            HostExecSockets();
+            HostInputsOrDefaults<int>();
             var passed = 0;
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutputDataSocket>.NativeClassPtr, 100663420), (self, args) =>
             {
@@ -253,16 +279,40 @@ namespace Game.Tests
             var count = Il2CppObjectPool.Get<InputDataSocket<int>>(node.DataInputs[0].Pointer);
             var context = NewBlackboard();
 
-            count.DefaultValue = 3;
+            Wire(count, 4);
             node.Execute(context);
-            Assert.Equal(3, _continued);
+            Assert.Equal(4, _continued);
             Assert.Equal(1, passed);
 
-            count.DefaultValue = 0;
+            _inputs.Remove(count.Pointer);
+            count.DefaultValue = 3;
             node.Execute(context);
-            Assert.Equal(3, _continued);
+            Assert.Equal(7, _continued);
         }
     
+        [Fact]
+        public void AFreshNodesSetup_AsTheRuntimeCallsIt_MakesItsExecSockets()
+        {
+            HostExecSockets();
+            HostInputs<double>();
+            HostInputs<GeneralVisualFunction.ComparisonOperator>();
+            HostInputs<TypedValue>();
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Socket>.NativeClassPtr, 100663476), (self, args) => IntPtr.Zero); // the host's Socket.Parent setter
+            foreach (var type in new[] { typeof(GeneralVisualFunction_CompareDoubleDouble), typeof(TypedValueVisualFunctionLibrary_TryCastToColor32) })
+            {
+                // As a loader does, then as the runtime makes a node of a loaded function and sets it up.
+                Il2CppInterop.Runtime.Injection.ClassInjector.RegisterTypeInIl2Cpp(type);
+                var klass = Il2CppClassPointerStore.GetNativeClassPointer(type);
+                var made = RuntimeMakes(klass);
+                IL2CPP.il2cpp_runtime_invoke(NativeRuntime.GetMethodByName(klass, "Setup"), made, null, out var exc);
+
+                Assert.Equal(IntPtr.Zero, exc);
+                var node = (Node)Il2CppObjectPool.Get(type, made);
+                Assert.NotNull(node.InputExecute);
+                Assert.NotNull(node.OutputExecutes.Single());
+            }
+        }
+
         /// <summary>The runtime makes an injected object of the class it holds and calls it by name.</summary>
         private static IntPtr RuntimeMakes(IntPtr klass)
         {

@@ -70,6 +70,11 @@ namespace Game.Tests
 
             Assert.True(_outputs[doubles.m_dataOutBoolean.Pointer].AsBool);
             Assert.Equal(1, _continued);
+
+            doubles.m_dataInOp = Input(GeneralVisualFunction.ComparisonOperator.NotEqual);
+            doubles.Execute(context);
+            Assert.False(_outputs[doubles.m_dataOutBoolean.Pointer].AsBool);
+            Assert.Equal("general_function_compare_double_double_name", doubles.Name); // its string-table key: no language tables ship
         }
 
         [Fact]
@@ -87,6 +92,9 @@ namespace Game.Tests
                 if (isList) *(IntPtr*)args[0] = inner;
                 return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&isList));
             });
+            var baseSetups = 0;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Node>.NativeClassPtr, 100663353), (self, args) => { baseSetups++; return IntPtr.Zero; }); // the host's Node.Setup
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Socket>.NativeClassPtr, 100663474), (self, args) => IntPtr.Zero); // the host's Socket.Description setter
             var context = NewBlackboard();
             var node = new GeneralVisualFunction_Get_Item_At_Index
             {
@@ -96,6 +104,9 @@ namespace Game.Tests
                 m_dataOutStructList = new OutputDataSocket<StructList<TypedValue>>(),
                 m_dataOutItem = new OutputDataSocket<TypedValue>(),
             };
+            node.Setup();
+            Assert.Equal(1, baseSetups);
+            Assert.Equal("Key_Immutables_Description", node.Name); // its string-table key: no language tables ship
 
             node.Execute(context);
 

@@ -104,7 +104,27 @@ namespace Game.Tests
             Assert.Equal(IntPtr.Zero, exc);
             var input = Il2CppObjectPool.Get<PropertyInputDataSocket<Part019Side>>(made);
             var output = new PropertyOutputDataSocket<Part019Side> { m_serializedProperty = "Right" };
-            output.OutDataFlows[Il2CppSystem.Guid.NewGuid()] = input;
+            // The host's graph: a function whose one node holds the input, which its Source connects
+            // to the output; the output belongs to another node of that function.
+            var function = new VisualFunction(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VisualFunction>.NativeClassPtr));
+            var node = Il2CppObjectPool.Get<Node>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Node>.NativeClassPtr));
+            var nodes = new Il2CppSystem.Collections.Generic.List<Node>();
+            nodes.Add(node);
+            var inputs = new Il2CppSystem.Collections.Generic.List<IInputDataSocket>();
+            inputs.Add(input.Cast<IInputDataSocket>());
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Socket>.NativeClassPtr, 100663478), (self, args) => function.Pointer);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VisualFunction>.NativeClassPtr, 100663507), (self, args) => nodes.Pointer);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Node>.NativeClassPtr, 100663344), (self, args) => inputs.Pointer);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Socket>.NativeClassPtr, 100663470), (self, args) => { var id = Il2CppSystem.Guid.NewGuid(); return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Guid>.NativeClassPtr, (IntPtr)(&id)); });
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDataSocket>.NativeClassPtr, 100663405), (self, args) =>
+            {
+                Il2CppObjectPool.Get<InputDataSocket>(self)._Source_k__BackingField = Il2CppObjectPool.Get<IOutputDataSocket>((IntPtr)args[0]);
+                return IntPtr.Zero;
+            });
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDataSocket>.NativeClassPtr, 100663404), (self, args) =>
+                Il2CppObjectPool.Get<InputDataSocket>(self)._Source_k__BackingField?.Pointer ?? IntPtr.Zero);
+            output.m_parent = Il2CppObjectPool.Get<Node>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Node>.NativeClassPtr)).Cast<IScriptingComponent>();
+            input.Source = output.Cast<IOutputDataSocket>();
 
             var outClass = Il2CppClassPointerStore<PropertyOutputDataSocket<Part019Side>>.NativeClassPtr;
             IL2CPP.il2cpp_runtime_invoke(NativeRuntime.GetMethodByName(outClass, "OnBeforeSerialize"), output.Pointer, null, out exc);
