@@ -20,6 +20,9 @@ namespace SolnoRo
 
         private string m_migrateInputChangedEvent;
 
+        public BindableFloatEditBox() { }
+        public BindableFloatEditBox(IntPtr pointer) : base(pointer) { }
+
         public EventList InputChangedEvent { get; set; }
 
         public BindingPath DataLink { get; set; }

@@ -47,6 +47,9 @@ namespace SolnoRo
             Count
         }
 
+        public Panel() { }
+        public Panel(IntPtr pointer) : base(pointer) { }
+
         public delegate void OnLoadedCallback(Panel panel);
         public delegate void TransitionCompleteCallback(Panel panel);
 

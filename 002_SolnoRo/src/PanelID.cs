@@ -15,6 +15,9 @@ namespace SolnoRo
     [Serializable]
     public class PanelID : ScriptableObject
     {
+        public PanelID() { }
+        public PanelID(IntPtr pointer) : base(pointer) { }
+
         [SerializeField]
         public uint m_id;
         public uint ID { get { return m_id; } set { m_id = value; } }

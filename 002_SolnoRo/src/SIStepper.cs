@@ -97,5 +97,6 @@ namespace SolnoRo
         /// file.
         /// </summary>
         public SIStepper() : base() { }
+        public SIStepper(IntPtr pointer) : base(pointer) { }
     }
 }

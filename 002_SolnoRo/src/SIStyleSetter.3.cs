@@ -39,5 +39,8 @@ namespace SolnoRo
 		private BindingPath PrimaryColorDataLink { get; set; }
 
 		private BindingPath SecondaryColorDataLink { get; set; }
+
+		public SIStyleSetter() { }
+		public SIStyleSetter(IntPtr pointer) : base(pointer) { }
     }
 }

@@ -258,6 +258,8 @@ public partial class PanelManager : ManualSingleton<PanelManager> {
         /// LayerInfo is a native value type. Its field handles refer to compiler-generated
         /// auto-property backing fields, named in the &lt;Name&gt;k__BackingField form.
         /// </summary>
+        public LayerInfo(IntPtr pointer) : base(pointer) { }
+
         static LayerInfo() {
             Il2CppClassPointerStore<LayerInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PanelManager>.NativeClassPtr, "LayerInfo");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LayerInfo>.NativeClassPtr);

@@ -6,8 +6,11 @@ using UnityEngine.UIElements.Experimental;
 namespace SolnoRo;
 public sealed partial class StreamedTable
 {
-    public sealed partial class Header
+    public sealed partial class Header : Il2CppSystem.Object
     {
+        public Header() { }
+        public Header(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Get-only, so it can be assigned only during construction.
         /// </summary>

@@ -333,6 +333,8 @@ public sealed partial class ManagerPersonaModule : UnityEngine.MonoBehaviour
 
     public sealed partial class ManagerPersonaFilledFields : Il2CppSystem.Object
     {
+        public ManagerPersonaFilledFields(nint pointer) : base(pointer) { }
+
         // Fields
         private static readonly nint NativeFieldInfoPtr_PersonaDetailsCurrentStep;
         /// <summary>

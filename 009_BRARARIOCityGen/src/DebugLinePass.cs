@@ -30,6 +30,8 @@ public sealed class DebugLinePass : ScriptableRenderPass
 		Name = name;
 	}
 
+	public DebugLinePass(System.IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// The list instance is never replaced, so callers add and remove segments in place.
 	/// </summary>

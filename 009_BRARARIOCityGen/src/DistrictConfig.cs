@@ -25,6 +25,9 @@ namespace BRARARIO.CityGen
             public float Weight => m_weight;
         }
 
+        public DistrictConfig() { }
+        public DistrictConfig(IntPtr pointer) : base(pointer) { }
+
         public Color m_colour = new(0.2f, 0.5f, 0.5f, 1);
 
         public RoadConfig m_roadConfig;

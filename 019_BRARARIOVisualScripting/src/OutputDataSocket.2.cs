@@ -14,11 +14,6 @@ namespace BRARARIO.VisualScripting;
 [SuppressMessage("ReSharper", "StaticMemberInGenericType", Justification = "Il2CppInterop")]
 public partial class OutputDataSocket<TVal> : OutputDataSocket
 {
-    /// <summary>
-    /// Each closed type registers with the runtime before its first use, so the runtime can make it.
-    /// </summary>
-    static OutputDataSocket() => ClassInjector.RegisterTypeInIl2Cpp<OutputDataSocket<TVal>>();
-
     public OutputDataSocket() : base(ClassInjector.DerivedConstructorPointer<OutputDataSocket<TVal>>())
     {
         ClassInjector.DerivedConstructorBody(this);

@@ -16,11 +16,6 @@ public class PropertyInputDataSocket<TProperty> : InputDataSocket<Il2CppSystem.O
     public string               m_serializedProperty;
     public TProperty            m_property;
 
-    /// <summary>
-    /// Each closed type registers with the runtime before its first use, so the runtime can make it.
-    /// </summary>
-    static PropertyInputDataSocket() => ClassInjector.RegisterTypeInIl2Cpp<PropertyInputDataSocket<TProperty>>();
-
     public PropertyInputDataSocket() : base(ClassInjector.DerivedConstructorPointer<PropertyInputDataSocket<TProperty>>())
     {
         ClassInjector.DerivedConstructorBody(this);

@@ -17,11 +17,6 @@ public class PropertyOutputDataSocket<TProperty> : OutputDataSocket<Il2CppSystem
     public string               m_serializedProperty;
     public TProperty            m_property;
 
-    /// <summary>
-    /// Each closed type registers with the runtime before its first use, so the runtime can make it.
-    /// </summary>
-    static PropertyOutputDataSocket() => ClassInjector.RegisterTypeInIl2Cpp<PropertyOutputDataSocket<TProperty>>();
-
     public PropertyOutputDataSocket() : base(ClassInjector.DerivedConstructorPointer<PropertyOutputDataSocket<TProperty>>())
     {
         ClassInjector.DerivedConstructorBody(this);

@@ -6,6 +6,9 @@ using Il2CppInterop.Runtime.Injection;
 
 public sealed class CommandProcessor : Il2CppSystem.Object
 {
+    public CommandProcessor() { }
+    public CommandProcessor(IntPtr pointer) : base(pointer) { }
+
     public static string FormatText { get; set; }
 
     public Il2CppSystem.Collections.Generic.List<string> m_commandNames { get; set; }

@@ -13,7 +13,7 @@ namespace RenriNo;
 /// Because this filter should be used through only one instance as this filter deals with
 /// error messages repetitioness, therefore the functional methods are compiled as non-static.
 /// </remarks>
-public sealed class ErrorMessageFilter
+public sealed class ErrorMessageFilter : Il2CppSystem.Object
 {
     public enum LogBehaviour
     {
@@ -30,6 +30,8 @@ public sealed class ErrorMessageFilter
     public List<IgnorePattern> m_ignoreErrorPatterns = new();
     public HashSet<string> m_ignoredErrors = new();
     public int m_errorCacheCapacity = 1000;
+
+    public ErrorMessageFilter(IntPtr pointer) : base(pointer) { }
 
     public ErrorMessageFilter(int capacity)
     {

@@ -25,6 +25,9 @@ public sealed class GameModules : MonoBehaviour
 
     public bool IsReady { get; private set; } = false;
 
+    public GameModules() { }
+    public GameModules(IntPtr pointer) : base(pointer) { }
+
     private IEnumerator Start()
     {
         int cnt = 0;

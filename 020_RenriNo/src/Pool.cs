@@ -5,7 +5,7 @@ namespace RenriNo {
   /// <summary>
   /// A simple object pool class. 
   /// </summary>
-  public sealed class Pool<T> where T : class {
+  public sealed class Pool<T> : Il2CppSystem.Object where T : class {
     /// <summary>
     /// Stack of free objects.
     /// </summary>
@@ -59,6 +59,12 @@ namespace RenriNo {
       set {
         m_freeList.Capacity = value;
       }
+    }
+
+    /// <summary>The runtime's pool at the pointer, as the proxies hand it out: empty, with no create function.</summary>
+    public Pool(IntPtr pointer) : base(pointer) {
+      MaxSize = int.MaxValue;
+      m_freeList = new List<T>();
     }
 
     public Pool(Func<T> create, int capacity = 0, int maxSize = int.MaxValue, Action<T> destroy = null) {

@@ -33,6 +33,9 @@ namespace RenriNo
         {
         }
 
+        /// <summary>As the engine makes a component it adds (AddComponent).</summary>
+        public ProjectConfigurationSystem() { }
+
         public void Awake()
         {
             // Only the first instance is kept; later ones remove this component.

@@ -23,9 +23,11 @@ namespace RenriNo
 
         private void Repoint(byte* memory, int length)
         {
-            // The stream is initialised once only, so the old memory is let go first.
+            // The stream is initialised once only, so the old memory is let go first; reading and
+            // writing start again at the new memory's start.
             base.Dispose(true);
             Initialize(memory, length, length, FileAccess.ReadWrite);
+            Position = 0;
         }
     }
 }

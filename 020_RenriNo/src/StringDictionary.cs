@@ -7,7 +7,7 @@ namespace RenriNo {
     /// <summary>
     /// StringDictionary allocates 0 memory in dictionary reads and key comparison after added.
     /// </summary>
-    public sealed class StringDictionary<TValue> : IEnumerable<KeyValuePair<ulong, TValue>> {
+    public sealed class StringDictionary<TValue> : Il2CppSystem.Object, IEnumerable<KeyValuePair<ulong, TValue>> {
 
         /// <summary>
         /// FNV-1a 64-bit offset basis and prime; changing either changes every hash, so keys added
@@ -29,6 +29,12 @@ namespace RenriNo {
         }
 
         public int Count => m_dictionary.Count;
+
+        /// <summary>The runtime's dictionary at the pointer, as the proxies hand it out: empty, case-sensitive.</summary>
+        public StringDictionary(IntPtr pointer) : base(pointer) {
+            m_dictionary = new Dictionary<ulong, TValue>();
+            m_caseSensitive = true;
+        }
 
         public StringDictionary(bool caseSensitive = true) {
             m_dictionary = new Dictionary<ulong, TValue>();

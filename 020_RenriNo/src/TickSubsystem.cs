@@ -26,6 +26,9 @@ namespace RenriNo {
         public List<PendingTickableEntry> m_pendingActions = new List<PendingTickableEntry>();
         public bool m_isProcessingTicks;
 
+        public TickSubsystem() { }
+        public TickSubsystem(IntPtr pointer) : base(pointer) { }
+
         public void Initialise() { }
 
         public void Deinitialise() { }

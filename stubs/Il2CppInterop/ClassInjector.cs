@@ -18,6 +18,7 @@ namespace Il2CppInterop.Runtime.Injection
     {
         [ThreadStatic] private static IntPtr _pending;
         [ThreadStatic] private static Type _pendingType;
+        private static readonly System.Collections.Generic.HashSet<Type> GenericDefinitions = new();
 
         public static bool IsTypeRegisteredInIl2Cpp(Type type) =>
             NativeRuntime.FindClass(Il2CppClassPointerStore.GetNativeClassPointer(type))?.Injected == true;
@@ -26,11 +27,16 @@ namespace Il2CppInterop.Runtime.Injection
 
         public static void RegisterTypeInIl2Cpp(Type type)
         {
-            var pointer = Il2CppClassPointerStore.GetNativeClassPointer(type);
-            // Registered from the type's own static constructor while its class pointer is being
-            // looked up: the class its names give, which the pointer store then takes.
-            if (pointer == IntPtr.Zero) pointer = Il2CppClassPointerStore.ClassForManagedType(type);
-            var klass = NativeRuntime.FindClass(pointer);
+            // A generic type, as a loader finds it in an assembly: each of its closed types is
+            // registered once its class is looked up (those looked up already, now).
+            if (type.IsGenericTypeDefinition)
+            {
+                lock (GenericDefinitions) if (!GenericDefinitions.Add(type)) return;
+                foreach (var closed in NativeRuntime.ManagedTypes().Where(t => t.IsConstructedGenericType && t.GetGenericTypeDefinition() == type).ToArray())
+                    RegisterTypeInIl2Cpp(closed);
+                return;
+            }
+            var klass = NativeRuntime.FindClass(Il2CppClassPointerStore.GetNativeClassPointer(type));
             if (klass.Injected) return;
             klass.Injected = true;
             const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
@@ -55,6 +61,14 @@ namespace Il2CppInterop.Runtime.Injection
                     finally { _pending = IntPtr.Zero; _pendingType = null; }
                     return IntPtr.Zero;
                 });
+        }
+
+        /// <summary>Registers a closed type of a registered generic type, as its class is looked up.</summary>
+        internal static void OnClassLookedUp(Type type)
+        {
+            if (!type.IsConstructedGenericType) return;
+            lock (GenericDefinitions) if (!GenericDefinitions.Contains(type.GetGenericTypeDefinition())) return;
+            RegisterTypeInIl2Cpp(type);
         }
 
         // The tokens of the proxy methods of that name: the values of their NativeMethodInfoPtr_<name>_ handles.

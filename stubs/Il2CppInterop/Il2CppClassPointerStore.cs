@@ -1,5 +1,6 @@
 // Stand-in for Il2CppInterop's Il2CppClassPointerStore<T>: the native class pointer of each wrapper
-// type. Its first use runs T's static constructor, where a proxy looks its class up.
+// type. Its first use runs T's static constructor, where a proxy looks its class up; a closed type of
+// a generic type registered with ClassInjector is registered then.
 // A type that sets none (a primitive, a managed subclass, a stand-in) gets a class keyed by its own
 // managed names.
 using System;
@@ -26,6 +27,7 @@ namespace Il2CppInterop.Runtime
         {
             RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
             if (_pointer == IntPtr.Zero) NativeClassPtr = Il2CppClassPointerStore.ClassForManagedType(typeof(T));
+            Injection.ClassInjector.OnClassLookedUp(typeof(T));
         }
     }
 

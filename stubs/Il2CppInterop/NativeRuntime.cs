@@ -12,6 +12,7 @@
 //   reports an exception that names the class and the token.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -126,6 +127,12 @@ namespace Il2CppInterop.Runtime
         {
             var c = FindClass(classPointer);
             if (c != null && (c.ManagedType == null || c.ManagedType.IsAssignableFrom(type))) c.ManagedType = type;
+        }
+
+        /// <summary>The managed types that stand for the classes looked up so far.</summary>
+        internal static List<Type> ManagedTypes()
+        {
+            lock (Gate) return Classes.Values.Select(c => c.ManagedType).Where(t => t != null).Distinct().ToList();
         }
 
         public static IntPtr ClassGetType(IntPtr klass) => FindClass(klass)?.TypePointer ?? IntPtr.Zero;

@@ -1,7 +1,7 @@
 // Stand-in for the engine (UnityEngine), which is not rebuilt: the object model the project's code
 // runs on. Engine objects derive Il2CppSystem.Object, since the code passes them through the pool
 // and the pointer calls. GameObject.AddComponent makes the component and calls Awake and OnEnable;
-// a destroyed object compares equal to null.
+// Instantiate makes a copy; a destroyed object compares equal to null.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -62,7 +62,36 @@ namespace UnityEngine
 
         public static void DontDestroyOnLoad(Object target) { }
 
-        public static T Instantiate<T>(T original) where T : Object => original;
+        /// <summary>A copy of the original, named "(Clone)" after it, as the engine makes one: an object of
+        /// its type with the values of its serialized fields (public or [SerializeField]; a reference is
+        /// copied as it is). A GameObject's copy (a component's: its GameObject's) gets a copy of each
+        /// component and each child; scripts and ScriptableObjects are sent Awake and OnEnable.</summary>
+        public static T Instantiate<T>(T original) where T : Object
+        {
+            if (original == null) throw new ArgumentException("The Object you want to instantiate is null.");
+            if (original is Component component)
+            {
+                var owner = component.gameObject.Copy(component.gameObject.name + "(Clone)");
+                return (T)(Object)owner.Components[component.gameObject.Components.IndexOf(component)];
+            }
+            if (original is GameObject go) return (T)(Object)go.Copy(go.name + "(Clone)");
+            var copy = CopyFields(original, (T)Activator.CreateInstance(original.GetType()));
+            copy.name = original.name + "(Clone)";
+            Send(copy, "Awake");
+            Send(copy, "OnEnable");
+            return copy;
+        }
+
+        /// <summary>The serialized fields (public or [SerializeField], of the project's types, not the
+        /// engine's own) copied from one object to another of its type.</summary>
+        internal static T CopyFields<T>(T from, T to)
+        {
+            for (var type = from.GetType(); type != null && type.Assembly != typeof(Object).Assembly; type = type.BaseType)
+                foreach (var field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if ((field.IsPublic || field.IsDefined(typeof(SerializeField))) && !field.IsNotSerialized && !field.IsInitOnly)
+                        field.SetValue(to, field.GetValue(from));
+            return to;
+        }
 
         public static T FindObjectOfType<T>() where T : Object
         {
@@ -119,6 +148,29 @@ namespace UnityEngine
             Send(component, "Awake");
             if (activeSelf) Send(component, "OnEnable");
             return component;
+        }
+
+        /// <summary>A copy of this object (Instantiate): its components' and children's copies, then
+        /// Awake and OnEnable on the copied components.</summary>
+        internal GameObject Copy(string copyName)
+        {
+            var copy = new GameObject(copyName) { activeSelf = activeSelf };
+            var made = new List<Component>();
+            foreach (var component in Components)
+            {
+                if (component is Transform) continue;
+                var c = CopyFields(component, (Component)Activator.CreateInstance(component.GetType()));
+                c.Attach(copy);
+                copy.Components.Add(c);
+                made.Add(c);
+            }
+            foreach (var child in transform.Children) child.gameObject.Copy(child.gameObject.name).transform.parent = copy.transform;
+            foreach (var c in made)
+            {
+                Send(c, "Awake");
+                if (copy.activeSelf) Send(c, "OnEnable");
+            }
+            return copy;
         }
 
         public T GetComponent<T>() => (T)(object)Components.Find(c => c is T);
@@ -230,6 +282,8 @@ namespace UnityEngine
         }
 
         public int childCount => _children.Count;
+
+        internal Transform[] Children => _children.ToArray();
 
         public Transform GetChild(int index) => _children[index];
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using RenriNo;
 using SolnoRo;
@@ -35,8 +34,9 @@ namespace Game.Tests
         [Fact]
         public unsafe void DynamicDataHandler_IsMadeByTheRuntime_AndHandlesPrimitiveValuesOfRoutedProperties()
         {
-            // As a loader does for [RegisterTypeInIl2Cpp] types; then the runtime makes the handler.
-            ClassInjector.RegisterTypeInIl2Cpp<DynamicDataHandler>();
+            // The loader loads the game (registering its [RegisterTypeInIl2Cpp] types); then the runtime
+            // makes the handler.
+            Host.Loader.LoadGame();
             var klass = Il2CppClassPointerStore<DynamicDataHandler>.NativeClassPtr;
             var made = IL2CPP.il2cpp_object_new(klass);
             IL2CPP.il2cpp_runtime_invoke(NativeRuntime.GetMethodByName(klass, ".ctor"), made, null, out var exc);

@@ -273,9 +273,10 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheInjectedSocketsRegisterThemselves_SoTheRuntimeMakesAndCallsThem()
+        public void TheInjectedSocketsTheLoaderRegisters_AreMadeAndCalledByTheRuntime()
         {
-            // No loader registers them: the class pointers are all the runtime holds.
+            // The loader loads the game; then the class pointers are all the runtime holds.
+            Host.Loader.LoadGame();
             var input = Il2CppObjectPool.Get<PropertyInputDataSocket<Part019Corner>>(RuntimeMakes(Il2CppClassPointerStore<PropertyInputDataSocket<Part019Corner>>.NativeClassPtr));
             var output = Il2CppObjectPool.Get<OutputDataSocket<Part019Corner>>(RuntimeMakes(Il2CppClassPointerStore<OutputDataSocket<Part019Corner>>.NativeClassPtr));
             input.m_serializedProperty = "Bottom";

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using BRARARIO.VisualScripting;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using RenriNo;
 using Xunit;
@@ -95,9 +94,9 @@ namespace Game.Tests
         [Fact]
         public unsafe void PropertySocketsAreMadeAndCalledByTheRuntime_AndCopyThePropertyName()
         {
-            // As a loader does for [RegisterTypeInIl2Cpp] types, closed over the property's enum.
-            ClassInjector.RegisterTypeInIl2Cpp<PropertyOutputDataSocket<Part019Side>>();
-            ClassInjector.RegisterTypeInIl2Cpp<PropertyInputDataSocket<Part019Side>>();
+            // The loader loads the game: its [RegisterTypeInIl2Cpp] sockets are registered, each closed
+            // type (here over the property's enum) as its class is looked up.
+            Host.Loader.LoadGame();
             var inClass = Il2CppClassPointerStore<PropertyInputDataSocket<Part019Side>>.NativeClassPtr;
             var made = IL2CPP.il2cpp_object_new(inClass);
             IL2CPP.il2cpp_runtime_invoke(NativeRuntime.GetMethodByName(inClass, ".ctor"), made, null, out var exc);

@@ -30,8 +30,41 @@ namespace Game.Tests
 
         public sealed class Module : ScriptableObject, IGameModule
         {
+            public static readonly List<Module> Awoken = new();
+            public int m_level;
+            private void Awake() => Awoken.Add(this);
             public void Init() { }
             public void Destroy() { }
+        }
+
+        public sealed class Spinner : MonoBehaviour
+        {
+            public float m_speed;
+            public bool Awoke { get; private set; }
+            private void Awake() => Awoke = true;
+        }
+
+        [Fact]
+        public void CreatePrefabGameObject_InstantiatesACopy_WithCopiesOfTheComponentsAndChildren_UnderTheParent()
+        {
+            var prefab = new GameObject("crowd");
+            var spinner = prefab.AddComponent<Spinner>();
+            spinner.m_speed = 2.5f;
+            var row = new GameObject("row");
+            row.transform.parent = prefab.transform;
+            var stadium = new GameObject("stadium");
+
+            var copy = prefab.CreatePrefabGameObject(stadium.transform);
+
+            Assert.NotSame(prefab, copy);
+            Assert.Equal("crowd(Clone)", copy.name);
+            var copied = copy.GetComponent<Spinner>();
+            Assert.NotSame(spinner, copied);
+            Assert.Equal((2.5f, true), (copied.m_speed, copied.Awoke));
+            Assert.Same(stadium.transform, copy.transform.parent);
+            Assert.NotSame(row, copy.transform.GetChild(0).gameObject);
+            Assert.Equal("row", copy.transform.GetChild(0).gameObject.name);
+            Assert.Equal(1, prefab.transform.childCount);
         }
 
         [Fact]
@@ -41,6 +74,8 @@ namespace Game.Tests
             var asset = ScriptableObject.CreateInstance<Module>();
             AddressablesContent.Add(key, asset);
             var module = ScriptableObject.CreateInstance<Module>();
+            module.name = "audio";
+            module.m_level = 3;
             var go = new GameObject("modules");
             var modules = go.AddComponent<GameModules>();
             modules.m_modules = new Il2CppSystem.Collections.Generic.List<IGameModule>();
@@ -51,7 +86,11 @@ namespace Game.Tests
             EngineLoop.Frame();
             EngineLoop.Frame();
             Assert.Same(asset, modules.m_modulesScriptsHandle.m_op.Task.Result);
-            Assert.Equal(HideFlags.HideAndDontSave, module.hideFlags);
+            // Its own copy of the module (Instantiate), which the engine woke, gets the flags.
+            var copy = Module.Awoken[^1];
+            Assert.NotSame(module, copy);
+            Assert.Equal(("audio(Clone)", 3, HideFlags.HideAndDontSave), (copy.name, copy.m_level, copy.hideFlags));
+            Assert.Equal(HideFlags.None, module.hideFlags);
             Assert.False(modules.IsReady);
             EngineLoop.Frame();
             Assert.True(modules.IsReady);
@@ -76,7 +115,10 @@ namespace Game.Tests
             string audioKey = Guid.NewGuid().ToString(), videoKey = Guid.NewGuid().ToString();
             AddressablesContent.Add(audioKey, audio);
             AddressablesContent.Add(videoKey, video);
-            var system = new ProjectConfigurationSystem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProjectConfigurationSystem>.NativeClassPtr));
+            // The engine makes the component: its Awake makes it the instance.
+            var go = new GameObject("configuration");
+            var system = go.AddComponent<ProjectConfigurationSystem>();
+            Assert.Same(system, ProjectConfigurationSystem.Instance);
             system.m_configurationAssets = new Il2CppReferenceArray<AssetReferenceT<ProjectConfigurationAsset>>(new[]
             {
                 new AssetReferenceT<ProjectConfigurationAsset>(audioKey), new AssetReferenceT<ProjectConfigurationAsset>(videoKey),
@@ -87,6 +129,8 @@ namespace Game.Tests
             Assert.Equal(InitialisationStepState.Initialised, system.State);
             Assert.Same(video, system.GetProjectConfig<VideoConfig>());
             Assert.Same(audio, system.GetProjectConfig<AudioConfig>());
+            UnityEngine.Object.Destroy(go);
+            Assert.Null(ProjectConfigurationSystem.Instance);
         }
 
         [Fact]
@@ -134,22 +178,32 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ReusableBinaryReaderWriterUtilities_PooledWriterWrites_SingleReaderReadsItBack_ReleasedWriterIsReused()
+        public void ReusableBinaryReaderWriterUtilities_PooledWritersWrite_TheSingleReaderReadsEachBack_AReusedWriterStartsAtTheStart()
         {
             var utilities = ReusableBinaryReaderWriterUtilities.Instance;
-            Span<byte> buffer = stackalloc byte[16];
+            Span<byte> buffer = stackalloc byte[32], small = stackalloc byte[8], fresh = stackalloc byte[8];
             var writer = utilities.GetPooledWriter();
+            var other = utilities.GetPooledWriter();
             ((ReusableUnmanagedMemoryStream)writer.BaseStream).SetMemory(buffer);
+            ((ReusableUnmanagedMemoryStream)other.BaseStream).SetMemory(small);
             writer.Write(42);
             writer.Write("hi");
+            writer.Write(7L);
+            other.Write(-3);
+            other.Write((short)5);
 
             var reader = utilities.GetSingleReader(buffer);
-            Assert.Equal(42, reader.ReadInt32());
-            Assert.Equal("hi", reader.ReadString());
-            Assert.Same(reader, utilities.GetSingleReader(buffer));
+            Assert.Equal((42, "hi", 7L), (reader.ReadInt32(), reader.ReadString(), reader.ReadInt64()));
+            Assert.Same(reader, utilities.GetSingleReader(small));
+            Assert.Equal((-3, (short)5), (reader.ReadInt32(), reader.ReadInt16()));
+            utilities.ReleaseWriter(other);
             utilities.ReleaseWriter(writer);
             Assert.Same(writer, utilities.GetPooledWriter());
             Assert.Equal(0, writer.BaseStream.Length);
+            ((ReusableUnmanagedMemoryStream)writer.BaseStream).SetMemory(fresh);
+            Assert.Equal(0, writer.BaseStream.Position);
+            writer.Write(9);
+            Assert.Equal(9, utilities.GetSingleReader(fresh).ReadInt32());
         }
 
         private static unsafe IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));

@@ -49,10 +49,6 @@ namespace Game.Tests
         [Fact]
         public void ListExtensions_ShuffleKeepsItems_RandomChoicePicksOne_AsSpanReadsNativeLayout()
         {
-            // The host's part: the native list keeps its items in an array field and its count.
-            var klass = Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<int>>.NativeClassPtr;
-            var itemsField = IL2CPP.GetIl2CppField(klass, "_items");
-            var sizeField = IL2CPP.GetIl2CppField(klass, "_size");
             var list = new Il2CppSystem.Collections.Generic.List<int>();
             for (var i = 0; i < 20; i++) list.Add(i);
             var ilist = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<int>>(list.Pointer);
@@ -60,14 +56,15 @@ namespace Game.Tests
             Assert.Equal(Enumerable.Range(0, 20), list.ToArray().OrderBy(x => x));
             Assert.InRange(ilist.RandomChoice(), 0, 19);
 
-            unsafe
-            {
-                var items = new Il2CppStructArray<int>(new[] { 4, 5, 6, 0 });
-                *(System.IntPtr*)(list.Pointer + (int)IL2CPP.il2cpp_field_get_offset(itemsField)) = items.Pointer;
-                *(int*)(list.Pointer + (int)IL2CPP.il2cpp_field_get_offset(sizeField)) = 3;
-            }
-            var span = list.AsSpan();
+            // Filled as the game fills it; AsSpan reads the native layout.
+            var filled = new Il2CppSystem.Collections.Generic.List<int>();
+            filled.Add(4);
+            filled.Add(5);
+            filled.Add(6);
+            var span = filled.AsSpan();
             Assert.Equal((3, 4, 6), (span.Length, span[0], span[2]));
+            filled[1] = 9;
+            Assert.Equal(9, span[1]);
         }
 
         [Fact]

@@ -16,8 +16,11 @@ namespace SolnoRo.Events
 	[Serializable]
 	public abstract partial class EventContextBase
 	{
-		public class BindingData : IEquatable <BindingData>
+		public class BindingData : Il2CppSystem.Object, IEquatable <BindingData>
 		{
+			public BindingData () { }
+			public BindingData (IntPtr pointer) : base (pointer) { }
+
 			public enum Method
 			{
 				Copy,

@@ -7,8 +7,11 @@ namespace RenriNo
     /// <summary>
     /// Handles all user events, sent from the UI and player, and processes them all in one sweep once per frame
     /// </summary>
-    public sealed class UIEventQueue
+    public sealed class UIEventQueue : Il2CppSystem.Object
     {
+        public UIEventQueue() { }
+        public UIEventQueue(IntPtr pointer) : base(pointer) { }
+
         #region MEMBERS
 
         private Queue<SolnoRo.Events.EventContextBase> m_eventContextQueue = new Queue<SolnoRo.Events.EventContextBase>();

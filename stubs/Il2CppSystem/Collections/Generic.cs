@@ -1,10 +1,15 @@
-// Stand-in for the game runtime's corlib collections (Il2CppSystem.Collections.Generic). The items
-// live in managed storage tied to the native object, so a wrapper fetched again from the pool (as the
-// list itself or as one of its interfaces) sees the same items.
+// Stand-in for the game runtime's corlib collections (Il2CppSystem.Collections.Generic). A list keeps
+// its items in its native fields (_items, _size), a dictionary's and a set's live in managed storage
+// tied to the native object, so a wrapper fetched again from the pool (as the collection itself or as
+// one of its interfaces) sees the same items.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
@@ -22,76 +27,157 @@ namespace Il2CppSystem.Collections.Generic
         }
     }
 
+    // The interfaces of a list: its object seen as a List<T>, whose items are in its native fields.
     public partial class IEnumerable<T> : Il2CppObjectBase, System.Collections.Generic.IEnumerable<T>
     {
         public IEnumerable(IntPtr pointer) : base(pointer) { }
-        public System.Collections.Generic.IEnumerator<T> GetEnumerator()
-        {
-            foreach (var item in NativeItems.Of<System.Collections.Generic.List<object>>(Pointer)) yield return (T)item;
-        }
+        private protected List<T> Items => Il2CppObjectPool.Get<List<T>>(Pointer);
+        public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public partial class IReadOnlyCollection<T> : IEnumerable<T>
     {
         public IReadOnlyCollection(IntPtr pointer) : base(pointer) { }
-        public int Count => NativeItems.Of<System.Collections.Generic.List<object>>(Pointer).Count;
+        public int Count => Items.Count;
     }
 
     public partial class IReadOnlyList<T> : IReadOnlyCollection<T>
     {
         public IReadOnlyList(IntPtr pointer) : base(pointer) { }
-        public T this[int index] => (T)NativeItems.Of<System.Collections.Generic.List<object>>(Pointer)[index];
+        public T this[int index] => Items[index];
     }
 
     public partial class ICollection<T> : IReadOnlyCollection<T>
     {
         public ICollection(IntPtr pointer) : base(pointer) { }
-        public void Add(T item) => NativeItems.Of<System.Collections.Generic.List<object>>(Pointer).Add(item);
-        public void Clear() => NativeItems.Of<System.Collections.Generic.List<object>>(Pointer).Clear();
-        public bool Contains(T item) => NativeItems.Of<System.Collections.Generic.List<object>>(Pointer).Contains(item);
-        public bool Remove(T item) => NativeItems.Of<System.Collections.Generic.List<object>>(Pointer).Remove(item);
+        public void Add(T item) => Items.Add(item);
+        public void Clear() => Items.Clear();
+        public bool Contains(T item) => Items.Contains(item);
+        public bool Remove(T item) => Items.Remove(item);
     }
 
     public partial class IList<T> : ICollection<T>
     {
         public IList(IntPtr pointer) : base(pointer) { }
-        public T this[int index]
-        {
-            get => (T)NativeItems.Of<System.Collections.Generic.List<object>>(Pointer)[index];
-            set => NativeItems.Of<System.Collections.Generic.List<object>>(Pointer)[index] = value;
-        }
+        public T this[int index] { get => Items[index]; set => Items[index] = value; }
     }
 
-    public partial class List<T> : Object, System.Collections.Generic.IEnumerable<T>
+    /// <summary>The runtime's List&lt;T&gt; with its items where the native layout has them: the array
+    /// _items, of which the first _size are the items (a value without references lies in the array
+    /// itself, a string or an object as its pointer), both fields of the object's own class.</summary>
+    public unsafe partial class List<T> : Object, System.Collections.Generic.IEnumerable<T>
     {
         public List(IntPtr pointer) : base(pointer) { }
         public List() { }
-        public List(int capacity) { }
+        public List(int capacity) => Capacity = capacity;
         public List(System.Collections.Generic.IEnumerable<T> items) => AddRange(items);
 
-        private System.Collections.Generic.List<object> Items => NativeItems.Of<System.Collections.Generic.List<object>>(Pointer);
+        private static readonly bool Inline = typeof(T).IsValueType && !RuntimeHelpers.IsReferenceOrContainsReferences<T>();
+        private static readonly int ElementSize = Inline ? Unsafe.SizeOf<T>() : IntPtr.Size;
 
-        public int Count => Items.Count;
-        public int Capacity { get => System.Math.Max(Items.Capacity, Items.Count); set => Items.Capacity = System.Math.Max(value, Items.Count); }
-        public T this[int index] { get => (T)Items[index]; set => Items[index] = value; }
-        public void Add(T item) => Items.Add(item);
-        public void AddRange(System.Collections.Generic.IEnumerable<T> items) { foreach (var i in items) Items.Add(i); }
-        public void Insert(int index, T item) => Items.Insert(index, item);
-        public bool Remove(T item) => Items.Remove(item);
-        public void RemoveAt(int index) => Items.RemoveAt(index);
-        public void RemoveRange(int index, int count) => Items.RemoveRange(index, count);
-        public int RemoveAll(Predicate<T> match) => Items.RemoveAll(o => match.Invoke((T)o));
-        public void Clear() => Items.Clear();
-        public bool Contains(T item) => Items.Contains(item);
-        public int IndexOf(T item) => Items.IndexOf(item);
-        public T Find(Predicate<T> match) { foreach (T item in Items) if (match.Invoke(item)) return item; return default; }
-        public int FindIndex(Predicate<T> match) => Items.FindIndex(o => match.Invoke((T)o));
+        private IntPtr Field(string name) =>
+            Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(IL2CPP.il2cpp_object_get_class(Pointer), name));
+        private IntPtr ItemArray { get => *(IntPtr*)Field("_items"); set => *(IntPtr*)Field("_items") = value; }
+        private int Size { get => *(int*)Field("_size"); set => *(int*)Field("_size") = value; }
+        private IntPtr Slot(int index) => ItemArray + NativeRuntime.ArrayDataOffset + index * ElementSize;
+
+        private T Read(int index) =>
+            Inline ? Unsafe.Read<T>((void*)Slot(index)) : IL2CPP.PointerToValueGeneric<T>(*(IntPtr*)Slot(index), false, false);
+
+        private void Write(int index, T item)
+        {
+            if (Inline) Unsafe.Write((void*)Slot(index), item);
+            else *(IntPtr*)Slot(index) = item is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr(item);
+        }
+
+        // Moves count slots (overlapping or not) from one index to another.
+        private void Move(int from, int to, int count) =>
+            Buffer.MemoryCopy((void*)Slot(from), (void*)Slot(to), (long)count * ElementSize, (long)count * ElementSize);
+
+        private int Checked(int index) => (uint)index < (uint)Size ? index : throw new ArgumentOutOfRangeException(nameof(index));
+
+        private void Grow(int count)
+        {
+            if (count > Capacity) Capacity = System.Math.Max(count, System.Math.Max(4, 2 * Capacity));
+        }
+
+        public int Count => Size;
+        public int Capacity
+        {
+            get => ItemArray == IntPtr.Zero ? 0 : (int)NativeRuntime.ArrayLength(ItemArray);
+            set
+            {
+                value = System.Math.Max(value, Size);
+                if (value == Capacity) return;
+                var array = NativeRuntime.NewArray(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<T>.NativeClassPtr, "[]"), value, ElementSize);
+                if (Size > 0) Buffer.MemoryCopy((void*)Slot(0), (void*)(array + NativeRuntime.ArrayDataOffset), (long)value * ElementSize, (long)Size * ElementSize);
+                ItemArray = array;
+            }
+        }
+        public T this[int index] { get => Read(Checked(index)); set => Write(Checked(index), value); }
+        public void Add(T item) => Insert(Size, item);
+        public void AddRange(System.Collections.Generic.IEnumerable<T> items) { foreach (var i in items) Add(i); }
+        public void Insert(int index, T item)
+        {
+            if ((uint)index > (uint)Size) throw new ArgumentOutOfRangeException(nameof(index));
+            Grow(Size + 1);
+            Move(index, index + 1, Size - index);
+            Write(index, item);
+            Size++;
+        }
+        public bool Remove(T item)
+        {
+            var index = IndexOf(item);
+            if (index >= 0) RemoveAt(index);
+            return index >= 0;
+        }
+        public void RemoveAt(int index) => RemoveRange(Checked(index), 1);
+        public void RemoveRange(int index, int count)
+        {
+            if (index < 0 || count < 0 || index + count > Size) throw new ArgumentOutOfRangeException(nameof(index));
+            if (count == 0) return;
+            Move(index + count, index, Size - index - count);
+            Size -= count;
+            new System.Span<byte>((void*)Slot(Size), count * ElementSize).Clear();
+        }
+        public int RemoveAll(Predicate<T> match)
+        {
+            int size = Size, kept = 0;
+            for (var i = 0; i < size; i++)
+                if (!match.Invoke(Read(i))) Move(i, kept++, 1);
+            RemoveRange(kept, size - kept);
+            return size - kept;
+        }
+        public void Clear() => RemoveRange(0, Size);
+        public bool Contains(T item) => IndexOf(item) >= 0;
+        public int IndexOf(T item)
+        {
+            for (var i = 0; i < Size; i++) if (EqualityComparer<T>.Default.Equals(Read(i), item)) return i;
+            return -1;
+        }
+        public T Find(Predicate<T> match) { foreach (var item in ToArray()) if (match.Invoke(item)) return item; return default; }
+        public int FindIndex(Predicate<T> match)
+        {
+            for (var i = 0; i < Size; i++) if (match.Invoke(Read(i))) return i;
+            return -1;
+        }
         public bool Exists(Predicate<T> match) => FindIndex(match) >= 0;
-        public void Reverse() => Items.Reverse();
-        public void Sort(Comparison<T> comparison) => Items.Sort((a, b) => comparison.Invoke((T)a, (T)b));
-        public T[] ToArray() => Items.ConvertAll(o => (T)o).ToArray();
-        public System.Collections.Generic.IEnumerator<T> GetEnumerator() { foreach (var o in Items.ToArray()) yield return (T)o; }
+        public void Reverse() => Store(System.Linq.Enumerable.Reverse(ToArray()).ToArray());
+        public void Sort(Comparison<T> comparison)
+        {
+            var items = ToArray();
+            System.Array.Sort(items, (a, b) => comparison.Invoke(a, b));
+            Store(items);
+        }
+        private void Store(T[] items) { for (var i = 0; i < items.Length; i++) Write(i, items[i]); }
+        public T[] ToArray()
+        {
+            var items = new T[Size];
+            for (var i = 0; i < items.Length; i++) items[i] = Read(i);
+            return items;
+        }
+        public System.Collections.Generic.IEnumerator<T> GetEnumerator() { foreach (var item in ToArray()) yield return item; }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
