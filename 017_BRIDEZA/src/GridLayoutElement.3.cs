@@ -18,7 +18,7 @@ namespace BRIDEZA
 
         public void RemoveGridElement(GridElement gridElement)
         {
-            Remove(gridElement);
+            Remove(gridElement.GetFirstAncestorOfType<Cell>());
             gridElement.contentGeometryChanged -= OnGridElementContentGeometryChanged;
             gridElement.contentGeometryChanged -= OnGridElementContentGeometryChangedToFocus;
             gridElement.Grid = null;
@@ -80,7 +80,6 @@ namespace BRIDEZA
             foreach (var element in _gridElements.ToList())
                 RemoveGridElement(element);
 
-            List<Cell> cells = new();
             foreach (var gridElement in gridComposition.GridElements)
             {
                 var cell = Instantiate(Plugin.CellReference, this);
@@ -123,7 +122,7 @@ namespace BRIDEZA
                 if (_debugElements.Contains(gridElement))
                     cell.AddToClassList("debug");
 
-                cells.Add(cell);
+                _gridElements.Add(gridElement);
             }
         }
 

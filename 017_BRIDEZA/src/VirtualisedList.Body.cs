@@ -130,9 +130,18 @@ namespace BRIDEZA
             };
         }
 
+        // The list follows its scroll view: a new size or offset lays the view out again.
         private void Setup_ScrollView()
         {
             m_scrollView.contentViewport.RegisterCallback<GeometryChangedEvent>(_ => UpdateView());
+            m_scrollView.verticalScroller.valueChanged += _ => OnScrolled();
+            m_scrollView.horizontalScroller.valueChanged += _ => OnScrolled();
+        }
+
+        private void OnScrolled()
+        {
+            ScrollOffset = GetRelevantAxis(m_scrollView.scrollOffset);
+            UpdateView();
         }
 
         private void Setup_TruncatedLabel()
@@ -253,7 +262,8 @@ namespace BRIDEZA
             OnStartItemDrag(element, evt);
         }
 
-        private void SetScrollOffset(float offset, bool silently)
+        // Scrolls the scroll view; the list follows it (OnScrolled).
+        private void SetScrollOffset(float offset)
         {
             m_scrollView.scrollOffset = ConvertToRelevantAxis(offset);
         }

@@ -648,13 +648,13 @@ namespace BRIDEZA
 
             if (index > currentRange.Max)
             {
-                // Moves the target back by one viewport so it ends up near the far edge. Example:
-                // viewport 300, size 50, index 40 gives 40 - 6 - 1 = 33.
-                index = Math.Clamp(index - (int)(ViewportSize / m_fixedElementSize) - 1, 0, m_items.Count - 1);
+                // Moves the target back by one viewport less the item so it ends up at the far edge.
+                // Example: viewport 300, size 50, index 40 gives 40 - 6 + 1 = 35, view 1750..2050.
+                index = Math.Clamp(index - (int)(ViewportSize / m_fixedElementSize) + 1, 0, m_items.Count - 1);
             }
             // Uses the fixed element size. With variable sizes at 0, this always scrolls to 0.
             var virtualTargetPosition = index * m_fixedElementSize;
-            ScrollOffset = virtualTargetPosition;
+            SetScrollOffset(virtualTargetPosition);
         }
         #endregion
 
@@ -969,9 +969,9 @@ namespace BRIDEZA
                 max = min;
             }
 
-            // Example: view 0..400, margin 40. A pointer at 360 or beyond gives -1, at 40 or less
-            // gives +1, anything between gives 0.
-            m_dragScrollState = mouseValue >= max ? -1 : mouseValue <= min ? 1 : 0;
+            // Example: view 0..400, margin 40. A pointer at 360 or beyond gives +1 (toward the end),
+            // at 40 or less gives -1, anything between gives 0.
+            m_dragScrollState = mouseValue >= max ? 1 : mouseValue <= min ? -1 : 0;
 
             // Update drag visual position if still dragging.
             if (m_isDragging == false) return;
@@ -1048,8 +1048,6 @@ namespace BRIDEZA
         {
             // The search starts at the first active item.
             var globalIndexStart = list.ActiveView.Min;
-            // When all content fits, the first active index is returned without hit testing.
-            if (m_contentSize <= ViewportSize) return globalIndexStart;
 
             var scrollView = ScrollView.contentViewport.worldBound;
             // The content translate is negative while scrolled, so it is negated to get the
@@ -1086,8 +1084,7 @@ namespace BRIDEZA
                 m_dragScrollState = 0;
                 return;
             }
-            // Frame-rate independent. Example: 300 × 0.016 s × 1 = 4.8 pixels toward the start
-            // edge.
+            // Frame-rate independent. Example: 300 × 0.016 s × 1 = 4.8 pixels toward the end.
             var delta = DragScrollSpeed * Time.deltaTime * m_dragScrollState;
             var scrollOffset = ScrollOffset;
             var targetValue = scrollOffset + delta;
@@ -1101,9 +1098,8 @@ namespace BRIDEZA
                 delta = m_dragScrollRange.Max - scrollOffset;
             }
 
-            // Reset first, then the virtual offset is advanced by the clamped delta.
-            SetScrollOffset(0f, true);
-            ScrollOffset = ScrollOffset + delta;
+            // The scroll view moves by the clamped delta; the list follows it.
+            SetScrollOffset(ScrollOffset + delta);
 
             // The drag index follows the item under the pointer as content scrolls. A miss (-1)
             // becomes 0.
@@ -1140,10 +1136,10 @@ namespace BRIDEZA
             // Then calculate the local position from the element we're hovering over.
             var dragView = ElementPool.GetActiveItemWithIndex(DragIndex);
             var dragElementWrapper = dragView.ActiveItemView;
-            // Example: pointer 10 px into an element 40 tall gives lower 10, upper 40, average 25.
+            // Example: pointer 10 px into an element 40 tall gives lower 10, upper 40, middle 20.
             var lowerBound = Mathf.RoundToInt(GetRelevantAxis(mousePosition) - GetRelevantAxis(dragView.worldBound.position));
             var upperBound = GetRelevantAxis(dragView.ComputedWidth, dragView.ComputedHeight);
-            var avgBound = (lowerBound + upperBound) / 2;
+            var avgBound = upperBound / 2;
             // Pointer position on the main axis, taken relative to the scroll offset.
             var axis = GetRelevantAxis(mousePosition) - ScrollOffset;
 

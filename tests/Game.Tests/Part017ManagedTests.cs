@@ -88,15 +88,37 @@ namespace Game.Tests
             Assert.False(grid.ClassListContains("ephemeral"));
         }
 
+        [Fact]
+        public void GridLayoutElementRebuiltAfterAnElementLeavesItsCompositionDropsThatElementsCell()
+        {
+            var (grid, chart, table) = GridOfTwo();
+            var composition = grid.m_activeGridComposition;
+            var text = Made<GridElement>();
+            composition.GridElements.Add(text);
+            grid.Rebuild();
+            Assert.Equal(new[] { chart, table, text }, grid.GridElements);
+            // The grid holds cells; an element sits in its cell's content, so the grid can't remove it.
+            Assert.Throws<ArgumentException>(() => grid.Remove(table));
+
+            composition.GridElements.Remove(table);
+            grid.Rebuild();
+
+            Assert.Equal(new[] { chart, text }, grid.GridElements);
+            Assert.Equal(2, grid.childCount);
+            Assert.Same(text, ((Cell)grid[1]).ContentReference[0]);
+            Assert.Null(table.panel);
+            Assert.Null(table.Grid);
+        }
+
         private sealed class Row : AbstractVirtualisedItem
         {
             public string Name;
         }
 
-        /// <summary>A list of 100 rows of 50 px seen through a 200 x 300 viewport, laid out as the
-        /// engine lays it out when its viewport gets its geometry. The runtime objects it makes
+        /// <summary>A list of 100 rows of 50 px seen through a 200 x 300 viewport (or as given), laid out
+        /// as the engine lays it out when its viewport gets its geometry. The runtime objects it makes
         /// (its scroll view, selection and drag manager) get the host's constructors.</summary>
-        private static (VirtualisedList list, List<object> rows) ListOfRows()
+        private static (VirtualisedList list, List<object> rows) ListOfRows(int count = 100, float size = 50, float width = 200, float height = 300)
         {
             foreach (var constructor in new[]
                      {
@@ -106,13 +128,13 @@ namespace Game.Tests
                      })
                 NativeRuntime.RegisterBody(constructor, (self, args) => IntPtr.Zero);
             var rows = new List<object>();
-            for (var i = 0; i < 100; i++) rows.Add(new Row { Name = "row " + i });
+            for (var i = 0; i < count; i++) rows.Add(new Row { Name = "row " + i });
             var controller = Made<VirtualisedList.VirtualisationController>();
             controller.Items = rows;
-            var list = new VirtualisedList(controller) { FixedElementSize = 50, SelectionMode = VirtualisedList.SelectionModes.Many };
+            var list = new VirtualisedList(controller) { FixedElementSize = size, SelectionMode = VirtualisedList.SelectionModes.Many };
             list.RebindItem = item => item.Element.ItemView.name = ((Row)item.Data).Name;
-            list.ScrollView.style.width = 200;
-            list.ScrollView.style.height = 300;
+            list.ScrollView.style.width = width;
+            list.ScrollView.style.height = height;
             new Panel().visualTree.Add(list);
             list.ScrollView.contentViewport.SendEvent(new GeometryChangedEvent());
             return (list, rows);
@@ -135,10 +157,31 @@ namespace Game.Tests
             list.ScrollView.contentViewport.SendEvent(new GeometryChangedEvent());
 
             Assert.Equal(24, list.GetActiveCount());
-            Assert.Equal(53, list.GetFirstVisibleItem().ActiveItemView.Index);
+            Assert.Equal(55, list.GetFirstVisibleItem().ActiveItemView.Index);
             Assert.Equal("row 60", Shown(list, 60).ItemView.name);
             Assert.Equal(3000f, Shown(list, 60).resolvedStyle.translate.y);
             Assert.Null(Shown(list, 10));
+        }
+
+        private static (int, int) Seen(VirtualisedList list) => (list.VisibleView.Min, list.VisibleView.Max);
+
+        [Fact]
+        public void VirtualisedListScrollsToAnItemAndFollowsItsScrollView()
+        {
+            var (list, _) = ListOfRows(200, 40, 180, 250);
+
+            list.ScrollTo(100);
+            Assert.Equal(3800f, list.ScrollView.scrollOffset.y);
+            Assert.Equal((3800, 4050), Seen(list));
+            Assert.Equal(4000f, Shown(list, 100).resolvedStyle.translate.y);
+
+            list.ScrollView.scrollOffset = new Vector2(0, 2000);
+            Assert.Equal((2000, 2250), Seen(list));
+            Assert.Equal(2000f, Shown(list, 50).resolvedStyle.translate.y);
+
+            list.ScrollView.verticalScroller.value = 400;
+            Assert.Equal(10, list.ActiveView.Min);
+            Assert.Equal(400f, Shown(list, 10).resolvedStyle.translate.y);
         }
 
         [Fact]
@@ -189,13 +232,19 @@ namespace Game.Tests
             Assert.Equal(new[] { 4 }, Selected(list));
         }
 
-        private static void Drag(VirtualisedList list, int index, float toY)
+        private static void Drag(VirtualisedList list, int index, float toY, bool held = false)
         {
             var pointer = PointerId.mousePointerId;
             var y = index * 50 + 25;
             Shown(list, index).SendEvent(PointerDownEvent.GetPooled(pointer, new Vector2(10, y)));
             Shown(list, index).SendEvent(PointerMoveEvent.GetPooled(pointer, new Vector2(10, y + 15)));
             list.SendEvent(PointerMoveEvent.GetPooled(pointer, new Vector2(10, toY)));
+            if (held)
+            {
+                // Held for a frame: the list's drag schedule runs and takes the row under the pointer.
+                Panel.Tick(16);
+                list.SendEvent(PointerMoveEvent.GetPooled(pointer, new Vector2(10, toY)));
+            }
             list.SendEvent(PointerUpEvent.GetPooled(pointer, new Vector2(10, toY)));
             list.UpdateView();
         }
@@ -214,6 +263,60 @@ namespace Game.Tests
             Drag(list, 1, 225);
             Assert.Equal(new[] { (1, 4) }, moves);
             Assert.Same(dragged, rows[1]);
+        }
+
+        [Fact]
+        public void VirtualisedListDropsBeforeOrAfterTheRowUnderThePointerByItsHalf()
+        {
+            foreach (var (count, from, toY, lands) in new[]
+                     {
+                         (200, 2, 190f, 4), // lower half of row 4 (160..200): after it
+                         (200, 2, 170f, 3), // upper half: before it
+                         (5, 1, 170f, 3), // all five rows fit the viewport: upper half of row 4
+                         (5, 1, 110f, 2), // lower half of row 2
+                     })
+            {
+                var (list, rows) = ListOfRows(count, 40, 180, 250);
+                var dragged = rows[from];
+                Drag(list, from, toY, held: true);
+                Assert.Equal(lands, rows.IndexOf(dragged));
+            }
+        }
+
+        [Fact]
+        public void VirtualisedListDragScrollsTowardTheEdgeThePointerIsHeldAt()
+        {
+            Time.captureDeltaTime = 0.1f; // at 300 px/s, 30 px a frame
+            try
+            {
+                EngineLoop.Frame();
+                var (list, _) = ListOfRows(200, 40, 180, 250);
+                Assert.Equal(60f, HeldAt(list, 1, 240)); // the bottom edge zone of view 0..250
+                (list, _) = ListOfRows(200, 40, 180, 250);
+                list.ScrollView.scrollOffset = new Vector2(0, 400);
+                // The stand-in's scroll view does not move its content: a pointer's y is its y in the content.
+                Assert.Equal(340f, HeldAt(list, 12, 410)); // the top edge zone of view 400..650
+            }
+            finally
+            {
+                Time.captureDeltaTime = 0;
+            }
+        }
+
+        // Drags the row to the place and holds it there for two frames of the list's drag schedule;
+        // gives the scroll view's offset then.
+        private static float HeldAt(VirtualisedList list, int index, float y)
+        {
+            var pointer = PointerId.mousePointerId;
+            Shown(list, index).SendEvent(PointerDownEvent.GetPooled(pointer, new Vector2(10, 0)));
+            Shown(list, index).SendEvent(PointerMoveEvent.GetPooled(pointer, new Vector2(10, 15)));
+            list.SendEvent(PointerMoveEvent.GetPooled(pointer, new Vector2(10, y)));
+            Panel.Tick(16);
+            Panel.Tick(16);
+            var offset = list.ScrollView.scrollOffset.y;
+            Assert.Equal(offset, list.VisibleView.Min);
+            list.SendEvent(PointerUpEvent.GetPooled(pointer, new Vector2(10, y)));
+            return offset;
         }
 
         [Fact]

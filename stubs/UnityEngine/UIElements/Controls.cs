@@ -141,9 +141,24 @@ namespace UnityEngine.UIElements
 
     public partial class Scroller : VisualElement
     {
+        private float _value;
+
         public Scroller(IntPtr pointer) : base(pointer) { }
         public Scroller() { }
-        public float value { get; set; }
+
+        /// <summary>Setting a new value tells valueChanged, as the engine's scroller does.</summary>
+        public float value
+        {
+            get => _value;
+            set
+            {
+                if (_value == value) return;
+                _value = value;
+                valueChanged?.Invoke(value);
+            }
+        }
+
+        public event Action<float> valueChanged;
         public float lowValue { get; set; }
         public float highValue { get; set; }
     }
@@ -158,7 +173,12 @@ namespace UnityEngine.UIElements
 
         public override VisualElement contentContainer => _content;
         public ScrollViewMode mode { get; set; }
-        public Vector2 scrollOffset { get; set; }
+        // The offset is the scrollers' values, as in the engine: setting it sets them.
+        public Vector2 scrollOffset
+        {
+            get => new(horizontalScroller.value, verticalScroller.value);
+            set { horizontalScroller.value = value.x; verticalScroller.value = value.y; }
+        }
         public ScrollerVisibility horizontalScrollerVisibility { get; set; }
         public ScrollerVisibility verticalScrollerVisibility { get; set; }
         public Scroller horizontalScroller { get; } = new();

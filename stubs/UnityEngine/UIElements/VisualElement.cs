@@ -261,7 +261,8 @@ namespace UnityEngine.UIElements
 
             public void Remove(VisualElement child)
             {
-                if (child == null || child.parent != _owner) return;
+                if (child == null) throw new ArgumentNullException(nameof(child));
+                if (child.parent != _owner) throw new ArgumentException("This VisualElement is not my child");
                 _owner._children.Remove(child);
                 child.parent = null;
                 if (child._panel != null) child.SetPanel(null);
