@@ -29,6 +29,7 @@ namespace BRIDEZA
         private VisualElement m_dragScrollLeftElement;
         private DropIndicatorAnimation m_dropIndicatorAnim;
         private bool m_isPressed;
+        private bool m_scrollingSilently;
         private Vector2 m_pressPosition;
 
         static VirtualisedList()
@@ -130,7 +131,9 @@ namespace BRIDEZA
             };
         }
 
-        // The list follows its scroll view: a new size or offset lays the view out again.
+        // The list follows its scroll view: a new size, or an offset the user scrolled to, lays the
+        // view out again. Its ScrollOffset is the scroll view's offset along its direction; the list
+        // also moves it alone (ScrollTo, drag scrolling), leaving the scroll view where it is.
         private void Setup_ScrollView()
         {
             m_scrollView.contentViewport.RegisterCallback<GeometryChangedEvent>(_ => UpdateView());
@@ -140,6 +143,7 @@ namespace BRIDEZA
 
         private void OnScrolled()
         {
+            if (m_scrollingSilently) return;
             ScrollOffset = GetRelevantAxis(m_scrollView.scrollOffset);
             UpdateView();
         }
@@ -262,10 +266,12 @@ namespace BRIDEZA
             OnStartItemDrag(element, evt);
         }
 
-        // Scrolls the scroll view; the list follows it (OnScrolled).
-        private void SetScrollOffset(float offset)
+        // Scrolls the scroll view; the list follows it (OnScrolled) unless it is set silently.
+        private void SetScrollOffset(float offset, bool silently)
         {
+            m_scrollingSilently = silently;
             m_scrollView.scrollOffset = ConvertToRelevantAxis(offset);
+            m_scrollingSilently = false;
         }
 
         // Moves the dragged item to the drop index: the owner's MoveItem does it where given, else the

@@ -654,7 +654,7 @@ namespace BRIDEZA
             }
             // Uses the fixed element size. With variable sizes at 0, this always scrolls to 0.
             var virtualTargetPosition = index * m_fixedElementSize;
-            SetScrollOffset(virtualTargetPosition);
+            ScrollOffset = virtualTargetPosition;
         }
         #endregion
 
@@ -1098,8 +1098,9 @@ namespace BRIDEZA
                 delta = m_dragScrollRange.Max - scrollOffset;
             }
 
-            // The scroll view moves by the clamped delta; the list follows it.
-            SetScrollOffset(ScrollOffset + delta);
+            // Reset first, then the virtual offset is advanced by the clamped delta.
+            SetScrollOffset(0f, true);
+            ScrollOffset = ScrollOffset + delta;
 
             // The drag index follows the item under the pointer as content scrolls. A miss (-1)
             // becomes 0.

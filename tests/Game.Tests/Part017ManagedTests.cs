@@ -171,7 +171,8 @@ namespace Game.Tests
             var (list, _) = ListOfRows(200, 40, 180, 250);
 
             list.ScrollTo(100);
-            Assert.Equal(3800f, list.ScrollView.scrollOffset.y);
+            // The list asked for a repaint: the host's repaint lays its view out.
+            ((Panel)list.panel).Repaint();
             Assert.Equal((3800, 4050), Seen(list));
             Assert.Equal(4000f, Shown(list, 100).resolvedStyle.translate.y);
 
@@ -304,7 +305,7 @@ namespace Game.Tests
         }
 
         // Drags the row to the place and holds it there for two frames of the list's drag schedule;
-        // gives the scroll view's offset then.
+        // gives where the list's view starts then.
         private static float HeldAt(VirtualisedList list, int index, float y)
         {
             var pointer = PointerId.mousePointerId;
@@ -313,8 +314,7 @@ namespace Game.Tests
             list.SendEvent(PointerMoveEvent.GetPooled(pointer, new Vector2(10, y)));
             Panel.Tick(16);
             Panel.Tick(16);
-            var offset = list.ScrollView.scrollOffset.y;
-            Assert.Equal(offset, list.VisibleView.Min);
+            var offset = list.VisibleView.Min;
             list.SendEvent(PointerUpEvent.GetPooled(pointer, new Vector2(10, y)));
             return offset;
         }
