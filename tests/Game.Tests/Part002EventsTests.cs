@@ -14,7 +14,7 @@ namespace Game.Tests
     public sealed class Part002EventsTests
     {
         [Fact]
-        public unsafe void UIEventQueue_RunsARaisedEventListOncePerTick_AndTheListFollowsItsEvents()
+        public unsafe void UIEventQueue_RunsARaisedEventListOncePerTick_AndTheListFollowsItsTwoEvents()
         {
             // The host's part: the native GetPooledEvent of the context, and Key's equality operator.
             RuntimeHelpers.RunClassConstructor(typeof(EventContext<CloseNotificationEvent>).TypeHandle);
@@ -28,8 +28,8 @@ namespace Game.Tests
                 return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&equal));
             });
             RuntimeHelpers.RunClassConstructor(typeof(CloseNotificationEventContext).TypeHandle);
-            var context = new CloseNotificationEventContext(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CloseNotificationEventContext>.NativeClassPtr));
-            var list = new EventList(new EventContextBase[] { context });
+            EventContextBase Context() => new CloseNotificationEventContext(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CloseNotificationEventContext>.NativeClassPtr));
+            var list = new EventList(new[] { Context(), Context() });
             list.Setup(new VisualElement());
             Assert.Equal(EventContextBase.EventStatus.Setup, list.Status);
 
@@ -40,7 +40,7 @@ namespace Game.Tests
             queue.Tick(0.016f);
             queue.Deinitialise();
 
-            Assert.Equal(1, sent);
+            Assert.Equal(2, sent);
             Assert.Equal(EventContextBase.EventStatus.Done, list.Status);
             list.Teardown();
             Assert.Equal(EventContextBase.EventStatus.Teardown, list.Status);

@@ -11,7 +11,8 @@ namespace SolnoRo.Events
 	{
 		private EventStatus m_status;
 
-		/// <summary>Raised before the status changes, with the status left and the status entered.</summary>
+		/// <summary>Raised before the status changes, with the status left and the status entered, so an
+		/// EventList finds the reporting event still at the status it leaves.</summary>
 		public event Action<IEvent, EventStatus, EventStatus> EventStatusChanged;
 
 		protected EventContextBase (IntPtr pointer) : base (pointer)
@@ -52,10 +53,12 @@ namespace SolnoRo.Events
 			m_status = EventStatus.Unknown;
 		}
 
-		/// <summary>Sends the event this context describes; UIEventQueue calls it once per queued context.</summary>
+		/// <summary>Sends the event this context describes; UIEventQueue calls it once per queued context.
+		/// A context its queued list has already prepared is not prepared again.</summary>
 		public void ExecuteEvent ()
 		{
-			PrepareToSend ();
+			if (Status != EventStatus.Sending)
+				PrepareToSend ();
 			GetPooledEvent ();
 			Status = EventStatus.Done;
 			Sent ();

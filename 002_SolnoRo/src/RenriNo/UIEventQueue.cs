@@ -44,6 +44,9 @@ namespace RenriNo
         /// <param name="events">The events to queue up</param>
         public void QueueEvents(SolnoRo.EventList events)
         {
+            // The list's events all move to Transitioning before the first one is sent, as the
+            // list advances only once every event has caught up.
+            events.PrepareToSend();
             foreach (var evt in events.Events)
                 QueueEvent(evt);
         }
