@@ -69,7 +69,7 @@ namespace SolnoRo
 		public void TeardownEvents()
 		{
 			if (EventList is not null)
-				EventList.Teardown();
+				EventList.TeardownEvents();
 		}
 
 		public static ReferenceID Identifier { get { return new ReferenceID(100667428); } }
