@@ -222,7 +222,7 @@ namespace SolnoRo
 		/// <summary>
 		/// Same pattern as Tags: the native getter is invoked and a zero result becomes null.
 		/// </summary>
-		public unsafe UI.IDragDropPayload Payload
+		public unsafe BRIDEZA.IDragDropPayload Payload
 		{
 			[CallerCount(0)]
 			get
@@ -231,14 +231,14 @@ namespace SolnoRo
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BindableDragDropObject.NativeMethodInfoPtr_get_Payload_Public_Virtual_Final_New_get_IDragDropPayload_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				IntPtr nativeObject = value;
-				UI.IDragDropPayload result;
+				BRIDEZA.IDragDropPayload result;
 				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<UI.IDragDropPayload>(nativeObject);
+					result = Il2CppObjectPool.Get<BRIDEZA.IDragDropPayload>(nativeObject);
 				}
 				return result;
 			}
@@ -248,21 +248,21 @@ namespace SolnoRo
 		/// Raw access to the field behind Payload; the setter bypasses any native logic and only
 		/// applies the write barrier.
 		/// </summary>
-		public unsafe UI.IDragDropPayload _Payload_k__BackingField
+		public unsafe BRIDEZA.IDragDropPayload _Payload_k__BackingField
 		{
 			get
 			{
 				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BindableDragDropObject.NativeFieldInfoPtr__Payload_k__BackingField));
 				IntPtr value = *(IntPtr*)fieldPtr;
 				bool flag2 = value == IntPtr.Zero;
-				UI.IDragDropPayload result;
+				BRIDEZA.IDragDropPayload result;
 				if (flag2)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<UI.IDragDropPayload>(value);
+					result = Il2CppObjectPool.Get<BRIDEZA.IDragDropPayload>(value);
 				}
 				return result;
 			}
@@ -302,7 +302,7 @@ namespace SolnoRo
 		/// </summary>
 		[CachedScanResults(RefRangeStart = 1016, RefRangeEnd = 1400, XrefRangeStart = 1016, XrefRangeEnd = 1400, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(384)]
-		public unsafe void SI_UI_IDragDropObject_Dropped(UI.IDropTarget target)
+		public unsafe void SI_UI_IDragDropObject_Dropped(BRIDEZA.IDropTarget target)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];

@@ -300,6 +300,21 @@ namespace SolnoRo
                 }
             }
 
+            /// <summary>
+            /// Pushes a value to every node under the root of these bindings, as
+            /// DynamicDataHandler.UpdateChannel does for an open channel.
+            /// </summary>
+            public void UpdateAllChilds(global::RenriNo.TypedValue value) => UpdateAllChilds(m_bindings?.m_root, value);
+
+            private static void UpdateAllChilds(Node node, global::RenriNo.TypedValue value)
+            {
+                for (var child = node?.m_firstChild; child != null; child = child.m_nextSibling)
+                {
+                    child.NotifyDataChanged(value);
+                    UpdateAllChilds(child, value);
+                }
+            }
+
             public sealed class ChangeCallback : Il2CppSystem.MulticastDelegate
             {
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;

@@ -10,7 +10,7 @@ namespace SolnoRo;
 
 //! Handle dymnamic data
 [RegisterTypeInIl2Cpp]
-public class DynamicDataHandler : IDataHandler
+public partial class DynamicDataHandler : IDataHandler
 {
     public sealed class Channel: Il2CppSystem.ValueType
     {

@@ -264,3 +264,9 @@ public class DynamicReference : RenriNo.Record
     {
     }
 }
+
+public static class DynamicReferenceExtensions
+{
+    /// <summary>The dynamic reference a value holds, which DynamicDataHandler's channels record.</summary>
+    public static DynamicReference asDynamicRef(this RenriNo.TypedValue value) => value.As<DynamicReference>();
+}

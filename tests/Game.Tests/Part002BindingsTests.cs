@@ -49,6 +49,38 @@ namespace Game.Tests
             Assert.Equal(IDataHandler.HandlerPriority.Default, new IDataHandler(made).Priority);
         }
         [Fact]
+        public unsafe void DynamicDataHandler_OpensAChannel_PushesItsUpdatesToTheBindingTree_AndClosesIt()
+        {
+            // The host's part: a source value holding a dynamic reference, a binding tree of a root
+            // with two children and a grandchild, whose nodes record what they are told.
+            var reference = Il2CppObjectPool.Get<DynamicReference>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DynamicReference>.NativeClassPtr));
+            var source = Il2CppObjectPool.Get<TypedValue>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TypedValue>.NativeClassPtr));
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValue>.NativeClassPtr, 100664629), (self, args) => reference.Pointer);
+            Bindings.Node Node() => Il2CppObjectPool.Get<Bindings.Node>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bindings.Node>.NativeClassPtr));
+            var (root, first, second, grandchild) = (Node(), Node(), Node(), Node());
+            (root.m_firstChild, first.m_nextSibling, first.m_firstChild) = (first, second, grandchild);
+            var bindings = Il2CppObjectPool.Get<Bindings>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bindings>.NativeClassPtr));
+            bindings.m_root = root;
+            var told = new System.Collections.Generic.List<IntPtr>();
+            var update = Il2CppObjectPool.Get<TypedValue>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TypedValue>.NativeClassPtr));
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bindings.Node>.NativeClassPtr, false, "NotifyDataChanged", null),
+                (self, args) => { told.Add((IntPtr)args[0] == update.Pointer ? self : IntPtr.Zero); return IntPtr.Zero; });
+
+            var handler = new DynamicDataHandler { BindingTree = new Bindings.HandlerAccess { m_bindings = bindings } };
+            var property = new Bindings.Property { Name = "player/age" };
+            handler.OpenChannel(source, property, default);
+            Assert.Same(reference, handler.m_channels[default].source);
+            Assert.Equal("player/age", handler.m_channels[default].property);
+
+            handler.UpdateChannel(default, update);
+            Assert.Equal(new[] { first.Pointer, grandchild.Pointer, second.Pointer }, told);
+
+            handler.CloseChannel(default);
+            handler.UpdateChannel(default, update);
+            Assert.Equal(0, handler.m_channels.Count);
+            Assert.Equal(3, told.Count);
+        }
+        [Fact]
         public unsafe void PropertyIDJsonConverter_DeserialisesAnIDThroughTheRuntime()
         {
             // The host's part: the runtime converter's DeserialiseID, which looks the name up.

@@ -47,6 +47,8 @@ namespace Game.Tests
             var dimmed = new VisualElement();
             Body<ShortcutData>(100668588, (self, args) => { calls.Add(self == shortcuts.Pointer && args[0] == dimmed.Pointer ? "dim" : "?"); return IntPtr.Zero; });
             shortcuts.OnDimPushed(dimmed);
+            Body<ShortcutData>(100668622, (self, args) => { calls.Add(self == shortcuts.Pointer ? "close" : "?"); return IntPtr.Zero; });
+            shortcuts.RunShortcutPanelCloseAnim();
 
             Body<SIDropdown>(100665252, (self, args) => Box(true));
             Assert.True(Make<SIDropdown>().TryApplyPersistedSelection());
@@ -76,7 +78,12 @@ namespace Game.Tests
                 (self, args) => IL2CPP.ManagedStringToIl2Cpp(self == table.Pointer ? "price" : "?"));
             Assert.Equal("price", table.SortedColumn);
 
-            Assert.Equal(new[] { "dim", "reset", "start", "refresh" }, calls);
+            // A loaded table-view settings asset, as the host's VisualBindings hands it back.
+            var viewSettings = Make<StreamedTableViewSettingsCollection>();
+            Body<VisualBindings>(100669251, (self, args) => args[0]);
+            Assert.Same(viewSettings, VisualBindings.AsViewCollection(viewSettings));
+
+            Assert.Equal(new[] { "dim", "close", "reset", "start", "refresh" }, calls);
         }
     }
 }

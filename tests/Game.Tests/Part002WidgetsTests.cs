@@ -58,6 +58,24 @@ namespace Game.Tests
             var menu = Il2CppObjectPool.Get<SIRadialMenu>(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "SIRadialMenu")));
             var unregistered = Assert.Throws<Il2CppException>(() => menu.HighlightedSegment);
             Assert.Contains("SolnoRo.SIRadialMenu", unregistered.Message);
+            // A drag-drop object reads the payload the host holds for it.
+            var dragClass = Il2CppClassPointerStore<BindableDragDropObject>.NativeClassPtr;
+            var payload = new DragPayload();
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(dragClass, 100664286), (self, args) => payload.Pointer);
+            Assert.Same(payload, Il2CppObjectPool.Get<BindableDragDropObject>(IL2CPP.il2cpp_object_new(dragClass)).Payload);
+        }
+
+        private sealed class DragPayload : Il2CppSystem.Object, BRIDEZA.IDragDropPayload { }
+
+        [Fact]
+        public void GridSelector_LayoutAttributesSetTheFieldsTheRuntimeReads()
+        {
+            var grid = Il2CppObjectPool.Get<GridSelector>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GridSelector>.NativeClassPtr));
+            grid.Columns = 4;
+            grid.DisableSelection = true;
+
+            Assert.Equal(4, grid.m_columns);
+            Assert.True(grid._DisableSelection_k__BackingField);
         }
 
             [Fact]
