@@ -72,7 +72,7 @@ namespace SolnoRo
 				EventList.TeardownEvents();
 		}
 
-		public static ReferenceID Identifier { get { return new ReferenceID(100667428); } }
+		public static ReferenceID Identifier { get { return 100667428; } }
 		public virtual ReferenceID ID { get { return TutorialStepReference.Identifier; } }
 
 		public virtual void GetProperties(

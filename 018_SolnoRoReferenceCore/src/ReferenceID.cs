@@ -69,6 +69,9 @@ public struct ReferenceID
 
     public ReferenceID(uint id) => this.id = id;
 
+    /// <summary>An ID from its number, as the references give theirs.</summary>
+    public static implicit operator ReferenceID(uint id) => new ReferenceID(id);
+
     /// <summary>Throws when this ID is the runtime's invalid ID, so no type is named.</summary>
     public void CheckTypeValid()
     {
