@@ -7,7 +7,7 @@ using UnityEngine;
 namespace SolnoRo
 {
 	// The channel members of DynamicDataHandler: its Channel, m_channels, CanHandle, BindingTree and
-	// Priority stand in DynamicDataHandler.cs.
+	// Priority stand in DynamicDataHandler.cs (this build's own are in DynamicDataHandler.3.cs, out of the build).
 	public partial class DynamicDataHandler
 	{
 		/// <summary>

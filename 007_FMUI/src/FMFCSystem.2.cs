@@ -131,8 +131,8 @@ namespace FM.UI
 
             //Handles we are not in the loading screen
             var displayManager = DisplayManager.GetInstance();
-            // As with the token response, a login reply that arrives outside the loading display
-            // changes nothing.
+            // As with the token response, the rest of a login reply that arrives outside the loading
+            // display (the cached login's refresh) is dropped.
             if (displayManager == null || displayManager.GetActiveDisplayConfig().GetDisplayType() != DisplayType.Loading)
                 return;
 

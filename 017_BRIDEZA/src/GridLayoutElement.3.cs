@@ -80,6 +80,7 @@ namespace BRIDEZA
             foreach (var element in _gridElements.ToList())
                 RemoveGridElement(element);
 
+            List<Cell> cells = new();
             foreach (var gridElement in gridComposition.GridElements)
             {
                 var cell = Instantiate(Plugin.CellReference, this);
@@ -122,6 +123,7 @@ namespace BRIDEZA
                 if (_debugElements.Contains(gridElement))
                     cell.AddToClassList("debug");
 
+                cells.Add(cell);
                 _gridElements.Add(gridElement);
             }
         }

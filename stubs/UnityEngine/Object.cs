@@ -64,16 +64,10 @@ namespace UnityEngine
 
         /// <summary>A copy of the original, named "(Clone)" after it, as the engine makes one: an object of
         /// its type with the values of its serialized fields (public or [SerializeField]; a reference is
-        /// copied as it is). A GameObject's copy (a component's: its GameObject's) gets a copy of each
+        /// copied as it is). A GameObject's copy gets a copy of each
         /// component and each child; scripts and ScriptableObjects are sent Awake and OnEnable.</summary>
         public static T Instantiate<T>(T original) where T : Object
         {
-            if (original == null) throw new ArgumentException("The Object you want to instantiate is null.");
-            if (original is Component component)
-            {
-                var owner = component.gameObject.Copy(component.gameObject.name + "(Clone)");
-                return (T)(Object)owner.Components[component.gameObject.Components.IndexOf(component)];
-            }
             if (original is GameObject go) return (T)(Object)go.Copy(go.name + "(Clone)");
             var copy = CopyFields(original, (T)Activator.CreateInstance(original.GetType()));
             copy.name = original.name + "(Clone)";

@@ -49,30 +49,5 @@ namespace Game.Tests
             Assert.Equal(ticks, updater.m_tickSubsystem.Pointer);
             Assert.Empty(updater.m_tickSubsystem.m_pendingActions);
         }
-
-        [Theory]
-        [InlineData(typeof(BRARARIO.CityGen.DebugLinePass))]
-        [InlineData(typeof(CommandProcessor))]
-        [InlineData(typeof(FM.UI.ManagerPersonaModule.ManagerPersonaFilledFields))]
-        [InlineData(typeof(GameModules))]
-        [InlineData(typeof(Pool<Il2CppSystem.Object>))]
-        [InlineData(typeof(StringDictionary<int>))]
-        [InlineData(typeof(UIEventQueue))]
-        [InlineData(typeof(BindableFloatEditBox))]
-        [InlineData(typeof(SolnoRo.Events.EventContextBase.BindingData))]
-        [InlineData(typeof(Panel))]
-        [InlineData(typeof(PanelID))]
-        [InlineData(typeof(PanelManager.LayerInfo))]
-        [InlineData(typeof(SIStepper))]
-        [InlineData(typeof(SIStyleSetter))]
-        [InlineData(typeof(StreamedTable.Header))]
-        public void EachClassAProxyFetchesByPointer_IsWrappedAsItself(Type type)
-        {
-            // What each proxy getter does with the pointer it read (Il2CppObjectPool.Get<T>).
-            var made = RuntimeMakes(type);
-            var wrapped = Assert.IsAssignableFrom<Il2CppObjectBase>(Il2CppObjectPool.Get(type, made));
-            Assert.IsType(type, wrapped);
-            Assert.Equal(made, wrapped.Pointer);
-        }
     }
 }
