@@ -156,7 +156,7 @@ namespace Il2CppSystem.Collections.Generic
             for (var i = 0; i < Size; i++) if (EqualityComparer<T>.Default.Equals(Read(i), item)) return i;
             return -1;
         }
-        public T Find(Predicate<T> match) { foreach (var item in ToArray()) if (match.Invoke(item)) return item; return default; }
+        public T Find(Predicate<T> match) { var index = FindIndex(match); return index >= 0 ? Read(index) : default; }
         public int FindIndex(Predicate<T> match)
         {
             for (var i = 0; i < Size; i++) if (match.Invoke(Read(i))) return i;
