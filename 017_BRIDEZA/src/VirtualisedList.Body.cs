@@ -132,8 +132,7 @@ namespace BRIDEZA
         }
 
         // The list follows its scroll view: a new size, or an offset the user scrolled to, lays the
-        // view out again. Its ScrollOffset is the scroll view's offset along its direction; the list
-        // also moves it alone (ScrollTo, drag scrolling), leaving the scroll view where it is.
+        // view out again. Its ScrollOffset is the scroll view's offset along its direction.
         private void Setup_ScrollView()
         {
             m_scrollView.contentViewport.RegisterCallback<GeometryChangedEvent>(_ => UpdateView());
@@ -144,8 +143,7 @@ namespace BRIDEZA
         private void OnScrolled()
         {
             if (m_scrollingSilently) return;
-            ScrollOffset = GetRelevantAxis(m_scrollView.scrollOffset);
-            UpdateView();
+            SetScrollOffset(GetRelevantAxis(m_scrollView.scrollOffset), false);
         }
 
         private void Setup_TruncatedLabel()
@@ -164,10 +162,17 @@ namespace BRIDEZA
 
         // Fills the fetch range with item elements: after a refresh (the active view restarts empty)
         // every element is bound again to the item at its index, else only the missing ones are made.
-        // The content size follows the items.
+        // A scroll offset that left the view (before the virtual origin, or past the view's end) moves
+        // the view and its fetch range there first. The content size follows the items.
         private void AdjustOffsetAndSize()
         {
             if (m_view == null || m_items == null) return;
+            if (ScrollOffset < m_virtualisationOffset || ScrollOffset + ViewportSize > m_view.Value.Max)
+            {
+                m_view = VisibleView;
+                m_itemFetchRange = GetItemFetchRange(5f, m_view.Value);
+                m_viewChanged?.Invoke(m_view.Value);
+            }
             var fetch = new View(Mathf.Max(0, m_itemFetchRange.Min), Mathf.Min(m_items.Count, m_itemFetchRange.Max));
             var rebind = ActiveView.Size == 0;
 
@@ -266,21 +271,30 @@ namespace BRIDEZA
             OnStartItemDrag(element, evt);
         }
 
-        // Scrolls the scroll view; the list follows it (OnScrolled) unless it is set silently.
-        private void SetScrollOffset(float offset, bool silently)
+        // Scrolls the list to the offset and lays it out. setSliderOffset also moves the scroller there
+        // (the list is not told of it) and takes the offset the scroller's range leaves.
+        private void SetScrollOffset(float offset, bool setSliderOffset)
         {
-            m_scrollingSilently = silently;
-            m_scrollView.scrollOffset = ConvertToRelevantAxis(offset);
-            m_scrollingSilently = false;
+            if (setSliderOffset)
+            {
+                var scroller = Direction == ListDirection.Vertical ? m_scrollView.verticalScroller : m_scrollView.horizontalScroller;
+                m_scrollingSilently = true;
+                scroller.value = offset;
+                m_scrollingSilently = false;
+                offset = scroller.value;
+            }
+
+            ScrollOffset = offset;
+            UpdateView();
         }
 
         // Moves the dragged item to the drop index: the owner's MoveItem does it where given, else the
-        // list moves the item in its own list. A drop back onto its own slot moves nothing, and an
-        // item that is no longer at its index is left alone.
+        // list moves the item in its own list. A drop back onto its own slot moves nothing. The item is
+        // taken from where it stands now: reaching the last row moves it during the drag.
         private void TryMoveItem(int fromIndex, AbstractVirtualisedItem data, int toIndex, bool notDroppingOnSelf, int indexOffset, bool immediate = false)
         {
+            if (data != null) fromIndex = m_items.IndexOf(data);
             if (fromIndex < 0 || fromIndex >= m_items.Count) return;
-            if (data != null && !ReferenceEquals(m_items[fromIndex], data)) return;
             if (!notDroppingOnSelf && toIndex - indexOffset == fromIndex) return;
 
             // Taking the item out first shifts every later index down by one.

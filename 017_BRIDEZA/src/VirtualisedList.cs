@@ -654,7 +654,7 @@ namespace BRIDEZA
             }
             // Uses the fixed element size. With variable sizes at 0, this always scrolls to 0.
             var virtualTargetPosition = index * m_fixedElementSize;
-            ScrollOffset = virtualTargetPosition;
+            SetScrollOffset(virtualTargetPosition, true);
         }
         #endregion
 
@@ -1062,7 +1062,8 @@ namespace BRIDEZA
                 var element = ElementPool.GetActiveItemWithIndex(index);
                 var elementWrapper = element.ActiveItemView;
                 var itemInfo = elementWrapper.LayoutInfo;
-                var localPosition = itemInfo.ComputedPosition
+                // The item stands at the virtual origin plus its computed position (UpdateItemPositions).
+                var localPosition = m_virtualisationOffset + itemInfo.ComputedPosition
                                     // The absolute position of the viewport's start
                                     + min - scrollOffset;
                 // Rect built with the main axis from the item position and the cross axis from the
@@ -1098,9 +1099,7 @@ namespace BRIDEZA
                 delta = m_dragScrollRange.Max - scrollOffset;
             }
 
-            // Reset first, then the virtual offset is advanced by the clamped delta.
-            SetScrollOffset(0f, true);
-            ScrollOffset = ScrollOffset + delta;
+            SetScrollOffset(scrollOffset + delta, true);
 
             // The drag index follows the item under the pointer as content scrolls. A miss (-1)
             // becomes 0.
@@ -1141,8 +1140,8 @@ namespace BRIDEZA
             var lowerBound = Mathf.RoundToInt(GetRelevantAxis(mousePosition) - GetRelevantAxis(dragView.worldBound.position));
             var upperBound = GetRelevantAxis(dragView.ComputedWidth, dragView.ComputedHeight);
             var avgBound = upperBound / 2;
-            // Pointer position on the main axis, taken relative to the scroll offset.
-            var axis = GetRelevantAxis(mousePosition) - ScrollOffset;
+            // Pointer position on the main axis, taken relative to the hovered element.
+            var axis = lowerBound;
 
             dragView.EnableInClassList(FirstItemUSSClass, dragElementWrapper.IsFirst);
             dragView.EnableInClassList(LastItemUSSClass, dragElementWrapper.IsLast);
@@ -1165,14 +1164,15 @@ namespace BRIDEZA
                 return;
             }
 
-            // Drop targets are clamped to the last index. Past the midpoint, the indicator goes
-            // after it.
+            // Drop targets are clamped to the last index. Past the midpoint, the drop and the
+            // indicator go after it.
             if (m_dropIndex >= m_items.Count - 1)
             {
                 m_dropIndex = m_items.Count - 1;
                 if (axis > avgBound)
                 {
                     // Bottom/right of list.
+                    ++m_dropIndex;
                     m_dropIndicator.visible = true;
                     m_dropIndicator.style.top = dragView.resolvedStyle.translate.y + dragView.ComputedHeight;
                     m_dropIndicator.style.width = dragView.ComputedWidth;

@@ -171,10 +171,13 @@ namespace Game.Tests
             var (list, _) = ListOfRows(200, 40, 180, 250);
 
             list.ScrollTo(100);
-            // The list asked for a repaint: the host's repaint lays its view out.
-            ((Panel)list.panel).Repaint();
             Assert.Equal((3800, 4050), Seen(list));
             Assert.Equal(4000f, Shown(list, 100).resolvedStyle.translate.y);
+            // The scroll view shows it: its scroller moved there, and the content with it.
+            Assert.Equal(3800f, list.ScrollView.verticalScroller.value);
+            Assert.Equal(200f, Shown(list, 100).worldBound.y);
+            list.ScrollView.verticalScroller.value += 18; // a wheel step
+            Assert.Equal((3818, 4068), Seen(list));
 
             list.ScrollView.scrollOffset = new Vector2(0, 2000);
             Assert.Equal((2000, 2250), Seen(list));
@@ -183,6 +186,20 @@ namespace Game.Tests
             list.ScrollView.verticalScroller.value = 400;
             Assert.Equal(10, list.ActiveView.Min);
             Assert.Equal(400f, Shown(list, 10).resolvedStyle.translate.y);
+        }
+
+        [Fact]
+        public void VirtualisedListLaysOutEveryRowInViewWhileScrolledUpAWheelStepAtATime()
+        {
+            var (list, _) = ListOfRows(200, 40, 180, 250);
+            list.ScrollView.scrollOffset = new Vector2(0, 7750);
+
+            for (var offset = 7750f; offset > 0; offset -= 18)
+            {
+                list.ScrollView.verticalScroller.value = offset - 18;
+                var (min, max) = Seen(list);
+                for (var row = min / 40; row * 40 < max; row++) Assert.NotNull(Shown(list, row));
+            }
         }
 
         [Fact]
@@ -269,15 +286,20 @@ namespace Game.Tests
         [Fact]
         public void VirtualisedListDropsBeforeOrAfterTheRowUnderThePointerByItsHalf()
         {
-            foreach (var (count, from, toY, lands) in new[]
+            foreach (var (count, scrolled, from, toY, lands) in new[]
                      {
-                         (200, 2, 190f, 4), // lower half of row 4 (160..200): after it
-                         (200, 2, 170f, 3), // upper half: before it
-                         (5, 1, 170f, 3), // all five rows fit the viewport: upper half of row 4
-                         (5, 1, 110f, 2), // lower half of row 2
+                         (200, 0, 2, 190f, 4), // lower half of row 4 (160..200): after it
+                         (200, 0, 2, 170f, 3), // upper half: before it
+                         (5, 0, 1, 170f, 3), // all five rows fit the viewport: upper half of row 4
+                         (5, 0, 1, 190f, 4), // lower half of the last row: last
+                         (5, 0, 1, 110f, 2), // lower half of row 2
+                         (200, 2000, 52, 190f, 54), // scrolled: row 54 is seen at 160..200, lower half
+                         (200, 2000, 52, 170f, 53), // upper half
+                         (200, 7750, 197, 240f, 199), // at the end: lower half of the last row
                      })
             {
                 var (list, rows) = ListOfRows(count, 40, 180, 250);
+                list.ScrollView.scrollOffset = new Vector2(0, scrolled);
                 var dragged = rows[from];
                 Drag(list, from, toY, held: true);
                 Assert.Equal(lands, rows.IndexOf(dragged));
@@ -292,11 +314,13 @@ namespace Game.Tests
             {
                 EngineLoop.Frame();
                 var (list, _) = ListOfRows(200, 40, 180, 250);
-                Assert.Equal(60f, HeldAt(list, 1, 240)); // the bottom edge zone of view 0..250
+                Assert.Equal(60f, HeldAt(list, 1, 240, 2)); // the bottom edge zone of view 0..250
+                Assert.Equal(7750f, HeldAt(list, 1, 240, 300)); // held on: to the end of the list
+                Assert.Equal(7750f, list.ScrollView.verticalScroller.value);
                 (list, _) = ListOfRows(200, 40, 180, 250);
-                list.ScrollView.scrollOffset = new Vector2(0, 400);
-                // The stand-in's scroll view does not move its content: a pointer's y is its y in the content.
-                Assert.Equal(340f, HeldAt(list, 12, 410)); // the top edge zone of view 400..650
+                list.ScrollView.scrollOffset = new Vector2(0, 2000);
+                Assert.Equal(1940f, HeldAt(list, 52, 10, 2)); // the top edge zone of view 2000..2250
+                Assert.Equal(1940f, list.ScrollView.verticalScroller.value);
             }
             finally
             {
@@ -304,16 +328,18 @@ namespace Game.Tests
             }
         }
 
-        // Drags the row to the place and holds it there for two frames of the list's drag schedule;
-        // gives where the list's view starts then.
-        private static float HeldAt(VirtualisedList list, int index, float y)
+        // Drags the row to the place and holds it there, moving a pixel each frame of the list's drag
+        // schedule; gives where the list's view starts then.
+        private static float HeldAt(VirtualisedList list, int index, float y, int frames)
         {
             var pointer = PointerId.mousePointerId;
             Shown(list, index).SendEvent(PointerDownEvent.GetPooled(pointer, new Vector2(10, 0)));
             Shown(list, index).SendEvent(PointerMoveEvent.GetPooled(pointer, new Vector2(10, 15)));
-            list.SendEvent(PointerMoveEvent.GetPooled(pointer, new Vector2(10, y)));
-            Panel.Tick(16);
-            Panel.Tick(16);
+            for (var frame = 0; frame < frames; frame++)
+            {
+                list.SendEvent(PointerMoveEvent.GetPooled(pointer, new Vector2(10, y + frame % 2)));
+                Panel.Tick(16);
+            }
             var offset = list.VisibleView.Min;
             list.SendEvent(PointerUpEvent.GetPooled(pointer, new Vector2(10, y)));
             return offset;

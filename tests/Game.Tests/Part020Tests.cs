@@ -65,6 +65,7 @@ namespace Game.Tests
             Assert.Equal((3, 4, 6), (span.Length, span[0], span[2]));
             filled[1] = 9;
             Assert.Equal(9, span[1]);
+            Assert.Equal(0, new Il2CppSystem.Collections.Generic.List<int>().AsSpan().Length);
         }
 
         [Fact]

@@ -69,9 +69,10 @@ namespace Il2CppSystem.Collections.Generic
     public unsafe partial class List<T> : Object, System.Collections.Generic.IEnumerable<T>
     {
         public List(IntPtr pointer) : base(pointer) { }
-        public List() { }
+        // As the runtime's, a new list holds an array (empty until items come).
+        public List() => Capacity = 0;
         public List(int capacity) => Capacity = capacity;
-        public List(System.Collections.Generic.IEnumerable<T> items) => AddRange(items);
+        public List(System.Collections.Generic.IEnumerable<T> items) : this() => AddRange(items);
 
         private static readonly bool Inline = typeof(T).IsValueType && !RuntimeHelpers.IsReferenceOrContainsReferences<T>();
         private static readonly int ElementSize = Inline ? Unsafe.SizeOf<T>() : IntPtr.Size;
@@ -109,7 +110,7 @@ namespace Il2CppSystem.Collections.Generic
             set
             {
                 value = System.Math.Max(value, Size);
-                if (value == Capacity) return;
+                if (value == Capacity && ItemArray != IntPtr.Zero) return;
                 var array = NativeRuntime.NewArray(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<T>.NativeClassPtr, "[]"), value, ElementSize);
                 if (Size > 0) Buffer.MemoryCopy((void*)Slot(0), (void*)(array + NativeRuntime.ArrayDataOffset), (long)value * ElementSize, (long)Size * ElementSize);
                 ItemArray = array;

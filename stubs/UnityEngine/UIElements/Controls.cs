@@ -146,12 +146,13 @@ namespace UnityEngine.UIElements
         public Scroller(IntPtr pointer) : base(pointer) { }
         public Scroller() { }
 
-        /// <summary>Setting a new value tells valueChanged, as the engine's scroller does.</summary>
+        /// <summary>A new value, kept within the scroller's range, tells valueChanged, as the engine's scroller does.</summary>
         public float value
         {
             get => _value;
             set
             {
+                value = Mathf.Clamp(value, Mathf.Min(lowValue, highValue), Mathf.Max(lowValue, highValue));
                 if (_value == value) return;
                 _value = value;
                 valueChanged?.Invoke(value);
@@ -167,9 +168,21 @@ namespace UnityEngine.UIElements
     {
         private readonly VisualElement _content = new() { name = "unity-content-container" };
 
-        public ScrollView(IntPtr pointer) : base(pointer) { hierarchy.Add(_content); }
-        public ScrollView() { hierarchy.Add(_content); }
+        public ScrollView(IntPtr pointer) : base(pointer) => Setup();
+        public ScrollView() => Setup();
         public ScrollView(ScrollViewMode scrollViewMode) : this() => mode = scrollViewMode;
+
+        // The content is seen through the viewport moved by the scroll offset (its translate is minus
+        // the offset); the scrollers range over any offset until a layout sets their range.
+        private void Setup()
+        {
+            hierarchy.Add(_content);
+            foreach (var scroller in new[] { horizontalScroller, verticalScroller })
+            {
+                scroller.highValue = int.MaxValue;
+                scroller.valueChanged += _ => _content.style.translate = new Translate(-horizontalScroller.value, -verticalScroller.value);
+            }
+        }
 
         public override VisualElement contentContainer => _content;
         public ScrollViewMode mode { get; set; }
