@@ -162,14 +162,15 @@ namespace BRIDEZA
 
         // Fills the fetch range with item elements: after a refresh (the active view restarts empty)
         // every element is bound again to the item at its index, else only the missing ones are made.
-        // A scroll offset that left the view (before the virtual origin, or past the view's end) moves
-        // the view and its fetch range there first. The content size follows the items.
+        // Where the list is scrolled out of the view (before its start, or past its end), the view and
+        // its fetch range move there first. The content size follows the items.
         private void AdjustOffsetAndSize()
         {
             if (m_view == null || m_items == null) return;
-            if (ScrollOffset < m_virtualisationOffset || ScrollOffset + ViewportSize > m_view.Value.Max)
+            var visible = VisibleView;
+            if (visible.Min < m_view.Value.Min || visible.Max > m_view.Value.Max)
             {
-                m_view = VisibleView;
+                m_view = visible;
                 m_itemFetchRange = GetItemFetchRange(5f, m_view.Value);
                 m_viewChanged?.Invoke(m_view.Value);
             }
