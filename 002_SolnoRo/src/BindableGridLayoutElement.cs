@@ -216,6 +216,10 @@ namespace SolnoRo
                                 // The interpolated value is written back into the entry. Later
                                 // cells and later binds then see a pinned route without "{" and
                                 // don't interpolate it again.
+                                if (m_remapper == null)
+                                {
+                                    m_remapper = new BindingRemapper(Data);
+                                }
                                 descriptionName
                                     = Bindings.Entries[i].desiredRoute
                                         = (string)m_remapper.interpolatedStringValueCallback(descriptionName);
@@ -347,6 +351,10 @@ namespace SolnoRo
             
             foreach (KeyValuePair<(GridElement, string), GridPage> kvp in m_gridElementPagesLookup)
             {
+                if (kvp.Key.Item1 == null)
+                {
+                    continue;
+                }
                 m_contentToReparent.TryAdd(kvp.Key.Item1, (kvp.Value.Content, kvp.Key.Item2));
             }
         }
@@ -582,7 +590,7 @@ namespace SolnoRo
             if (key.StartsWith("$"))
             {
                 remapper.Mapper.Tokenizer?.ReplaceTokens(key);
-                description = descriptionName = remapper.Mapper.Tokenizer.InterpolationResult;
+                description = descriptionName = remapper.Mapper.Tokenizer?.InterpolationResult ?? descriptionName;
             }
             remapper.RemapGridElement(key, description);
 
