@@ -48,6 +48,8 @@ namespace SolnoRo
         public BindableSwitchElement_RemoveVisibleMask():
             base()
         {
+            m_execInExecInput = new InputExecSocket();
+            m_execOutExecOutput = new OutputExecSocket();
             m_target = new InputDataSocket<TTarget>(new InputMemberGetter<TTarget>());
             // An unconnected mask reads as 0, and clearing 0 bits leaves every child's visibility
             // unchanged.
