@@ -10,6 +10,7 @@ using SolnoRo.Reference.Properties;
 using SolnoRo.Visuals;
 using SolnoRo.Reference.Core.GenericReferences;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace SolnoRo
 {
@@ -19,12 +20,12 @@ namespace SolnoRo
 		{
 			// The reference is read from the first child of the first record in the first child
 			// list. Any other shape returns null.
-			if (data != null && (IJsonSerializable)data.Children[0] is StructListRecord argsList)
+			if (data != null && (IJsonSerializable)data.Children?.FirstOrDefault() is StructListRecord argsList
+				&& argsList.LL.First?.Value is Record value)
 			{
-				var value = (Record)argsList.LL.First.Value;
-				var dataRecord = value.Children[0];
+				var dataRecord = value.Children?.FirstOrDefault();
 
-				return dataRecord.Value as IDataReference;
+				return dataRecord?.Value as IDataReference;
 			}
 
 			return null;
