@@ -50,6 +50,11 @@ namespace SolnoRo
             // socket a connection refers to.
             AddDataInput("In_Args", out m_dataInArgs);
             AddDataOutput("Out_BindIndexStructList", out m_dataOutStructList);
+            m_outputExecutes = new List<IOutputExecSocket> { m_execOutExecOutput };
+            m_asyncExecutes = new List<IOutputAsyncExecSocket>();
+            m_outputDelegates = new List<IOutputDelegateSocket>();
+            m_dataInputs = new List<IInputDataSocket> { m_dataInArgs };
+            m_dataOutputs = new List<IOutputDataSocket> { m_dataOutStructList };
         }
 
         /// <summary>
@@ -99,7 +104,7 @@ namespace SolnoRo
         {
             DebugUtility.LogVerbose<BindableWidgetUtils_GetArgumentKeys>($"{nameof(m_execOutExecOutput)}.{nameof(m_execOutExecOutput.Connections)}.Count: {m_execOutExecOutput.Connections.Count}");
             DebugUtility.LogVerbose<BindableWidgetUtils_GetArgumentKeys>($"{nameof(m_dataInArgs)}.{nameof(m_dataInArgs.HasConnection)}: {m_dataInArgs.HasConnection}");
-            DebugUtility.LogVerbose<BindableWidgetUtils_GetArgumentKeys>($"{nameof(m_dataInArgs)}.{nameof(m_dataInArgs.ConnectedSocket)}: {m_dataInArgs.ConnectedSocket.Name}");
+            DebugUtility.LogVerbose<BindableWidgetUtils_GetArgumentKeys>($"{nameof(m_dataInArgs)}.{nameof(m_dataInArgs.ConnectedSocket)}: {m_dataInArgs.ConnectedSocket?.Name}");
             DebugUtility.LogVerbose<BindableWidgetUtils_GetArgumentKeys>($"{nameof(m_dataInArgs)}.{nameof(m_dataInArgs.FlowValue)}: {m_dataInArgs.FlowValue.Count}");
             // Only the first argument is logged, and only when the list is non-empty, so that
             // index 0 is never read from an empty list.
