@@ -293,6 +293,9 @@ namespace SolnoRo {
                     m_input.cursorIndex = nextIndex;
                 } else if (!evt.ctrlKey && !evt.commandKey && evt.shiftKey) {
                     m_input.cursorIndex++;
+                } else if (!evt.ctrlKey && !evt.commandKey && !evt.shiftKey) {
+                    m_input.cursorIndex++;
+                    m_input.selectIndex = m_input.cursorIndex;
                 }
             } else if (evt.keyCode is KeyCode.LeftArrow) {
                 var currentString = m_input.text;
@@ -329,6 +332,9 @@ namespace SolnoRo {
                     m_input.cursorIndex = nextIndex;
                 } else if (!evt.ctrlKey && !evt.commandKey && evt.shiftKey) {
                     m_input.cursorIndex--;
+                } else if (!evt.ctrlKey && !evt.commandKey && !evt.shiftKey) {
+                    m_input.cursorIndex--;
+                    m_input.selectIndex = m_input.cursorIndex;
                 }
             }
         }
