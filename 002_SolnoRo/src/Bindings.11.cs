@@ -71,7 +71,11 @@ namespace SolnoRo
                 where TEnum : Enum
             {
                 // -- calculate the value hash.
-                var valueHash = Unsafe.As<TEnum, int>(ref value);
+                var valueSize = Unsafe.SizeOf<TEnum>();
+                var valueHash = valueSize == 1 ? Unsafe.As<TEnum, byte>(ref value)
+                    : valueSize == 2 ? Unsafe.As<TEnum, ushort>(ref value)
+                    : valueSize == 4 ? Unsafe.As<TEnum, int>(ref value)
+                    : Unsafe.As<TEnum, long>(ref value).GetHashCode();
 
                 // -- call is corresponding Add.
                 return Add(valueHash, out key);
