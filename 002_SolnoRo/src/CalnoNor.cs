@@ -198,12 +198,12 @@ namespace SolnoRo
 					// A default is written only when no minimum has been resolved, so a stylesheet
 					// value wins: vertical lists get a width of 200, horizontal lists a height of
 					// 50.
-					if (resolvedStyle.minWidth.value.Equals(StyleKeyword.Null))
+					if (resolvedStyle.minWidth.keyword != StyleKeyword.Undefined)
 						style.minWidth = 200;
 				}
 				else
 				{
-					if (resolvedStyle.minHeight.value.Equals(StyleKeyword.Null))
+					if (resolvedStyle.minHeight.keyword != StyleKeyword.Undefined)
 						style.minHeight = 50;
 				}
 			}
