@@ -40,6 +40,8 @@ namespace SolnoRo.Charts
             if (dataFromNearest == null)
                 return;
             Chart tooltipChart = tooltipPoints.Select(x => x.Context.Chart).FirstOrDefault(x => x != null);
+            if (tooltipChart == null)
+                return;
             this.ApplyTooltipStyle(tooltipChart.View.TooltipPosition);
         }
 
@@ -54,6 +56,7 @@ namespace SolnoRo.Charts
         {
             this.m_tooltipPoints = tooltipPoints;
             this.m_chart = chart;
+            this.UpdateTooltipContent(tooltipPoints);
             this.UpdateLocation();
         }
 
