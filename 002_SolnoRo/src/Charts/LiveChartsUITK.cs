@@ -45,7 +45,9 @@ namespace SolnoRo.Charts
 			using var itr = source.GetEnumerator();
 			while (itr.MoveNext())
 			{
-				var series = new PieSeries<T>();
+				var values = new Il2CppSystem.Collections.ObjectModel.ObservableCollection<T>();
+				values.Add(itr.Current);
+				var series = new PieSeries<T> { Values = values.Cast<Il2CppSystem.Collections.Generic.IEnumerable<T>>() };
 				// The builder runs before the series is added, so collection observers never see a
 				// half-configured series.
 				builder?.Invoke(itr.Current, series);
