@@ -46,13 +46,13 @@ namespace SolnoRo.Charts
         /// <value>
         /// The ry.
         /// </value>
-        public float Ry { get; set; } = 0f;
+        public float Ry { get; set; } = 10f;
 
         /// <inheritdoc cref="Geometry.OnDraw" />
         public override void OnDraw(UITKDrawingContext context, UITKPaint paint)
         {
             // The radii are passed on unchanged, so with the defaults this draws with Rx 10 and Ry
-            // 0.
+            // 10.
             context.RoundedRect(X, Y, Width, Height, Rx, Ry, paint, this);
         }
     }
