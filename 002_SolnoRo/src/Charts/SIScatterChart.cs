@@ -94,7 +94,7 @@ namespace SolnoRo.Charts
             public List<DataPoint> DataPoints
             {
                 get; set;
-            }
+            } = new();
 
             public Vector2 XAxisMinMax
             {
