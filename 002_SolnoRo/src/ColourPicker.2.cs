@@ -260,7 +260,7 @@ namespace SolnoRo
 			// The slider holds 360 minus the hue, so a slider value of 300 gives hue 60.
 			// Saturation and value are kept on 0 to 100, and all three are scaled to 0 to 1 here.
 			m_colour = Color.HSVToRGB(m_hue / 360, m_saturation / 100, m_value / 100);
-			UpdateGradientFieldTexture();  // Refresh the gradient field
+			OnColourChanged(true, true, true, false);  // Refresh the integer components and the gradient field
 		}
 
 		void OnColourChanged(bool changeRValue, bool changeGValue, bool changeBValue, bool changeHex)
