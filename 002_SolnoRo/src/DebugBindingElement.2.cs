@@ -132,20 +132,23 @@ namespace SolnoRo
                 this.m_isEditable = false;
                 // The toggle drives binding state: checking it calls Bind again and unchecking it
                 // calls Unbind.
-                this.m_bindingToggle.RegisterValueChangedCallback((ChangeEvent<bool> evt) =>
-                {
-                    if (evt.newValue)
-                    {
-                        this.Bind();
-                    }
-                    else
-                    {
-                        this.Unbind();
-                    }
-                });
+                this.m_bindingToggle.UnregisterValueChangedCallback(this.OnBindingToggleChanged);
+                this.m_bindingToggle.RegisterValueChangedCallback(this.OnBindingToggleChanged);
                 this.m_fieldDataType = typeof(bool);
             }
             this.RefreshField();
+        }
+
+        private void OnBindingToggleChanged(ChangeEvent<bool> evt)
+        {
+            if (evt.newValue)
+            {
+                this.Bind();
+            }
+            else
+            {
+                this.Unbind();
+            }
         }
 
         private void Unbind()
@@ -196,6 +199,7 @@ namespace SolnoRo
                 return;
 
             this.m_valueElement.parent?.RemoveFromClassList(ValueUssClassName);
+            this.m_valueElement.RemoveFromHierarchy();
             this.m_valueElement = null;
         }
     }
