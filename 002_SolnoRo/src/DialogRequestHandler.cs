@@ -50,9 +50,8 @@ namespace SolnoRo
                 {
                     // Any earlier subscription is released first. Without this, setting the
                     // property again would leave the old binding writing to the dialog alongside
-                    // the new one. The dispose hook registered below reads this field when it
-                    // runs, not the subscription made here. It releases whatever the field holds
-                    // at that moment.
+                    // the new one. The dispose hook registered below releases the field only
+                    // while it still holds the subscription made here.
                     DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogTitleCallback);
 
                     // A binding expression pushes every later update into the dialog. A fixed
@@ -63,7 +62,12 @@ namespace SolnoRo
                         handler.m_showPrimaryContent.SetTitle(componentValue.Value);
 
                     // Unsubscribe on value dispose
-                    componentValue.OnDispose(() => DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogTitleCallback));
+                    var titleCallback = handler.m_dialogTitleCallback;
+                    componentValue.OnDispose(() =>
+                    {
+                        if (ReferenceEquals(handler.m_dialogTitleCallback, titleCallback))
+                            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogTitleCallback);
+                    });
                 },
                 [Properties.Description] = (handler, componentValue) =>
                 {
