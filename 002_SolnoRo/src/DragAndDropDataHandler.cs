@@ -53,20 +53,20 @@ namespace SolnoRo
             // renames its binding key too.
             return new StringDictionary<PropertyHandler>
             {
-                Nameof<DragAndDropSubsystem>.Property(i => i.Edit), new PropertyHandler((system, key, type, context) =>
+                { Nameof<DragAndDropSubsystem>.Property(i => i.Edit), new PropertyHandler((system, key, type, context) =>
                 {
                     // The value is stored under the requested type slot of the context, not
                     // returned; the key argument is unused because each entry serves one property.
                     context[type] = system.Edit;
-                }, null),
-                Nameof<DragAndDropSubsystem>.Property(i => i.Managed), new PropertyHandler((system, key, type, context) =>
+                }, null) },
+                { Nameof<DragAndDropSubsystem>.Property(i => i.Managed), new PropertyHandler((system, key, type, context) =>
                 {
                     context[type] = system.Managed;
-                }, null),
-                Nameof<DragAndDropSubsystem>.Property(i => i.Alert), new PropertyHandler((system, key, type, context) =>
+                }, null) },
+                { Nameof<DragAndDropSubsystem>.Property(i => i.Alert), new PropertyHandler((system, key, type, context) =>
                 {
                     context[type] = system.Alert;
-                }, null),
+                }, null) },
             };
         }
 
