@@ -119,6 +119,12 @@ namespace SolnoRo
                 setValue = false;
 
 
+            if (!setValue)
+            {
+                Core_InvokingOnce(context);
+                return;
+            }
+
             // The value is stored under the Value socket's queried name and also as the item's own
             // value.
             item.Item[m_dataInValue.QueriedName] = value;
