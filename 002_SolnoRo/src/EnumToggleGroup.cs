@@ -204,7 +204,7 @@ namespace SolnoRo
 
         /// <summary>
         /// Reports the index of the highest set bit plus one, looking only at indices below
-        /// allFlags.Length - 1. Example: bitset 10 (binary 1010) gives Log2 of 3.32, so numItems is
+        /// allFlags.Length. Example: bitset 10 (binary 1010) gives Log2 of 3.32, so numItems is
         /// 4; bit 3 is set and the value sent is 4. If no bit in range is set, MaxSelectable + 1 is
         /// sent.
         /// </summary>
@@ -214,7 +214,7 @@ namespace SolnoRo
 
             var allFlags = EnumFlags;
 
-            int numItems = Mathf.Clamp((int)Math.Log(m_selectedItemsBitset, 2) + 1, 0, allFlags.Length-1);
+            int numItems = Mathf.Clamp((int)Math.Log(m_selectedItemsBitset, 2) + 1, 0, allFlags.Length);
 
             // Counts down so the first hit is the highest set bit.
             for (int i = numItems; --i >= 0;)
@@ -256,7 +256,7 @@ namespace SolnoRo
 
         public void SetBitsetHandleValue()
         {
-            m_bindings.ResolveBinding(Key, m_selectedItemsAsBitsetKey, BindingMethodType.CreateMethod, BindingMode.Once);
+            m_bindings.ResolveBinding(Key, m_selectedItemsAsBitsetKey, BindingMethodType.UpdateDataSource, true, m_selectedItemsBitset);
         }
 
         public void SetValueOfCheckboxes()
