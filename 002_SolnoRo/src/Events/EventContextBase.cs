@@ -47,7 +47,7 @@ namespace SolnoRo.Events
 		}
 		public struct Dependency
 		{
-			public ReadOnlySpan<char> Name => Path.Slice (m_nameLength);
+			public ReadOnlySpan<char> Name => Path.Slice (Math.Max (m_path.LastIndexOf ('/'), 0), m_nameLength);
 			public ReadOnlySpan<char> Path => m_path.AsSpan ();
 			public	string	m_path;
 			public	int		m_nameLength;
