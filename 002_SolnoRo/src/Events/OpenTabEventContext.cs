@@ -34,6 +34,8 @@ namespace SolnoRo.Events
             var eventContext = new OpenTabEventContext();
             eventContext.m_target = m_target;
             eventContext.m_template = m_template;
+            eventContext.m_argumentBindings = m_argumentBindings != null ? new List<ReferenceBinding>(m_argumentBindings) : null;
+            eventContext.m_arguments = m_arguments != null ? new List<(string, TypedValue)>(m_arguments) : null;
             return eventContext;
         }
 
