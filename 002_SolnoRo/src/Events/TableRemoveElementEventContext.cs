@@ -56,8 +56,9 @@ namespace SolnoRo.Events
 		{
 			// Script subscriptions on the element resolve against the table field at
 			// m_elementBinding, creating that field if it does not exist yet.
-			m_element?.SetupScript(Context.Script, (key, tv) => tv.TrySetupSubscribeFrom(key.to, m_table
-				.GetOrCreateField(m_elementBinding, out _, out _)));
+			if (m_table != null)
+				m_element?.SetupScript(Context.Script, (key, tv) => tv.TrySetupSubscribeFrom(key.to, m_table
+					.GetOrCreateField(m_elementBinding, out _, out _)));
 		}
 	}
 }
