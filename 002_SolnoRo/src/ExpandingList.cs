@@ -52,6 +52,8 @@ public sealed partial class ExpandingList : VisualElement
 
     private MultiTemplateResourceHandle m_templateResourceHandle;
 
+    private bool m_isTemplateResourceLoaded;
+
     [UxmlAttribute]
     public string RowParamName { get; set; }
 
@@ -152,9 +154,23 @@ public sealed partial class ExpandingList : VisualElement
             }
         }
 
+        if (!m_isTemplateResourceLoaded && ItemTemplate != null)
+        {
+            m_templateResourceHandle = ItemTemplate.LoadTemplateResource(this);
+
+            m_isTemplateResourceLoaded = true;
+        }
+
         // The choices handler is rebound only when a choices function is set.
         if (m_bindChoicesFunction != null)
         {
+            if (m_choicesBindingHandler == null)
+            {
+                m_bindings ??= new BindingSubsystem(this);
+
+                m_choicesBindingHandler = m_bindings.HandlerForFunction(m_bindChoicesFunction.Config);
+            }
+
             m_choicesBindingHandler.Rebind();
         }
     }
