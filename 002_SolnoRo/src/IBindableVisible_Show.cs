@@ -16,7 +16,7 @@ namespace SolnoRo
         /// <summary>
         /// A socket that links to a parent.
         /// </summary>
-        public InputExecSocket m_execInExecInput = null;
+        public InputExecSocket m_execInExecInput = new InputExecSocket();
 
         public override IInputExecSocket InputExecute => m_execInExecInput;
 
@@ -80,6 +80,12 @@ namespace SolnoRo
         public override void Setup()
         {
             base.Setup();
+            AssignSocketInfo();
+            AssignSocketAccessors();
+            m_outputExecutes = new Il2CppSystem.Collections.Generic.List<IOutputExecSocket>()
+            {
+                m_execOutExecOutput
+            };
             // DataInputs stays null until Setup runs; the list order is Target, then ShouldShow.
             m_dataInputs = new Il2CppSystem.Collections.Generic.List<IInputDataSocket>()
             {
@@ -131,6 +137,7 @@ namespace SolnoRo
             // InvalidCastException.
             var shouldShow = (bool)context.Evaluate(this.m_dataInShouldShow);
             target.Visible = shouldShow;
+            m_execOutExecOutput.Execute(context);
         }
     }
 }
