@@ -25,10 +25,10 @@ namespace SolnoRo
         public AssetReferenceT<VisualTreeAsset> ButtonTemplate { set => m_buttonTemplate = value; }
         public RibbonTextStyle TextStyle { get; set; }
 
-        readonly Binder m_binder;
+        Binder m_binder;
         readonly Il2CppSystem.Collections.Generic.List<AsyncBindingRoot> m_createdElements;
         readonly Il2CppSystem.Collections.Generic.List<int> m_ribbonButtonIds;
-        readonly BindingSubsystem m_bindings;
+        BindingSubsystem m_bindings;
         MultiTemplateResourceHandle m_templateResourceHandle;
         AssetReferenceT<VisualTreeAsset> m_buttonTemplate;
 
@@ -80,6 +80,8 @@ namespace SolnoRo
 
         public override void BindToData()
         {
+            m_binder ??= Binder.Acquire();
+            m_bindings ??= new();
             StyleDisplay = DisplayStyle.None; //Don't display the container until widget is bound.
             TryCreateWidget();
         }
@@ -90,6 +92,8 @@ namespace SolnoRo
             // released.
             m_bindings.Dispose();
             m_binder.Release();
+            m_bindings = null;
+            m_binder = null;
         }
 
         void Bind(AsyncBindingRoot root)
