@@ -103,8 +103,10 @@ namespace SolnoRo
             m_parentCheckBox.Add(m_parentCheckBoxLabel);
             m_parentCheckBox.Add(m_checkBoxCaret);
             m_parentCheckBox.RegisterCallback<ChangeEvent<bool>>(_ => OnParentToggled());
+            this.Insert(0, m_parentCheckBox);
             
             m_parentCheckBoxGraphic.AddToClassList(m_checkBoxGraphicClass);
+            m_parentCheckBoxGraphic.RegisterCallback<ClickEvent>(_ => OnParentToggled());
 
             m_parentCheckBoxLabel.visible = false;
             m_parentCheckBoxLabel.AddToClassList(m_checkBoxLabelClass);
