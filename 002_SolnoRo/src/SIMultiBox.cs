@@ -94,6 +94,7 @@ namespace SolnoRo
             if(newValue)
                 (m_expandedSectionVisible.visible || m_expandedSectionVisible.FindParent(x => x == m_container) != null ? m_expandedSectionVisible : m_container).FocusLater();
             
+            this.value = newValue;
             Bindings.SetValue(m_binder, m_valueKey, new TypedValue(this.value));
         }
 
