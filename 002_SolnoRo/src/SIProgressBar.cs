@@ -37,6 +37,7 @@ namespace SolnoRo
         
         public SIProgressBar()
         {
+            RegisterCallback<AttachToPanelEvent>(OnAttachedToPanel);
             
         }
 
@@ -53,6 +54,8 @@ namespace SolnoRo
 
         private void OnAttachedToPanel(AttachToPanelEvent evt)
         {
+            // Set up once: the bar is this element's own child, so a later attach needs no second one.
+            UnregisterCallback<AttachToPanelEvent>(OnAttachedToPanel);
             SetupProgressBar();
         }
 
