@@ -195,9 +195,8 @@ namespace SolnoRo
             if (this.oIndex < 0 && this.BoundItems is not null && this.Index.GetValueOrDefault(-1) != this.BoundItems.IndexOf(tval))
             {
                 this.GetLogger().LogInformation($"Updating Index...");
-                // This call passes the default throwIfMissing of true, so the block at the end of
-                // this method is skipped on that pass.
-                this.Index = this.FixIndex();
+                // Index is recomputed from the selected item's position in the bound items.
+                this.Index = this.BoundItems.IndexOf(tval);
             }
             else if (this.Index.GetValueOrDefault(-1) != this.oIndex)
             {
