@@ -226,7 +226,7 @@ namespace SolnoRo
             float endValue;
             float factor;
             // When the slider is inverted, the loop still runs from the smaller bound to the
-            // larger one. factor mirrors the horizontal placement instead.
+            // larger one. InverseLerp over lowValue and highValue mirrors the placement instead.
             if (highValue < lowValue)
             {
                 startValue = highValue;
@@ -246,9 +246,9 @@ namespace SolnoRo
             // 4 gives five steps. A range of 0 to 2.5 gives steps at 0, 1 and 2 only.
             for (float i = startValue; i <= endValue; i += 1f)
             {
-                // currentValue counts steps from 0, independent of i. With lowValue 0 and
-                // highValue 4, steps land at 0, 25, 50, 75 and 100 percent.
-                float currentStepDistance = Mathf.InverseLerp(lowValue, highValue, (float)currentValue) * 100;
+                // A step sits at i's share of the range from lowValue to highValue. With lowValue 0
+                // and highValue 4, steps land at 0, 25, 50, 75 and 100 percent.
+                float currentStepDistance = Mathf.InverseLerp(lowValue, highValue, i) * 100;
                 var step = new VisualElement();
                 step.name = "unity-slider-pips-step " + (i).ToString("0.#");
                 step.AddToClassList("pips-step");
@@ -269,7 +269,7 @@ namespace SolnoRo
                                .value.value * ((float)currentValue / endValue);
                 if (direction == SliderDirection.Horizontal)
                 {
-                    step.style.left = Length.Percent(currentStepDistance * factor);
+                    step.style.left = Length.Percent(currentStepDistance);
                     step.style.translate = new Translate(offset, 2, 0);
                 }
                 else
@@ -321,7 +321,7 @@ namespace SolnoRo
             var min = nonInverted ? -highValue : -lowValue;
             // Clamping keeps the result between the min and max chosen above for the current
             // orientation.
-            this.value = Mathf.Clamp(this.value + value * this.value, min, max);
+            this.value = Mathf.Clamp(this.value + value, min, max);
         }
     }
 }

@@ -138,15 +138,15 @@ namespace Game.Tests
 
             Assert.Equal("unity-slider-pips-parent", pips[0].name);
             Assert.Equal("<b>4</b>", slider.label);
-            action.Perform(0.5f);
-            Assert.Equal(6f, slider.value);
-            Assert.Equal("<b>6</b>", slider.label);
+            action.Perform(1f);
+            Assert.Equal(5f, slider.value);
+            Assert.Equal("<b>5</b>", slider.label);
 
             // A 0..1 slider shows its ends with one decimal; unbound, the action no longer moves it.
             slider.highValue = 1f;
             slider.UnbindFromData();
             action.Perform(0.5f);
-            Assert.Equal(6f, slider.value);
+            Assert.Equal(5f, slider.value);
             Assert.Equal("0.0", start.text);
             Assert.Equal("1.0", end.text);
         }
