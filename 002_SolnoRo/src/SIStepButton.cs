@@ -138,6 +138,7 @@ namespace SolnoRo
             
             this.UnbindCallback(ref m_bindingKey);
             this.UnbindCallback(ref m_configBindingKey);
+            m_pendingBindings = PendingBindings.Value | PendingBindings.Config;
         }
         
         /// <summary>
