@@ -13,6 +13,7 @@ namespace SolnoRo
 {
     public partial class ShortcutData : ManualSingleton<ShortcutData>
     {
+        private readonly HashSet<IShortcutElement> _scopeCallbackElements = new HashSet<IShortcutElement>();
         public void RemoveActionForShortcutElement(InputActionCallbackData inputActionCallbackData)
         {
             SI_Log.LogWarning(
@@ -117,9 +118,8 @@ namespace SolnoRo
             // the data; later ones also try to enable the action.
             if (_inputActionData.TryGetValue(inputActionReference.ToString(), out var inputActionData))
             {
-                if (!CanEnableDisableInputAction(inputActionReference)) return;
-
-                EnableShortcut(inputActionReference);
+                if (CanEnableDisableInputAction(inputActionReference))
+                    EnableShortcut(inputActionReference);
             }
             else
             {
@@ -156,10 +156,11 @@ namespace SolnoRo
             if (evt.target is not IShortcutElement shortcutElement) return;
 
             ProcessRegisteringInputActionReference(shortcutElement);
-            shortcutElement.IsValidScopeEvent.RegisterValueChangedCallback(evt =>
-            {
-                if (evt.newValue) OnTableRowFocusChanged();
-            });
+            if (_scopeCallbackElements.Add(shortcutElement))
+                shortcutElement.IsValidScopeEvent.RegisterValueChangedCallback(evt =>
+                {
+                    if (evt.newValue) OnTableRowFocusChanged();
+                });
 
             // However many focus-in events arrive in a frame, only one validity pass is scheduled
             // for the next frame.
