@@ -47,7 +47,7 @@ namespace SolnoRo
                     {
                             new ShortcutIconPlacementOffset(0, 0f, 0f),
                             new ShortcutIconPlacementOffset(1, 16f, 0f), //Sides
-                            new ShortcutIconPlacementOffset(2, 16f, 0f), //Sides
+                            new ShortcutIconPlacementOffset(2, -16f, 0f), //Sides
                             new ShortcutIconPlacementOffset(3, 0f, 20f),
                             new ShortcutIconPlacementOffset(4, 0f, -20f),
                             new ShortcutIconPlacementOffset(5, 12f, 14f), //Diagonals
