@@ -199,17 +199,19 @@ namespace SolnoRo
 
         public override void OnScrollViewGeometryChanged(GeometryChangedEvent a)
         {
-            // This bool is evaluated once, now, and the lambda captures that value. Readiness that
-            // changes after the event does not alter it.
-            bool canContinue = this.layout.isValid &&
+            // The event is pooled and reset once dispatched, so its rects are compared now. The
+            // rest of the check is evaluated each time the lambda runs, so readiness that changes
+            // after the event is picked up.
+            bool rectChanged = a.newRect != a.oldRect;
+            Func<bool> canContinue = () => this.layout.isValid &&
                                this.bindingContext != null &&
                                this.DataResource.HasResource && 
                                this.DataResource.IsDone && 
                                this.DataResource.IsFailure == false &&
-                               a.newRect != a.oldRect && 
+                               rectChanged && 
                                this.layout.width.HasValue && 
                                this.layout.height.HasValue;
-            ContinueWhen(() => canContinue, this.ProcessGeometryChanged);
+            ContinueWhen(() => canContinue(), this.ProcessGeometryChanged);
         }
 
         public override void SetList(Il2CppSystem.Collections.IList items)
