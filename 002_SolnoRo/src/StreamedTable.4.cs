@@ -150,13 +150,13 @@ namespace SolnoRo {
         /// Confirmation of the delete of the custom view
         /// </summary>
         public unsafe void ConfirmDeleteCustomView(string type, ref DialogManager.DialogButtonData buttonData, ref DialogManager.DialogResult result) {
-            // The native method takes its two ref parameters as pointers, so args carries the
-            // object pointers of buttonData and result. A null for either throws before the call,
-            // because of the NotNull conversion.
+            // The native method takes its two ref parameters as pointers, so args carries
+            // pointers to the unboxed data of buttonData and result. A null for either throws
+            // before the call, because of the NotNull conversion.
             IntPtr* args = stackalloc IntPtr[3];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(type);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(buttonData);
-            args[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(result);
+            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(buttonData));
+            args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(result));
             InvokeNative(NativeMethodInfoPtr_ConfirmDeleteCustomView_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, args);
         }
         /// <summary>
@@ -165,8 +165,8 @@ namespace SolnoRo {
         public unsafe void ConfirmRenameCustomView(string type, ref DialogManager.DialogButtonData buttonData, ref DialogManager.DialogResult result) {
             IntPtr* args = stackalloc IntPtr[3];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(type);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(buttonData);
-            args[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(result);
+            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(buttonData));
+            args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(result));
             InvokeNative(NativeMethodInfoPtr_ConfirmRenameCustomView_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, args);
         }
         /// <summary>
@@ -175,8 +175,8 @@ namespace SolnoRo {
         public unsafe void CancelCustomViewDialog(string type, ref DialogManager.DialogButtonData buttonData, ref DialogManager.DialogResult result) {
             IntPtr* args = stackalloc IntPtr[3];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(type);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(buttonData);
-            args[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(result);
+            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(buttonData));
+            args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(result));
             InvokeNative(NativeMethodInfoPtr_CancelCustomViewDialog_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, args);
         }
         public unsafe void OnAddOnLoaded(TypedValue value) {
