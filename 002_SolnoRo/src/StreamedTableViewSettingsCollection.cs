@@ -84,7 +84,7 @@ namespace SolnoRo
                 return list;
             }
 
-            if (SettingComponent.SelectContext.PropertyValue == "All Data")
+            if (SettingComponent.SelectContext.PropertyValue == "*All Data*")
             {
                 var tableViews = GenerateStaticTables();
 
@@ -130,15 +130,23 @@ namespace SolnoRo
             var directory = new DirectoryInfo(TableExportUtility.GetRootExportPath());
             if (directory.Exists)
             {
-                // Every file in the export root is read, whatever its extension. Malformed JSON
-                // makes Newtonsoft throw, which stops the loading.
-                var customViews = directory.GetFiles();
+                // Only .json files in the export root are read. A file that fails to parse is
+                // skipped, so the remaining views still load.
+                var customViews = directory.GetFiles("*.json");
 
                 foreach (var view in customViews)
                 {
                     var json = File.ReadAllText(view.FullName);
-                    var streamedTableView =
-                        Newtonsoft.Json.JsonConvert.DeserializeObject<StreamedTableView>(json);
+                    StreamedTableView streamedTableView;
+                    try
+                    {
+                        streamedTableView =
+                            Newtonsoft.Json.JsonConvert.DeserializeObject<StreamedTableView>(json);
+                    }
+                    catch (Newtonsoft.Json.JsonException)
+                    {
+                        continue;
+                    }
                     
                     if (streamedTableView != null) m_customViews.Add(streamedTableView);
                 }
@@ -153,9 +161,10 @@ namespace SolnoRo
 
             // Only marks the view as dirty and sets its path. Nothing is written to disk here.
             customView.IsDirty = true;
-            // The name is made unique before ExportPath is built from it, so the path always
-            // follows the final name.
-            customView.SerialisedName = GenerateUniqueCustomViewName(customView.SerialisedName);
+            // A new view's name is made unique before ExportPath is built from it, so the path
+            // always follows the final name.
+            if (index < 0)
+                customView.SerialisedName = GenerateUniqueCustomViewName(customView.SerialisedName);
 
             customView.ExportPath = CreateCustomViewFilePath(customView.SerialisedName);
             if (index >= 0)
@@ -209,9 +218,9 @@ namespace SolnoRo
 
             if (index >= 0)
             {
-                // The path comes from the current name, so a rename must not change the name
-                // between saving and deleting. File.Delete does not throw when the file is absent.
-                System.IO.File.Delete(CreateCustomViewFilePath(customView.SerialisedName));
+                // The stored export path is used, so a rename after saving still finds the file.
+                // File.Delete does not throw when the file is absent.
+                System.IO.File.Delete(customView.ExportPath ?? CreateCustomViewFilePath(customView.SerialisedName));
                 m_customViews.RemoveAt(index);
             }
         }
@@ -229,9 +238,8 @@ namespace SolnoRo
                 .DefaultIfEmpty()
                 .Max();
 
-            // A suffix is added only when versioned copies already exist. A name that exists only
-            // in its plain form comes back unchanged.
-            if (maxVersion > 0)
+            // A suffix is added when versioned copies already exist or the plain name is taken.
+            if (maxVersion > 0 || m_customViews.ToSystem().Any(view => view.SerialisedName == serialisedName))
             {
                 return $"{serialisedName} (VERSION {maxVersion + 1})";
             }
