@@ -142,7 +142,7 @@ namespace SolnoRo
 
                 tooltip.pickingMode = PickingMode.Ignore;
 
-                if (!tooltip.HasCondition())
+                if (tooltip.HasCondition())
                 {
                     m_delayedHide?.Pause();
                     tooltip.SetCondition(false);
