@@ -102,11 +102,12 @@ namespace SolnoRo
 			ItemFactory itemfactory = null;
 			// The key is built with Naming.BInd, the same way Name is, so the bag must be keyed
 			// the same way.
-			if (bag.TryGetValue(Naming.BInd(nameof(ItemFactory)), out Il2CppSystem.Object o) == true && o != null)
+			Il2CppSystem.Object o = null;
+			if (bag != null && bag.TryGetValue(Naming.BInd(nameof(ItemFactory)), out o) == true && o != null)
 				o.TryCast<ItemFactory>(out itemfactory);
 			// The output is written even when it is null, so downstream nodes always see a value.
 			if (itemfactory == null)
-				Debug.Log($"{this.Name} '{bag.Id}' returning null factory!");
+				Debug.Log($"{this.Name} '{bag?.Id}' returning null factory!");
 			DataBin.SetValue<ItemFactory>(this.DataOutputs[0].Owner.Id, 0, this.DataOutputs[0].Owner.Index, itemfactory);
 		}
 	}
