@@ -78,6 +78,7 @@ public sealed class VisualBindings_Insert_BindingPath_At_Index : Node
         // empty until Setup runs.
         m_dataInputs = new List<IInputDataSocket>() { m_dataInList, m_dataInIndex, m_dataInNewKey };
         m_dataOutputs = new List<IOutputDataSocket>() { m_dataOutStructList };
+        m_outputExecutes = new List<IOutputExecSocket>() { m_execOutExecOutput };
     }
 
     private void AssignSocketAccessors()
@@ -107,11 +108,12 @@ public sealed class VisualBindings_Insert_BindingPath_At_Index : Node
     }
     
     /// <summary>
-    /// No work happens on execution; the result is produced only when Output is pulled through its
-    /// accessor.
+    /// Execution only passes on along Out; the result is produced only when Output is pulled
+    /// through its accessor.
     /// </summary>
     public override void ExecuteInternal(Blackboard<DataID> context)
     {
+        m_execOutExecOutput.Execute(context);
     }
 
     #endregion
