@@ -65,9 +65,9 @@ public sealed class VisualBindings_QueueBind : Node
     {
         m_execInExecInput.Info = GetInfo(m_execInExecInput);
         m_execOutExecOutput.Info = GetInfo(m_execOutExecOutput);
-        m_dataInBag.Info = GetInfo(m_dataInBag);
-        m_dataInElement.Info = GetInfo(m_dataInElement);
-        m_dataInPath.Info = GetInfo(m_dataInPath);
+        if (m_dataInBag != null) m_dataInBag.Info = GetInfo(m_dataInBag);
+        if (m_dataInElement != null) m_dataInElement.Info = GetInfo(m_dataInElement);
+        if (m_dataInPath != null) m_dataInPath.Info = GetInfo(m_dataInPath);
         m_dataOutId.Info = GetInfo(m_dataOutId);
     }
 
@@ -75,9 +75,9 @@ public sealed class VisualBindings_QueueBind : Node
     {
         m_execInExecInput.m_getter = c => m_execInExecInput;
         m_execOutExecOutput.m_getter = c => m_execOutExecOutput;
-        m_dataInBag.m_getter = c => c.GetData(BindingBag.Default);
-        m_dataInElement.m_getter = c => c.GetData(BindingBag.Element);
-        m_dataInPath.m_getter = c => c.GetData(BindingBag.Path);
+        if (m_dataInBag != null) m_dataInBag.m_getter = c => c.GetData(BindingBag.Default);
+        if (m_dataInElement != null) m_dataInElement.m_getter = c => c.GetData(BindingBag.Element);
+        if (m_dataInPath != null) m_dataInPath.m_getter = c => c.GetData(BindingBag.Path);
         m_dataOutId.m_getter = c =>
         {
             // Explicit bag.
