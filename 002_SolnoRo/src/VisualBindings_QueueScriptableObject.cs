@@ -89,7 +89,7 @@ namespace SolnoRo
 		{
 			var type = this.GetType();
 
-			foreach (var field in type.GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
+			foreach (var field in type.GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
 			{
 				var value = field.GetValue(this);
 
