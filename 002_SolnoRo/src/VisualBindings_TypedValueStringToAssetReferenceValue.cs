@@ -60,10 +60,15 @@ namespace SolnoRo
         public override void Setup()
         {
             base.Setup();
+            ValidateSockets();
+            AssignSocketInfo();
+            AssignSocketAccessors();
         }
 
         private void ValidateSockets()
         {
+            if (m_dataInAssetReferenceString == null) m_dataInAssetReferenceString = new InputDataSocket<TypedValue>(this);
+            if (m_dataOutTypedValue == null) m_dataOutTypedValue = new OutputDataSocket<TypedValue>(this);
         }
 
         private void AssignSocketInfo()
