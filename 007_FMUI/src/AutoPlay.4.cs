@@ -79,7 +79,7 @@ namespace FM.UI
                 step.CopyState(wrap);
 
                 VisualElement? baseVisualElement = null;
-                yield return ResolveXpath("/UIDocument/Work/Safety_Area/Top_Container/Estate_Panel/Estate_List/Water_Gaodi", element => baseVisualElement = element);
+                yield return ResolveXpath(wrap.xpath, element => baseVisualElement = element);
                 // A failed lookup only logs; the loop still goes on to the remaining steps.
                 if (baseVisualElement == null)
                 {
