@@ -302,6 +302,7 @@ namespace FM.UI
                 }
                 catch (Exception ex)
                 {
+                    nextEvt.IsCompleted = true;
                     Debug.LogWarning($"[player-test] RunScript failed executing event: {ex.Message}");
                 }
 
@@ -390,7 +391,7 @@ namespace FM.UI
                     bool isMatch = IsTypeOrBase(ve, step.SimpleTypeName);
                     //the new search for codeexportview to overcome the textfield issue
                     var doc = ve.panel?.visualTree ?? ve;
-                    bool exportViewExists = doc.Q<VisualElement>("#codeexportview") != null;
+                    bool exportViewExists = doc.Q<VisualElement>("codeexportview") != null;
                     
                     // Outside the code export view, an element with the "tooltip-target" class is
                     // never accepted as the text target itself.
@@ -764,22 +765,26 @@ namespace FM.UI
                         // Descendants with zero width or that are disabled in the hierarchy are
                         // passed over. The first laid-out, enabled match wins.
                         found = q.ToList().FirstOrDefault(el => el.worldBound.width>0 && el.enabledInHierarchy);
-                        if (found == null) break;
+                        if (found == null) { current = null; break; }
                     }
                     else
                     {
                         // match by type and index (if provided)
                         if (index > 0)
                         {
-                            // The index is 1-based and counts every matching descendant in query
-                            // order, not only direct children. For "Button[2]", list[1] is the
-                            // second matching Button anywhere under current.
-                            var list = current.Query().Descendents<VisualElement>().Where(IsMatch).ToList();
-                            if (index <= list.Count)
+                            // The index is 1-based and counts siblings of the same type under one
+                            // parent, as BuildXPath writes it. A direct child of current is
+                            // preferred over a deeper match.
+                            bool SameType(VisualElement v) => type == null || v.GetType().FullName == type || v.GetType().Name == type;
+                            var list = current.Query().Descendents<VisualElement>()
+                                .Where(el => el.parent != null && SameType(el)
+                                    && el.parent.Children().Where(SameType).ToList().IndexOf(el) == index - 1)
+                                .OrderBy(el => ReferenceEquals(el.parent, current) ? 0 : 1).ToList();
+                            if (list.Count > 0)
                             {
-                                found = list[index - 1];
+                                found = list[0];
                             }
-                            else break;
+                            else { current = null; break; }
                         }
                         else if(seg2[^1].Equals("skip"))
                         {
@@ -789,7 +794,7 @@ namespace FM.UI
                         {
                             // no name or index; take first matching child
                             found = current.Query().Descendents<VisualElement>().Build().Where(IsMatch).ToList().FirstOrDefault(el => el.worldBound.width>0 && el.enabledInHierarchy);
-                            if (found == null) break;
+                            if (found == null) { current = null; break; }
                         }
                     }
 
