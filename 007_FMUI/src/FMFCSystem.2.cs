@@ -114,6 +114,9 @@ namespace FM.UI
                 return;
             }
             
+            if (dorbetorClientTokenHTMLResponse == null)
+                return;
+
             //Update our token
             _activePlayerConfig.clientToken = dorbetorClientTokenHTMLResponse.access_token;
 
