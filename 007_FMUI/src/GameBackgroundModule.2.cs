@@ -106,6 +106,9 @@ namespace FM.UI
 
         public void OnBackgroundLoaded(ref ResourceHandle<Texture2D> handle)
         {
+            StopRendering();
+            if (_backgroundInstance != null)
+                Object.Destroy(_backgroundInstance);
             _backgroundInstance = new GameObject();
             
             Instantiate(_backgroundInstance);
@@ -138,8 +141,7 @@ namespace FM.UI
         public void StartSceneRender(AssetReference panelBackground)
         {
             
-            // Any running background video is stopped before a new render coroutine starts.
-            StopRendering();
+            // Any running background video was stopped when the new background loaded.
            
             StartCoroutine(RenderScene(panelBackground));
         }
