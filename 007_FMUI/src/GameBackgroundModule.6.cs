@@ -303,7 +303,7 @@ public sealed partial class GameBackgroundModule
             nint* arguments = stackalloc nint[2];
             // The handle is converted with the NotNull variant, so a null handle throws here
             // before anything is invoked.
-            arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             // The target is converted with the variant that allows null, so a null target is
             // passed on to the native side as 0.
             arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
