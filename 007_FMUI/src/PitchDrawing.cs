@@ -307,16 +307,13 @@ public partial class PitchDrawing : VisualElement
         if (ShouldDrawPitchOutline)
         {
             // if UseParentRectForOutline is true then we need to use the parent rect for the outline element
-            m_pitch = UseParentRectForOutline ? UnityEngine.Rect.zero : PitchDimensionsUtility.GetWidthAndHeightForRectangle(PitchLength, PitchWidth, resolvedStyle.Convert());
-            // Computed once from the current size and pitch dimensions, then reused. It is
+            m_pitch = UseParentRectForOutline ? parent.contentRect : PitchDimensionsUtility.GetWidthAndHeightForRectangle(PitchLength, PitchWidth, resolvedStyle.Convert());
+            // Taken once from m_pitch (the parent rect or the pitch dimensions), then reused. It is
             // recomputed after a geometry change or a new length or width clears it.
-            m_outline = m_outline ?? PitchDimensionsUtility.GetWidthAndHeightForRectangle(PitchLength, PitchWidth, resolvedStyle.Convert());
+            m_outline = m_outline ?? m_pitch;
             return m_outline.Value;
         }
 
-        // Once this clears the flag, IsSetup stays false. The style callback that would set it
-        // again has already unregistered itself.
-        m_pendingSetup = false;
         return new Rect();
     }
 
