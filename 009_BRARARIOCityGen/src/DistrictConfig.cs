@@ -56,15 +56,14 @@ namespace BRARARIO.CityGen
 
         internal void PreProcess()
         {
-            // Entries sharing one asset merge into a single sum, in order of first appearance, so
-            // indices can differ from Buildings. For example, weights 10, 5, 10, where the first
-            // and third share an asset, give [20, 5].
+            // Each entry holds the running total of weights up to and including that building, so
+            // indices match Buildings. For example, weights 10, 5, 10 give [10, 15, 25].
+            float runningTotal = 0;
             m_summedWeights = Buildings
-                .GroupBy(building => building.Asset)
-                .Select(block => block.Sum(building => building.Weight))
+                .Select(building => runningTotal += building.Weight)
                 .ToArray();
             // An empty building list gives a total of 0.
-            m_totalWeight = m_summedWeights.Sum();
+            m_totalWeight = runningTotal;
         }
 
         private void OnEnable()

@@ -111,7 +111,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void DistrictConfigSumsBuildingWeightsPerAssetWhenEnabled()
+        public void DistrictConfigSumsBuildingWeightsPerEntryWhenEnabled()
         {
             var house = new CityAsset();
             var shop = new CityAsset();
@@ -128,7 +128,7 @@ namespace Game.Tests
             // The engine sends OnEnable once the asset's fields are loaded.
             typeof(DistrictConfig).GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(config, null);
 
-            Assert.Equal(new[] { 20f, 5f }, config.m_summedWeights);
+            Assert.Equal(new[] { 10f, 15f, 25f }, config.m_summedWeights);
             Assert.Equal(25f, config.TotalWeight);
         }
 
