@@ -202,11 +202,13 @@ namespace BRARARIO.CityGen
             // counterclockwise. This sign picks which side of the "from" road each point goes on.
             bool turnLeft = alpha > 0f;
             alpha = Mathf.Abs(alpha);
+            if (Mathf.Approximately(alpha, 0f))
+                return;
             // Despite its name, this holds π minus alpha in radians, not half of alpha.
             float halfAlpha = Mathf.PI - (alpha * Mathf.Deg2Rad);
             // Alpha is in degrees, so it is converted before the tangent. At 90° with
             // halfThickness 2.5, tan(45°) = 1 and radius = 2.5 / 1 / 2 = 1.25. Parallel roads
-            // (alpha 0) make the tangent zero and the radius infinite.
+            // (alpha 0) would make the tangent zero and the radius infinite, so they return above.
             float radius = from.halfThickness / Mathf.Tan(alpha / 2f * Mathf.Deg2Rad) / 2f;
 
             Vector2 pathwayOffset = turnLeft ? from.perpDirection * from.pathwayThickness : -from.perpDirection * from.pathwayThickness;
@@ -225,27 +227,27 @@ namespace BRARARIO.CityGen
 
             Vector2 covnex = inPt + (-from.direction * radius - -from.direction * from.halfThickness) + (turnLeft ? from.perpDirection * radius : -from.perpDirection * radius);
 
-            pathwayPoints.Add(covnex + origin);
+            pathwayPoints.Add(covnex);
 
             foreach (var point in Gizmor.GetEllipseVertices(covnex.x, covnex.y, radius, radius, startAngle: from.perpDirection.ToDegrees()))
-                pathwayPoints.Add(point + origin);
+                pathwayPoints.Add(point);
 
             Vector2 conecentric = inPt + (-from.direction * radius - -from.direction * from.distance) + (turnLeft ? from.perpDirection * radius : -from.perpDirection * radius);
 
-            pathwayPoints.Add(conecentric + origin);
+            pathwayPoints.Add(conecentric);
 
             foreach (var point in Gizmor.GetEllipseVertices(conecentric.x, conecentric.y, radius + pathwayOffset.magnitude, radius + pathwayOffset.magnitude, startAngle: from.perpDirection.ToDegrees()))
-                pathwayPoints.Add(point + origin);
+                pathwayPoints.Add(point);
 
             foreach (var point in Gizmor.GetEllipseVertices(conecentric.x, conecentric.y, radius - pathwayOffset.magnitude * 2, radius - pathwayOffset.magnitude * 2, startAngle: from.perpDirection.ToDegrees()))
-                pathwayPoints.Add(point + origin);
+                pathwayPoints.Add(point);
 
             Vector2 expoint = inPt + to.perpDirection * to.halfThickness * (turnLeft ? 1 : -1) + (turnLeft ? to.perpDirection : -to.perpDirection) * to.pathwayThickness + (turnLeft ? pathwayOffset : -pathwayOffset) + to.direction * (to.halfThickness) * (turnLeft ? 1 : -1);
-            pathwayPoints.Add(expoint + origin);
+            pathwayPoints.Add(expoint);
 
             Vector2 extra = -to.perpDirection * to.halfThickness * (turnLeft ? 1 : -1);
             inPt += extra;
-            roadwayPoints.Add(inPt + origin);
+            roadwayPoints.Add(inPt);
         }
 
         private void CreateJunctions()
