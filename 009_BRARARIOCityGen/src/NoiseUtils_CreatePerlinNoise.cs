@@ -59,7 +59,8 @@ namespace BRARARIO.CityGen
             // These fields share the transposer's list objects rather than copies, so changes made
             // through either side show in both.
             m_outputExecutes = socketTransposer.m_outputExecutes;
-			
+            m_asyncExecutes = socketTransposer.m_asyncExecutes;
+            m_outputDelegates = socketTransposer.m_outputDelegates;
             m_dataInputs = socketTransposer.m_dataInputs;
             m_dataOutputs = socketTransposer.m_dataOutputs;
         }

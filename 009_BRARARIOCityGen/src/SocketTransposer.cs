@@ -11,6 +11,8 @@ namespace BRARARIO.VisualScripting
 	public sealed class SocketTransposer
 	{
 		public List<IOutputExecSocket> m_outputExecutes = new List<IOutputExecSocket>();
+		public List<IOutputAsyncExecSocket> m_asyncExecutes = new List<IOutputAsyncExecSocket>();
+		public List<IOutputDelegateSocket> m_outputDelegates = new List<IOutputDelegateSocket>();
 		public List<IInputDataSocket> m_dataInputs = new List<IInputDataSocket>();
 		public List<IOutputDataSocket> m_dataOutputs = new List<IOutputDataSocket>();
 
@@ -18,6 +20,10 @@ namespace BRARARIO.VisualScripting
 		{
 			if (node.OutputExecutes is { } outputExecutes)
 				for (var i = 0; i < outputExecutes.Count; i++) m_outputExecutes.Add(outputExecutes[i]);
+			if (node.AsyncExecutes is { } asyncExecutes)
+				for (var i = 0; i < asyncExecutes.Count; i++) m_asyncExecutes.Add(asyncExecutes[i]);
+			if (node.OutputDelegates is { } outputDelegates)
+				for (var i = 0; i < outputDelegates.Count; i++) m_outputDelegates.Add(outputDelegates[i]);
 			if (node.DataInputs is { } dataInputs)
 				for (var i = 0; i < dataInputs.Count; i++) m_dataInputs.Add(dataInputs[i]);
 			if (node.DataOutputs is { } dataOutputs)
