@@ -191,12 +191,24 @@ public sealed partial class CascadingMenu : VisualElement
             controller.BindEntryElement(entryElement, entry, this);
             entryElement.visible = true;
             entryElement.style.minWidth = this.m_requiredMinWidth;
-            // Pooled elements are rebound as the list scrolls; the first element bound for an ID
-            // stays registered and later ones are not added.
-            if (!controller.m_visibleEntries.ContainsKey(entry.ID))
+            // Pooled elements are rebound as the list scrolls; any ID this element was registered
+            // under before is dropped and the element is registered under the entry it now shows.
+            MenuDescription.EntryID staleId = MenuDescription.EntryID.Invalid;
+            bool hasStaleId = false;
+            foreach (var pair in controller.m_visibleEntries)
             {
-                controller.m_visibleEntries.Add(entry.ID, entryElement);
+                if (pair.Value != null && pair.Value.Pointer == entryElement.Pointer && !pair.Key.Equals(entry.ID))
+                {
+                    staleId = pair.Key;
+                    hasStaleId = true;
+                    break;
+                }
             }
+            if (hasStaleId)
+            {
+                controller.m_visibleEntries.Remove(staleId);
+            }
+            controller.m_visibleEntries[entry.ID] = entryElement;
             //Type check on the folder entries. These are the entries that can spawn a new menu that is nested.
             //We will add some on hover, focus, and unhover, focus lost callbacks to handle when we can spawn the next folder element, display the anchor, and make it focusable.
             if (!entry.HasFolder)
