@@ -92,6 +92,7 @@ public partial class VirtualisedList : VisualElement
 
     private bool m_isDragging;
     private Vector2 m_localDragPosition;
+    private int m_dragIndex = -1;
 
     private VisualElement m_dragBoundsTarget;
 
@@ -361,6 +362,7 @@ public partial class VirtualisedList : VisualElement
         };
 
         m_scrollView.verticalScroller.valueChanged += x1 => { SetScrollOffset(x1, false); };
+        m_scrollView.horizontalScroller.valueChanged += x1 => { if (Direction == ListDirection.Horizontal) SetScrollOffset(x1, false); };
 
         m_scrollView.AddToClassList(ScrollViewUSSClass);
 
@@ -759,6 +761,7 @@ public partial class VirtualisedList : VisualElement
         // Obtain the pointer position inside the dragged element
         m_localDragPosition = ved.WorldToLocal(e.position);
         m_dragBoundsTarget = ved;
+        m_dragIndex = FindIndex(this, ved.worldBound.center, false);
 
         MakeDragVisuals();
         BindDragVisuals();
@@ -845,7 +848,7 @@ public partial class VirtualisedList : VisualElement
     {
         if (m_items == null) return;
 
-        var index = FindIndex(this, ved.worldBound.center, false);
+        var index = m_dragIndex;
         var dropIndex = FindIndex(this, m_dragVisuals.worldBound.center, true);
 
         if (index < 0 || dropIndex < 0) return;
