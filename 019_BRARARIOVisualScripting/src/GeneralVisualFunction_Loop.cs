@@ -122,6 +122,7 @@ namespace BRARARIO.VisualScripting {
                     // still there in the next.
                     this.m_asyncOutBodyPin.Execute(context);
                 }
+                this.m_execOutExecOutput.Execute(context);
             });
         }
     }

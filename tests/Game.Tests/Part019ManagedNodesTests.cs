@@ -281,13 +281,13 @@ namespace Game.Tests
 
             Wire(count, 4);
             node.Execute(context);
-            Assert.Equal(4, _continued);
+            Assert.Equal(4 + 1, _continued); // four passes of the body, then on along its exec output
             Assert.Equal(1, passed);
 
             _inputs.Remove(count.Pointer);
             count.DefaultValue = 3;
             node.Execute(context);
-            Assert.Equal(7, _continued);
+            Assert.Equal(5 + 3 + 1, _continued);
         }
     
         [Fact]
