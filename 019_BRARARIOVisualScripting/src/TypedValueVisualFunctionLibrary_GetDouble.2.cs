@@ -52,6 +52,8 @@ namespace BRARARIO.VisualScripting
 		{
 			m_dataInValue = new InputDataSocket < TypedValue>(this);
 			m_dataOutDouble = new OutputDataSocket<double>(this);
+			m_dataInputs = new List<IInputDataSocket> { m_dataInValue };
+			m_dataOutputs = new List<IOutputDataSocket> { m_dataOutDouble };
 		}
 
 		private void ValidateSockets()
