@@ -31,9 +31,9 @@ namespace BRARARIO.VisualScripting
 			}
 		}
 
-		public InputDataSocket<short> m_dataInValue { get; set; }
+		public InputDataSocket<short> m_dataInValue { get; set; } = new InputDataSocket<short>();
 
-		public OutputDataSocket<TypedValue> m_dataOutTypedValue { get; set; }
+		public OutputDataSocket<TypedValue> m_dataOutTypedValue { get; set; } = new OutputDataSocket<TypedValue>();
 
 		public override IReadOnlyList<IOutputExecSocket> OutputExecutes
 		{
