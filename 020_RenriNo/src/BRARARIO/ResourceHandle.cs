@@ -963,7 +963,7 @@ namespace RenriNo
 				}
 			}
 
-			private sealed class MethodInfoStoreGeneric_Create_Internal_Static_ResourceHandle_1_T_AsyncOperationHandle_1_T_LoadComplete_2_T_TArg_TArg_0
+			private sealed class MethodInfoStoreGeneric_Create_Internal_Static_ResourceHandle_1_T_AsyncOperationHandle_1_T_LoadComplete_2_T_TArg_TArg_0<TArg>
 			{
 				/// <summary>
 				/// This is resolved the first time this nested class is touched, not in the outer
@@ -971,7 +971,7 @@ namespace RenriNo
 				/// instantiates it as a generic method, and takes the native method pointer back
 				/// from the result.
 				/// </summary>
-				internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Create_Internal_Static_ResourceHandle_1_T_AsyncOperationHandle_1_T_LoadComplete_2_T_TArg_TArg_0, Il2CppClassPointerStore<ResourceHandle<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+				internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Create_Internal_Static_ResourceHandle_1_T_AsyncOperationHandle_1_T_LoadComplete_2_T_TArg_TArg_0, Il2CppClassPointerStore<ResourceHandle<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TArg>.NativeClassPtr)) }))));
 			}
 		}
 	}
