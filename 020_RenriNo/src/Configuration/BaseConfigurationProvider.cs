@@ -211,7 +211,7 @@ namespace RenriNo.Configuration
             nint exception;
             nint* args = stackalloc nint[1];
             // A null handle throws here, before the native call is made.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnConfigLoaded_Private_Void_byref_ResourceHandle_1_BaseConfigurationData_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
