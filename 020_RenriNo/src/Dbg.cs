@@ -74,6 +74,7 @@ namespace RenriNo
             // assembly, namespace or class name stops matching the runtime, each later lookup
             // starts from a bad pointer.
             Il2CppClassPointerStore<Dbg>.NativeClassPtr = IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "Dbg");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Dbg>.NativeClassPtr);
             Dbg.NativeFieldInfoPtr_s_loggers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Dbg>.NativeClassPtr, "s_loggers");
             Dbg.NativeFieldInfoPtr_s_isBatchMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Dbg>.NativeClassPtr, "s_isBatchMode");
             Dbg.NativeFieldInfoPtr__LogFactory_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Dbg>.NativeClassPtr, "<LogFactory>k__BackingField");
