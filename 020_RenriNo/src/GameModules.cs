@@ -149,8 +149,8 @@ public sealed class GameModules : MonoBehaviour
     public T Get<T>()
     {
         var tgt = GetType();
-        var prp = tgt.BaseType.GetProperty(typeof(T).Name);
+        var prp = tgt.GetProperty("Instance")?.PropertyType?.GetProperty(typeof(T).Name);
 
-        return (T)prp.GetValue(null);
+        return prp != null ? (T)prp.GetValue(null) : default;
     }
 }
