@@ -245,7 +245,7 @@ namespace RenriNo.Metrics
             private static Event Register(nint method, Key key, Il2CppObjectBase metric)
             {
                 nint* args = stackalloc nint[2];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(key);
+                args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(key));
                 args[1] = IL2CPP.Il2CppObjectBaseToPtr(metric);
                 return new Event(Invoke(method, (void**)args));
             }
@@ -552,13 +552,13 @@ namespace RenriNo.Metrics
         }
 
         /// <summary>
-        /// The native parameter is by reference. The boxed event's pointer is passed, so the native
-        /// side reads the very instance handed in. The event must be non-null.
+        /// The native parameter is by reference. A pointer to the boxed event's data is passed, so
+        /// the native side reads the very instance handed in. The event must be non-null.
         /// </summary>
         public static void Queue(in Event evt)
         {
             nint* args = stackalloc nint[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(evt);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(evt));
             Invoke(NativeMethodInfoPtr_Queue_Internal_Static_Void_byref_Event_1, (void**)args);
         }
 
@@ -585,7 +585,7 @@ namespace RenriNo.Metrics
         public static void ProcessEvent(in Event evt)
         {
             nint* args = stackalloc nint[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(evt);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(evt));
             Invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref_Event_0, (void**)args);
         }
     }
