@@ -52,7 +52,8 @@ namespace RenriNo
 
         public void OnDestroy()
         {
-            Instance = null;
+            if (ReferenceEquals(Instance, this))
+                Instance = null;
         }
 
         public void Run()
