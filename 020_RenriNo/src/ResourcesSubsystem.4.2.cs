@@ -31,9 +31,9 @@ namespace RenriNo
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr il2cppException = default(System.IntPtr);
                 System.IntPtr* __args = stackalloc System.IntPtr[1];
-                // The handle is passed as a single object pointer. A null handle throws before the
-                // native call is made.
-                __args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+                // The handle is passed as a pointer to its unboxed data. A null handle throws before
+                // the native call is made.
+                __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
                 System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_ResourceHandle_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out il2cppException);
                 // Any exception thrown inside the native delegate is rethrown here as a managed
                 // exception.
