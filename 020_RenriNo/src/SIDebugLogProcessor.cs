@@ -81,8 +81,11 @@ public sealed class SIDebugLogProcessor : IAsyncLogProcessor
     private static string FormatToString(IZLoggerEntry entry, IZLoggerFormatter formatter)
     {
         // The buffer is shared and static, so it must be cleared before each entry is formatted.
-        s_bufferWriter.Clear();
-        entry.FormatUtf8(s_bufferWriter, formatter);
-        return Encoding.UTF8.GetString(s_bufferWriter.WrittenSpan);
+        lock (s_bufferWriter)
+        {
+            s_bufferWriter.Clear();
+            entry.FormatUtf8(s_bufferWriter, formatter);
+            return Encoding.UTF8.GetString(s_bufferWriter.WrittenSpan);
+        }
     }
 }
