@@ -756,8 +756,12 @@ namespace RenriNo
                         throw new InvalidOperationException("Can not read from different type!");
                     }
                     byte[] bytes = stream.Reader.ReadBytes((int)storedSize);
-                    // Reinterprets the byte array as TValue. The size check above ensures the
-                    // array holds at least sizeof(TValue) bytes, unless the stream ended early.
+                    if (bytes.Length != storedSize)
+                    {
+                        throw new EndOfStreamException("The stream ended before the stored value.");
+                    }
+                    // Reinterprets the byte array as TValue. The checks above ensure the array
+                    // holds exactly sizeof(TValue) bytes.
                     value = Unsafe.As<byte, TValue>(ref bytes[0]);
                 }
             }
