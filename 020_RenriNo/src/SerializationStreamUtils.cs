@@ -86,7 +86,7 @@ namespace RenriNo
             // signature.
             IntPtr* ptr = stackalloc IntPtr[3];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
-            *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtrNotNull(list);
+            *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(list));
             *(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(serialiseElement);
             // The pointer comes from a store keyed by T, so each closed generic type has its own
             // method handle. Passing a handle for a different T would make the runtime read the
