@@ -71,13 +71,13 @@ public sealed unsafe class StructList<T> : Il2CppSystem.ValueType
                 NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, null));
 
         /// <summary>
-        /// Allocates a fresh native Enumerator, then runs the native constructor with the list's
-        /// object pointer as its only argument.
+        /// Allocates a fresh native Enumerator, then runs the native constructor with a pointer to
+        /// the list's unboxed data as its only argument.
         /// </summary>
         public Enumerator([In] ref StructList<T> structList) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Enumerator>.NativeClassPtr))
         {
             var args = stackalloc nint[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(structList);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(structList));
             InvokeNative(this, NativeMethodInfoPtr__ctor_Public_Void_byref_StructList_1_T_0, (void**) args);
         }
 
