@@ -215,7 +215,7 @@ namespace RenriNo
             IntPtr* intPtr2 = (IntPtr*) null;
             // The method pointer is taken from a per-type generic instantiation store rather than
             // from the open definition, because an open generic method cannot be invoked.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TypedValue<T>.MethodInfoStoreGeneric_Get_Public_Virtual_T_0.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, out intPtr);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Get_Public_Virtual_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.PointerToValueGeneric<T>(ptr, false, true);
         }
@@ -355,6 +355,15 @@ namespace RenriNo
             /// turns it back into a native method pointer that can be invoked.
             /// </summary>
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Get_Public_Virtual_T_0, Il2CppClassPointerStore<TypedValue<TVal>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TVal>.NativeClassPtr)) }))));
+        }
+        
+        private sealed class MethodInfoStoreGeneric_Get_Public_Virtual_T_0<T>
+        {
+            /// <summary>
+            /// Gets the Get method of this class's own native instantiation, closes it over T's
+            /// native type, and caches the invokable pointer once per T.
+            /// </summary>
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Get_Public_Virtual_T_0, Il2CppClassPointerStore<TypedValue<TVal>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_TryGet_Public_Virtual_Boolean_byref_T_Boolean_0
