@@ -66,9 +66,9 @@ public static class VisualElementExtensions
         System.IntPtr ptr = default;
         var __params = stackalloc System.IntPtr[2];
         __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(elementsAscending);
-        // The builder is converted with the not-null helper, so a missing builder throws here
-        // before the native call is made.
-        __params[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(builder);
+        // The builder is passed by its address, as a by-ref argument is, so what the native
+        // side writes reaches the caller's struct.
+        __params[1] = (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref builder);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildPath_Private_Static_Void_List_1_VisualElement_byref_Utf16ValueStringBuilder_0, System.IntPtr.Zero, (void**)__params, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
