@@ -80,7 +80,7 @@ public static partial class VisualTreeAssetExtensions
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)templateResourceHandle);
 			// Uses the NotNull conversion, unlike the other arguments, so a null context throws
 			// instead of being sent as zero.
-			args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)creationContext);
+			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)creationContext));
 			args[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
 			IL2CPP.il2cpp_runtime_invoke(SIBridgeTreeHandle.NativeMethodInfoPtr_CloneChildren_Public_Virtual_Final_New_Void_TemplateResourceHandleBase_byref_CreationContext_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
