@@ -610,7 +610,7 @@ public sealed class DebugDrawRenderer : Il2CppSystem.Object
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(debugDraw);
 		// Only state is checked for null before the call; the other three arguments are passed on
 		// as they are. The slots follow the native parameter order: buffer, camera, plugin, state.
-		ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+		ptr[3] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildCommandBuffer_Private_Void_CommandBuffer_Camera_IDebugDrawPlugin_byref_State_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
