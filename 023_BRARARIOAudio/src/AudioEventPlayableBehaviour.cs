@@ -54,7 +54,7 @@ public class AudioEventPlayableBehaviour : PlayableBehaviour
 
     public void StopAudioEvent()
     {
-        if (m_firstFrame || m_audioEvent.m_loopType == AudioEvent.Loop.NotLooping)
+        if (!m_firstFrame || m_audioEvent.m_loopType == AudioEvent.Loop.NotLooping)
         {
             m_audioEvent.Stop();
         }
