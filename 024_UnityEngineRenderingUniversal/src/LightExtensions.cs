@@ -43,6 +43,11 @@ namespace UnityEngine.Rendering.Universal
 
         private static readonly IntPtr NativeMethodInfoPtr_GetUniversalAdditionalLightData_Public_Static_UniversalAdditionalLightData_Light_0;
 
+        static LightExtensions() {
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.Universal.Runtime.dll", "UnityEngine.Rendering.Universal", "LightExtensions");
+            NativeMethodInfoPtr_GetUniversalAdditionalLightData_Public_Static_UniversalAdditionalLightData_Light_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetUniversalAdditionalLightData", "UnityEngine.Rendering.Universal.UniversalAdditionalLightData", "UnityEngine.Light");
+        }
+
     }
 }
 #pragma warning restore CS1591
