@@ -95,6 +95,8 @@ internal sealed class KitDatabase
 
         var kitsFound = 0;
         var filesScanned = 0;
+        try
+        {
         foreach (var cfgPath in configs)
         {
             filesScanned++;
@@ -136,6 +138,11 @@ internal sealed class KitDatabase
                 db._entries[key] = new KitEntry { TeamId = teamId, Slot = slotLower, Gk3D = gk3d };
                 kitsFound++;
             }
+        }
+        }
+        catch (Exception ex)
+        {
+            log.LogWarning($"[GKKit] scan of {kitsRoot} stopped early: {ex.Message}");
         }
         log.LogInfo($"[GKKit] discovered {kitsFound} goalkeeper kit(s) across {filesScanned} config.xml under {kitsRoot}");
         return db;
