@@ -910,7 +910,7 @@ public partial class TypedValue : Il2CppSystem.Object
         {
             var args = stackalloc IntPtr[2];
             *args = IL2CPP.Il2CppObjectBaseToPtr(type);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(builder);
+            args[1] = (IntPtr)Unsafe.AsPointer(ref builder);
             IntPtr exc;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_Type_byref_Utf8ValueStringBuilder_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
