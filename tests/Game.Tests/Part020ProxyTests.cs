@@ -89,5 +89,23 @@ namespace Game.Tests
 
             Assert.Equal(evt.Pointer, filled);
         }
+
+        [Fact]
+        public void VisualElementExtensions_BuildPathLetsTheHostWriteIntoTheCallersBuilder()
+        {
+            // The host's part: BuildPath appends the path to the builder its by-ref argument points to.
+            var klass = IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "VisualElementExtensions");
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663832), (self, args) =>
+            {
+                System.Runtime.CompilerServices.Unsafe.AsRef<Cysharp.Text.Utf16ValueStringBuilder>(args[1]).Append("root/panel");
+                return IntPtr.Zero;
+            });
+            var builder = Cysharp.Text.ZString.CreateStringBuilder();
+
+            RenriNo.VisualElementExtensions.BuildPath(null, ref builder);
+
+            Assert.Equal("root/panel", builder.ToString());
+            builder.Dispose();
+        }
     }
 }
