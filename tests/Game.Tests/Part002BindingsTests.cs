@@ -158,6 +158,26 @@ namespace Game.Tests
             Assert.Equal(3, node.DataInputs.Count);
         }
 
+        [Fact]
+        public unsafe void DebugBindingInfo_OpEqualityHandsTheHostBothValuesData()
+        {
+            // The host's part: op_Equality compares the editable flags in the data each by-ref
+            // argument points to.
+            var klass = Il2CppClassPointerStore<DebugBindingInfo>.NativeClassPtr;
+            var editable = (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, "editable")) - NativeRuntime.HeaderSize;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663848), (self, args) =>
+            {
+                var equal = ((byte*)args[0])[editable] == ((byte*)args[1])[editable];
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&equal));
+            });
+            var a = new DebugBindingInfo { editable = true };
+            var b = new DebugBindingInfo { editable = true };
+            var c = new DebugBindingInfo();
+
+            Assert.True(DebugBindingInfo.op_Equality(ref a, ref b));
+            Assert.False(DebugBindingInfo.op_Equality(ref a, ref c));
+        }
+
         private static unsafe void Wired<T>(IntPtr value)
         {
             var klass = Il2CppClassPointerStore<InputDataSocket<T>>.NativeClassPtr;
