@@ -33,6 +33,7 @@ namespace SolnoRo
             // first. If the assembly, namespace or type name does not match the loaded game, all
             // later lookups fail.
             Il2CppClassPointerStore<BindingValueVariable>.NativeClassPtr = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "BindingValueVariable");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BindingValueVariable>.NativeClassPtr);
             BindingValueVariable.NativeFieldInfoPtr_s_jsonSerializer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BindingValueVariable>.NativeClassPtr, "s_jsonSerializer");
             BindingValueVariable.NativeFieldInfoPtr_m_name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BindingValueVariable>.NativeClassPtr, "m_name");
             BindingValueVariable.NativeFieldInfoPtr_m_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BindingValueVariable>.NativeClassPtr, "m_value");
