@@ -279,6 +279,7 @@ public abstract class VisualArgUtils : Il2CppSystem.Object
 		static VisualArgUtils()
 		{
 			Il2CppClassPointerStore<VisualArgUtils>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "VisualArgUtils");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VisualArgUtils>.NativeClassPtr);
 			NativeFieldInfoPtr_s_identifierToInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VisualArgUtils>.NativeClassPtr, "s_identifierToInfo");
 			NativeFieldInfoPtr_s_valueToArg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VisualArgUtils>.NativeClassPtr, "s_valueToArg");
 			NativeFieldInfoPtr_s_typeEncoding = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VisualArgUtils>.NativeClassPtr, "s_typeEncoding");
