@@ -629,6 +629,7 @@ public partial class TypedValue : Il2CppSystem.Object
         // Every field and method lookup below uses this class pointer, so it has to be assigned
         // before them.
         Il2CppClassPointerStore<TypedValue>.NativeClassPtr = IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "TypedValue");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypedValue>.NativeClassPtr);
         // Fields are resolved by their native names, including the angle-bracket names of backing
         // fields, so these strings must match the native declarations exactly.
         NativeFieldInfoPtr_m_flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TypedValue>.NativeClassPtr, "m_flags");
