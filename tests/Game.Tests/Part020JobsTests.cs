@@ -134,6 +134,17 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ProjectConfigurationSystem_ASecondOneRemovesItself_TheFirstStaysTheInstance()
+        {
+            var go = new GameObject("configuration");
+            var system = go.AddComponent<ProjectConfigurationSystem>();
+            new GameObject("configuration 2").AddComponent<ProjectConfigurationSystem>();
+            Assert.Same(system, ProjectConfigurationSystem.Instance);
+            UnityEngine.Object.Destroy(go);
+            Assert.Null(ProjectConfigurationSystem.Instance);
+        }
+
+        [Fact]
         public unsafe void State_Lifecycle_CallsEachHookOnEveryScriptInOrder_ExitSkipsMissingScripts()
         {
             // The host's part: the scripts' hooks run in the game's code.
