@@ -54,5 +54,20 @@ namespace Game.Tests
             Assert.Equal("inner", Assert.IsType<Note>(note2).Text);
             Assert.Equal(new byte[] { 0xAC, 0x02 }, bytes.AsSpan(8, 2).ToArray()); // LEB128 of 300 after version and int
         }
+
+        [Fact]
+        public void SerializationStream_StructCutShort_ThrowsEndOfStream()
+        {
+            var writer = SerializationStream.GetWriter(1);
+            var pair = new Pair { A = 7, B = 9 };
+            writer.Add(ref pair, 1);
+            var bytes = writer.GetBytes();
+            SerializationStream.ReleaseStream(writer);
+
+            var reader = SerializationStream.GetReader(bytes[..^3]);
+            var pair2 = default(Pair);
+            Assert.Throws<EndOfStreamException>(() => reader.Add(ref pair2, 1));
+            SerializationStream.ReleaseStream(reader);
+        }
     }
 }
