@@ -171,6 +171,9 @@ namespace FM.UI
                 return;
             }
             
+            if (dorbetorGetUserInfoHTMLResponse == null)
+                return;
+
             //Is not a success code
             if (dorbetorGetUserInfoHTMLResponse.user_info.nick_name == null)
             {
