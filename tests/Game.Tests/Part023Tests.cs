@@ -47,6 +47,25 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void PlayableBehaviourStopsALoopingEventItStartedWhenTheGraphStops()
+        {
+            var looping = RuntimeObject<AudioEvent>();
+            looping.m_loopType = AudioEvent.Loop.Looping;
+            looping.m_sounds = new Il2CppReferenceArray<AudioEvent.Entry>(new[] { new AudioEvent.Entry { m_audioClip = RuntimeObject<AudioClip>(), m_volumeScale = 1f } });
+            var behaviour = new AudioEventPlayableBehaviour { m_audioEvent = looping };
+            var source = new GameObject("loop").AddComponent<AudioSource>();
+            var playable = new Playable();
+
+            behaviour.OnGraphStart(playable);
+            behaviour.ProcessFrame(playable, new FrameData(), source);
+            Assert.True(source.isPlaying);
+
+            behaviour.OnGraphStop(playable);
+
+            Assert.False(source.isPlaying);
+        }
+
+        [Fact]
         public void PausingStopsALoopingEventAndPausesAPlayingOneShot()
         {
             var looping = RuntimeObject<AudioEvent>();
