@@ -298,6 +298,10 @@ namespace SolnoRo
                             if (entry.route.Contains("{"))
                             {
                                 string route = entry.route;
+                                if (m_remapper == null)
+                                {
+                                    m_remapper = new BindingRemapper(Data);
+                                }
                                 m_remapper.interpolatedStringValueCallback(route);
                                 // The result is read from InterpolatedStringValueResult rather
                                 // than from the call's return value, and it is written back into
