@@ -281,6 +281,18 @@ namespace Game.Tests
             Assert.Contains("LineTo (200.00, 0.00)", painter.Commands);
         }
 
+        [Fact]
+        public void ScatterChart_WithNoDataSetYetDrawsNothing()
+        {
+            var panel = new UnityEngine.UIElements.Panel();
+            var chart = new Scatter();
+            panel.visualTree.Add(chart);
+
+            var painter = Assert.Single(panel.Repaint(), c => c.visualElement == chart).painter2D;
+
+            Assert.Empty(painter.Commands);
+        }
+
         [Theory]
         [InlineData(150f, 3)]   // the tick shrinks until one covers the rest: 50 (ticks at 50, 100, 150)
         [InlineData(0f, 1)]     // no range: a step of 1
