@@ -79,7 +79,12 @@ namespace SolnoRo
                         handler.m_showPrimaryContent.SetDescription(componentValue.Value);
 
                     // Unsubscribe on value dispose
-                    componentValue.OnDispose(() => DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogDescriptionCallback));
+                    var descriptionCallback = handler.m_dialogDescriptionCallback;
+                    componentValue.OnDispose(() =>
+                    {
+                        if (ReferenceEquals(handler.m_dialogDescriptionCallback, descriptionCallback))
+                            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogDescriptionCallback);
+                    });
                 },
                 [Properties.PrimaryButtonContent] = (handler, componentValue) =>
                 {
@@ -93,7 +98,12 @@ namespace SolnoRo
                         handler.m_showPrimaryContent.SetPrimaryButton(componentValue.Value);
 
                     // Unsubscribe on value dispose
-                    componentValue.OnDispose(() => DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogPrimaryButtonCallback));
+                    var primaryButtonCallback = handler.m_dialogPrimaryButtonCallback;
+                    componentValue.OnDispose(() =>
+                    {
+                        if (ReferenceEquals(handler.m_dialogPrimaryButtonCallback, primaryButtonCallback))
+                            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogPrimaryButtonCallback);
+                    });
                 },
                 [Properties.SecondaryButtonContent] = (handler, componentValue) =>
                 {
@@ -105,7 +115,12 @@ namespace SolnoRo
                         handler.m_showPrimaryContent.SetSecondaryButton(componentValue.Value);
 
                     // Unsubscribe on value dispose
-                    componentValue.OnDispose(() => DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogSecondaryButtonCallback));
+                    var secondaryButtonCallback = handler.m_dialogSecondaryButtonCallback;
+                    componentValue.OnDispose(() =>
+                    {
+                        if (ReferenceEquals(handler.m_dialogSecondaryButtonCallback, secondaryButtonCallback))
+                            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogSecondaryButtonCallback);
+                    });
                 },
                 [Properties.TertiaryButtonContent] = (handler, componentValue) =>
                 {
@@ -117,7 +132,12 @@ namespace SolnoRo
                         handler.m_showPrimaryContent.SetTertiaryButton(componentValue.Value);
 
                     // Unsubscribe on value dispose
-                    componentValue.OnDispose(() => DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogTertiaryButtonCallback));
+                    var tertiaryButtonCallback = handler.m_dialogTertiaryButtonCallback;
+                    componentValue.OnDispose(() =>
+                    {
+                        if (ReferenceEquals(handler.m_dialogTertiaryButtonCallback, tertiaryButtonCallback))
+                            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogTertiaryButtonCallback);
+                    });
                 },
                 [Properties.QuaternaryButtonContent] = (handler, componentValue) =>
                 {
@@ -129,7 +149,12 @@ namespace SolnoRo
                         handler.m_showPrimaryContent.SetQuaternaryButton(componentValue.Value);
 
                     // Unsubscribe on value dispose
-                    componentValue.OnDispose(() => DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogQuaternaryButtonCallback));
+                    var quaternaryButtonCallback = handler.m_dialogQuaternaryButtonCallback;
+                    componentValue.OnDispose(() =>
+                    {
+                        if (ReferenceEquals(handler.m_dialogQuaternaryButtonCallback, quaternaryButtonCallback))
+                            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogQuaternaryButtonCallback);
+                    });
                 },
                 [Properties.Dropdown] = (handler, componentValue) =>
                 {
@@ -141,7 +166,12 @@ namespace SolnoRo
                         handler.m_showPrimaryContent.SetDropdown(componentValue.Value);
 
                     // Unsubscribe on value dispose
-                    componentValue.OnDispose(() => DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogDropdownCallback));
+                    var dropdownCallback = handler.m_dialogDropdownCallback;
+                    componentValue.OnDispose(() =>
+                    {
+                        if (ReferenceEquals(handler.m_dialogDropdownCallback, dropdownCallback))
+                            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogDropdownCallback);
+                    });
                 },
                 [Properties.DynamicContent] = (handler, componentValue) =>
                 {
@@ -156,7 +186,12 @@ namespace SolnoRo
                         handler.m_showPrimaryContent.ShowDynamicContentAsync(componentValue.Value);
 
                     // Unsubscribe on value dispose
-                    componentValue.OnDispose(() => DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_showDynamicContentCallback));
+                    var showDynamicContentCallback = handler.m_showDynamicContentCallback;
+                    componentValue.OnDispose(() =>
+                    {
+                        if (ReferenceEquals(handler.m_showDynamicContentCallback, showDynamicContentCallback))
+                            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_showDynamicContentCallback);
+                    });
                 },
                 [Properties.ShowInputField] = (handler, componentValue) =>
                 {
@@ -176,7 +211,12 @@ namespace SolnoRo
                         ((DialogData)handler.m_showPrimaryContent.DialogData).SetShowInputField(bool.Parse(componentValue.Value));
 
                     // Unsubscribe on value dispose
-                    componentValue.OnDispose(() => DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_showInputFieldCallback));
+                    var showInputFieldCallback = handler.m_showInputFieldCallback;
+                    componentValue.OnDispose(() =>
+                    {
+                        if (ReferenceEquals(handler.m_showInputFieldCallback, showInputFieldCallback))
+                            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_showInputFieldCallback);
+                    });
                 },
                 [Properties.DialogInputField] = (handler, componentValue) =>
                 {
@@ -191,7 +231,12 @@ namespace SolnoRo
                         ((DialogData)handler.m_showPrimaryContent.DialogData).SetInputString(componentValue.Value);
 
                     // Unsubscribe on value dispose
-                    componentValue.OnDispose(() => DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogInputFieldCallback));
+                    var inputFieldCallback = handler.m_dialogInputFieldCallback;
+                    componentValue.OnDispose(() =>
+                    {
+                        if (ReferenceEquals(handler.m_dialogInputFieldCallback, inputFieldCallback))
+                            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_dialogInputFieldCallback);
+                    });
                 },
                 [Properties.ShowCheckbox] = (handler, componentValue) =>
                 {
@@ -206,7 +251,12 @@ namespace SolnoRo
                         ((DialogData)handler.m_showPrimaryContent.DialogData).SetShowCheckbox(bool.Parse(componentValue.Value));
 
                     // Unsubscribe on value dispose
-                    componentValue.OnDispose(() => DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_showCheckboxCallback));
+                    var showCheckboxCallback = handler.m_showCheckboxCallback;
+                    componentValue.OnDispose(() =>
+                    {
+                        if (ReferenceEquals(handler.m_showCheckboxCallback, showCheckboxCallback))
+                            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_showCheckboxCallback);
+                    });
                 },
                 [Properties.HasPrimaryButton] = (handler, componentValue) =>
                 {
@@ -223,7 +273,12 @@ namespace SolnoRo
                         ((DialogData)handler.m_showPrimaryContent.DialogData).SetHasPrimaryButton(bool.Parse(componentValue.Value));
 
                     // Unsubscribe on value dispose
-                    componentValue.OnDispose(() => DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_hasPrimaryButtonCallback));
+                    var hasPrimaryButtonCallback = handler.m_hasPrimaryButtonCallback;
+                    componentValue.OnDispose(() =>
+                    {
+                        if (ReferenceEquals(handler.m_hasPrimaryButtonCallback, hasPrimaryButtonCallback))
+                            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_hasPrimaryButtonCallback);
+                    });
                 },
                 [Properties.HasSecondaryButton] = (handler, componentValue) =>
                 {
@@ -238,7 +293,12 @@ namespace SolnoRo
                         ((DialogData)handler.m_showPrimaryContent.DialogData).SetHasSecondaryButton(bool.Parse(componentValue.Value));
 
                     // Unsubscribe on value dispose
-                    componentValue.OnDispose(() => DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_hasSecondaryButtonCallback));
+                    var hasSecondaryButtonCallback = handler.m_hasSecondaryButtonCallback;
+                    componentValue.OnDispose(() =>
+                    {
+                        if (ReferenceEquals(handler.m_hasSecondaryButtonCallback, hasSecondaryButtonCallback))
+                            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_hasSecondaryButtonCallback);
+                    });
                 },
                 [Properties.HasTertiaryButton] = (handler, componentValue) =>
                 {
@@ -253,7 +313,12 @@ namespace SolnoRo
                         ((DialogData)handler.m_showPrimaryContent.DialogData).SetHasTertiaryButton(bool.Parse(componentValue.Value));
 
                     // Unsubscribe on value dispose
-                    componentValue.OnDispose(() => DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_hasTertiaryButtonCallback));
+                    var hasTertiaryButtonCallback = handler.m_hasTertiaryButtonCallback;
+                    componentValue.OnDispose(() =>
+                    {
+                        if (ReferenceEquals(handler.m_hasTertiaryButtonCallback, hasTertiaryButtonCallback))
+                            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_hasTertiaryButtonCallback);
+                    });
                 },
                 [Properties.HasQuaternaryButton] = (handler, componentValue) =>
                 {
@@ -268,7 +333,12 @@ namespace SolnoRo
                         ((DialogData)handler.m_showPrimaryContent.DialogData).SetHasQuaternaryButton(bool.Parse(componentValue.Value));
 
                     // Unsubscribe on value dispose
-                    componentValue.OnDispose(() => DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_hasQuaternaryButtonCallback));
+                    var hasQuaternaryButtonCallback = handler.m_hasQuaternaryButtonCallback;
+                    componentValue.OnDispose(() =>
+                    {
+                        if (ReferenceEquals(handler.m_hasQuaternaryButtonCallback, hasQuaternaryButtonCallback))
+                            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_hasQuaternaryButtonCallback);
+                    });
                 },
                 [Properties.ButtonDirectionVertical] = (handler, componentValue) =>
                 {
@@ -285,7 +355,12 @@ namespace SolnoRo
                         ((DialogData)handler.m_showPrimaryContent.DialogData).SetButtonDirectionVertical(bool.Parse(componentValue.Value));
 
                     // Unsubscribe on value dispose
-                    componentValue.OnDispose(() => DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_buttonDirectionVerticalCallback));
+                    var buttonDirectionVerticalCallback = handler.m_buttonDirectionVerticalCallback;
+                    componentValue.OnDispose(() =>
+                    {
+                        if (ReferenceEquals(handler.m_buttonDirectionVerticalCallback, buttonDirectionVerticalCallback))
+                            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref handler.m_buttonDirectionVerticalCallback);
+                    });
                 },
             };
         }
