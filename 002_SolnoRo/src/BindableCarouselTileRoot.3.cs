@@ -92,7 +92,7 @@ namespace SolnoRo
         /// </summary>
         void OnGeometryChangedEvent( GeometryChangedEvent evt ) 
         {
-            ( parent as ShortcutPanelRoot ).RegisterShortcutElement( this );
+            ( parent as ShortcutPanelRoot )?.RegisterShortcutElement( this );
         }
 
         protected override void OnAttachToPanel( AttachToPanelEvent evt )
@@ -215,11 +215,9 @@ namespace SolnoRo
                 int currentPageIndex = GetPageIndex( CurrentPage );
                 int finalPage = DoesSupportPageOverflow() ? pages.Count - 1 : NumberOfPagesEnabled - 1;
 
-                // Moves only when the target lies before the final page, is not after the current
-                // page, and the current page is not already the final one. With 5 pages, 3 enabled
-                // and no overflow, finalPage is 2: from page 1, target 0 moves and target 2 does
-                // not.
-                if( tileIndex <= finalPage && currentPageIndex != finalPage && ( tileIndex < finalPage && tileIndex <= currentPageIndex ) )
+                // Moves only when the target does not lie past the final page. With 5 pages, 3
+                // enabled and no overflow, finalPage is 2: target 2 moves and target 3 does not.
+                if( tileIndex <= finalPage )
                 {
                     // The previous tile is clamped before this tile changes its own page.
                     UpdateEnabledPageCount();
@@ -230,7 +228,7 @@ namespace SolnoRo
 
                     // Restore paths pass false, so reapplying a stored page never writes it back.
                     if( overridePersistedPage )
-                        m_persistence.Set( m_persistedActivePageIndex, value );
+                        m_persistence.Set( m_persistedActivePageKey, value );
                 }
             }
             else
