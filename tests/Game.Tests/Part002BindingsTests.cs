@@ -156,6 +156,20 @@ namespace Game.Tests
             Assert.Same(list, node.DataOutputs[0].Cast<OutputDataSocket<StructList<BindingPath>>>().GetValue(context));
             Assert.Equal((IL2CPP.il2cpp_object_unbox(list.Pointer), 1, IL2CPP.il2cpp_object_unbox(key.Pointer)), inserted);
             Assert.Equal(3, node.DataInputs.Count);
+
+            // Run as a runner runs it, it passes on along its one exec output, Out.
+            var nodeClass = Il2CppClassPointerStore<Node>.NativeClassPtr;
+            var executeInternal = IL2CPP.GetIl2CppMethodByToken(nodeClass, 100663348);
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(nodeClass, 100663347), (self, args) =>
+            {
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, executeInternal), self, args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IntPtr.Zero;
+            });
+            var continued = new System.Collections.Generic.List<IntPtr>();
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutputExecSocket>.NativeClassPtr, 100663463), (self, args) => { continued.Add(self); return IntPtr.Zero; });
+            node.Execute(context);
+            Assert.Equal(new[] { node.OutputExecutes[0].Pointer }, continued);
         }
 
         [Fact]
