@@ -168,5 +168,6 @@ public sealed class GeneralVisualFunction_CompareIntInt : Node
             case GeneralVisualFunction.ComparisonOperator.GreaterThan: m_dataOutBoolean.SetValue(context, a > b); break;
             case GeneralVisualFunction.ComparisonOperator.GreaterThanEqual: m_dataOutBoolean.SetValue(context, a >= b); break;
         }
+        m_execOutExecOutput.Execute(context);
     }
 }
