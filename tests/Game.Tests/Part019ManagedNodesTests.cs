@@ -126,6 +126,7 @@ namespace Game.Tests
             Wire(node.m_dataInOp, GeneralVisualFunction.ComparisonOperator.NotEqual);
             node.Execute(context);
             Assert.False(Written<bool>(node.m_dataOutBoolean));
+            Assert.Equal(3, _continued); // each run passes on along its exec output
 
             node.m_name = "Int";
             Assert.Equal("IntCompare", node.Name);
