@@ -225,25 +225,25 @@ namespace BRARARIO.CityGen
             Vector2 inPt = origin + from.perpDirection * from.halfThickness * (turnLeft ? 1f : -1f) + (turnLeft ? pathwayOffset : -pathwayOffset) + remainder;
             roadwayPoints.Add(inPt);
 
-            Vector2 covnex = inPt + (-from.direction * radius - -from.direction * from.halfThickness) + (turnLeft ? from.perpDirection * radius : -from.perpDirection * radius);
+            Vector2 convexCentre = inPt + (-from.direction * radius - -from.direction * from.halfThickness) + (turnLeft ? from.perpDirection * radius : -from.perpDirection * radius);
 
-            pathwayPoints.Add(covnex);
+            pathwayPoints.Add(convexCentre);
 
-            foreach (var point in Gizmor.GetEllipseVertices(covnex.x, covnex.y, radius, radius, startAngle: from.perpDirection.ToDegrees()))
+            foreach (var point in Gizmor.GetEllipseVertices(convexCentre.x, convexCentre.y, radius, radius, startAngle: from.perpDirection.ToDegrees()))
                 pathwayPoints.Add(point);
 
-            Vector2 conecentric = inPt + (-from.direction * radius - -from.direction * from.distance) + (turnLeft ? from.perpDirection * radius : -from.perpDirection * radius);
+            Vector2 concentricCentre = inPt + (-from.direction * radius - -from.direction * from.distance) + (turnLeft ? from.perpDirection * radius : -from.perpDirection * radius);
 
-            pathwayPoints.Add(conecentric);
+            pathwayPoints.Add(concentricCentre);
 
-            foreach (var point in Gizmor.GetEllipseVertices(conecentric.x, conecentric.y, radius + pathwayOffset.magnitude, radius + pathwayOffset.magnitude, startAngle: from.perpDirection.ToDegrees()))
+            foreach (var point in Gizmor.GetEllipseVertices(concentricCentre.x, concentricCentre.y, radius + pathwayOffset.magnitude, radius + pathwayOffset.magnitude, startAngle: from.perpDirection.ToDegrees()))
                 pathwayPoints.Add(point);
 
-            foreach (var point in Gizmor.GetEllipseVertices(conecentric.x, conecentric.y, radius - pathwayOffset.magnitude * 2, radius - pathwayOffset.magnitude * 2, startAngle: from.perpDirection.ToDegrees()))
+            foreach (var point in Gizmor.GetEllipseVertices(concentricCentre.x, concentricCentre.y, radius - pathwayOffset.magnitude * 2, radius - pathwayOffset.magnitude * 2, startAngle: from.perpDirection.ToDegrees()))
                 pathwayPoints.Add(point);
 
-            Vector2 expoint = inPt + to.perpDirection * to.halfThickness * (turnLeft ? 1 : -1) + (turnLeft ? to.perpDirection : -to.perpDirection) * to.pathwayThickness + (turnLeft ? pathwayOffset : -pathwayOffset) + to.direction * (to.halfThickness) * (turnLeft ? 1 : -1);
-            pathwayPoints.Add(expoint);
+            Vector2 exitPoint = inPt + to.perpDirection * to.halfThickness * (turnLeft ? 1 : -1) + (turnLeft ? to.perpDirection : -to.perpDirection) * to.pathwayThickness + (turnLeft ? pathwayOffset : -pathwayOffset) + to.direction * (to.halfThickness) * (turnLeft ? 1 : -1);
+            pathwayPoints.Add(exitPoint);
 
             Vector2 extra = -to.perpDirection * to.halfThickness * (turnLeft ? 1 : -1);
             inPt += extra;
