@@ -35,7 +35,7 @@ namespace BRARARIO.VisualScripting
         private void ValidateSockets()
         {
             var owner = Cast<IScriptingComponent>();
-            foreach (var socket in new Socket[] { m_dataInRedReplacemnt, m_dataInBlueReplacemnt, m_dataInGreenReplacemnt, m_dataOutRedColor32, m_dataOutBlueColor32, m_dataOutGreenColor32 })
+            foreach (var socket in new Socket[] { m_dataInRedReplacement, m_dataInBlueReplacement, m_dataInGreenReplacement, m_dataOutRedColor32, m_dataOutBlueColor32, m_dataOutGreenColor32 })
                 socket.m_parent = owner;
         }
     }

@@ -10,9 +10,9 @@ namespace BRARARIO.VisualScripting
     /// </summary>  
     public sealed partial class TypedValueVisualFunctionLibrary_GetRGBTypedValuesAsColor32 : Node
     {
-        private InputDataSocket<TypedValue>     m_dataInRedReplacemnt;
-        private InputDataSocket<TypedValue>     m_dataInBlueReplacemnt;
-        private InputDataSocket<TypedValue>     m_dataInGreenReplacemnt;
+        private InputDataSocket<TypedValue>     m_dataInRedReplacement;
+        private InputDataSocket<TypedValue>     m_dataInBlueReplacement;
+        private InputDataSocket<TypedValue>     m_dataInGreenReplacement;
 
         private OutputDataSocket<UnityEngine.Color32>    m_dataOutRedColor32;
         private OutputDataSocket<UnityEngine.Color32>    m_dataOutBlueColor32;
@@ -24,14 +24,14 @@ namespace BRARARIO.VisualScripting
 
         public override void Setup()
         {          
-            m_dataInRedReplacemnt = new InputDataSocket<TypedValue>();
-            m_dataInRedReplacemnt.Title = "Red";
+            m_dataInRedReplacement = new InputDataSocket<TypedValue>();
+            m_dataInRedReplacement.Title = "Red";
 
-            m_dataInBlueReplacemnt = new InputDataSocket<TypedValue>();
-            m_dataInBlueReplacemnt.Title = "Blue";
+            m_dataInBlueReplacement = new InputDataSocket<TypedValue>();
+            m_dataInBlueReplacement.Title = "Blue";
 
-            m_dataInGreenReplacemnt = new InputDataSocket<TypedValue>();
-            m_dataInGreenReplacemnt.Title = "Green";
+            m_dataInGreenReplacement = new InputDataSocket<TypedValue>();
+            m_dataInGreenReplacement.Title = "Green";
 
             m_dataOutRedColor32 = new OutputDataSocket<UnityEngine.Color32>();
             m_dataOutRedColor32.Title = "Red Color32";
@@ -42,9 +42,9 @@ namespace BRARARIO.VisualScripting
             m_dataOutGreenColor32 = new OutputDataSocket<UnityEngine.Color32>();
             m_dataOutGreenColor32.Title = "Green Color32";
 
-            m_dataInputs.Add(m_dataInRedReplacemnt);
-            m_dataInputs.Add(m_dataInBlueReplacemnt);
-            m_dataInputs.Add(m_dataInGreenReplacemnt);
+            m_dataInputs.Add(m_dataInRedReplacement);
+            m_dataInputs.Add(m_dataInBlueReplacement);
+            m_dataInputs.Add(m_dataInGreenReplacement);
 
             m_dataOutputs.Add(m_dataOutRedColor32);
             m_dataOutputs.Add(m_dataOutBlueColor32);
@@ -61,9 +61,9 @@ namespace BRARARIO.VisualScripting
 
             // && short-circuits, so if Red cannot be acquired, Blue and Green are never read, and
             // a single missing input sends all three outputs down the default branch.
-            if (m_dataInRedReplacemnt.TryAcquireContextSpecific(context, out TypedValue valueA) == true &&
-                m_dataInBlueReplacemnt.TryAcquireContextSpecific(context, out TypedValue valueB) == true &&
-                m_dataInGreenReplacemnt.TryAcquireContextSpecific(context, out TypedValue valueC) == true)
+            if (m_dataInRedReplacement.TryAcquireContextSpecific(context, out TypedValue valueA) == true &&
+                m_dataInBlueReplacement.TryAcquireContextSpecific(context, out TypedValue valueB) == true &&
+                m_dataInGreenReplacement.TryAcquireContextSpecific(context, out TypedValue valueC) == true)
             {
                 // The float is truncated, not rounded, and not scaled from 0..1, so 200.7 gives
                 // 200 and 1.0 gives 1. Alpha is always 255.
