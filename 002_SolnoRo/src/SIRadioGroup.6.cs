@@ -69,14 +69,14 @@ namespace SolnoRo
             {
                 // Writes first and logs the result even on failure; the Index comparison below
                 // runs whether or not the write succeeded.
-                var tRet = this.bindingsRoot.SetValue(this.ResolvedPath_IndexBinding, value);
-                this.GetLogger().LogInformation($"Set Resolved {ResolvedPath_IndexBinding} to ($int?){value} ::  return: {tRet.ToString()}  ::  Index: {this.Index.GetValueOrDefault(-1)}");
+                var setResult = this.bindingsRoot.SetValue(this.ResolvedPath_IndexBinding, value);
+                this.GetLogger().LogInformation($"Set Resolved {ResolvedPath_IndexBinding} to ($int?){value} ::  return: {setResult.ToString()}  ::  Index: {this.Index.GetValueOrDefault(-1)}");
 
                 // Index is only assigned when it differs, so a failed write with an unchanged
                 // value falls to FixIndex instead of re-setting Index.
                 if (this.Index != value)
                     this.Index = (int?)value;
-                else if (!tRet.IsSuccess)
+                else if (!setResult.IsSuccess)
                     this.FixIndex();
 
                 // The focus motion runs only when both the new value and the current Index are
@@ -113,21 +113,21 @@ namespace SolnoRo
 
             set
             {
-                var tval= value;
+                var selection= value;
 
                 
                 // A null selection with an Items path and a known Index is replaced by the item at
                 // that Index, so clearing the value keeps the current position's item instead.
                 if (this.ItemsBinding != string.Empty && value is null && this.Index is not null)
                 {
-                    if (this.bindingsRoot.GetValue(this.ItemsBinding) is List<ListViewItem> iitems)
+                    if (this.bindingsRoot.GetValue(this.ItemsBinding) is List<ListViewItem> listItems)
                     {
                         // Clamping against the list size keeps the position in range, e.g. Index 7
                         // with 3 items becomes 2. Setting -1 first forces a change notification
                         // even when the clamped value equals the old one.
-                        var nidx = Math.Clamp(this.Index.GetValueOrDefault(-1), -1, iitems.Count - 1);
+                        var clampedIndex = Math.Clamp(this.Index.GetValueOrDefault(-1), -1, listItems.Count - 1);
                         this.Index = -1;
-                        this.Index = nidx;
+                        this.Index = clampedIndex;
                     }
 
 
@@ -137,24 +137,24 @@ namespace SolnoRo
                     if (this.bindingsRoot.GetValue(this.ItemsBinding) is IList items)
                     {
                         if (this.Index.GetValueOrDefault(-1) > -1 && this.Index.GetValueOrDefault(-1) < items.Count)
-                            tval = items[(int)this.Index];
+                            selection = items[(int)this.Index];
 
                     }
                 }
 
 
-                var tRet = this.bindingsRoot.SetValue(this.ResolvedPath_SelectionBinding, tval);
-                this.GetLogger().LogInformation($"Set Resolved {ResolvedPath_SelectionBinding} to {(value is null ? "null" : value.ToString())} ::  return: {tRet.ToString()}  ::  Selected: {this.Selected?.ToString() ?? $"null  ::  Index : {(this.Index is null ? "null" : ((int)this.Index).ToString())}"}");
+                var setResult = this.bindingsRoot.SetValue(this.ResolvedPath_SelectionBinding, selection);
+                this.GetLogger().LogInformation($"Set Resolved {ResolvedPath_SelectionBinding} to {(value is null ? "null" : value.ToString())} ::  return: {setResult.ToString()}  ::  Selected: {this.Selected?.ToString() ?? $"null  ::  Index : {(this.Index is null ? "null" : ((int)this.Index).ToString())}"}");
 
 
                 // GetPath takes the path without the "source." prefix, so it is stripped before
                 // the type lookup used in the warning.
-                var npth3 = this.ResolvedPath_SelectionBinding.Replace("source.", "");
+                var selectionPath = this.ResolvedPath_SelectionBinding.Replace("source.", "");
 
-                if (!tRet.IsSuccess)
+                if (!setResult.IsSuccess)
                 {
-                    var tp = this.GetPath(npth3);
-                    this.GetLogger().LogWarning($"{npth3} not assignable :: Returned Type {tp?.FieldType}  ::  {tp}");
+                    var pathField = this.GetPath(selectionPath);
+                    this.GetLogger().LogWarning($"{selectionPath} not assignable :: Returned Type {pathField?.FieldType}  ::  {pathField}");
                 }
                 
 
@@ -188,15 +188,15 @@ namespace SolnoRo
         /// </summary>
         private void FixIndex(bool throwIfMissing = true)
         {
-            var tval = this.Selected;
+            var selection = this.Selected;
 
 
 
-            if (this.oIndex < 0 && this.BoundItems is not null && this.Index.GetValueOrDefault(-1) != this.BoundItems.IndexOf(tval))
+            if (this.oIndex < 0 && this.BoundItems is not null && this.Index.GetValueOrDefault(-1) != this.BoundItems.IndexOf(selection))
             {
                 this.GetLogger().LogInformation($"Updating Index...");
                 // Index is recomputed from the selected item's position in the bound items.
-                this.Index = this.BoundItems.IndexOf(tval);
+                this.Index = this.BoundItems.IndexOf(selection);
             }
             else if (this.Index.GetValueOrDefault(-1) != this.oIndex)
             {
@@ -259,7 +259,7 @@ namespace SolnoRo
             {
                 // The success result is kept but not checked, so a failed write here is silent,
                 // unlike the index and selection setters.
-                var tRet = this.bindingsRoot.SetValue(this.ResolvedPath_ItemBinding, value);
+                var setResult = this.bindingsRoot.SetValue(this.ResolvedPath_ItemBinding, value);
             }
         }
 
