@@ -148,9 +148,9 @@ public sealed class GameModules : MonoBehaviour
 
     public T Get<T>()
     {
-        var tgt = GetType();
-        var prp = tgt.GetProperty("Instance")?.PropertyType?.GetProperty(typeof(T).Name);
+        var type = GetType();
+        var prop = type.GetProperty("Instance")?.PropertyType?.GetProperty(typeof(T).Name);
 
-        return prp != null ? (T)prp.GetValue(null) : default;
+        return prop != null ? (T)prop.GetValue(null) : default;
     }
 }
