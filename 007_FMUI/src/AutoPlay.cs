@@ -105,7 +105,7 @@ namespace FM.UI
             m_currentRecordedRun = new AutoPlayRun(m_recordedRunName);
             // The first point has time zero at the current pointer position, which is where
             // playback begins.
-            m_currentRecordedRun.AddData(new RunData(m_clickTimer, (double)FNMouse.current.position.ReadValue().x, (double)FNMouse.current.position.ReadValue().y, RunEventType.Click));
+            m_currentRecordedRun.AddData(new RunData(m_clickTimer, FNMouse.current.position.ReadValue().x, FNMouse.current.position.ReadValue().y, RunEventType.Click));
         }
 
         public void PlayRun(string runName)
@@ -190,7 +190,7 @@ namespace FM.UI
             
             m_clickTimer = 0f;
             m_currentRecordedRun = new AutoPlayRun(m_recordedRunName);
-            m_currentRecordedRun.AddData(new RunData(m_clickTimer, (double)FNMouse.current.position.ReadValue().x, (double)FNMouse.current.position.ReadValue().y, RunEventType.Click));
+            m_currentRecordedRun.AddData(new RunData(m_clickTimer, FNMouse.current.position.ReadValue().x, FNMouse.current.position.ReadValue().y, RunEventType.Click));
         }
 
         // The one handler a recording puts on sceneUnloaded, so StopRecord can take it off again.
@@ -213,7 +213,7 @@ namespace FM.UI
 
             // A click adds a point and restarts the interval timer, so the stored Time is always
             // the gap since the previous point.
-            m_currentRecordedRun.AddData(new RunData(m_clickTimer, (double)FNMouse.current.position.ReadValue().x, (double)FNMouse.current.position.ReadValue().y, RunEventType.Click));
+            m_currentRecordedRun.AddData(new RunData(m_clickTimer, FNMouse.current.position.ReadValue().x, FNMouse.current.position.ReadValue().y, RunEventType.Click));
             m_clickTimer = 0f;    
         }
         
@@ -267,7 +267,7 @@ namespace FM.UI
             if ( CurrentState == AutoPlayState.Playing ) {
                 // Only during playback are the placed points also logged into
                 // m_currentRecordedRun.
-                m_currentRecordedRun.AddData(new RunData(m_clickTimer, (double)targetPos.x, (double)targetPos.y, RunEventType.Click));
+                m_currentRecordedRun.AddData(new RunData(m_clickTimer, targetPos.x, targetPos.y, RunEventType.Click));
             }
             
             m_clickTimer = 0f;
@@ -286,7 +286,7 @@ namespace FM.UI
                     // without clicks.
                     if ( m_clickTimer >= ClickPeriod ) {
                         Debug.Log(ZString.Concat( "RUN RECORD: Created 'Move' data point. Time: ", m_clickTimer.ToString(), "s Position: ", FNMouse.current.position.ReadValue().x.ToString(), ",", FNMouse.current.position.ReadValue().y.ToString() ));
-                        m_currentRecordedRun.AddData(new RunData(m_clickTimer, (double)FNMouse.current.position.ReadValue().x, (double)FNMouse.current.position.ReadValue().y, RunEventType.Click));
+                        m_currentRecordedRun.AddData(new RunData(m_clickTimer, FNMouse.current.position.ReadValue().x, FNMouse.current.position.ReadValue().y, RunEventType.Click));
 
                         m_clickTimer = 0f;
                     }

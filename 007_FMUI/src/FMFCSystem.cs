@@ -212,7 +212,7 @@ namespace FM.UI
         {
             // expires is read as seconds left, less a 5-second margin. For example, 3.2 rounds up
             // to 4, minus 5 gives -1, so end lies a second before now and this returns true.
-            long refreshInSecs = (long) Math.Ceiling((double) token.expires) - 5;
+            long refreshInSecs = (long) Math.Ceiling(token.expires) - 5;
             DateTime end = DateTime.Now.AddSeconds(refreshInSecs);
             return end.Ticks < DateTime.Now.Ticks;
         }

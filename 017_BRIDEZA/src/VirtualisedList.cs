@@ -516,7 +516,7 @@ namespace BRIDEZA
                     // The pre-increment of i also moves the loop index past max, so this runs at
                     // most once per call. Example: content 1000, i 9 → 10, element size 80 gives
                     // origin += 100 - 80 = 20.
-                    m_virtualisationOffset += (float)m_contentSize / ++i - elementSize;
+                    m_virtualisationOffset += m_contentSize / ++i - elementSize;
                 }
 
 

@@ -67,11 +67,11 @@ namespace BRARARIO.VisualScripting
             {
                 // The float is truncated, not rounded, and not scaled from 0..1, so 200.7 gives
                 // 200 and 1.0 gives 1. Alpha is always 255.
-                outputRed = new UnityEngine.Color32((Byte)valueA.As<Single>(), (Byte)0, (Byte)0, (Byte)255F);
+                outputRed = new UnityEngine.Color32((Byte)valueA.As<Single>(), 0, 0, 255);
                 // Blue is the third Color32 component. Inputs and outputs are listed Red, Blue,
                 // Green throughout, so match by name, not position.
-                outputBlue = new UnityEngine.Color32((Byte)0, (Byte)0, (Byte)valueB.As<Single>(), (Byte)255F);
-                outputGreen = new UnityEngine.Color32((Byte)0, (Byte)valueC.As<Single>(), (Byte)0, (Byte)255F);
+                outputBlue = new UnityEngine.Color32(0, 0, (Byte)valueB.As<Single>(), 255);
+                outputGreen = new UnityEngine.Color32(0, (Byte)valueC.As<Single>(), 0, 255);
             }
             else
             {

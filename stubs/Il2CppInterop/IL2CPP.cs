@@ -40,7 +40,7 @@ namespace Il2CppInterop.Runtime
             if (typeof(T) == typeof(string)) return (T)(object)Il2CppStringToManaged(objectPointer);
             if (typeof(T).IsValueType)
                 return System.Runtime.CompilerServices.Unsafe.Read<T>((void*)(valueTypeWouldBeBoxed ? il2cpp_object_unbox(objectPointer) : objectPointer));
-            return (T)(object)Il2CppObjectPool.Get(typeof(T), objectPointer);
+            return (T)Il2CppObjectPool.Get(typeof(T), objectPointer);
         }
     }
 }

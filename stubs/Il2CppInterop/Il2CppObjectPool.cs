@@ -24,7 +24,7 @@ namespace Il2CppInterop.Runtime.Runtime
             old.GetType() != type && old.GetType().IsAssignableFrom(type) &&
             NativeRuntime.FindClass(old.ObjectClass)?.ManagedType?.IsAssignableFrom(old.GetType()) != true;
 
-        public static T Get<T>(IntPtr ptr) => (T)(object)Get(typeof(T), ptr);
+        public static T Get<T>(IntPtr ptr) => (T)Get(typeof(T), ptr);
 
         public static object Get(Type type, IntPtr ptr)
         {

@@ -431,7 +431,7 @@ public abstract partial class SIChart :
         }
         // Only labels that are visible at this moment are considered as sources for the text
         // colour.
-        var tooltipTemplateLabels = tooltip.GetAllChildrenOfType<Label>(existing => (bool)existing.visible);
+        var tooltipTemplateLabels = tooltip.GetAllChildrenOfType<Label>(existing => existing.visible);
         // Paints that already exist are reused, so colours are read from the template only once.
         // Later style changes to the template are not picked up.
         if (_tooltipBackgroundPaint == null)
