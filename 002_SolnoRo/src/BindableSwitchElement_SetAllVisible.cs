@@ -5,10 +5,8 @@ using System.ComponentModel;
 using Il2CppInterop.Runtime.Attributes;
 
 using Il2CppInterop.Runtime.Injection;
-using System;
 using Il2CppInterop.Runtime;
 
-using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Common.Attributes;

@@ -6,8 +6,6 @@ using System.Runtime.Versioning;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.UIElements;
-using Il2CppsList1841 = Il2CppSystem.Collections.Generic.List<object?>;
-using Il2CppsIList1841 = Il2CppSystem.Collections.IList;
 using Il2CppSystem.Collections;
 using System.Numerics;
 using UnityEngine.Playables;
