@@ -32,8 +32,7 @@ namespace SolnoRo
 
 			public bool Equals(Channel other)
 			{
-				bool result = (this.source == other.source) && (this.property == other.property);
-				return result;
+				return (this.source == other.source) && (this.property == other.property);
 			}
 		}
 

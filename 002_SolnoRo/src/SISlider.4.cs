@@ -224,20 +224,17 @@ namespace SolnoRo
 
             float startValue;
             float endValue;
-            float factor;
             // When the slider is inverted, the loop still runs from the smaller bound to the
             // larger one. InverseLerp over lowValue and highValue mirrors the placement instead.
             if (highValue < lowValue)
             {
                 startValue = highValue;
                 endValue = lowValue;
-                factor = -1f;
             }
             else
             {
                 startValue = lowValue;
                 endValue = highValue;
-                factor = 1f;
             }
 
             int currentValue = 0;
