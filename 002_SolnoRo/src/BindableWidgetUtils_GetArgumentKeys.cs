@@ -90,10 +90,10 @@ namespace SolnoRo
         private void AssignSocketInfo()
         {
             // Log whether each socket is assigned.
-            DebugUtility.LogVerbose<BindableWidgetUtils_GetArgumentKeys>($"{nameof(m_execInExecInput)}: {!(m_execInExecInput == null)}");
-            DebugUtility.LogVerbose<BindableWidgetUtils_GetArgumentKeys>($"{nameof(m_execOutExecOutput)}: {!(m_execOutExecOutput == null)}");
-            DebugUtility.LogVerbose<BindableWidgetUtils_GetArgumentKeys>($"{nameof(m_dataInArgs)}: {!(m_dataInArgs == null)}");
-            DebugUtility.LogVerbose<BindableWidgetUtils_GetArgumentKeys>($"{nameof(m_dataOutStructList)}: {!(m_dataOutStructList == null)}");
+            DebugUtility.LogVerbose<BindableWidgetUtils_GetArgumentKeys>($"{nameof(m_execInExecInput)}: {m_execInExecInput != null}");
+            DebugUtility.LogVerbose<BindableWidgetUtils_GetArgumentKeys>($"{nameof(m_execOutExecOutput)}: {m_execOutExecOutput != null}");
+            DebugUtility.LogVerbose<BindableWidgetUtils_GetArgumentKeys>($"{nameof(m_dataInArgs)}: {m_dataInArgs != null}");
+            DebugUtility.LogVerbose<BindableWidgetUtils_GetArgumentKeys>($"{nameof(m_dataOutStructList)}: {m_dataOutStructList != null}");
         }
 
         /// <summary>
