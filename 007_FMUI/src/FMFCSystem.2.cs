@@ -107,7 +107,7 @@ namespace FM.UI
             {
                 dorbetorClientTokenHTMLResponse = JsonConvert.DeserializeObject<DorbetorClientTokenHTMLResponse>(html);
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 // On malformed JSON the stored token is left as it was and no login or user info
                 // request is sent.
@@ -166,7 +166,7 @@ namespace FM.UI
             {
                 dorbetorGetUserInfoHTMLResponse = JsonConvert.DeserializeObject<JsonRespUserInfo>(html);
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 return;
             }
