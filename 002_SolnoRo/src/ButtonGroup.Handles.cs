@@ -5,8 +5,8 @@ namespace SolnoRo;
 
 /// <summary>
 /// The handles that ButtonGroup's static constructor (ButtonGroup.cs) sets and its proxy slices read,
-/// declared in no slice; and the constructor over a native object that ButtonGroup.3 chains to (the
-/// managed slice ButtonGroup.4, left out, held it).
+/// declared in no slice; and the constructor over a native object that ButtonGroup.Methods chains to (the
+/// managed slice ButtonGroup.ManagedFields, left out, held it).
 /// </summary>
 public partial class ButtonGroup
 {
