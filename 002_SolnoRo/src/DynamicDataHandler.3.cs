@@ -6,9 +6,9 @@ using UnityEngine;
 
 namespace SolnoRo
 {
-	// The members of DynamicDataHandler.2's build that DynamicDataHandler.cs holds in its own form (Channel
+	// The members of DynamicDataHandler.ChannelMethods's build that DynamicDataHandler.cs holds in its own form (Channel
 	// as a runtime value type, CanHandle by the bindings' keys): moved here, out of the build, so that
-	// .2's OpenChannel, UpdateChannel and CloseChannel build as part of the class.
+	// .ChannelMethods's OpenChannel, UpdateChannel and CloseChannel build as part of the class.
 	public class DynamicDataHandler : Il2CppSystem.Object, IDataHandler
 	{
 		public struct Channel
