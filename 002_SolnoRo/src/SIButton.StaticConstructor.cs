@@ -5,7 +5,7 @@ namespace SolnoRo
 {
     /// <summary>
     /// The static constructor and handle declarations that no slice of SIButton held, so its class
-    /// pointer and the handles of its proxy slice (SIButton.2) stayed zero. The native names follow the
+    /// pointer and the handles of its proxy slice (SIButton.MethodsAndFields) stayed zero. The native names follow the
     /// handle names; no tokens are known for these, so the methods are looked up by name.
     /// </summary>
     public partial class SIButton
