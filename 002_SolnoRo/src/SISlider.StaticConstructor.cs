@@ -6,7 +6,7 @@ namespace SolnoRo
 {
     /// <summary>
     /// The static constructors and handle declarations that no slice of SISlider held, so its class
-    /// pointer and the handles of its proxy slices (SISlider.3, .5, .6, .8) stayed zero; with them its
+    /// pointer and the handles of its proxy slices (SISlider.Properties, SISlider.Fields, SISlider.UxmlSerializedData, SISlider.__c) stayed zero; with them its
     /// pointer constructor. The native names follow the handle names; no tokens are known for these,
     /// so the methods are looked up by name.
     /// </summary>
