@@ -14,7 +14,7 @@ using UnityEngine;
 namespace FM.UI
 {
     /// <summary>
-    /// The parts of FMFCSystem that FMFCSystem.2.cs calls and no file holds: the request events
+    /// The parts of FMFCSystem that FMFCSystem.LoginAndDialogs.cs calls and no file holds: the request events
     /// the sign-in and sign-up panels send it (bound in Init, as the native _Init_b__66_* lambdas
     /// are), the sign-up checks that lead to its error dialogs (their texts are the class's own
     /// m_*Description fields: missing fields, emails that differ, a password that fails the
