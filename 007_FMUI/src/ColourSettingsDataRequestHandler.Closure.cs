@@ -7,7 +7,7 @@ namespace FM.UI
     {
         /// <summary>
         /// The static constructor and field handles of the closure class that
-        /// ColourSettingsDataRequestHandler.2.cs reads and no slice holds: its cached callbacks
+        /// ColourSettingsDataRequestHandler.ClosureProperties.cs reads and no slice holds: its cached callbacks
         /// &lt;&gt;9__34_28 to &lt;&gt;9__34_57, looked up by name.
         /// </summary>
         public sealed partial class __c
