@@ -4,7 +4,7 @@ using UnityEngine.UIElements;
 
 namespace BRIDEZA
 {
-    // What the managed grid (GridLayoutElement.3.cs) reads from an element to lay out its cell, and
+    // What the managed grid (GridLayoutElement.Methods.cs) reads from an element to lay out its cell, and
     // the grid the element is placed in.
     public partial class GridElement
     {

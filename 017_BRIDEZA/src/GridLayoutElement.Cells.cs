@@ -4,7 +4,7 @@ using UnityEngine.UIElements;
 
 namespace BRIDEZA
 {
-    // The managed grid's state (GridLayoutElement.3.cs): which elements it holds, which are locked,
+    // The managed grid's state (GridLayoutElement.Methods.cs): which elements it holds, which are locked,
     // shown for debugging, expanded to their content or lifted when they take focus.
     public partial class GridLayoutElement
     {
