@@ -31,7 +31,7 @@ namespace BRIDEZA
         }
 
         /// <summary>
-        /// The static constructor and pointer constructor MenuDescription.3.cs's enumerator misses.
+        /// The static constructor and pointer constructor MenuDescription.Entry.cs's enumerator misses.
         /// </summary>
         public sealed partial class ReadOnlyChildrenEnumerator
         {
