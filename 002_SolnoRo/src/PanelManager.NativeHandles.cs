@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 
 namespace SolnoRo;
 
-// The handles PanelManager's proxy slices read (PanelManager.3.cs, SolnoRo.PanelManager.cs), declared
+// The handles PanelManager's proxy slices read (PanelManager.FieldsAndDelegates.cs, SolnoRo.PanelManager.cs), declared
 // and set as its siblings set theirs, and the pointer constructor the pool makes it through.
 public partial class PanelManager
 {

@@ -2,7 +2,7 @@ using UnityEngine.UIElements;
 
 namespace SolnoRo
 {
-    // The members of SISlider that its managed slice (SISlider.4) calls and no slice holds, written
+    // The members of SISlider that its managed slice (SISlider.Methods) calls and no slice holds, written
     // from those calls.
     public sealed partial class SISlider
     {

@@ -6,7 +6,7 @@ namespace SolnoRo;
 
 /// <summary>
 /// The native SolnoRo.StreamedTableViewSettingsCollection, as VisualBindings and its AsViewCollection
-/// node pass it: the type alone (the managed fragment in .cs/.2 is left out).
+/// node pass it: the type alone (the managed fragment in .cs/.FieldsAndContextMenu is left out).
 /// </summary>
 public sealed partial class StreamedTableViewSettingsCollection : ScriptableObject
 {
