@@ -348,20 +348,11 @@ namespace RenriNo
         /// Because this is a static field initializer, the costly reflection step runs once per
         /// TVal and only on first use.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_Get_Public_Virtual_T_0
-        {
-            /// <summary>
-            /// Gets the open method's reflection object, closes it over TVal's native type, and
-            /// turns it back into a native method pointer that can be invoked.
-            /// </summary>
-            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Get_Public_Virtual_T_0, Il2CppClassPointerStore<TypedValue<TVal>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TVal>.NativeClassPtr)) }))));
-        }
-        
         private sealed class MethodInfoStoreGeneric_Get_Public_Virtual_T_0<T>
         {
             /// <summary>
-            /// Gets the Get method of this class's own native instantiation, closes it over T's
-            /// native type, and caches the invokable pointer once per T.
+            /// Gets the open method's reflection object, closes it over T's native type, and
+            /// turns it back into a native method pointer that can be invoked.
             /// </summary>
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Get_Public_Virtual_T_0, Il2CppClassPointerStore<TypedValue<TVal>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
