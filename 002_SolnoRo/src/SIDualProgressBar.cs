@@ -38,7 +38,9 @@ public sealed class SIDualProgressBar : VisualElement
     private void OnAttachedToPanel(AttachToPanelEvent evt)
     {
         // The bars only exist after the first attach. Until then the bar fields are null, and the
-        // update and colour methods must not run.
+        // update and colour methods must not run. Set up once: the bars are this element's own
+        // children, so a later attach needs no second pair.
+        UnregisterCallback<AttachToPanelEvent>(OnAttachedToPanel);
         SetupBars();
     }
     private void SetupBars()

@@ -39,6 +39,11 @@ namespace Game.Tests
             Assert.Equal(-40f, current.style.width.value.value);
             Assert.Equal(20f, previous.style.width.value.value);
             Assert.Contains("neg-primary", current.GetClasses());
+
+            // Taken off its panel and attached again, it keeps its one pair of bars.
+            bar.RemoveFromHierarchy();
+            panel.visualTree.Add(bar);
+            Assert.Equal(2, bar.hierarchy.childCount);
         }
     
         [Fact]
