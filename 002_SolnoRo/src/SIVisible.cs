@@ -152,12 +152,12 @@ namespace SolnoRo
                     break;
 
                 case VisibilityChangeType.FadeInOut:
-                    // When shown, the element carries both FadedOut and FadeIn. When hidden, it
-                    // carries only FadeOut, because hiding clears FadedOut.
+                    // When shown, the element carries only FadeIn, because showing clears
+                    // FadedOut. When hidden, it carries FadeOut and FadedOut.
                     if (state) 
                     {
                         RemoveFromClassList("RenriNo.VisualTransition.FadeIn");
-                        AddToClassList("RenriNo.VisualTransition.FadedOut");
+                        RemoveFromClassList("RenriNo.VisualTransition.FadedOut");
                         AddToClassList("RenriNo.VisualTransition.FadeIn");
                         RemoveFromClassList("RenriNo.VisualTransition.FadeOut");
                     }
@@ -165,7 +165,7 @@ namespace SolnoRo
                     {
                         AddToClassList("RenriNo.VisualTransition.FadeOut");
                         RemoveFromClassList("RenriNo.VisualTransition.FadeIn");
-                        RemoveFromClassList("RenriNo.VisualTransition.FadedOut");
+                        AddToClassList("RenriNo.VisualTransition.FadedOut");
                     }
                     break;
             }
