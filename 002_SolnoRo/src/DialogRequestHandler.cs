@@ -366,16 +366,16 @@ namespace SolnoRo
         }
 
         /// <summary>
-        /// Releases the given subscription, then makes sure the dirty-marking handler runs when the
-        /// dialog closes, so the channel still reports a change after its binding is gone.
+        /// Makes sure the dirty-marking handler runs when the dialog closes, then releases the given
+        /// subscription, so the channel still reports a change after its binding is gone.
         /// </summary>
         private static void CloseDialogChannel(ref DialogManager.DialogCallback callback)
         {
-            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref callback);
             // The id check keeps MarkDirtyHandler registered at most once under MarkDirtyId, so
             // calling this again for the same callback adds no duplicate.
             if (!callback[DialogManager.OnDialogClosed].Contains(OutReadOnlyString.HandlerConstants.MarkDirtyId))
                 callback.Add(nameof(MarkDirtyHandler), OutReadOnlyString.HandlerConstants.MarkDirtyId, MarkDirtyHandler.Handle);
+            DynamicDataHandler<DialogRequestHandler>.MarkAndDispose(ref callback);
         }
     }
 }
