@@ -245,10 +245,9 @@ namespace SolnoRo
         {
             using (BindingChangeScope bindingChangeScope = new BindingChangeScope(m_binder, DataLink))
             {
-                // The value is assigned inside a scope tied to the binder and DataLink. Assigning
-                // the value the field already holds raises no further ChangeEvent, so this does
-                // not recurse.
-                this.value = evt.newValue;
+                // The edited value is written to the bound data inside a scope tied to the binder
+                // and DataLink, so the user's edit reaches the binding.
+                Bindings.SetValue(m_binder, m_bindingKey, new TypedValue(evt.newValue));
             }
         }
 
