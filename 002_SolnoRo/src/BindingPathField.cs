@@ -215,11 +215,12 @@ namespace SolnoRo {
 
             // A positive maxRetention means the path has a base part. With a context, the base
             // path is resolved against Target; without one, it is resolved without a target. Zero
-            // always yields ValueType.
+            // always yields ValueType. The base path is taken from the text just checked, not from
+            // the field's value, which a committed edit does not change.
             BasePathKind = maxRetention > 0
                 ? (context != null
-                    ? BindingUtilities.GetKind(Target, value.basePath)
-                    : BindingUtilities.GetKind(value.basePath))
+                    ? BindingUtilities.GetKind(Target, new BindingPath(m_input.text).basePath)
+                    : BindingUtilities.GetKind(new BindingPath(m_input.text).basePath))
                 : BindingKind.ValueType;
 
             BasePathLength = maxRetention;
