@@ -79,10 +79,10 @@ namespace BRARARIO.VisualScripting
 			m_dataInMax.Accessor = context => m_dataInMax.Value;
 
 			// Both bounds are inclusive: value 5 with min 1 and max 5 gives true. If min is
-			// greater than max, no value passes and the result is false. Passing null as context
-			// works because the accessors assigned above ignore it.
-			m_dataOutBoolean.Value = m_dataInValue.Accessor(null) >= m_dataInMin.Accessor(null) 
-				&& m_dataInValue.Accessor(null) <= m_dataInMax.Accessor(null);
+			// greater than max, no value passes and the result is false. Worked out on each read,
+			// so it follows the inputs' current values.
+			m_dataOutBoolean.Accessor = context => m_dataInValue.Accessor(context) >= m_dataInMin.Accessor(context) 
+				&& m_dataInValue.Accessor(context) <= m_dataInMax.Accessor(context);
 		}
 
 		public override void ExecuteInternal(Blackboard<DataID> context)

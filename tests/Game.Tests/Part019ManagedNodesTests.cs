@@ -133,7 +133,7 @@ namespace Game.Tests
         }
     
         [Fact]
-        public void BetweenIntIntWorksOutWhetherItsInputsStoredValueLiesInTheInclusiveRange_AndExecutesAsItsBaseDoes()
+        public void BetweenIntIntWorksOutWhetherItsInputsStoredValueLiesInTheInclusiveRange_AsItIsNow_AndExecutesAsItsBaseDoes()
         {
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Socket>.NativeClassPtr, 100663473), (self, args) => IntPtr.Zero); // the host's Socket.Name setter
             var node = new GeneralVisualFunction_BetweenIntInt
@@ -145,15 +145,16 @@ namespace Game.Tests
             node.m_dataInMin.DefaultValue = 1;
             node.m_dataInMax.DefaultValue = 5;
 
+            var context = NewBlackboard();
+
             node.m_dataInValue.DefaultValue = 5;
             node.Setup();
-            Assert.True(node.m_dataOutBoolean.Value);
+            Assert.True(node.m_dataOutBoolean.GetValue(context));
 
-            node.m_dataInValue.DefaultValue = 6;
-            node.Setup();
-            Assert.False(node.m_dataOutBoolean.Value);
+            node.m_dataInValue.DefaultValue = 6; // changed after setup: the result follows it
+            Assert.False(node.m_dataOutBoolean.GetValue(context));
 
-            node.Execute(NewBlackboard());
+            node.Execute(context);
             Assert.Equal(1, _baseExecuted);
         }
     
