@@ -100,10 +100,9 @@ namespace SolnoRo
 		{
 			var bag = m_dataInBag.fetchValue(context);
 			ItemFactory itemfactory = null;
-			// The key is built with Naming.BInd, the same way Name is, so the bag must be keyed
-			// the same way.
+			// The factory is looked up under the id given on the Id input.
 			Il2CppSystem.Object o = null;
-			if (bag != null && bag.TryGetValue(Naming.BInd(nameof(ItemFactory)), out o) == true && o != null)
+			if (bag != null && bag.TryGetValue(m_dataInId.fetchValue(context), out o) == true && o != null)
 				o.TryCast<ItemFactory>(out itemfactory);
 			// The output is written even when it is null, so downstream nodes always see a value.
 			if (itemfactory == null)

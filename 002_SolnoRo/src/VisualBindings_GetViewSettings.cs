@@ -104,6 +104,16 @@ namespace SolnoRo
             m_inputExecute = ValidateExecSocket(m_inputExecute, Execute);
             m_delegateExecute = ValidateDelegateSocket(m_delegateExecute, OnDrawVisualElements);
 
+            // Only missing data sockets and lists are made, so existing ones survive repeated
+            // validation.
+            m_dataInBag ??= new InputDataSocket<BindingBag>(this);
+            m_dataInId ??= new InputDataSocket<BindingBag.Id>(this);
+            m_dataOutStreamedTableViewSettings ??= new OutputDataSocket<StreamedTableViewSettings>(this);
+            m_asyncExecutes ??= new List<IOutputAsyncExecSocket>();
+            m_outputDelegates ??= new List<IOutputDelegateSocket>();
+            m_dataInputs ??= new List<IInputDataSocket> { m_dataInBag, m_dataInId };
+            m_dataOutputs ??= new List<IOutputDataSocket> { m_dataOutStreamedTableViewSettings };
+
             // The container must be a StreamContainer; any other type makes this cast throw.
             var streamState = ((StreamContainer)m_streamContainer).State;
 

@@ -49,9 +49,8 @@ namespace BRARARIO.VisualScripting
 		}
 		protected override void ExecuteInternal(Blackboard context)
 		{
-			// Reads the value through the output socket, not the sbyte input, and stores its boxed
-			// form under the DynamicNumber key of the shared blackboard.
-			context.Write(DataID.DynamicNumber, GetData<Core.DynamicNumber>(m_dataOutDynamicNumber, context).boxedValue);
+			// Creates the number from the sbyte input and writes it to this node's own output.
+			m_dataOutDynamicNumber.SetValue(context, DynamicNumberVisualFunctionLibrary.Create(GetData<sbyte>(m_dataInValue, context)));
 		}
 	}
 }
