@@ -124,9 +124,9 @@ namespace FM.UI
         {
             AutoLoginCredentials   creds = new AutoLoginCredentials();
             creds.Email              = Email;
-            // The password goes into the JSON as plain text, so the encryption of the whole
-            // payload is its only protection on disk.
-            creds.Token              = Password;
+            // The client token the login was granted with is cached, never the password: the
+            // next start needs only a non-empty Token (CachedLoginFound).
+            creds.Token              = _activePlayerConfig.clientToken;
             
             string json              = JsonConvert.SerializeObject(creds);
             byte[] encrypted         = EncryptionHelper.EncryptString(json);

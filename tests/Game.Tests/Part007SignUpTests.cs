@@ -97,7 +97,8 @@ namespace Game.Tests
                 Assert.Null(emailPending.GetValue(fmfc));
                 Assert.True(fmfc.IsLoggedIn());
                 Assert.Equal(("a@b.example", "Ann", "Bee"), (fmfc.CurrentEmail, fmfc.CurrentFirstName, fmfc.CurrentLastName));
-                Assert.True(File.Exists(Path.Combine(Application.persistentDataPath, "FMFCLogin.dat")));
+                string cached = EncryptionHelper.DecryptStringFromBytes(File.ReadAllBytes(Path.Combine(Application.persistentDataPath, "FMFCLogin.dat")));
+                Assert.Equal((true, false), (cached.Contains(PlayerConfig.Active.clientToken), cached.Contains("Abcdefg1")));
                 Assert.Equal(new[] { "RegisterAccountEvent", "ClientTokenEvent", "ClientTokenEvent", "api/v1/external_user/user/login.json" }, service.Requests.Select(r => r.Name));
 
                 string guid = Assert.IsType<string>(fmfc.UserGuid);
