@@ -205,10 +205,7 @@ namespace BRARARIO.Match.CityGenerator
         /// </summary>
         private float SampleCityShapeHeatmap(Segment seg)
         {
-            var districtCell = m_context.Districts.MapAPoint(seg.nodeB.position);
-            var district = m_context.Districts.Get(districtCell);
-
-            return m_context.Districts.Get(district.mask).totalProbability;
+            return m_heatmap.Sample(seg.nodeB.position);
         }
     }
 }
