@@ -163,7 +163,8 @@ namespace BRIDEZA
         // Fills the fetch range with item elements: after a refresh (the active view restarts empty)
         // every element is bound again to the item at its index, else only the missing ones are made.
         // Where the list is scrolled out of the view (before its start, or past its end), the view and
-        // its fetch range move there first. The content size follows the items.
+        // its fetch range move there first. The content size follows the items, but while the fixed-size
+        // override holds it stays the count × fixed size UpdateView sets.
         private void AdjustOffsetAndSize()
         {
             if (m_view == null || m_items == null) return;
@@ -243,7 +244,7 @@ namespace BRIDEZA
             var contentSize = m_hasFixedElementSize
                 ? m_items.Count * m_fixedElementSize * Scale
                 : position * Scale;
-            if (!Mathf.Approximately(contentSize, m_contentSize)) ContentSize = contentSize;
+            if (!m_fixedElementSizeOverridesView && !Mathf.Approximately(contentSize, m_contentSize)) ContentSize = contentSize;
         }
 
         private Vector2 ViewportSizes => ScrollView.contentViewport.layout.size;

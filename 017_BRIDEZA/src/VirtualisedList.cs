@@ -446,7 +446,7 @@ namespace BRIDEZA
                 // The content size comes from count × fixed size. Example: 40 items of 50 give
                 // 2000. The scroll offset is then set again so it is re-checked against the new
                 // size.
-                ContentSize = m_items.Count * m_fixedElementSize;
+                if (!Mathf.Approximately(m_items.Count * m_fixedElementSize, m_contentSize)) ContentSize = m_items.Count * m_fixedElementSize;
                 ScrollOffset = scrollOffset;
                 // If everything fits in the viewport, the override is turned off and a fresh
                 // refresh is scheduled. Returning here skips positioning against a size that is

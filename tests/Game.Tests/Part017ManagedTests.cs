@@ -346,6 +346,20 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void VirtualisedListWithItsFixedSizeOverrideLaysOutContentLargerThanItsViewport()
+        {
+            var (list, _) = ListOfRows();
+            list.DynamicElements = true;
+
+            list.Rebuild();
+            list.ScrollView.contentViewport.SendEvent(new GeometryChangedEvent());
+
+            Assert.Equal(5000f, list.ContentSize);
+            Assert.Equal(4701f, list.ScrollView.verticalScroller.highValue);
+            Assert.Equal("row 1", Shown(list, 1).ItemView.name);
+        }
+
+        [Fact]
         public void VirtualisedListSelectsNoMoreThanItsLimit()
         {
             var (list, _) = ListOfRows();
