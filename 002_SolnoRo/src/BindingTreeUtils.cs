@@ -91,7 +91,7 @@ public abstract unsafe class BindingTreeUtils : Il2CppSystem.Object
 	{
 		nint* __0 = stackalloc nint[2];
 		*(nint*)__0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(node);
-		*((nint*)__0+1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+		*((nint*)__0+1) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
 		var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_IReadOnlyNode_byref___c__DisplayClass0_0_0, (System.IntPtr) 0, (void**) __0, out var __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}

@@ -742,7 +742,7 @@ public class SIFloatingPopupWidget : BRIDEZA.NavigatableVisualElement
 		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
-		*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+		*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SolnoRo.SIFloatingPopupWidget.NativeMethodInfoPtr_OnContentTemplateLoaded_Private_Void_byref_ResourceHandle_1_VisualTreeAsset_0, intPtr, (void**)intPtr2, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 	}

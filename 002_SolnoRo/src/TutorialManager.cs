@@ -1050,10 +1050,10 @@ public class TutorialManager : RenriNo.ManualSingleton<TutorialManager>
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         // Unlike the other wrappers, the handle goes through the NotNull conversion, so a null
-        // handle throws before the native call. The native side receives the pointer of the boxed
-        // handle.
+        // handle throws before the native call. The native side receives a pointer to the boxed
+        // handle's unboxed data.
         void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+        *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_LoadCompleteCallback_Private_Void_byref_ResourceHandle_1_PanelID_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);

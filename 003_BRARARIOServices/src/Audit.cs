@@ -62,7 +62,7 @@ namespace BRARARIO.Services
         {
             void* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(feature);
-            *(IntPtr*)((byte*)ptr + (nint)1 * (nint)sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(auditData);
+            *(IntPtr*)((byte*)ptr + (nint)1 * (nint)sizeof(void*)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(auditData));
             IntPtr exc;
             IL2CPP.il2cpp_runtime_invoke(Audit.NativeMethodInfoPtr_AuditFeature_Public_Static_Void_String_byref_StructList_1_AuditEventData_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

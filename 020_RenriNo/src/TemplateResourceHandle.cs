@@ -187,7 +187,7 @@ public sealed class TemplateResourceHandle : UITKInternal.TemplateResourceHandle
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* intPtr = stackalloc nint[2];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
         *(nint*)((nint)intPtr + (nint)1 * (nint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(innerHandle);
         // The generic method pointer for this TResult is built once, the first time that TResult
         // is used.

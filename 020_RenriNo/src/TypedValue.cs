@@ -418,7 +418,7 @@ public partial class TypedValue : Il2CppSystem.Object
     public static unsafe T Method_Internal_Static_T_byref___c__DisplayClass27_0_1_TVal_PDM_0<TVal, T>(ref __c__DisplayClass27_0<TVal> closure)
     {
         var args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
         IntPtr exc;
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Method_Internal_Static_T_byref___c__DisplayClass27_0_1_TVal_PDM_0<TVal, T>.Pointer, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -60,5 +60,23 @@ namespace Game.Tests
             evt.Reset();
             Assert.Equal(evt.Pointer, reset);
         }
+
+        [Fact]
+        public unsafe void ByRefValueArguments_ReachTheHostAsTheirData()
+        {
+            // The host's part: each method keeps what its by-ref argument points to.
+            var received = IntPtr.Zero;
+            NativeMethodBody keep(int slot) => (self, args) => { received = (IntPtr)args[slot]; return IntPtr.Zero; };
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SIFloatingPopupWidget>.NativeClassPtr, 100666305), keep(0));
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BindingTreeUtils>.NativeClassPtr, 100663555), keep(1));
+            var widget = Il2CppObjectPool.Get<SIFloatingPopupWidget>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SIFloatingPopupWidget>.NativeClassPtr));
+            var handle = new RenriNo.ResourceHandle<VisualTreeAsset>();
+            var closure = new BindingTreeUtils.__c__DisplayClass0_0();
+
+            widget.OnContentTemplateLoaded(ref handle);
+            Assert.Equal(IL2CPP.il2cpp_object_unbox(handle.Pointer), received);
+            BindingTreeUtils.Method_Internal_Static_Void_IReadOnlyNode_byref___c__DisplayClass0_0_0(null, ref closure);
+            Assert.Equal(IL2CPP.il2cpp_object_unbox(closure.Pointer), received);
+        }
     }
 }

@@ -77,6 +77,28 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ByRefValueArguments_ReachTheHostAsTheirData()
+        {
+            // The host's part: each method keeps what its first by-ref argument points to.
+            var received = IntPtr.Zero;
+            NativeMethodBody keep(int slot) => (self, args) => { received = (IntPtr)args[slot]; return IntPtr.Zero; };
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Audit>.NativeClassPtr, 100663306), keep(1));
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemplateResourceHandle>.NativeClassPtr, 100664817), keep(0));
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValue>.NativeClassPtr, 100664657), keep(0));
+            var events = new StructList<AuditEventData>();
+            var handle = new ResourceHandle<UnityEngine.UIElements.VisualTreeAsset>();
+            var template = Il2CppObjectPool.Get<TemplateResourceHandle>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TemplateResourceHandle>.NativeClassPtr));
+            var closure = new TypedValue.__c__DisplayClass27_0<int>();
+
+            Audit.AuditFeature("season", ref events);
+            Assert.Equal(IL2CPP.il2cpp_object_unbox(events.Pointer), received);
+            template.OnAssetLoaded(ref handle, null);
+            Assert.Equal(IL2CPP.il2cpp_object_unbox(handle.Pointer), received);
+            TypedValue.Method_Internal_Static_T_byref___c__DisplayClass27_0_1_TVal_PDM_0<int, int>(ref closure);
+            Assert.Equal(IL2CPP.il2cpp_object_unbox(closure.Pointer), received);
+        }
+
+        [Fact]
         public void EventToPluginBoundIdContext_HandsTheEventToTheHostsFillEvent()
         {
             var klass = Il2CppClassPointerStore<FM.GamePlugin.EventToPluginBoundIdContext>.NativeClassPtr;
