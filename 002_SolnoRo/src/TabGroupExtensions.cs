@@ -14,6 +14,15 @@ namespace SolnoRo
         /// Resolved native method handle; the call below passes it straight to the runtime.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_ValidateRequirements_Public_Static_Boolean_TabGroup_0;
+
+        static TabGroupExtensions()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "TabGroupExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_ValidateRequirements_Public_Static_Boolean_TabGroup_0 = IL2CPP.GetIl2CppMethod(klass, false, "ValidateRequirements", "System.Boolean", "SolnoRo.TabGroup");
+            NativeMethodInfoPtr_FindNearestParent_Private_Static_T_VisualElement_0 = IL2CPP.GetIl2CppMethod(klass, true, "FindNearestParent", "T", "UnityEngine.UIElements.VisualElement");
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 414221, XrefRangeEnd = 414228, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe bool ValidateRequirements(this TabGroup tabGroup)
@@ -53,7 +62,7 @@ namespace SolnoRo
         }
         private static class MethodInfoStoreGeneric_FindNearestParent_Private_Static_T_VisualElement_0<T>
         {
-            public static IntPtr Pointer = (IntPtr)0;
+            public static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FindNearestParent_Private_Static_T_VisualElement_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }
