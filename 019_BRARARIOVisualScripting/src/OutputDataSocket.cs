@@ -99,7 +99,7 @@ namespace BRARARIO.VisualScripting
 
         static OutputDataSocket()
         {
-            Il2CppClassPointerStore<OutputDataSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "OutputDataSocket");
+            Il2CppClassPointerStore<OutputDataSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "OutputDataSocket");
             // The native class is initialized before any method handle is looked up.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OutputDataSocket>.NativeClassPtr);
             OutputDataSocket.NativeMethodInfoPtr_get_DataIdentifier_Public_Virtual_New_get_DataID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutputDataSocket>.NativeClassPtr, 100663419);

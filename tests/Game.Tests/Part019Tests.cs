@@ -67,6 +67,19 @@ namespace Game.Tests
             Assert.Equal("highlighted", seenClass);
         }
 
+        [Fact]
+        public unsafe void OutputDataSocketIsMadeByTheClassItsSiblingSocketsLiveBeside()
+        {
+            // The host's part: the socket's native constructor, in the assembly and namespace of Socket and InputDataSocket.
+            var klass = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "OutputDataSocket");
+            var constructed = IntPtr.Zero;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663423), (self, args) => { constructed = self; return IntPtr.Zero; });
+
+            var socket = new OutputDataSocket();
+
+            Assert.Equal(socket.Pointer, constructed);
+        }
+
         private static Blackboard<DataID> NewBlackboard() =>
             new Blackboard<DataID>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Blackboard<DataID>>.NativeClassPtr));
 
