@@ -9,6 +9,13 @@ public static class BindingHandlerUtils {
 	private static readonly IntPtr CreateMethodHandlerMethodPtr;
 	private static readonly IntPtr IsNullMethodPtr;
 
+	static BindingHandlerUtils()
+	{
+		IntPtr klass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "BindingHandlerUtils");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		IsNullMethodPtr = IL2CPP.GetIl2CppMethod(klass, false, "IsNull", "System.Boolean", "SolnoRo.IBindingHandler");
+	}
+
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 424250, RefRangeEnd = 424254, XrefRangeStart = 424250, XrefRangeEnd = 424250, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public static unsafe bool IsNull(this IBindingHandler handler)
