@@ -20,13 +20,13 @@ namespace BRARARIO.CityGen
         {
             // The class pointer is stored and the native class initialised before any field or
             // method lookup, so every lookup and the native static state see a ready class.
-            IntPtr classPtr = IL2CPP.GetIl2CppClass("SI.CityGen.dll", "SI.CityGen", "BoundsPreview");
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("BRARARIO.CityGen.dll", "BRARARIO.CityGen", "BoundsPreview");
             Il2CppClassPointerStore<BoundsPreview>.NativeClassPtr = classPtr;
             IL2CPP.il2cpp_runtime_class_init(classPtr);
 
             NativeFieldInfoPtr_m_renderPass = IL2CPP.GetIl2CppField(classPtr, "m_renderPass");
             // Methods are found by metadata token, not by name, so each token must match the
-            // loaded SI.CityGen.dll or a different native method would be invoked.
+            // loaded BRARARIO.CityGen.dll or a different native method would be invoked.
             NativeMethodInfoPtr_Initialise_Public_Virtual_Void_GeneratorContext_CommandProcessor_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663613);
             NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_CommandProcessor_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663614);
             NativeMethodInfoPtr_Activated_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663615);

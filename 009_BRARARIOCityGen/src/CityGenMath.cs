@@ -135,12 +135,12 @@ public class CityGenMath : Il2CppSystem.Object
 
 	static unsafe CityGenMath()
 	{
-		Il2CppClassPointerStore<CityGenMath>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.CityGen.dll", "SI.CityGen", "CityGenMath");
+		Il2CppClassPointerStore<CityGenMath>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.CityGen.dll", "BRARARIO.CityGen", "CityGenMath");
 		// Runs native static initialization before the method lookups, so the class is ready when
 		// any helper is first called.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CityGenMath>.NativeClassPtr);
 		// Each method is found by its metadata token. The tokens must match the loaded
-		// SI.CityGen.dll, or a lookup resolves to a different method.
+		// BRARARIO.CityGen.dll, or a lookup resolves to a different method.
 		NativeMethodInfoPtr_AngleRadians_Public_Static_Single_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CityGenMath>.NativeClassPtr, 100663552);
 		NativeMethodInfoPtr_SignedAngleRadians_Public_Static_Single_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CityGenMath>.NativeClassPtr, 100663553);
 		NativeMethodInfoPtr_AngleBetween_Public_Static_Single_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CityGenMath>.NativeClassPtr, 100663554);

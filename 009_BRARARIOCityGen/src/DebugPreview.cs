@@ -23,14 +23,14 @@ namespace BRARARIO.CityGen
         {
             // The class must be initialised before the lookups below and before the static
             // LineThickness field is read.
-            IntPtr classPtr = IL2CPP.GetIl2CppClass("SI.CityGen.dll", "SI.CityGen", "DebugPreview");
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("BRARARIO.CityGen.dll", "BRARARIO.CityGen", "DebugPreview");
             Il2CppClassPointerStore<DebugPreview>.NativeClassPtr = classPtr;
             IL2CPP.il2cpp_runtime_class_init(classPtr);
 
             NativeFieldInfoPtr_LineThickness = IL2CPP.GetIl2CppField(classPtr, "LineThickness");
             NativeFieldInfoPtr_m_renderPass = IL2CPP.GetIl2CppField(classPtr, "m_renderPass");
             // Lookups use metadata tokens rather than names; a token that does not match the
-            // loaded SI.CityGen.dll would bind a different native method.
+            // loaded BRARARIO.CityGen.dll would bind a different native method.
             NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_CommandProcessor_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663619);
             NativeMethodInfoPtr_Initialise_Public_Virtual_Void_GeneratorContext_CommandProcessor_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663620);
             NativeMethodInfoPtr_Activated_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663621);

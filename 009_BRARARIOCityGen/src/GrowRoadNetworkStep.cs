@@ -26,7 +26,7 @@ public sealed class GrowRoadNetworkStep : Il2CppSystem.Object
     {
         // The class pointer has to be stored and the native class initialised before any field or
         // method lookup below, because every lookup reads it from this store.
-        Il2CppClassPointerStore<GrowRoadNetworkStep>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.CityGen.dll", "SI.CityGen", "GrowRoadNetworkStep");
+        Il2CppClassPointerStore<GrowRoadNetworkStep>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.CityGen.dll", "BRARARIO.CityGen", "GrowRoadNetworkStep");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GrowRoadNetworkStep>.NativeClassPtr);
         NativeFieldInfoPtr_m_heatmap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrowRoadNetworkStep>.NativeClassPtr, "m_heatmap");
         NativeFieldInfoPtr_m_branchables = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrowRoadNetworkStep>.NativeClassPtr, "m_branchables");

@@ -108,8 +108,8 @@ public sealed class Lot : Il2CppSystem.Object
 	static unsafe Lot()
 	{
 		// This class pointer must be set before any field or method lookup below, since each
-		// lookup uses it. The method tokens have to match the SI.CityGen.dll that is loaded.
-		Il2CppClassPointerStore<Lot>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.CityGen.dll", "SI.CityGen", "Lot");
+		// lookup uses it. The method tokens have to match the BRARARIO.CityGen.dll that is loaded.
+		Il2CppClassPointerStore<Lot>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.CityGen.dll", "BRARARIO.CityGen", "Lot");
 		// Runs native static initialization so the type is ready before any member is called.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Lot>.NativeClassPtr);
 		NativeFieldInfoPtr__Points_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lot>.NativeClassPtr, "<Points>k__BackingField");

@@ -4,7 +4,7 @@ public abstract class VisualProperties_GeneratorFlowDescription_Context : Il2Cpp
 {
 	static VisualProperties_GeneratorFlowDescription_Context()
 	{
-		Il2CppInterop.Runtime.Il2CppClassPointerStore<VisualProperties_GeneratorFlowDescription_Context>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SI.CityGen.dll", "SI.CityGen", "VisualProperties_GeneratorFlowDescription_Context");
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<VisualProperties_GeneratorFlowDescription_Context>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BRARARIO.CityGen.dll", "BRARARIO.CityGen", "VisualProperties_GeneratorFlowDescription_Context");
 		// Runs the native static initializer so native static state is ready before any member is
 		// used.
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<VisualProperties_GeneratorFlowDescription_Context>.NativeClassPtr);
@@ -28,7 +28,7 @@ public abstract class VisualProperties_GeneratorFlowDescription_Context : Il2Cpp
 			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BRARARIO.CityGen.VisualProperties_GeneratorFlowDescription_Context.PropertyGetterNode>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BRARARIO.CityGen.VisualProperties_GeneratorFlowDescription_Context>.NativeClassPtr, "PropertyGetterNode");
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BRARARIO.CityGen.VisualProperties_GeneratorFlowDescription_Context.PropertyGetterNode>.NativeClassPtr);
 			// Methods are looked up by metadata token, so these numbers must match the loaded
-			// SI.CityGen assembly exactly.
+			// BRARARIO.CityGen assembly exactly.
 			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BRARARIO.CityGen.VisualProperties_GeneratorFlowDescription_Context.PropertyGetterNode>.NativeClassPtr, 100664122);
 			NativeMethodInfoPtr_AssignOutput_Protected_Virtual_Void_Context_Property_Blackboard_1_DataID_byref_Handle_DataID_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BRARARIO.CityGen.VisualProperties_GeneratorFlowDescription_Context.PropertyGetterNode>.NativeClassPtr, 100664123);
 		}

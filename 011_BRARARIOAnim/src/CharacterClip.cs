@@ -11,10 +11,10 @@ using UnityEngine.Playables;
 
 namespace BRARARIO.Anim;
 
-// SI.Anim.CharacterClip
+// BRARARIO.Anim.CharacterClip
 public sealed class CharacterClip : PlayableAsset
 {
-	// SI.Anim.CharacterClip+Animation
+	// BRARARIO.Anim.CharacterClip+Animation
 	[Serializable]
 	public class Animation : Il2CppSystem.Object
 	{
@@ -104,7 +104,7 @@ public sealed class CharacterClip : PlayableAsset
 		}
 	}
 
-	// SI.Anim.CharacterClip+Node
+	// BRARARIO.Anim.CharacterClip+Node
 	[Serializable]
 	public class Node : Il2CppSystem.Object
 	{
@@ -220,7 +220,7 @@ public sealed class CharacterClip : PlayableAsset
 	{
 		// Assembly, namespace and class names must match the native ones exactly, or the lookup
 		// fails and every member below breaks.
-		Il2CppClassPointerStore<CharacterClip>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.Anim.dll", "SI.Anim", "CharacterClip");
+		Il2CppClassPointerStore<CharacterClip>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Anim.dll", "BRARARIO.Anim", "CharacterClip");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CharacterClip>.NativeClassPtr);
 		// Field names are looked up as strings. Renaming a native field breaks only its accessor,
 		// and only at runtime.

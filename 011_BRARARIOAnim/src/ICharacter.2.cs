@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace BRARARIO.Anim;
 
 /// <summary>
-/// Managed proxy for the native SI.Anim ICharacter; each instance wraps a native object pointer and
+/// Managed proxy for the native BRARARIO.Anim ICharacter; each instance wraps a native object pointer and
 /// forwards calls to the game runtime.
 /// </summary>
 public class ICharacter : Il2CppObjectBase
@@ -37,7 +37,7 @@ public class ICharacter : Il2CppObjectBase
 	/// </summary>
 	static ICharacter()
 	{
-		Il2CppClassPointerStore<ICharacter>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.Anim.dll", "SI.Anim", "ICharacter");
+		Il2CppClassPointerStore<ICharacter>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Anim.dll", "BRARARIO.Anim", "ICharacter");
 		NativeMethodInfoPtr_get_AnimCharacter_Public_Abstract_Virtual_New_get_Character_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ICharacter>.NativeClassPtr, 100663406);
 	}
 

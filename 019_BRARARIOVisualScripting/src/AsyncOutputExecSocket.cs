@@ -119,7 +119,7 @@ namespace BRARARIO.VisualScripting
         /// </summary>
         static AsyncOutputExecSocket()
         {
-            Il2CppClassPointerStore<AsyncOutputExecSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "AsyncOutputExecSocket");
+            Il2CppClassPointerStore<AsyncOutputExecSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "AsyncOutputExecSocket");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AsyncOutputExecSocket>.NativeClassPtr);
             AsyncOutputExecSocket.NativeFieldInfoPtr__Outputs_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AsyncOutputExecSocket>.NativeClassPtr, "<Outputs>k__BackingField");
             AsyncOutputExecSocket.NativeMethodInfoPtr_get_Outputs_Public_Virtual_New_get_IReadOnlyList_1_IOutputDataSocket_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AsyncOutputExecSocket>.NativeClassPtr, 100663455);

@@ -357,7 +357,7 @@ namespace BRARARIO.VisualScripting
             // The class pointer must be stored first, because every later lookup in this
             // constructor and the allocating constructor read it from this store. The assembly,
             // namespace and class strings must match the native type exactly.
-            Il2CppClassPointerStore<DataCollectionUtils_QuantiseAndMapTwo>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "DataCollectionUtils_QuantiseAndMapTwo");
+            Il2CppClassPointerStore<DataCollectionUtils_QuantiseAndMapTwo>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "DataCollectionUtils_QuantiseAndMapTwo");
             // Runs the native static initialiser before any field offset or method is touched, so
             // the native statics exist by the time an instance method runs.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataCollectionUtils_QuantiseAndMapTwo>.NativeClassPtr);

@@ -101,7 +101,7 @@ public class DataDrivenVisualArgs<TFixedArgs> : VisualArgsBase where TFixedArgs 
 		// The closed native class is built at run time by instantiating the open native generic
 		// with the native class of TFixedArgs, so TFixedArgs must already have its native class
 		// pointer registered before this runs.
-		Il2CppClassPointerStore<DataDrivenVisualArgs<TFixedArgs>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "DataDrivenVisualArgs`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TFixedArgs>.NativeClassPtr)) })).TypeHandle.value);
+		Il2CppClassPointerStore<DataDrivenVisualArgs<TFixedArgs>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "DataDrivenVisualArgs`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TFixedArgs>.NativeClassPtr)) })).TypeHandle.value);
 		// The native class is initialized before any field or method lookup, so its static state
 		// exists before the first invoke.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataDrivenVisualArgs<TFixedArgs>>.NativeClassPtr);

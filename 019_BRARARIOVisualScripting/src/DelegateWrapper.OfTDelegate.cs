@@ -31,7 +31,7 @@ public class DelegateWrapper<TDelegate> : DelegateWrapper where TDelegate : Il2C
     {
         // Closes the open DelegateWrapper`1 definition over TDelegate's native class. The result
         // therefore depends on TDelegate's class pointer being available when this runs.
-        Il2CppClassPointerStore<DelegateWrapper<TDelegate>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "DelegateWrapper`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        Il2CppClassPointerStore<DelegateWrapper<TDelegate>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "DelegateWrapper`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
         {
             Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TDelegate>.NativeClassPtr))
         })).TypeHandle.value);

@@ -35,7 +35,7 @@ public class DelegateWrapper : Il2CppSystem.Object
     /// </summary>
     static DelegateWrapper()
     {
-        Il2CppClassPointerStore<DelegateWrapper>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "DelegateWrapper");
+        Il2CppClassPointerStore<DelegateWrapper>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "DelegateWrapper");
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DelegateWrapper>.NativeClassPtr);
         NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateWrapper>.NativeClassPtr, 100663691);
     }

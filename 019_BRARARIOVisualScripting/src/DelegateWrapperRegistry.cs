@@ -79,7 +79,7 @@ public abstract class DelegateWrapperRegistry : Il2CppSystem.Object
     /// </summary>
     static DelegateWrapperRegistry()
     {
-        Il2CppClassPointerStore<DelegateWrapperRegistry>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "DelegateWrapperRegistry");
+        Il2CppClassPointerStore<DelegateWrapperRegistry>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "DelegateWrapperRegistry");
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DelegateWrapperRegistry>.NativeClassPtr);
         NativeFieldInfoPtr_s_typeToWrapper = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateWrapperRegistry>.NativeClassPtr, "s_typeToWrapper");
         NativeMethodInfoPtr_Register_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateWrapperRegistry>.NativeClassPtr, 100663694);

@@ -37,7 +37,7 @@ namespace BRARARIO.VisualScripting
 
         static DynamicNumberVisualFunctionLibrary_Create_float()
         {
-            nint classPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "DynamicNumberVisualFunctionLibrary_Create_float");
+            nint classPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "DynamicNumberVisualFunctionLibrary_Create_float");
             // The parameterless constructor allocates through this stored pointer, so it has to be
             // set here before any instance is created.
             Il2CppClassPointerStore<DynamicNumberVisualFunctionLibrary_Create_float>.NativeClassPtr = classPtr;

@@ -416,7 +416,7 @@ namespace BRARARIO.VisualScripting
 			// The class pointer is resolved first because the class init and every field and
 			// method lookup below take it as input. Moving a lookup above this line would query
 			// against a zero pointer.
-			Il2CppClassPointerStore<DynamicNumberVisualFunctionLibrary_GetDynamicNumber>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "DynamicNumberVisualFunctionLibrary_GetDynamicNumber");
+			Il2CppClassPointerStore<DynamicNumberVisualFunctionLibrary_GetDynamicNumber>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "DynamicNumberVisualFunctionLibrary_GetDynamicNumber");
 			// Runs the native class initializer before any field offset or method is used, so
 			// native static state exists before the first call through this proxy.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DynamicNumberVisualFunctionLibrary_GetDynamicNumber>.NativeClassPtr);

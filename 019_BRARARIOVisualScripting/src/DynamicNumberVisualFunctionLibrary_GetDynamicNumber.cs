@@ -464,7 +464,7 @@ public sealed class DynamicNumberVisualFunctionLibrary_GetDynamicNumber : Node
 	{
 		// The class pointer must be stored before anything below runs, because every field and
 		// method lookup reads it back from Il2CppClassPointerStore.
-		Il2CppClassPointerStore<DynamicNumberVisualFunctionLibrary_GetDynamicNumber>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "DynamicNumberVisualFunctionLibrary_GetDynamicNumber");
+		Il2CppClassPointerStore<DynamicNumberVisualFunctionLibrary_GetDynamicNumber>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "DynamicNumberVisualFunctionLibrary_GetDynamicNumber");
 		// Initialising the native class here makes its static state ready before any instance is
 		// created or any field offset is taken.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DynamicNumberVisualFunctionLibrary_GetDynamicNumber>.NativeClassPtr);
@@ -476,7 +476,7 @@ public sealed class DynamicNumberVisualFunctionLibrary_GetDynamicNumber : Node
 		NativeFieldInfoPtr_m_dataInputs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DynamicNumberVisualFunctionLibrary_GetDynamicNumber>.NativeClassPtr, "m_dataInputs");
 		NativeFieldInfoPtr_m_dataOutputs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DynamicNumberVisualFunctionLibrary_GetDynamicNumber>.NativeClassPtr, "m_dataOutputs");
 		// Methods are found by metadata token, not by name. Each token must match the method it is
-		// assigned to in the loaded SI.VisualScripting.dll, or the call reaches the wrong method.
+		// assigned to in the loaded BRARARIO.VisualScripting.dll, or the call reaches the wrong method.
 		NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicNumberVisualFunctionLibrary_GetDynamicNumber>.NativeClassPtr, 100663851);
 		NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicNumberVisualFunctionLibrary_GetDynamicNumber>.NativeClassPtr, 100663852);
 		NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicNumberVisualFunctionLibrary_GetDynamicNumber>.NativeClassPtr, 100663853);

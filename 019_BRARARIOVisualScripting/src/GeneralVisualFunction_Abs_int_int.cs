@@ -369,7 +369,7 @@ namespace BRARARIO.VisualScripting
             // The class pointer must be stored before anything else here, because every field and
             // method lookup below reads it. If this lookup fails, none of the later pointers can
             // be resolved.
-            Il2CppClassPointerStore<GeneralVisualFunction_Abs_int_int>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "GeneralVisualFunction_Abs_int_int");
+            Il2CppClassPointerStore<GeneralVisualFunction_Abs_int_int>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "GeneralVisualFunction_Abs_int_int");
             // Native static initialisation runs here, before any field or method handle is
             // fetched. This means the native class is fully set up before the first instance is
             // built or invoked through these handles.
@@ -382,7 +382,7 @@ namespace BRARARIO.VisualScripting
             NativeFieldInfoPtr_m_dataInputs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GeneralVisualFunction_Abs_int_int>.NativeClassPtr, "m_dataInputs");
             NativeFieldInfoPtr_m_dataOutputs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GeneralVisualFunction_Abs_int_int>.NativeClassPtr, "m_dataOutputs");
             // Methods are resolved by metadata token, not by name. Each number must match the
-            // token of the same method in the loaded SI.VisualScripting.dll, or the handle will
+            // token of the same method in the loaded BRARARIO.VisualScripting.dll, or the handle will
             // point at the wrong method or at none.
             NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneralVisualFunction_Abs_int_int>.NativeClassPtr, 100665242);
             NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneralVisualFunction_Abs_int_int>.NativeClassPtr, 100665243);

@@ -38,7 +38,7 @@ public sealed class GeneralVisualFunction_AddFloat_float_float_float : Node
 
     /// <summary>
     /// Method handles are looked up by metadata token rather than by name. They only stay valid
-    /// while the tokens match the loaded SI.VisualScripting assembly.
+    /// while the tokens match the loaded BRARARIO.VisualScripting assembly.
     /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
 
@@ -431,7 +431,7 @@ public sealed class GeneralVisualFunction_AddFloat_float_float_float : Node
     /// </summary>
     static GeneralVisualFunction_AddFloat_float_float_float()
     {
-        Il2CppClassPointerStore<GeneralVisualFunction_AddFloat_float_float_float>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "GeneralVisualFunction_AddFloat_float_float_float");
+        Il2CppClassPointerStore<GeneralVisualFunction_AddFloat_float_float_float>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "GeneralVisualFunction_AddFloat_float_float_float");
         // This runs the native class's static initialisation before any field or method of it is
         // touched from managed code.
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GeneralVisualFunction_AddFloat_float_float_float>.NativeClassPtr);

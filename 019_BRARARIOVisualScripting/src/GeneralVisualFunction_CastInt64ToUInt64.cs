@@ -303,7 +303,7 @@ public sealed class GeneralVisualFunction_CastInt64ToUInt64 : Node
 	/// </summary>
 	static GeneralVisualFunction_CastInt64ToUInt64()
 	{
-		Il2CppClassPointerStore<GeneralVisualFunction_CastInt64ToUInt64>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "GeneralVisualFunction_CastInt64ToUInt64");
+		Il2CppClassPointerStore<GeneralVisualFunction_CastInt64ToUInt64>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "GeneralVisualFunction_CastInt64ToUInt64");
 		// Runs the native class initializer once, before any field offset or method is used, so
 		// native static state exists before the first call.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GeneralVisualFunction_CastInt64ToUInt64>.NativeClassPtr);

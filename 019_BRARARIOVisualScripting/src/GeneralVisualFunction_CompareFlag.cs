@@ -107,7 +107,7 @@ public sealed class GeneralVisualFunction_CompareFlag : Node
 	{
 		// The class handle has to be resolved first, because every field and method lookup below
 		// is made against it.
-		Il2CppClassPointerStore<GeneralVisualFunction_CompareFlag>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "GeneralVisualFunction_CompareFlag");
+		Il2CppClassPointerStore<GeneralVisualFunction_CompareFlag>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "GeneralVisualFunction_CompareFlag");
 		// Runs the native static initializer before any field offset or method is used, so native
 		// code sees the class fully set up.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GeneralVisualFunction_CompareFlag>.NativeClassPtr);

@@ -19,7 +19,7 @@ public sealed class GeneralVisualFunction_Create_StructList : Node
 	{
 		// The class pointer must be stored before anything below, because every field and method
 		// lookup is resolved against it.
-		Il2CppClassPointerStore<GeneralVisualFunction_Create_StructList>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "GeneralVisualFunction_Create_StructList");
+		Il2CppClassPointerStore<GeneralVisualFunction_Create_StructList>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "GeneralVisualFunction_Create_StructList");
 		nint classPtr = Il2CppClassPointerStore<GeneralVisualFunction_Create_StructList>.NativeClassPtr;
 		// Runs the native static initializer before any field offset or method is used. Skipping
 		// it could let the first call see uninitialized native statics.

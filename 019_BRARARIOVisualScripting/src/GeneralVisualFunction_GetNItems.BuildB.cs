@@ -474,7 +474,7 @@ public sealed class GeneralVisualFunction_GetNItems : Node
 	{
 		// The class pointer must be resolved and the class initialised before any lookup below,
 		// because every field and method lookup is made against this pointer.
-		Il2CppClassPointerStore<GeneralVisualFunction_GetNItems>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "GeneralVisualFunction_GetNItems");
+		Il2CppClassPointerStore<GeneralVisualFunction_GetNItems>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "GeneralVisualFunction_GetNItems");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GeneralVisualFunction_GetNItems>.NativeClassPtr);
 		// Fields are found by name, so each string must match the native field's name exactly.
 		NativeFieldInfoPtr_m_execInExecInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GeneralVisualFunction_GetNItems>.NativeClassPtr, "m_execInExecInput");

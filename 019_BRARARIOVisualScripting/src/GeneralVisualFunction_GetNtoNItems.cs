@@ -545,7 +545,7 @@ namespace BRARARIO.VisualScripting
 		/// </summary>
 		static GeneralVisualFunction_GetNtoNItems()
 		{
-			Il2CppClassPointerStore<GeneralVisualFunction_GetNtoNItems>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "GeneralVisualFunction_GetNtoNItems");
+			Il2CppClassPointerStore<GeneralVisualFunction_GetNtoNItems>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "GeneralVisualFunction_GetNtoNItems");
 			IntPtr classPtr = Il2CppClassPointerStore<GeneralVisualFunction_GetNtoNItems>.NativeClassPtr;
 			// The native class must be initialised before its fields and methods are looked up or
 			// called, so that its own static setup has already run. Moving this line below the

@@ -25,7 +25,7 @@ namespace BRARARIO.VisualScripting
         {
             // The class pointer must be resolved first. All field and method lookups below are
             // made against it, so moving any lookup above this line would search a zero class.
-            Il2CppClassPointerStore<GeneralVisualFunction_GetTypedValueOrNullAtIndex>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "GeneralVisualFunction_GetTypedValueOrNullAtIndex");
+            Il2CppClassPointerStore<GeneralVisualFunction_GetTypedValueOrNullAtIndex>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "GeneralVisualFunction_GetTypedValueOrNullAtIndex");
             IntPtr classPtr = Il2CppClassPointerStore<GeneralVisualFunction_GetTypedValueOrNullAtIndex>.NativeClassPtr;
             // Initialises the native class's static state before any field is read or method is
             // invoked through it.

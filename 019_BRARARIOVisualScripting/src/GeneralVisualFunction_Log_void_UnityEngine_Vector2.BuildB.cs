@@ -429,7 +429,7 @@ namespace BRARARIO.VisualScripting
             // The class pointer must be resolved and the class initialized before any field or
             // method handle is looked up below, because every lookup takes this pointer;
             // reordering these lines would query an unready class.
-            Il2CppClassPointerStore<GeneralVisualFunction_Log_void_UnityEngine_Vector2>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "GeneralVisualFunction_Log_void_UnityEngine_Vector2");
+            Il2CppClassPointerStore<GeneralVisualFunction_Log_void_UnityEngine_Vector2>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "GeneralVisualFunction_Log_void_UnityEngine_Vector2");
             // Running the native class initializer here ensures native static state exists before
             // the first wrapped call can touch it.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GeneralVisualFunction_Log_void_UnityEngine_Vector2>.NativeClassPtr);

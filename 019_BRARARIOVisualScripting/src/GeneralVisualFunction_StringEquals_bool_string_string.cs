@@ -44,7 +44,7 @@ namespace BRARARIO.VisualScripting
         {
             // The class pointer must be stored before anything else, because every later lookup
             // and every allocation in the public constructor depends on it.
-            Il2CppClassPointerStore<GeneralVisualFunction_StringEquals_bool_string_string>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "GeneralVisualFunction_StringEquals_bool_string_string");
+            Il2CppClassPointerStore<GeneralVisualFunction_StringEquals_bool_string_string>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "GeneralVisualFunction_StringEquals_bool_string_string");
             nint classPtr = Il2CppClassPointerStore<GeneralVisualFunction_StringEquals_bool_string_string>.NativeClassPtr;
             // Runs the native static initializer before any field or method handle is used.
             IL2CPP.il2cpp_runtime_class_init(classPtr);

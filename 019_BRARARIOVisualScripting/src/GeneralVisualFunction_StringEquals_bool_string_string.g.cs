@@ -331,7 +331,7 @@ namespace BRARARIO.VisualScripting
 
         static GeneralVisualFunction_StringEquals_bool_string_string()
         {
-            Il2CppClassPointerStore<GeneralVisualFunction_StringEquals_bool_string_string>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "GeneralVisualFunction_StringEquals_bool_string_string");
+            Il2CppClassPointerStore<GeneralVisualFunction_StringEquals_bool_string_string>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "GeneralVisualFunction_StringEquals_bool_string_string");
             {
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GeneralVisualFunction_StringEquals_bool_string_string>.NativeClassPtr);
             }

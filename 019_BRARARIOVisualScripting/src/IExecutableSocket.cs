@@ -37,7 +37,7 @@ public class IExecutableSocket : Il2CppObjectBase
 
 	static IExecutableSocket()
 	{
-		Il2CppClassPointerStore<IExecutableSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "IExecutableSocket");
+		Il2CppClassPointerStore<IExecutableSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "IExecutableSocket");
 		NativeMethodInfoPtr_Execute_Public_Abstract_Virtual_New_Void_Blackboard_1_DataID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IExecutableSocket>.NativeClassPtr, 100663467);
 	}
 }

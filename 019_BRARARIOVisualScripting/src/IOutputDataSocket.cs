@@ -53,7 +53,7 @@ namespace BRARARIO.VisualScripting
         {
             // Only the open method handles are resolved here. The generic instantiations are built
             // per type argument in the nested stores below.
-            Il2CppClassPointerStore<IOutputDataSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "IOutputDataSocket");
+            Il2CppClassPointerStore<IOutputDataSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "IOutputDataSocket");
             IOutputDataSocket.NativeMethodInfoPtr_get_DataIdentifier_Public_Abstract_Virtual_New_get_DataID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IOutputDataSocket>.NativeClassPtr, 100663416);
             IOutputDataSocket.NativeMethodInfoPtr_Get_Public_Abstract_Virtual_New_T_Blackboard_1_DataID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IOutputDataSocket>.NativeClassPtr, 100663417);
             IOutputDataSocket.NativeMethodInfoPtr_Set_Public_Abstract_Virtual_New_Void_T_Blackboard_1_DataID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IOutputDataSocket>.NativeClassPtr, 100663418);

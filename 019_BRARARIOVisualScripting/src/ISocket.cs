@@ -52,7 +52,7 @@ public class ISocket : Il2CppObjectBase
 
 	static ISocket()
 	{
-		Il2CppClassPointerStore<ISocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "ISocket");
+		Il2CppClassPointerStore<ISocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "ISocket");
 		NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISocket>.NativeClassPtr, 100663468);
 		NativeMethodInfoPtr_get_Node_Public_Abstract_Virtual_New_get_Node_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISocket>.NativeClassPtr, 100663469);
 	}

@@ -70,7 +70,7 @@ public class IVisualArg : Il2CppObjectBase
 
 	static IVisualArg()
 	{
-		Il2CppClassPointerStore<IVisualArg>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "IVisualArg");
+		Il2CppClassPointerStore<IVisualArg>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "IVisualArg");
 		NativeMethodInfoPtr_CreateInstance_Public_Abstract_Virtual_New_IVisualArg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IVisualArg>.NativeClassPtr, 100663703);
 		NativeMethodInfoPtr_Inject_Public_Abstract_Virtual_New_Void_Blackboard_1_DataID_Handle_DataID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IVisualArg>.NativeClassPtr, 100663704);
 		NativeMethodInfoPtr_Extract_Public_Abstract_Virtual_New_Void_Blackboard_1_DataID_Handle_DataID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IVisualArg>.NativeClassPtr, 100663705);

@@ -139,7 +139,7 @@ namespace BRARARIO.VisualScripting
             Il2CppClassPointerStore<InputDataSocket<TVal>>.NativeClassPtr =
                 IL2CPP.il2cpp_class_from_type(
                     Il2CppSystem.Type.internal_from_handle(
-                        IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "InputDataSocket`1"))
+                        IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "InputDataSocket`1"))
                     ).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TVal>.NativeClassPtr))

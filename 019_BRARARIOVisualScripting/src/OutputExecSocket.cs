@@ -149,7 +149,7 @@ public partial class OutputExecSocket : Socket
 
 	static OutputExecSocket()
 	{
-		Il2CppClassPointerStore<OutputExecSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "OutputExecSocket");
+		Il2CppClassPointerStore<OutputExecSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "OutputExecSocket");
 		// Runs the native static initialiser before any field or method of the class is touched.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OutputExecSocket>.NativeClassPtr);
 		NativeFieldInfoPtr_m_destinationID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OutputExecSocket>.NativeClassPtr, "m_destinationID");

@@ -19,12 +19,12 @@ public sealed class SerializableType : Il2CppSystem.ValueType
     /// </summary>
     static SerializableType()
     {
-        Il2CppClassPointerStore<SerializableType>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "SerializableType");
+        Il2CppClassPointerStore<SerializableType>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "SerializableType");
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SerializableType>.NativeClassPtr);
         NativeFieldInfoPtr_m_typeString = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializableType>.NativeClassPtr, "m_typeString");
         NativeFieldInfoPtr_m_value = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializableType>.NativeClassPtr, "m_value");
         // Methods are found by metadata token, not by name, so these tokens have to match the
-        // loaded SI.VisualScripting.dll.
+        // loaded BRARARIO.VisualScripting.dll.
         NativeMethodInfoPtr_get_Value_Public_get_Type_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SerializableType>.NativeClassPtr, 100663685);
         NativeMethodInfoPtr__ctor_Public_Void_Type_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SerializableType>.NativeClassPtr, 100663686);
         NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SerializableType>.NativeClassPtr, 100663687);

@@ -34,12 +34,12 @@ public class TypedValueChangedWrapper : DelegateWrapper<TypedValueChanged>
     }
 
     /// <summary>
-    /// The class is resolved by name in SI.VisualScripting.dll and initialized before its
+    /// The class is resolved by name in BRARARIO.VisualScripting.dll and initialized before its
     /// constructor handle is fetched.
     /// </summary>
     static TypedValueChangedWrapper()
     {
-        Il2CppClassPointerStore<TypedValueChangedWrapper>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "TypedValueChangedWrapper");
+        Il2CppClassPointerStore<TypedValueChangedWrapper>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "TypedValueChangedWrapper");
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypedValueChangedWrapper>.NativeClassPtr);
         NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValueChangedWrapper>.NativeClassPtr, 100663695);
     }

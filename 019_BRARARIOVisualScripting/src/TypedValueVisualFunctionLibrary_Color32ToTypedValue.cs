@@ -348,7 +348,7 @@ public sealed class TypedValueVisualFunctionLibrary_Color32ToTypedValue : Node
 	{
 		// The class is found by assembly, namespace and type name. All later lookups depend on
 		// this pointer.
-		Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_Color32ToTypedValue>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "TypedValueVisualFunctionLibrary_Color32ToTypedValue");
+		Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_Color32ToTypedValue>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "TypedValueVisualFunctionLibrary_Color32ToTypedValue");
 		IntPtr classPtr = Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_Color32ToTypedValue>.NativeClassPtr;
 		// Native static initialisation must finish before field and method handles are resolved
 		// and used.

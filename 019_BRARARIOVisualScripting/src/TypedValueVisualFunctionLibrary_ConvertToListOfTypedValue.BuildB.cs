@@ -361,7 +361,7 @@ public sealed class TypedValueVisualFunctionLibrary_ConvertToListOfTypedValue : 
 	/// </summary>
 	static TypedValueVisualFunctionLibrary_ConvertToListOfTypedValue()
 	{
-		Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_ConvertToListOfTypedValue>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "TypedValueVisualFunctionLibrary_ConvertToListOfTypedValue");
+		Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_ConvertToListOfTypedValue>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "TypedValueVisualFunctionLibrary_ConvertToListOfTypedValue");
 		// Runs the native class's static initialiser before any of its fields or methods are
 		// resolved or invoked, so native static state is ready when the first wrapper call goes
 		// through.
@@ -376,7 +376,7 @@ public sealed class TypedValueVisualFunctionLibrary_ConvertToListOfTypedValue : 
 		NativeFieldInfoPtr_m_dataInputs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_ConvertToListOfTypedValue>.NativeClassPtr, "m_dataInputs");
 		NativeFieldInfoPtr_m_dataOutputs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_ConvertToListOfTypedValue>.NativeClassPtr, "m_dataOutputs");
 		// Methods are resolved by metadata token rather than by name, so each number must match
-		// the loaded SI.VisualScripting assembly. A mismatched token would bind a property to a
+		// the loaded BRARARIO.VisualScripting assembly. A mismatched token would bind a property to a
 		// different native method.
 		NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_ConvertToListOfTypedValue>.NativeClassPtr, 100664301);
 		NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_ConvertToListOfTypedValue>.NativeClassPtr, 100664302);

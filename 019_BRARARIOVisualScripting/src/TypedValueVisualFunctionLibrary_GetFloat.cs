@@ -27,7 +27,7 @@ namespace BRARARIO.VisualScripting
         {
             // The assembly, namespace and class names must match the native class exactly.
             // Everything else in this type resolves through this pointer.
-            Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_GetFloat>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "TypedValueVisualFunctionLibrary_GetFloat");
+            Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_GetFloat>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "TypedValueVisualFunctionLibrary_GetFloat");
             // Runs the native class's static initialisation before any field or method of it is
             // touched. Later calls could otherwise see uninitialised static state.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_GetFloat>.NativeClassPtr);

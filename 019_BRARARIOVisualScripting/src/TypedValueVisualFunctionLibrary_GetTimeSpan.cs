@@ -418,7 +418,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTimeSpan : Node
 	{
 		// Must come first. All field and method lookups below are made against this class pointer
 		// and would fail with a zero class.
-		Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_GetTimeSpan>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "TypedValueVisualFunctionLibrary_GetTimeSpan");
+		Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_GetTimeSpan>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "TypedValueVisualFunctionLibrary_GetTimeSpan");
 		// Runs the native static initializer before any instance is created or any field offset is
 		// read.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_GetTimeSpan>.NativeClassPtr);

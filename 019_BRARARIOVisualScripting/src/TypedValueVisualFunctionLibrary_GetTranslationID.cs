@@ -352,7 +352,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTranslationID : Node
 	{
 		// The assembly, namespace and class names must match the native metadata exactly, or the
 		// class pointer cannot be resolved and every lookup below depends on it.
-		Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_GetTranslationID>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "TypedValueVisualFunctionLibrary_GetTranslationID");
+		Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_GetTranslationID>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "TypedValueVisualFunctionLibrary_GetTranslationID");
 		// Runs the native class's static initialisation before any instance is created or any
 		// native method is invoked through this wrapper.
 		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_GetTranslationID>.NativeClassPtr);

@@ -343,7 +343,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetTypedList
     {
         // Runs once, before first use of the type. The assembly file, namespace and class name
         // must match the native metadata exactly, or every lookup below resolves against nothing.
-        Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_GetTypedList>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "TypedValueVisualFunctionLibrary_GetTypedList");
+        Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_GetTypedList>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "TypedValueVisualFunctionLibrary_GetTypedList");
         // Runs native static initialisation before any field offset or method is used, so native
         // statics are ready for the first call.
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_GetTypedList>.NativeClassPtr);

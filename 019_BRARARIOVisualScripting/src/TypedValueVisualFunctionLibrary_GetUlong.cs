@@ -475,7 +475,7 @@ public sealed class TypedValueVisualFunctionLibrary_GetUlong : Node
 		// Binds this wrapper to the native class by assembly, namespace and type name. Every field
 		// offset and method lookup below depends on this pointer, so these strings must match the
 		// native metadata exactly.
-		Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_GetUlong>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "TypedValueVisualFunctionLibrary_GetUlong");
+		Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_GetUlong>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "TypedValueVisualFunctionLibrary_GetUlong");
 		IntPtr classPtr = Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_GetUlong>.NativeClassPtr;
 		// Runs the native class initializer before any field or method lookup. Native statics are
 		// then ready before the first instance call can reach them.

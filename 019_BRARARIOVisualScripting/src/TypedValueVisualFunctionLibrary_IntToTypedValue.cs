@@ -513,7 +513,7 @@ public sealed class TypedValueVisualFunctionLibrary_IntToTypedValue : Node
     {
         // The assembly, namespace and class name must match the native metadata exactly, or every
         // handle below is resolved against an invalid class.
-        Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_IntToTypedValue>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "TypedValueVisualFunctionLibrary_IntToTypedValue");
+        Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_IntToTypedValue>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "TypedValueVisualFunctionLibrary_IntToTypedValue");
         // Runs the native static initializer before any handles are read. This keeps instance
         // calls from reaching an uninitialized class.
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_IntToTypedValue>.NativeClassPtr);

@@ -383,7 +383,7 @@ namespace BRARARIO.VisualScripting
         {
             // The class pointer has to be resolved and the class initialised before any field or
             // method lookup below. Every lookup uses this pointer.
-            Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_MakeTypedValueList>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "TypedValueVisualFunctionLibrary_MakeTypedValueList");
+            Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_MakeTypedValueList>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "TypedValueVisualFunctionLibrary_MakeTypedValueList");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_MakeTypedValueList>.NativeClassPtr);
             IntPtr classPtr = Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_MakeTypedValueList>.NativeClassPtr;
             // Fields are found by their native names, so these strings must match the native field

@@ -71,7 +71,7 @@ namespace BRARARIO.VisualScripting
         /// </summary>
         static TypedValueVisualFunctionLibrary_SByteToTypedValue()
         {
-            Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_SByteToTypedValue>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "TypedValueVisualFunctionLibrary_SByteToTypedValue");
+            Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_SByteToTypedValue>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "TypedValueVisualFunctionLibrary_SByteToTypedValue");
             // Runs the native class's static initialisation before any field offset or method is
             // used. Skipping it could let the first native call see uninitialised static state.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_SByteToTypedValue>.NativeClassPtr);

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using RenriNo;
 
-// SI.VisualScripting.TypedValueVisualFunctionLibrary_TryCastEnumToString
+// BRARARIO.VisualScripting.TypedValueVisualFunctionLibrary_TryCastEnumToString
 namespace BRARARIO.VisualScripting
 {
     /// <summary>
@@ -623,7 +623,7 @@ namespace BRARARIO.VisualScripting
             // as input, and so do the allocating constructor and the pool. The lookup is by
             // assembly, namespace and class name, so renaming any of these on the native side
             // breaks resolution.
-            Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryCastEnumToString>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "TypedValueVisualFunctionLibrary_TryCastEnumToString");
+            Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryCastEnumToString>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "TypedValueVisualFunctionLibrary_TryCastEnumToString");
             // Runs the native static initialiser before any instance is made or any method is
             // invoked. Native code can then rely on its statics being ready.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryCastEnumToString>.NativeClassPtr);

@@ -493,7 +493,7 @@ namespace BRARARIO.VisualScripting
         {
             // The class pointer must be stored first. Every lookup below passes it, and the
             // parameterless constructor also reads it to allocate instances.
-            Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryCastFloatToInt>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "TypedValueVisualFunctionLibrary_TryCastFloatToInt");
+            Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryCastFloatToInt>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "TypedValueVisualFunctionLibrary_TryCastFloatToInt");
             // Runs the native class's static initialisation before any instance is created or any
             // method is invoked on it.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryCastFloatToInt>.NativeClassPtr);
@@ -510,7 +510,7 @@ namespace BRARARIO.VisualScripting
             TypedValueVisualFunctionLibrary_TryCastFloatToInt.NativeFieldInfoPtr_m_dataInputs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryCastFloatToInt>.NativeClassPtr, "m_dataInputs");
             TypedValueVisualFunctionLibrary_TryCastFloatToInt.NativeFieldInfoPtr_m_dataOutputs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryCastFloatToInt>.NativeClassPtr, "m_dataOutputs");
             // Methods are found by metadata token, not by name. A token only has meaning against
-            // the SI.VisualScripting.dll that is loaded, and each handle must be paired with the
+            // the BRARARIO.VisualScripting.dll that is loaded, and each handle must be paired with the
             // method its field name states.
             TypedValueVisualFunctionLibrary_TryCastFloatToInt.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryCastFloatToInt>.NativeClassPtr, 100664537);
             TypedValueVisualFunctionLibrary_TryCastFloatToInt.NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryCastFloatToInt>.NativeClassPtr, 100664538);

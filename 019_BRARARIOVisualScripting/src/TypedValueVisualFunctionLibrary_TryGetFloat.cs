@@ -431,7 +431,7 @@ public sealed class TypedValueVisualFunctionLibrary_TryGetFloat : Node
 		// The class pointer must be resolved and the native class initialised before any lookup
 		// below, because every field and method lookup takes this pointer. Reordering these two
 		// lines would make those lookups run against an unset class.
-		Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryGetFloat>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "TypedValueVisualFunctionLibrary_TryGetFloat");
+		Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryGetFloat>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "TypedValueVisualFunctionLibrary_TryGetFloat");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryGetFloat>.NativeClassPtr);
 		NativeFieldInfoPtr_m_execInExecInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryGetFloat>.NativeClassPtr, "m_execInExecInput");
 		NativeFieldInfoPtr_m_execOutExecOutput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryGetFloat>.NativeClassPtr, "m_execOutExecOutput");

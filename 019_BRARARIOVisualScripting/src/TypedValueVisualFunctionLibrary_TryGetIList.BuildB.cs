@@ -617,7 +617,7 @@ namespace BRARARIO.VisualScripting
 		/// </summary>
 		static TypedValueVisualFunctionLibrary_TryGetIList()
 		{
-			Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryGetIList>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "TypedValueVisualFunctionLibrary_TryGetIList");
+			Il2CppClassPointerStore<TypedValueVisualFunctionLibrary_TryGetIList>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "TypedValueVisualFunctionLibrary_TryGetIList");
 			// The class pointer must be stored before this call and before the field and method
 			// lookups, since all of them read it. Native static initialisation runs here, before
 			// any instance is allocated.

@@ -278,7 +278,7 @@ public abstract class VisualArgUtils : Il2CppSystem.Object
 		/// </summary>
 		static VisualArgUtils()
 		{
-			Il2CppClassPointerStore<VisualArgUtils>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "VisualArgUtils");
+			Il2CppClassPointerStore<VisualArgUtils>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "VisualArgUtils");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VisualArgUtils>.NativeClassPtr);
 			NativeFieldInfoPtr_s_identifierToInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VisualArgUtils>.NativeClassPtr, "s_identifierToInfo");
 			NativeFieldInfoPtr_s_valueToArg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VisualArgUtils>.NativeClassPtr, "s_valueToArg");
@@ -431,7 +431,7 @@ public abstract class VisualArgUtils : Il2CppSystem.Object
 			// The closed generic class is built at runtime from the open "IVisualArgGetter`1"
 			// definition and T's native class, so T must already have a registered native class
 			// pointer when this type is first used.
-			Il2CppClassPointerStore<IVisualArgGetter<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "IVisualArgGetter`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			Il2CppClassPointerStore<IVisualArgGetter<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "IVisualArgGetter`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 			{
 				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 			})).TypeHandle.value);

@@ -83,7 +83,7 @@ namespace BRARARIO.VisualScripting
         {
             // The class pointer has to be resolved and initialized before the field and method
             // lookups that depend on it.
-            Il2CppClassPointerStore<VisualDataAsyncOutputExecSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "VisualDataAsyncOutputExecSocket");
+            Il2CppClassPointerStore<VisualDataAsyncOutputExecSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "VisualDataAsyncOutputExecSocket");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VisualDataAsyncOutputExecSocket>.NativeClassPtr);
             VisualDataAsyncOutputExecSocket.NativeFieldInfoPtr_m_dataOutputSockets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VisualDataAsyncOutputExecSocket>.NativeClassPtr, "m_dataOutputSockets");
             VisualDataAsyncOutputExecSocket.NativeMethodInfoPtr_get_Outputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VisualDataAsyncOutputExecSocket>.NativeClassPtr, 100663459);

@@ -330,7 +330,7 @@ public sealed class VisualDataGetterNode : Node
 		// Locates the native class by assembly name, namespace and type name. These strings must
 		// match the native metadata exactly.
 		Il2CppClassPointerStore<VisualDataGetterNode>.NativeClassPtr =
-			IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "VisualDataGetterNode");
+			IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "VisualDataGetterNode");
 		// Runs the native class initializer before any member of this class is used.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VisualDataGetterNode>.NativeClassPtr);
 		// Fields are looked up by name. A name that does not match the native field would leave

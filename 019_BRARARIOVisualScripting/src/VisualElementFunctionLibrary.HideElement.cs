@@ -46,7 +46,7 @@ namespace BRARARIO.VisualScripting
             // The class pointer must be stored before anything else. Every field and method lookup
             // below uses it, and so does the default constructor when it allocates a native
             // object.
-            Il2CppClassPointerStore<VisualElementFunctionLibrary_HideElement>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "VisualElementFunctionLibrary_HideElement");
+            Il2CppClassPointerStore<VisualElementFunctionLibrary_HideElement>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "VisualElementFunctionLibrary_HideElement");
             IntPtr classPtr = Il2CppClassPointerStore<VisualElementFunctionLibrary_HideElement>.NativeClassPtr;
             // This runs the native static initialization once, before any field offset is read or
             // any native method is invoked on this class.
@@ -66,7 +66,7 @@ namespace BRARARIO.VisualScripting
             NativeFieldInfoPtr_m_dataOutputs = IL2CPP.GetIl2CppField(classPtr, "m_dataOutputs");
 
             // Methods are looked up by metadata token, not by name, so each token must match the
-            // loaded SI.VisualScripting.dll. A token pointing at a different method would make the
+            // loaded BRARARIO.VisualScripting.dll. A token pointing at a different method would make the
             // wrapper call the wrong native code with no error here.
             NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664945);
             NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664946);

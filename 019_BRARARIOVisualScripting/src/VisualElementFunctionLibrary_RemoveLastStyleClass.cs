@@ -9,7 +9,7 @@ using UnityEngine.UIElements;
 
 namespace BRARARIO.VisualScripting
 {
-    // SI.VisualScripting.VisualElementFunctionLibrary_RemoveLastStyleClass
+    // BRARARIO.VisualScripting.VisualElementFunctionLibrary_RemoveLastStyleClass
     public sealed class VisualElementFunctionLibrary_RemoveLastStyleClass : Node
     {
         /// <summary>
@@ -26,7 +26,7 @@ namespace BRARARIO.VisualScripting
             // The class pointer has to be stored first, because every field and method lookup
             // below reads it from this store. If the order is changed, those lookups receive a
             // zero class pointer.
-            Il2CppClassPointerStore<VisualElementFunctionLibrary_RemoveLastStyleClass>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "VisualElementFunctionLibrary_RemoveLastStyleClass");
+            Il2CppClassPointerStore<VisualElementFunctionLibrary_RemoveLastStyleClass>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "VisualElementFunctionLibrary_RemoveLastStyleClass");
             // This runs the native class initializer before any field offset or method is used, so
             // native static state is ready before the first call through this wrapper.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VisualElementFunctionLibrary_RemoveLastStyleClass>.NativeClassPtr);

@@ -35,9 +35,9 @@ namespace BRARARIO.Debug
             // The class pointer has to be resolved before any method lookup below, because each
             // lookup searches this class. Reordering these lines would pass an unset pointer to
             // every later lookup.
-            Il2CppClassPointerStore<IImGuiPlugin>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.Debug.dll", "SI.Debug", "IImGuiPlugin");
+            Il2CppClassPointerStore<IImGuiPlugin>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Debug.dll", "BRARARIO.Debug", "IImGuiPlugin");
             // Each method is found by its fixed metadata token rather than by name, so the tokens
-            // must match the loaded SI.Debug assembly exactly.
+            // must match the loaded BRARARIO.Debug assembly exactly.
             NativeMethodInfoPtr_GetFontTextureAlpha8_Public_Abstract_Virtual_New_NativeArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IImGuiPlugin>.NativeClassPtr, 100663325);
             NativeMethodInfoPtr_GetFontTextureSize_Public_Abstract_Virtual_New_int2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IImGuiPlugin>.NativeClassPtr, 100663326);
             NativeMethodInfoPtr_NewFrame_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IImGuiPlugin>.NativeClassPtr, 100663327);

@@ -39,7 +39,7 @@ namespace Game.Tests
         [Fact]
         public unsafe void RegisterCallsTheGenericMethodMadeForTheWrapperAndDelegate()
         {
-            var klass = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "DelegateWrapperRegistry");
+            var klass = IL2CPP.GetIl2CppClass("BRARARIO.VisualScripting.dll", "BRARARIO.VisualScripting", "DelegateWrapperRegistry");
             var calls = 0;
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663694), (self, args) => { calls++; return IntPtr.Zero; });
 

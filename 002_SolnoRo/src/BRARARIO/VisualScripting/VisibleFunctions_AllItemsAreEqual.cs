@@ -567,7 +567,7 @@ namespace BRARARIO.VisualScripting
             // The class is found by assembly file, namespace and type name. These strings must
             // match the native type exactly, or the lookup fails and every handle below it is
             // resolved against a missing class.
-            Il2CppClassPointerStore<VisibleFunctions_AllItemsAreEqual>.NativeClassPtr = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SI.VisualScripting", "VisibleFunctions_AllItemsAreEqual");
+            Il2CppClassPointerStore<VisibleFunctions_AllItemsAreEqual>.NativeClassPtr = IL2CPP.GetIl2CppClass("SolnoRo.dll", "BRARARIO.VisualScripting", "VisibleFunctions_AllItemsAreEqual");
             // Runs the native static initializer before any native object of this type is created
             // or any of its fields is read.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VisibleFunctions_AllItemsAreEqual>.NativeClassPtr);

@@ -364,7 +364,7 @@ namespace BRARARIO.VisualScripting
 		{
 			// The assembly, namespace and class names must match the native metadata exactly. A
 			// mismatch leaves the class pointer unresolved and every later lookup unusable.
-			Il2CppClassPointerStore<VisibleFunctions_CompareToCurrentLanguage>.NativeClassPtr = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SI.VisualScripting", "VisibleFunctions_CompareToCurrentLanguage");
+			Il2CppClassPointerStore<VisibleFunctions_CompareToCurrentLanguage>.NativeClassPtr = IL2CPP.GetIl2CppClass("SolnoRo.dll", "BRARARIO.VisualScripting", "VisibleFunctions_CompareToCurrentLanguage");
 			// Initialises the native class before any of its members are resolved or called, so
 			// native static state is ready.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VisibleFunctions_CompareToCurrentLanguage>.NativeClassPtr);

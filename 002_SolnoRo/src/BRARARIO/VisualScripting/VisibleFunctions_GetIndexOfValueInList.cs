@@ -316,7 +316,7 @@ public sealed class VisibleFunctions_GetIndexOfValueInList : Node
 	{
 		// The class pointer must be stored first, because class_init and every field and method
 		// lookup below take it as input.
-		Il2CppClassPointerStore<VisibleFunctions_GetIndexOfValueInList>.NativeClassPtr = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SI.VisualScripting", "VisibleFunctions_GetIndexOfValueInList");
+		Il2CppClassPointerStore<VisibleFunctions_GetIndexOfValueInList>.NativeClassPtr = IL2CPP.GetIl2CppClass("SolnoRo.dll", "BRARARIO.VisualScripting", "VisibleFunctions_GetIndexOfValueInList");
 		// Runs the native class initializer now, so native static state exists before any member
 		// of this wrapper calls into the class.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VisibleFunctions_GetIndexOfValueInList>.NativeClassPtr);

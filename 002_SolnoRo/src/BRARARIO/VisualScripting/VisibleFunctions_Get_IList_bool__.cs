@@ -66,7 +66,7 @@ namespace BRARARIO.VisualScripting
             // The class pointer must be stored before anything else. Every field and method lookup
             // below, and every allocation in the parameterless constructor, reads it from
             // Il2CppClassPointerStore.
-            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<VisibleFunctions_Get_IList_bool__>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SolnoRo.dll", "SI.VisualScripting", "VisibleFunctions_Get_IList_bool__");
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<VisibleFunctions_Get_IList_bool__>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SolnoRo.dll", "BRARARIO.VisualScripting", "VisibleFunctions_Get_IList_bool__");
             // This runs the native static initializer for the class before any lookup or instance
             // use, so native code reached through this wrapper sees its statics set up.
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<VisibleFunctions_Get_IList_bool__>.NativeClassPtr);
