@@ -324,8 +324,8 @@ namespace SolnoRo
 		}
 
 		/// <summary>
-		/// The handle goes across by its native pointer and the conversion throws if it is null;
-		/// changes the native side makes through the ref are not copied back.
+		/// The handle goes across as a pointer to its unboxed data and the conversion throws if it
+		/// is null; the ref variable itself is never reassigned.
 		/// </summary>
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 385198, XrefRangeEnd = 385213, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
@@ -333,7 +333,7 @@ namespace SolnoRo
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BindableDragDropObject.NativeMethodInfoPtr_VisualsReady_Private_Void_byref_ResourceHandle_1_VisualTreeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}

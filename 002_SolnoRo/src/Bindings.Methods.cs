@@ -112,7 +112,7 @@ namespace SolnoRo
             nint self = Self;
             nint* args = stackalloc nint[2];
             // The path must not be null. The callback on the next line may be null.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(path);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(path));
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
             nint result = Invoke(NativeMethodInfoPtr_Bind_Public_Key_byref_ReadOnlySpan_1_Char_ValueChangedCallback_0, self, (void**)args);
             return *(Key*)IL2CPP.il2cpp_object_unbox(result);
@@ -122,7 +122,7 @@ namespace SolnoRo
         {
             nint self = Self;
             nint* args = stackalloc nint[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(path);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(path));
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
             nint result = Invoke(NativeMethodInfoPtr_BindOneShot_Public_Key_byref_ReadOnlySpan_1_Char_ValueChangedCallback_0, self, (void**)args);
             return *(Key*)IL2CPP.il2cpp_object_unbox(result);
@@ -132,7 +132,7 @@ namespace SolnoRo
         {
             nint self = Self;
             nint* args = stackalloc nint[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(path);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(path));
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
             Invoke(NativeMethodInfoPtr_Unbind_Public_Void_byref_ReadOnlySpan_1_Char_ValueChangedCallback_0, self, (void**)args);
         }
@@ -150,7 +150,7 @@ namespace SolnoRo
         static public unsafe Key MakeKey([In] ref Il2CppSystem.ReadOnlySpan<char> path)
         {
             nint* args = stackalloc nint[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(path);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(path));
             nint result = Invoke(NativeMethodInfoPtr_MakeKey_Public_Static_Key_byref_ReadOnlySpan_1_Char_0, 0, (void**)args);
             return *(Key*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -159,7 +159,7 @@ namespace SolnoRo
         {
             nint self = Self;
             nint* args = stackalloc nint[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(path);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(path));
             // Exists returns a boxed bool, which is unboxed and read here.
             nint result = Invoke(NativeMethodInfoPtr_Exists_Public_Boolean_byref_ReadOnlySpan_1_Char_0, self, (void**)args);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -169,7 +169,7 @@ namespace SolnoRo
         {
             nint self = Self;
             nint* args = stackalloc nint[1];
-            // The span is passed by value here, unlike the ref overloads, so the slot holds a
+            // The span is passed by value here; as in the ref overloads, the slot holds a
             // pointer to the unboxed span data.
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(path));
             return ObjectOrNull<TypedValue>(Invoke(NativeMethodInfoPtr_Get_Public_TypedValue_ReadOnlySpan_1_Char_0, self, (void**)args));

@@ -121,7 +121,7 @@ public partial class Bindings : Il2CppSystem.Object
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
             nint num;
             System.IntPtr* intPtrPtr = stackalloc System.IntPtr[1];
-            *intPtrPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) callback);
+            *intPtrPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) callback));
             nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Bindings.Node.NativeMethodInfoPtr_AddCallback_Private_Void_byref_NodeCallback_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, out num);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
@@ -137,7 +137,7 @@ public partial class Bindings : Il2CppSystem.Object
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
             nint num;
             System.IntPtr* intPtrPtr = stackalloc System.IntPtr[1];
-            *intPtrPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) callback);
+            *intPtrPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) callback));
             nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Bindings.Node.NativeMethodInfoPtr_RemoveCallback_Private_Void_byref_NodeCallback_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, out num);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }

@@ -617,7 +617,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr* args = stackalloc System.IntPtr[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(dialogData);
+                args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(dialogData));
                 System.IntPtr exception;
                 // A delegate is a reference type, so its own object pointer is passed as the
                 // target, unlike the unboxed pointers used for the structs.
@@ -745,7 +745,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr* args = stackalloc System.IntPtr[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
+                args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
                 System.IntPtr exception;
                 IL2CPP.il2cpp_runtime_invoke(DialogDataWithChangeNotify.NativeMethodInfoPtr_SetValue_Public_Void_byref_DialogData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -778,7 +778,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr* args = stackalloc System.IntPtr[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
+                args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
                 System.IntPtr exception;
                 IL2CPP.il2cpp_runtime_invoke(DialogDataWithChangeNotify.NativeMethodInfoPtr_SetWithoutNotify_Private_Void_byref_DialogData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -823,7 +823,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr* args = stackalloc System.IntPtr[2];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(dialogData);
+                args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(dialogData));
                 args[1] = IL2CPP.Il2CppObjectBaseToPtr(dialogRoot);
                 System.IntPtr exception;
                 IL2CPP.il2cpp_runtime_invoke(DialogShow.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_DialogData_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
@@ -856,7 +856,7 @@ namespace SolnoRo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr* args = stackalloc System.IntPtr[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(dialogData);
+                args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(dialogData));
                 System.IntPtr exception;
                 IL2CPP.il2cpp_runtime_invoke(DialogClose.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_DialogData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -890,8 +890,8 @@ namespace SolnoRo
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr* args = stackalloc System.IntPtr[3];
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(eventType);
-                args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(buttonData);
-                args[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(result);
+                args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(buttonData));
+                args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(result));
                 System.IntPtr exception;
                 IL2CPP.il2cpp_runtime_invoke(DialogManager.OnButtonClickedCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_byref_DialogButtonData_byref_DialogResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -1535,7 +1535,7 @@ namespace SolnoRo
         public static unsafe bool CanShowAgain([In] ref DialogManager.DialogData dialogData)
         {
             System.IntPtr* args = stackalloc System.IntPtr[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(dialogData);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(dialogData));
             System.IntPtr exception;
             System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(DialogManager.NativeMethodInfoPtr_CanShowAgain_Private_Static_Boolean_byref_DialogData_0, System.IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -1571,7 +1571,7 @@ namespace SolnoRo
         public static unsafe string GetDialogDoNotShowAgainKey([In] ref DialogManager.DialogData dialogData)
         {
             System.IntPtr* args = stackalloc System.IntPtr[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(dialogData);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(dialogData));
             System.IntPtr exception;
             System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(DialogManager.NativeMethodInfoPtr_GetDialogDoNotShowAgainKey_Private_Static_String_byref_DialogData_0, System.IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -222,7 +222,7 @@ namespace SolnoRo
             IntPtr exception;
             IntPtr* __args = stackalloc IntPtr[1];
 
-            *__args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            *__args = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BindToData_b__18_0_Private_Void_byref_ResourceHandle_1_DataCollection_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -821,8 +821,8 @@ namespace SolnoRo
         }
 
         /// <summary>
-        /// The handle is taken by reference, but only its wrapper's native pointer is passed to the
-        /// native method.
+        /// The handle is taken by reference and is passed to the native method as a pointer to its
+        /// unboxed data.
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398532, XrefRangeEnd = 398537, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -831,7 +831,7 @@ namespace SolnoRo
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result;
             IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnItemTemplateLoaded_Private_Void_byref_ResourceHandle_1_VisualTreeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }

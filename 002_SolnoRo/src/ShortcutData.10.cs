@@ -32,7 +32,7 @@ namespace SolnoRo
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(inputActionCallbackData);
             // The captured-state object must be backed by a native object. The NotNull conversion
             // throws otherwise, unlike the callback data in the first slot, which may be null.
-            args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_InputActionCallbackData_byref___c__DisplayClass87_0_0, self, (void**)args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -49,7 +49,7 @@ namespace SolnoRo
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(dictionary);
             // As with the other captured-state arguments, a display class without a native object
             // throws here before the call.
-            args[3] = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+            args[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass));
             // For a static native method the instance argument is a zero pointer, so there is no
             // self lookup.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_List_1_VisualElement_VisualElement_Dictionary_2_ShortcutEntry_List_1_VisualElement_byref___c__DisplayClass90_0_PDM_0, IntPtr.Zero, (void**)args, out IntPtr exception);
@@ -65,7 +65,7 @@ namespace SolnoRo
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(inputActionCallbackData);
             // Only the captured state is required to be non-null; null callback data is passed
             // through as a zero pointer.
-            args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_InputActionCallbackData_byref___c__DisplayClass95_0_0, self, (void**)args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -93,7 +93,7 @@ namespace SolnoRo
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(shortcutElement);
             // The captured state goes in the second slot and must have a native object, or the
             // NotNull conversion throws.
-            args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_IShortcutElement_byref___c__DisplayClass100_0_PDM_0, self, (void**)args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -29,9 +29,9 @@ namespace SolnoRo {
             // throws.
             System.IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr* args = stackalloc System.IntPtr[1];
-            // Only the state object's pointer is passed. The ref variable itself is not reassigned
-            // by this call.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+            // Only a pointer to the state's unboxed data is passed. The ref variable itself is not
+            // reassigned by this call.
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             System.IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass128_0_PDM_0, self, (void**)args, out exception);
             // A native exception is rethrown as a managed exception. Otherwise the call returns

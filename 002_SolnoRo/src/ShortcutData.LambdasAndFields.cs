@@ -10,14 +10,14 @@ namespace SolnoRo
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 420679, XrefRangeEnd = 420683, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe void Method_Internal_Static_Void_List_1_VisualElement_VisualElement_Dictionary_2_ShortcutEntry_List_1_VisualElement_byref___c__DisplayClass99_0_PDM_0(Il2CppSystem.Collections.Generic.List<UnityEngine.UIElements.VisualElement> elements, UnityEngine.UIElements.VisualElement element, Il2CppSystem.Collections.Generic.Dictionary<ShortcutEntry, Il2CppSystem.Collections.Generic.List<UnityEngine.UIElements.VisualElement>> dictionary, ref ShortcutData.__c__DisplayClass99_0 displayClass)
         {
-            // Each slot holds one native object pointer, in the native method's parameter order.
+            // Each slot holds one native pointer, in the native method's parameter order.
             // Reordering slots passes arguments to the wrong parameters, and the runtime does not
             // check their types.
             nint* ptr = stackalloc nint[4];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)elements);
             *(nint*)((byte*)ptr + checked((nuint)1u * (nuint)sizeof(nint))) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)element);
             *(nint*)((byte*)ptr + checked((nuint)2u * (nuint)sizeof(nint))) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)dictionary);
-            *(nint*)((byte*)ptr + checked((nuint)3u * (nuint)sizeof(nint))) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)displayClass);
+            *(nint*)((byte*)ptr + checked((nuint)3u * (nuint)sizeof(nint))) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)displayClass));
             // A static target has no instance, so IntPtr.Zero is passed as the receiver. The
             // return value is ignored because the method is void.
             IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_List_1_VisualElement_VisualElement_Dictionary_2_ShortcutEntry_List_1_VisualElement_byref___c__DisplayClass99_0_PDM_0, IntPtr.Zero, (void**)ptr, out IntPtr ptrToException);
@@ -37,7 +37,7 @@ namespace SolnoRo
             // 1 sits at ptr + 1 * 8 = 8 bytes.
             nint* ptr = stackalloc nint[2];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)inputActionCallbackData);
-            *(nint*)((byte*)ptr + checked((nuint)1u * (nuint)sizeof(nint))) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)displayClass);
+            *(nint*)((byte*)ptr + checked((nuint)1u * (nuint)sizeof(nint))) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)displayClass));
             // Instance call, so the receiver is this object's native pointer, not IntPtr.Zero.
             IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_InputActionCallbackData_byref___c__DisplayClass104_0_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out IntPtr ptrToException);
             // Throws the managed form of any native exception before returning.
@@ -66,7 +66,7 @@ namespace SolnoRo
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint* ptr = stackalloc nint[2];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)shortcutElement);
-            *(nint*)((byte*)ptr + checked((nuint)1u * (nuint)sizeof(nint))) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)displayClass);
+            *(nint*)((byte*)ptr + checked((nuint)1u * (nuint)sizeof(nint))) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)displayClass));
             IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_IShortcutElement_byref___c__DisplayClass109_0_PDM_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out IntPtr ptrToException);
             // Propagates native exceptions; without it failures are invisible.
             Il2CppException.RaiseExceptionIfNecessary(ptrToException);
@@ -126,7 +126,7 @@ namespace SolnoRo
             // Receiver check before building the one-slot buffer.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint* ptr = stackalloc nint[1];
-            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)displayClass);
+            *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)displayClass));
             IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass140_0_PDM_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out IntPtr ptrToException);
             // Native exceptions surface here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(ptrToException);

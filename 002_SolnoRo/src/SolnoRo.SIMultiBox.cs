@@ -1403,7 +1403,7 @@ public sealed class SIMultiBox : VisualElement
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr;
 			nint* obj = stackalloc nint[1];
-			*(IntPtr*)obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+			*(IntPtr*)obj = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupElement_b__0_Internal_Void_byref_ResourceHandle_1_VisualTreeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -1415,7 +1415,7 @@ public sealed class SIMultiBox : VisualElement
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr;
 			nint* obj = stackalloc nint[1];
-			*(IntPtr*)obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+			*(IntPtr*)obj = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupElement_b__1_Internal_Void_byref_ResourceHandle_1_VisualTreeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -1427,7 +1427,7 @@ public sealed class SIMultiBox : VisualElement
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr;
 			nint* obj = stackalloc nint[1];
-			*(IntPtr*)obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+			*(IntPtr*)obj = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupElement_b__2_Internal_Void_byref_ResourceHandle_1_VisualTreeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -233,7 +233,7 @@ namespace SolnoRo
 				// Two arguments are passed by pointer; the handle is a by-ref parameter, so its
 				// pointer is required and may not be null while the element may.
 				IntPtr* ptr = stackalloc IntPtr[2];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(element);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
 					NativeMethodInfoPtr__BindToData_b__232_0_Internal_Void_byref_ResourceHandle_1_VisualTreeAsset_StreamedListView_0,
@@ -249,7 +249,7 @@ namespace SolnoRo
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
 				IntPtr* ptr = stackalloc IntPtr[2];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(element);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
 					NativeMethodInfoPtr__BindToData_b__232_1_Internal_Void_byref_ResourceHandle_1_VisualTreeAsset_StreamedListView_0,

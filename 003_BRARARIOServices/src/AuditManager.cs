@@ -80,7 +80,7 @@ public class AuditManager : RenriNo.ManualSingleton<AuditManager>
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exceptionPtr = default(IntPtr);
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFeaturesLoaded_Private_Void_byref_ResourceHandle_1_AuditFeatures_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }

@@ -246,7 +246,7 @@ namespace BRIDEZA {
 		[Il2CppInterop.Common.Attributes.CallerCount(3)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 829782, RefRangeStart = 829779, XrefRangeStart = 829739, XrefRangeEnd = 829779)]
 		public unsafe void OnSpriteLoaded(ref RenriNo.ResourceHandle<UnityEngine.Sprite> handle) {
 			nint* intPtr = stackalloc nint[1];
-			*intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+			*intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSpriteLoaded_Private_Void_byref_ResourceHandle_1_Sprite_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out var exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -258,7 +258,7 @@ namespace BRIDEZA {
 		[Il2CppInterop.Common.Attributes.CallerCount(3)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 829800, RefRangeStart = 829797, XrefRangeStart = 829782, XrefRangeEnd = 829797)]
 		public unsafe void OnImageLoaded(ref RenriNo.ResourceHandle<UnityEngine.Texture2D> handle) {
 			nint* intPtr = stackalloc nint[1];
-			*intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+			*intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnImageLoaded_Private_Void_byref_ResourceHandle_1_Texture2D_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out var exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -649,7 +649,7 @@ namespace BRIDEZA {
 			[Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 829587, XrefRangeEnd = 829589)]
 			public unsafe void _SetImage_b__27_0(ref RenriNo.ResourceHandle<UnityEngine.Sprite> handle, BRIDEZA.Image target) {
 				nint* intPtr = stackalloc nint[2];
-				*intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+				*intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 				*(intPtr + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetImage_b__27_0_Internal_Void_byref_ResourceHandle_1_Sprite_Image_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out var exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -662,7 +662,7 @@ namespace BRIDEZA {
 			[Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 829589, XrefRangeEnd = 829591)]
 			public unsafe void _SetImage_b__27_1(ref RenriNo.ResourceHandle<UnityEngine.Texture2D> handle, BRIDEZA.Image target) {
 				nint* intPtr = stackalloc nint[2];
-				*intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+				*intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 				*(intPtr + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetImage_b__27_1_Internal_Void_byref_ResourceHandle_1_Texture2D_Image_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out var exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -283,7 +283,7 @@ public class StylesheetManager : ManualSingleton<StylesheetManager>
         {
             System.IntPtr* args = stackalloc System.IntPtr[1];
             // A null handle wrapper throws here, before the native call runs.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             InvokeNative(NativeMethodInfoPtr_HandleConfigLoaded_Private_Void_byref_ResourceHandle_1_RulesBasedStyleSheetConfigBase_0, this, (void**)args);
         }
 
@@ -301,7 +301,7 @@ public class StylesheetManager : ManualSingleton<StylesheetManager>
         public unsafe void SheetDataChanged(ref RenriNo.ResourceHandle<UnityEngine.UIElements.StyleSheet> handle)
         {
             System.IntPtr* args = stackalloc System.IntPtr[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             InvokeNative(NativeMethodInfoPtr_SheetDataChanged_Private_Void_byref_ResourceHandle_1_StyleSheet_0, this, (void**)args);
         }
 

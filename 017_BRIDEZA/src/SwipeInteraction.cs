@@ -77,7 +77,7 @@ public class SwipeInteraction : Il2CppSystem.Object
     {
         nint ex;
         nint* ptr = stackalloc nint[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
+        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
         // Runs the native explicit IInputInteraction.Process on this instance.
         IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_UnityEngine_InputSystem_IInputInteraction_Process_Private_Virtual_Final_New_Void_byref_InputInteractionContext_0,

@@ -70,9 +70,8 @@ public sealed class Blackboard<TID> : Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IntPtr* args = stackalloc IntPtr[1];
-		// Handle must be non-null. Unlike the Handle members below, it is passed boxed here rather
-		// than unboxed.
-		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+		// Handle must be non-null. As in the Handle members below, it is passed unboxed.
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Get_Public_TVal_byref_Handle_TID_0<TVal>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Converts the native return value into TVal, whether TVal is a value type or a reference
@@ -87,7 +86,7 @@ public sealed class Blackboard<TID> : Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasItem_Public_Boolean_byref_Handle_TID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native bool comes back boxed, so it is unboxed and read in place.
@@ -105,8 +104,8 @@ public sealed class Blackboard<TID> : Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IntPtr* args = stackalloc IntPtr[3];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(from);
-		args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(to);
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(from));
+		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(to));
 		// A null toOwner goes to the native side as a zero pointer, so the native method decides
 		// which store receives the value.
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr(toOwner);
@@ -135,7 +134,7 @@ public sealed class Blackboard<TID> : Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOrCreateItem_Private_BlackboardItem_byref_Handle_TID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return new BlackboardItem(result);

@@ -189,13 +189,13 @@ namespace RenriNo
 		public unsafe void Method_Private_Void_String_String_byref___c__DisplayClass7_0_0(string configFolder, string subFolder, ref __c__DisplayClass7_0 state)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			// The third slot receives a pointer to the native state object. The ref wrapper itself
+			// The third slot receives a pointer to the state's unboxed data. The ref wrapper itself
 			// is never reassigned here.
 			IntPtr* ptr = stackalloc IntPtr[3];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(configFolder);
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(subFolder);
 			// The NotNull conversion makes a null state throw before the native call is made.
-			ptr[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+			ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_String_String_byref___c__DisplayClass7_0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ptrException);
 			Il2CppException.RaiseExceptionIfNecessary(ptrException);
 		}

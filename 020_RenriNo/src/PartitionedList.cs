@@ -169,7 +169,7 @@ namespace RenriNo
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(partition);
+            *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(partition));
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Void_byref_Partition_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
@@ -181,10 +181,10 @@ namespace RenriNo
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
             void** ptr = stackalloc void*[2];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(partition);
+            *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(partition));
             // The closure carries owner and amount for the native expand step, and it must be
             // populated before this call.
-            ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+            ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExpandPartition_Private_Void_byref_Partition_T_byref_ExpandClosure_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }

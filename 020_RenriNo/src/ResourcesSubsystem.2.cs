@@ -101,7 +101,7 @@ namespace RenriNo
       IntPtr* args = stackalloc IntPtr[4];
       // resourceHandle is required: a null handle throws here before any load starts. The ref
       // variable is never reassigned in this method, so callers must use the returned handle.
-      args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) resourceHandle);
+      args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) resourceHandle));
       // key, callback and resourceGenerationData may each be null and are then passed as zero
       // pointers.
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) key);
@@ -158,7 +158,7 @@ namespace RenriNo
     {
       IntPtr* args = stackalloc IntPtr[4];
       // As in the single-asset load, a null resourceHandle throws before the call.
-      args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) resourceHandle);
+      args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) resourceHandle));
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) key);
       args[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) callback);
       // perAssetCallback is optional. When it is null, only callback is passed a value, with the
@@ -189,7 +189,7 @@ namespace RenriNo
     {
       IntPtr* args = stackalloc IntPtr[4];
       // A null resourceHandle throws here; keys, callback and perAssetCallback may be null.
-      args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) resourceHandle);
+      args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) resourceHandle));
       // keys is passed without the cast to Il2CppObjectBase used for the other arguments.
       args[1] = IL2CPP.Il2CppObjectBaseToPtr(keys);
       args[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) callback);
@@ -218,7 +218,7 @@ namespace RenriNo
       where T : UnityEngine.Object
     {
       IntPtr* args = stackalloc IntPtr[4];
-      args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) resourceHandle);
+      args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) resourceHandle));
       // Keys here are typed asset references, and T must derive from UnityEngine.Object for this
       // overload to apply.
       args[1] = IL2CPP.Il2CppObjectBaseToPtr(keys);

@@ -160,7 +160,7 @@ namespace RenriNo
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr* ptr = stackalloc global::System.IntPtr[2];
-				ptr[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+				ptr[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 				ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
 				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::RenriNo.ResourcesSubsystem.__c__33<T>.NativeMethodInfoPtr__LoadAssetAsync_b__33_0_Internal_Void_byref_ResourceHandle_1_T_LoadComplete_1_T_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -263,7 +263,7 @@ namespace RenriNo
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr* ptr = stackalloc global::System.IntPtr[2];
-				ptr[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+				ptr[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 				ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
 				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::RenriNo.ResourcesSubsystem.__c__36<T, TKey>.NativeMethodInfoPtr__LoadAssetsAsync_b__36_0_Internal_Void_byref_ResourceHandle_1_IList_1_T_LoadComplete_1_IList_1_T_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -349,7 +349,7 @@ namespace RenriNo
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr* ptr = stackalloc global::System.IntPtr[2];
-				ptr[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+				ptr[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 				ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
 				// As with the other handlers, the handle slot comes first and the callback second.
 				// A native exception is rethrown on the next line.

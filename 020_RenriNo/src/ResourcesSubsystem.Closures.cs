@@ -121,10 +121,10 @@ public sealed partial class ResourcesSubsystem : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[2];
-            // The handle is passed as a pointer to its native object, which is how the
+            // The handle is passed as a pointer to its unboxed data, which is how the
             // by-reference parameter reaches the native method; a null handle throws before the
             // call.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             // The callback may be null, in which case a zero pointer is passed and the native
             // method decides how to treat it.
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
@@ -237,9 +237,9 @@ public sealed partial class ResourcesSubsystem : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[2];
-            // The handle wraps a native list of T, passed as a pointer to the native object for
+            // The handle wraps a native list of T, passed as a pointer to its unboxed data for
             // the by-reference parameter.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
             IL2CPP.il2cpp_runtime_invoke(ResourcesSubsystem.__c__36<T, TKey>.NativeMethodInfoPtr__LoadAssetsAsync_b__36_0_Internal_Void_byref_ResourceHandle_1_IList_1_T_LoadComplete_1_IList_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -336,7 +336,7 @@ public sealed partial class ResourcesSubsystem : MonoBehaviour
             IntPtr* args = stackalloc IntPtr[2];
             // A null handle throws before the native call, while a null callback passes through as
             // zero.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
             IL2CPP.il2cpp_runtime_invoke(ResourcesSubsystem.__c__37<T>.NativeMethodInfoPtr__LoadAssetsAsync_b__37_0_Internal_Void_byref_ResourceHandle_1_IList_1_T_LoadComplete_1_IList_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -78,7 +78,7 @@ namespace RenriNo
             IntPtr exc;
             // The handle is required: the NotNull conversion throws on null. key, callback and
             // resourceGenerationData may be null and are passed as zero pointers.
-            IntPtr* param = stackalloc IntPtr[4] { IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle), IL2CPP.Il2CppObjectBaseToPtr(key), IL2CPP.Il2CppObjectBaseToPtr(callback), IL2CPP.Il2CppObjectBaseToPtr(resourceGenerationData) };
+            IntPtr* param = stackalloc IntPtr[4] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle)), IL2CPP.Il2CppObjectBaseToPtr(key), IL2CPP.Il2CppObjectBaseToPtr(callback), IL2CPP.Il2CppObjectBaseToPtr(resourceGenerationData) };
             // The method pointer is stored per generic argument, so each T calls its own native
             // instantiation of the method.
             var nativeMethodPointer = MethodInfoStoreGeneric_LoadAssetAsync_Public_Static_ResourceHandle_1_T_byref_ResourceHandle_1_T_Object_LoadComplete_1_T_Object_0<T>.Pointer;
@@ -109,7 +109,7 @@ namespace RenriNo
             IntPtr exc;
             // As in the single-asset overload, only the handle must be non-null. perAssetCallback
             // may be null.
-            IntPtr* param = stackalloc IntPtr[4] { IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle), IL2CPP.Il2CppObjectBaseToPtr(key), IL2CPP.Il2CppObjectBaseToPtr(callback), IL2CPP.Il2CppObjectBaseToPtr(perAssetCallback) };
+            IntPtr* param = stackalloc IntPtr[4] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle)), IL2CPP.Il2CppObjectBaseToPtr(key), IL2CPP.Il2CppObjectBaseToPtr(callback), IL2CPP.Il2CppObjectBaseToPtr(perAssetCallback) };
             var nativeMethodPointer = MethodInfoStoreGeneric_LoadAssetsAsync_Public_Static_ResourceHandle_1_IList_1_T_byref_ResourceHandle_1_IList_1_T_Object_LoadComplete_1_IList_1_T_Action_1_T_0<T>.Pointer;
             var __result = IL2CPP.il2cpp_runtime_invoke(nativeMethodPointer, System.IntPtr.Zero, (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -121,7 +121,7 @@ namespace RenriNo
         public static unsafe ResourceHandle<Il2CppSystem.Collections.Generic.IList<T>> LoadAssetsAsync<T, TKey>(ref ResourceHandle<Il2CppSystem.Collections.Generic.IList<T>> resourceHandle, Il2CppSystem.Collections.Generic.IReadOnlyList<TKey> keys, ResourcesSubsystem.LoadComplete<Il2CppSystem.Collections.Generic.IList<T>> callback = null, Il2CppSystem.Action<T> perAssetCallback = null) where TKey : class
         {
             IntPtr exc;
-            IntPtr* param = stackalloc IntPtr[4] { IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle), IL2CPP.Il2CppObjectBaseToPtr(keys), IL2CPP.Il2CppObjectBaseToPtr(callback), IL2CPP.Il2CppObjectBaseToPtr(perAssetCallback) };
+            IntPtr* param = stackalloc IntPtr[4] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle)), IL2CPP.Il2CppObjectBaseToPtr(keys), IL2CPP.Il2CppObjectBaseToPtr(callback), IL2CPP.Il2CppObjectBaseToPtr(perAssetCallback) };
             // The pointer is looked up per pair of T and TKey, so each key type gets its own
             // instantiation.
             var nativeMethodPointer = MethodInfoStoreGeneric_LoadAssetsAsync_Public_Static_ResourceHandle_1_IList_1_T_byref_ResourceHandle_1_IList_1_T_IReadOnlyList_1_TKey_LoadComplete_1_IList_1_T_Action_1_T_0<T, TKey>.Pointer;
@@ -135,7 +135,7 @@ namespace RenriNo
         public static unsafe ResourceHandle<Il2CppSystem.Collections.Generic.IList<T>> LoadAssetsAsync<T>(ref ResourceHandle<Il2CppSystem.Collections.Generic.IList<T>> resourceHandle, Il2CppSystem.Collections.Generic.IReadOnlyList<AssetReferenceT<T>> keys, ResourcesSubsystem.LoadComplete<Il2CppSystem.Collections.Generic.IList<T>> callback = null, Il2CppSystem.Action<T> perAssetCallback = null) where T : UnityEngine.Object
         {
             IntPtr exc;
-            IntPtr* param = stackalloc IntPtr[4] { IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle), IL2CPP.Il2CppObjectBaseToPtr(keys), IL2CPP.Il2CppObjectBaseToPtr(callback), IL2CPP.Il2CppObjectBaseToPtr(perAssetCallback) };
+            IntPtr* param = stackalloc IntPtr[4] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle)), IL2CPP.Il2CppObjectBaseToPtr(keys), IL2CPP.Il2CppObjectBaseToPtr(callback), IL2CPP.Il2CppObjectBaseToPtr(perAssetCallback) };
             // This overload is limited to Unity objects, because its keys are AssetReferenceT<T>.
             var nativeMethodPointer = MethodInfoStoreGeneric_LoadAssetsAsync_Public_Static_ResourceHandle_1_IList_1_T_byref_ResourceHandle_1_IList_1_T_IReadOnlyList_1_AssetReferenceT_1_T_LoadComplete_1_IList_1_T_Action_1_T_0<T>.Pointer;
             var __result = IL2CPP.il2cpp_runtime_invoke(nativeMethodPointer, System.IntPtr.Zero, (void**)param, out exc);

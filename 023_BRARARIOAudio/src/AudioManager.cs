@@ -1231,7 +1231,7 @@ public sealed class AudioManager : ManualSingleton<AudioManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAudioSettingsLoaded_Private_Void_byref_ResourceHandle_1_AudioSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -1251,7 +1251,7 @@ public sealed class AudioManager : ManualSingleton<AudioManager>
 		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(audioEvent);
 		// parameters must wrap a live object; a null wrapper throws here before the native call.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(parameters);
+		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(parameters));
 		// Converted to a new native string. It defaults to empty.
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(triggerInfo);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayOneShot_Public_Void_AudioEvent_byref_PlayOneShotParams_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
@@ -1271,7 +1271,7 @@ public sealed class AudioManager : ManualSingleton<AudioManager>
 		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(audioEvent);
 		// parameters must wrap a live object; a null wrapper throws before the native call.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(parameters);
+		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(parameters));
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(triggerInfo);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayOnce_Public_AudioHandle_AudioEvent_byref_PlaySoundParams_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -1292,7 +1292,7 @@ public sealed class AudioManager : ManualSingleton<AudioManager>
 		IntPtr exc;
 		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(audioEvent);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(parameters);
+		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(parameters));
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(triggerInfo);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayLoop_Public_AudioHandle_AudioEvent_byref_PlaySoundParams_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -1338,7 +1338,7 @@ public sealed class AudioManager : ManualSingleton<AudioManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateHandle_Private_Boolean_byref_AudioHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);

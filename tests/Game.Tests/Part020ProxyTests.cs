@@ -85,6 +85,7 @@ namespace Game.Tests
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Audit>.NativeClassPtr, 100663306), keep(1));
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemplateResourceHandle>.NativeClassPtr, 100664817), keep(0));
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedValue>.NativeClassPtr, 100664657), keep(0));
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResourcesSubsystem>.NativeClassPtr, 100664522), keep(0));
             var events = new StructList<AuditEventData>();
             var handle = new ResourceHandle<UnityEngine.UIElements.VisualTreeAsset>();
             var template = Il2CppObjectPool.Get<TemplateResourceHandle>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TemplateResourceHandle>.NativeClassPtr));
@@ -93,6 +94,8 @@ namespace Game.Tests
             Audit.AuditFeature("season", ref events);
             Assert.Equal(IL2CPP.il2cpp_object_unbox(events.Pointer), received);
             template.OnAssetLoaded(ref handle, null);
+            Assert.Equal(IL2CPP.il2cpp_object_unbox(handle.Pointer), received);
+            ResourcesSubsystem.LoadAssetAsync(ref handle, null);
             Assert.Equal(IL2CPP.il2cpp_object_unbox(handle.Pointer), received);
             TypedValue.Method_Internal_Static_T_byref___c__DisplayClass27_0_1_TVal_PDM_0<int, int>(ref closure);
             Assert.Equal(IL2CPP.il2cpp_object_unbox(closure.Pointer), received);

@@ -140,9 +140,10 @@ namespace Game.Tests
                 return IntPtr.Zero;
             });
             string played = null;
+            var volume = (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayOneShotParams>.NativeClassPtr, "m_volumeScale")) - NativeRuntime.HeaderSize;
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663382), (self, args) =>
             {
-                played = $"{(IntPtr)args[0]} {Il2CppObjectPool.Get<PlayOneShotParams>((IntPtr)args[1]).m_volumeScale} {IL2CPP.Il2CppStringToManaged((IntPtr)args[2])}";
+                played = $"{(IntPtr)args[0]} {*(float*)((byte*)args[1] + volume)} {IL2CPP.Il2CppStringToManaged((IntPtr)args[2])}";
                 return IntPtr.Zero;
             });
             var audioEvent = RuntimeObject<AudioEvent>();

@@ -44,7 +44,7 @@ public class ListFunctions : Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtrNotNull(values);
+		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(values));
 		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateListFromItems_Public_Static_TypedValue_byref_StructList_1_TypedValue_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr objectPtr = resultPtr;

@@ -222,7 +222,7 @@ namespace RenriNo
 				IntPtr* args = stackalloc IntPtr[1];
 				// The handle is converted with the NotNull variant, so a handle with no native
 				// object throws before the native constructor runs.
-				args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)handle);
+				args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)handle));
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_byref_AsyncOperationHandle_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exc);
 				if (exc != IntPtr.Zero)
 					throw new Il2CppException(exc);
@@ -516,8 +516,8 @@ namespace RenriNo
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr* args = stackalloc IntPtr[1];
-					// The handle wrapper's object pointer is passed for the by-ref parameter.
-					args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+					// A pointer to the handle's unboxed data is passed for the by-ref parameter.
+					args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 					// The abstract slot is resolved against the concrete class of this object
 					// before invoking. Calling the abstract method pointer directly would not
 					// reach an implementation.
@@ -581,7 +581,7 @@ namespace RenriNo
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr* args = stackalloc IntPtr[1];
-					args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+					args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 					// This class is sealed and its methods are final, so the method pointer is
 					// invoked directly without a virtual lookup.
 					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_Final_New_Void_byref_ResourceHandle_1_TType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
@@ -692,7 +692,7 @@ namespace RenriNo
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr* args = stackalloc IntPtr[1];
-					args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle);
+					args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle));
 					// Sealed and final, so the method is invoked directly with no virtual lookup.
 					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_Final_New_Void_byref_ResourceHandle_1_TType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
 					if (exc != IntPtr.Zero)

@@ -92,7 +92,7 @@ public abstract class EmbeddedDataUtilities : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* intPtr = stackalloc nint[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(parser);
+		*intPtr = (IntPtr)Unsafe.AsPointer(ref parser);
 		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_ReadOnlySpan_1_Char_byref_EmbeddedDataParser_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned pointer is wrapped as a span without further checks.
