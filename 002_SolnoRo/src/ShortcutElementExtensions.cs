@@ -11,6 +11,14 @@ namespace SolnoRo
     //     Extension methods for objects with the IShortcutElement interface.
     public static class ShortcutElementExtensions
     {
+        static ShortcutElementExtensions()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "ShortcutElementExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_ContainsInputAction_Private_Static_Boolean_IShortcutElement_ObdaLioActionReference_0 = IL2CPP.GetIl2CppMethod(klass, false, "ContainsInputAction", "System.Boolean", "SolnoRo.IShortcutElement", "ObdaLio.ObdaLioActionReference");
+            NativeMethodInfoPtr_RemoveInputActionCallback_Public_Static_Void_IShortcutElement_ObdaLioActionReference_0 = IL2CPP.GetIl2CppMethod(klass, false, "RemoveInputActionCallback", "System.Void", "SolnoRo.IShortcutElement", "ObdaLio.ObdaLioActionReference");
+        }
+
         //
         // Summary:
         //     Does the given shortcut element have a registered input action callback targeting

@@ -17,11 +17,19 @@ public static class AssetReferenceExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_IsSet_Public_Static_Boolean_AssetReferenceT_1_T_0<T> where T : UnityEngine.Object
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_IsSet_Public_Static_Boolean_AssetReferenceT_1_T_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
     
     private static readonly IntPtr NativeMethodInfoPtr_IsSet_Public_Static_Boolean_AssetReferenceT_1_T_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetAssetName_Public_Static_String_AssetReference_0;
+
+    static AssetReferenceExtensions()
+    {
+        IntPtr klass = IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "AssetReferenceExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_IsSet_Public_Static_Boolean_AssetReferenceT_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "IsSet", "System.Boolean", "UnityEngine.AddressableAssets.AssetReferenceT<T>");
+        NativeMethodInfoPtr_GetAssetName_Public_Static_String_AssetReference_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetAssetName", "System.String", "UnityEngine.AddressableAssets.AssetReference");
+    }
 
     [CallerCount(76)]
     [CachedScanResults(RefRangeStart = 777555, RefRangeEnd = 777631, XrefRangeStart = 777555, XrefRangeEnd = 777555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

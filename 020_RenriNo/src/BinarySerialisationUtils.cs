@@ -8,6 +8,15 @@ namespace RenriNo {
     /// Every method here is static on the native side and is invoked with no instance.
     /// </summary>
     public static class BinarySerialisationUtils {
+        static BinarySerialisationUtils() {
+            IntPtr klass = IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "BinarySerialisationUtils");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_WriteNullable_Public_Static_Void_BinaryWriter_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "WriteNullable", "System.Void", "System.IO.BinaryWriter", "System.String");
+            NativeMethodInfoPtr_ReadNullableString_Public_Static_String_BinaryReader_0 = IL2CPP.GetIl2CppMethod(klass, false, "ReadNullableString", "System.String", "System.IO.BinaryReader");
+            NativeMethodInfoPtr_ReadString_Public_Static_Span_1_Char_BinaryReader_Span_1_Char_Decoder_0 = IL2CPP.GetIl2CppMethod(klass, false, "ReadString", "System.Span<System.Char>", "System.IO.BinaryReader", "System.Span<System.Char>", "System.Text.Decoder");
+            NativeMethodInfoPtr_Read7BitEncodedInt_Public_Static_Int32_BinaryReader_0 = IL2CPP.GetIl2CppMethod(klass, false, "Read7BitEncodedInt", "System.Int32", "System.IO.BinaryReader");
+        }
+
         // Methods
         private static readonly IntPtr NativeMethodInfoPtr_WriteNullable_Public_Static_Void_BinaryWriter_String_0;
 

@@ -40,6 +40,16 @@ namespace RenriNo
         private static readonly IntPtr NativeMethodInfoPtr_SerialiseAsByte_Private_Static_Void_SerializationStream_byref_TEnum_0;
         private static readonly IntPtr NativeMethodInfoPtr_SerialiseAsUInt_Private_Static_Void_SerializationStream_byref_TEnum_0;
 
+        static SerializationStreamUtils()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "SerializationStreamUtils");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeFieldInfoPtr_s_assetReferenceFactory = IL2CPP.GetIl2CppField(klass, "s_assetReferenceFactory");
+            NativeFieldInfoPtr__SerializeStringElement_k__BackingField = IL2CPP.GetIl2CppField(klass, "<SerializeStringElement>k__BackingField");
+            NativeMethodInfoPtr_get_SerializeStringElement_Public_Static_get_SerialiseElement_1_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_SerializeStringElement", "RenriNo.SerializationStreamUtils/SerialiseElement<System.String>");
+            NativeMethodInfoPtr_Serialize_Private_Static_Void_SerializationStream_byref_StructList_1_T_SerialiseElement_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "Serialize", "System.Void", "RenriNo.SerializationStream", "RenriNo.StructList<T>&", "RenriNo.SerializationStreamUtils/SerialiseElement<T>");
+        }
+
         /// <summary>
         /// Gives the shared writer the native side uses to put a single string onto a serialization
         /// stream. Pass it wherever an element writer for strings is needed, for example to the
@@ -594,7 +604,7 @@ namespace RenriNo
         // Nested type: MethodInfoStoreGeneric_Serialize_Private_Static_Void_SerializationStream_byref_StructList_1_T_SerialiseElement_1_T_0
         private sealed class MethodInfoStoreGeneric_Serialize_Private_Static_Void_SerializationStream_byref_StructList_1_T_SerialiseElement_1_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Serialize_Private_Static_Void_SerializationStream_byref_StructList_1_T_SerialiseElement_1_T_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         // Nested type: MethodInfoStoreGeneric_Serialize_Private_Static_Void_SerializationStream_byref_Il2CppArrayBase_1_T_SerialiseElement_1_T_0

@@ -129,5 +129,23 @@ namespace Game.Tests
             Assert.Equal("root/panel", builder.ToString());
             builder.Dispose();
         }
+
+        [Fact]
+        public void RenriNoStaticHelpers_LookTheirMethodsUpAndRunTheHosts()
+        {
+            // The host's part: Read7BitEncodedInt reads the reader's next int; GetAssetName names the reference.
+            var reader = new Il2CppSystem.IO.BinaryReader(new System.IO.MemoryStream(BitConverter.GetBytes(300)));
+            var reference = new UnityEngine.AddressableAssets.AssetReference("pitch");
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "BinarySerialisationUtils"), false, "Read7BitEncodedInt", "System.Int32", "System.IO.BinaryReader"), (self, args) =>
+            {
+                int value = Il2CppObjectPool.Get<Il2CppSystem.IO.BinaryReader>((IntPtr)args[0]).ReadInt32();
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&value));
+            });
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "AssetReferenceExtensions"), false, "GetAssetName", "System.String", "UnityEngine.AddressableAssets.AssetReference"),
+                (self, args) => IL2CPP.ManagedStringToIl2Cpp((IntPtr)args[0] == reference.Pointer ? "pitch" : null));
+
+            Assert.Equal(300, reader.Read7BitEncodedInt());
+            Assert.Equal("pitch", reference.GetAssetName());
+        }
     }
 }

@@ -17,6 +17,14 @@ namespace SolnoRo.Charts
 
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_MotionCanvas_1_UITKDrawingContext_0;
 
+            static Drawing()
+            {
+                Il2CppClassPointerStore<Drawing>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo.Charts", "DrawingFluentExtensions"), "Drawing");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Drawing>.NativeClassPtr);
+                NativeFieldInfoPtr__Canvas_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Drawing>.NativeClassPtr, "<Canvas>k__BackingField");
+                NativeMethodInfoPtr__ctor_Public_Void_MotionCanvas_1_UITKDrawingContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Drawing>.NativeClassPtr, false, ".ctor", "System.Void", "LiveChartsCore.Motion.MotionCanvas<SolnoRo.Charts.UITKDrawingContext>");
+            }
+
             [CallerCount(149)]
             [CachedScanResults(RefRangeStart = 205843, RefRangeEnd = 205992, XrefRangeStart = 205843, XrefRangeEnd = 205992, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe Drawing(MotionCanvas<UITKDrawingContext> canvas) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Drawing>.NativeClassPtr))
@@ -59,6 +67,13 @@ namespace SolnoRo.Charts
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_Draw_Public_Static_Drawing_MotionCanvas_1_UITKDrawingContext_0;
+
+        static DrawingFluentExtensions()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo.Charts", "DrawingFluentExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_Draw_Public_Static_Drawing_MotionCanvas_1_UITKDrawingContext_0 = IL2CPP.GetIl2CppMethod(klass, false, "Draw", "SolnoRo.Charts.DrawingFluentExtensions/Drawing", "LiveChartsCore.Motion.MotionCanvas<SolnoRo.Charts.UITKDrawingContext>");
+        }
 
         [CallerCount(3)]
         [CachedScanResults(RefRangeStart = 442607, RefRangeEnd = 442610, XrefRangeStart = 442604, XrefRangeEnd = 442607, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -11,6 +11,13 @@ namespace SolnoRo.Charts
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_Draw_Public_Static_Drawing_MotionCanvas_1_UITKDrawingContext_0;
 
+        static DrawingFluentExtensions()
+        {
+            System.IntPtr klass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo.Charts", "DrawingFluentExtensions");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_Draw_Public_Static_Drawing_MotionCanvas_1_UITKDrawingContext_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Draw", "SolnoRo.Charts.DrawingFluentExtensions/Drawing", "LiveChartsCore.Motion.MotionCanvas<SolnoRo.Charts.UITKDrawingContext>");
+        }
+
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(4)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 437719, RefRangeEnd = 437723, XrefRangeStart = 437716, XrefRangeEnd = 437719, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         
@@ -38,6 +45,14 @@ namespace SolnoRo.Charts
         {
             private static readonly System.IntPtr NativeFieldInfoPtr__Canvas_k__BackingField;
             private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_MotionCanvas_1_UITKDrawingContext_0;
+
+            static Drawing()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<Drawing>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo.Charts", "DrawingFluentExtensions"), "Drawing");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Drawing>.NativeClassPtr);
+                NativeFieldInfoPtr__Canvas_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Drawing>.NativeClassPtr, "<Canvas>k__BackingField");
+                NativeMethodInfoPtr__ctor_Public_Void_MotionCanvas_1_UITKDrawingContext_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Drawing>.NativeClassPtr, false, ".ctor", "System.Void", "LiveChartsCore.Motion.MotionCanvas<SolnoRo.Charts.UITKDrawingContext>");
+            }
 
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(148)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 202656, RefRangeEnd = 202804, XrefRangeStart = 202656, XrefRangeEnd = 202804, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
