@@ -198,6 +198,14 @@ namespace RenriNo
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr___cctor_b__44_0_Internal_Void_SerializationStream_byref_String_0;
 
+            static __c()
+            {
+                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "SerializationStreamUtils"), "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+            }
+
             [CallerCount(386), CachedScanResults(RefRangeStart = 1016, RefRangeEnd = 1402, XrefRangeStart = 1016, XrefRangeEnd = 1402, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SerializationStreamUtils.__c>.NativeClassPtr))
             {
@@ -253,6 +261,15 @@ namespace RenriNo
             private static readonly IntPtr NativeFieldInfoPtr___9__16_0;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr__Add_b__16_0_Internal_Void_SerializationStream_byref_T_0;
+
+            static __c__16()
+            {
+                Il2CppClassPointerStore<__c__16<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "SerializationStreamUtils"), "<>c__16`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__16<T>>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__16<T>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__16_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__16<T>>.NativeClassPtr, "<>9__16_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__16<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+            }
 
             [CallerCount(386), CachedScanResults(RefRangeStart = 1016, RefRangeEnd = 1402, XrefRangeStart = 1016, XrefRangeEnd = 1402, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__16() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SerializationStreamUtils.__c__16<T>>.NativeClassPtr))
@@ -333,6 +350,15 @@ namespace RenriNo
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr__Add_b__20_0_Internal_Void_SerializationStream_byref_T_0;
 
+            static __c__20()
+            {
+                Il2CppClassPointerStore<__c__20<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "SerializationStreamUtils"), "<>c__20`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__20<T>>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__20<T>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__20_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__20<T>>.NativeClassPtr, "<>9__20_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__20<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+            }
+
             [CallerCount(386), CachedScanResults(RefRangeStart = 1016, RefRangeEnd = 1402, XrefRangeStart = 1016, XrefRangeEnd = 1402, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__20() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SerializationStreamUtils.__c__20<T>>.NativeClassPtr))
             {
@@ -406,6 +432,15 @@ namespace RenriNo
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr__Add_b__24_0_Internal_Void_SerializationStream_byref_T_0;
 
+            static __c__24()
+            {
+                Il2CppClassPointerStore<__c__24<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "SerializationStreamUtils"), "<>c__24`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__24<T>>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__24<T>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__24_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__24<T>>.NativeClassPtr, "<>9__24_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__24<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+            }
+
             [CallerCount(386), CachedScanResults(RefRangeStart = 1016, RefRangeEnd = 1402, XrefRangeStart = 1016, XrefRangeEnd = 1402, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__24() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SerializationStreamUtils.__c__24<T>>.NativeClassPtr))
             {
@@ -477,6 +512,15 @@ namespace RenriNo
             private static readonly IntPtr NativeFieldInfoPtr___9__32_0;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr__AddIdentifiableList_b__32_0_Internal_Void_SerializationStream_byref_T_0;
+
+            static __c__32()
+            {
+                Il2CppClassPointerStore<__c__32<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "SerializationStreamUtils"), "<>c__32`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__32<T>>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__32<T>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__32<T>>.NativeClassPtr, "<>9__32_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__32<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+            }
 
             [CallerCount(386), CachedScanResults(RefRangeStart = 1016, RefRangeEnd = 1402, XrefRangeStart = 1016, XrefRangeEnd = 1402, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__32() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SerializationStreamUtils.__c__32<T>>.NativeClassPtr))

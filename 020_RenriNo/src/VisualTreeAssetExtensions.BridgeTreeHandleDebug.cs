@@ -32,6 +32,17 @@ public static partial class VisualTreeAssetExtensions
 		
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
+		static BridgeTreeHandleDebug()
+		{
+			Il2CppClassPointerStore<BridgeTreeHandleDebug>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "VisualTreeAssetExtensions"), "BridgeTreeHandleDebug");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BridgeTreeHandleDebug>.NativeClassPtr);
+			NativeMethodInfoPtr_AssertNotNull_Public_Virtual_Final_New_Void_Object_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgeTreeHandleDebug>.NativeClassPtr, false, "AssertNotNull", "System.Void", "System.Object", "System.String");
+			NativeMethodInfoPtr_LogError_Public_Virtual_Final_New_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgeTreeHandleDebug>.NativeClassPtr, false, "LogError", "System.Void", "System.String");
+			NativeMethodInfoPtr_LogErrorFormat_Public_Virtual_Final_New_Void_String_T1_T2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgeTreeHandleDebug>.NativeClassPtr, true, "LogErrorFormat", "System.Void", "System.String", "T1", "T2");
+			NativeMethodInfoPtr_LogWarning_Public_Virtual_Final_New_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgeTreeHandleDebug>.NativeClassPtr, false, "LogWarning", "System.Void", "System.String");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgeTreeHandleDebug>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		[Il2CppInterop.Common.Attributes.CallerCount(386)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1016, RefRangeEnd = 1402, XrefRangeStart = 1016, XrefRangeEnd = 1402, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void AssertNotNull(Object ptr, string message)

@@ -31,6 +31,18 @@ public static partial class VisualTreeAssetExtensions
 		
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
+		static SIBridgeTreeHandle()
+		{
+			Il2CppClassPointerStore<SIBridgeTreeHandle>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "VisualTreeAssetExtensions"), "SIBridgeTreeHandle");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SIBridgeTreeHandle>.NativeClassPtr);
+			NativeMethodInfoPtr_AssignStyleSheetFromAssetToElement_Public_Virtual_Final_New_Void_TemplateResourceHandleBase_Object_VisualElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SIBridgeTreeHandle>.NativeClassPtr, false, "AssignStyleSheetFromAssetToElement", "System.Void", "UITKInternal.TemplateResourceHandleBase", "System.Object", "UnityEngine.UIElements.VisualElement");
+			NativeMethodInfoPtr_OnStyleSheetLoaded_Private_Static_Void_TemplateResourceHandleBase_StyleSheet_VisualElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SIBridgeTreeHandle>.NativeClassPtr, false, "OnStyleSheetLoaded", "System.Void", "UITKInternal.TemplateResourceHandleBase", "UnityEngine.UIElements.StyleSheet", "UnityEngine.UIElements.VisualElement");
+			NativeMethodInfoPtr_AssignClassListFromAssetToElement_Public_Virtual_Final_New_Void_Object_VisualElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SIBridgeTreeHandle>.NativeClassPtr, false, "AssignClassListFromAssetToElement", "System.Void", "System.Object", "UnityEngine.UIElements.VisualElement");
+			NativeMethodInfoPtr_CloneChildren_Public_Virtual_Final_New_Void_TemplateResourceHandleBase_byref_CreationContext_VisualElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SIBridgeTreeHandle>.NativeClassPtr, false, "CloneChildren", "System.Void", "UITKInternal.TemplateResourceHandleBase", "UITKInternal.VisualTreeAssetBridge/CreationContext&", "UnityEngine.UIElements.VisualElement");
+			NativeMethodInfoPtr_AddChild_Public_Virtual_Final_New_Void_VisualElement_VisualElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SIBridgeTreeHandle>.NativeClassPtr, false, "AddChild", "System.Void", "UnityEngine.UIElements.VisualElement", "UnityEngine.UIElements.VisualElement");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SIBridgeTreeHandle>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 813647, XrefRangeEnd = 813673, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void AssignStyleSheetFromAssetToElement(TemplateResourceHandleBase templateResourceHandle, Il2CppSystem.Object asset, VisualElement element)

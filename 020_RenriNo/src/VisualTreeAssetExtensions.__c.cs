@@ -23,6 +23,14 @@ public static partial class VisualTreeAssetExtensions
 		
 		private static readonly nint NativeMethodInfoPtr_CreateDefault_Internal_Object_AssetReferenceT_1_VisualTreeAsset_0;
 
+		static LambdaCache()
+		{
+			Il2CppClassPointerStore<LambdaCache>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "VisualTreeAssetExtensions"), "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr);
+			NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr, "<>9");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		[Il2CppInterop.Common.Attributes.CallerCount(386)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1016, RefRangeEnd = 1402, XrefRangeStart = 1016, XrefRangeEnd = 1402, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe LambdaCache()

@@ -17,8 +17,8 @@ namespace RenriNo;
 public static partial class VisualTreeAssetExtensions
 {
 	/// <summary>
-	/// Native field handle for the game's static stylesheet path list. It stays zero here, since no
-	/// static constructor is shown that resolves it.
+	/// Native field handle for the game's static stylesheet path list, resolved by the static
+	/// constructor below.
 	/// </summary>
 	private static readonly nint NativeFieldInfoPtr_s_tmpStylesheetPaths;
 	
@@ -63,6 +63,31 @@ public static partial class VisualTreeAssetExtensions
 	private static readonly nint NativeMethodInfoPtr_OnTemplateLoadedInternal_Private_Static_Void_TemplateResourceHandleBase_VisualTreeAsset_VisualElement_0;
 	
 	private static readonly nint NativeMethodInfoPtr_Setup_Public_Static_Void_0;
+
+	static VisualTreeAssetExtensions()
+	{
+		nint klass = IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo", "VisualTreeAssetExtensions");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeFieldInfoPtr_s_tmpStylesheetPaths = IL2CPP.GetIl2CppField(klass, "s_tmpStylesheetPaths");
+		NativeFieldInfoPtr_s_visualTreeAssetAssignClassListFromAssetToElement = IL2CPP.GetIl2CppField(klass, "s_visualTreeAssetAssignClassListFromAssetToElement");
+		NativeFieldInfoPtr_s_visualTreeAssetAssignStyleSheetFromAssetToElement = IL2CPP.GetIl2CppField(klass, "s_visualTreeAssetAssignStyleSheetFromAssetToElement");
+		NativeFieldInfoPtr_s_constructors = IL2CPP.GetIl2CppField(klass, "s_constructors");
+		NativeFieldInfoPtr_OnTemplateLoadedBackingField = IL2CPP.GetIl2CppField(klass, "<OnTemplateLoaded>k__BackingField");
+		NativeMethodInfoPtr_Create_Private_Static_T_AssetReferenceT_1_VisualTreeAsset_0 = IL2CPP.GetIl2CppMethod(klass, true, "Create", "T", "UnityEngine.AddressableAssets.AssetReferenceT<UnityEngine.UIElements.VisualTreeAsset>");
+		NativeMethodInfoPtr_CloneTreeSI_Public_Static_Void_VisualTreeAsset_VisualElement_0 = IL2CPP.GetIl2CppMethod(klass, false, "CloneTreeSI", "System.Void", "UnityEngine.UIElements.VisualTreeAsset", "UnityEngine.UIElements.VisualElement");
+		NativeMethodInfoPtr_InstantiateSI_Public_Static_TemplateContainer_VisualTreeAsset_0 = IL2CPP.GetIl2CppMethod(klass, false, "InstantiateSI", "UnityEngine.UIElements.TemplateContainer", "UnityEngine.UIElements.VisualTreeAsset");
+		NativeMethodInfoPtr_CloneTree_Public_Static_TemplateResourceHandle_AssetReferenceT_1_VisualTreeAsset_VisualElement_Action_0 = IL2CPP.GetIl2CppMethod(klass, false, "CloneTree", "RenriNo.TemplateResourceHandle", "UnityEngine.AddressableAssets.AssetReferenceT<UnityEngine.UIElements.VisualTreeAsset>", "UnityEngine.UIElements.VisualElement", "System.Action");
+		NativeMethodInfoPtr_CloneTree_Public_Static_TemplateResourceHandle_AssetReferenceT_1_VisualTreeAsset_TemplateResourceHandle_VisualElement_Action_0 = IL2CPP.GetIl2CppMethod(klass, false, "CloneTree", "RenriNo.TemplateResourceHandle", "UnityEngine.AddressableAssets.AssetReferenceT<UnityEngine.UIElements.VisualTreeAsset>", "RenriNo.TemplateResourceHandle", "UnityEngine.UIElements.VisualElement", "System.Action");
+		NativeMethodInfoPtr_Instantiate_Public_Static_T_AssetReferenceT_1_VisualTreeAsset_MultiTemplateResourceHandle_Action_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "Instantiate", "T", "UnityEngine.AddressableAssets.AssetReferenceT<UnityEngine.UIElements.VisualTreeAsset>", "RenriNo.MultiTemplateResourceHandle", "System.Action<T>");
+		NativeMethodInfoPtr_Instantiate_Public_Static_T_AssetReferenceT_1_VisualTreeAsset_TemplateResourceHandle_Action_1_VisualElement_0 = IL2CPP.GetIl2CppMethod(klass, true, "Instantiate", "T", "UnityEngine.AddressableAssets.AssetReferenceT<UnityEngine.UIElements.VisualTreeAsset>", "RenriNo.TemplateResourceHandle", "System.Action<UnityEngine.UIElements.VisualElement>");
+		NativeMethodInfoPtr_Instantiate_Public_Static_T_AssetReferenceT_1_VisualTreeAsset_Action_1_ValueTuple_2_TemplateResourceHandle_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "Instantiate", "T", "UnityEngine.AddressableAssets.AssetReferenceT<UnityEngine.UIElements.VisualTreeAsset>", "System.Action<System.ValueTuple<RenriNo.TemplateResourceHandle,T>>");
+		NativeMethodInfoPtr_Instantiate_Public_Static_TemplateContainer_AssetReferenceT_1_VisualTreeAsset_TemplateResourceHandle_VisualElement_Action_1_VisualElement_0 = IL2CPP.GetIl2CppMethod(klass, false, "Instantiate", "UnityEngine.UIElements.TemplateContainer", "UnityEngine.AddressableAssets.AssetReferenceT<UnityEngine.UIElements.VisualTreeAsset>", "RenriNo.TemplateResourceHandle", "UnityEngine.UIElements.VisualElement", "System.Action<UnityEngine.UIElements.VisualElement>");
+		NativeMethodInfoPtr_get_OnTemplateLoaded_Public_Static_get_LoadComplete_2_VisualTreeAsset_VisualElement_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_OnTemplateLoaded", "UITKInternal.TemplateResourceHandleBase/LoadComplete<UnityEngine.UIElements.VisualTreeAsset,UnityEngine.UIElements.VisualElement>");
+		NativeMethodInfoPtr_Q_Public_Static_T_VisualTreeAsset_0 = IL2CPP.GetIl2CppMethod(klass, true, "Q", "T", "UnityEngine.UIElements.VisualTreeAsset");
+		NativeMethodInfoPtr_Q_Public_Static_T_VisualTreeAsset_TemplateResourceHandle_0 = IL2CPP.GetIl2CppMethod(klass, true, "Q", "T", "UnityEngine.UIElements.VisualTreeAsset", "RenriNo.TemplateResourceHandle");
+		NativeMethodInfoPtr_OnTemplateLoadedInternal_Private_Static_Void_TemplateResourceHandleBase_VisualTreeAsset_VisualElement_0 = IL2CPP.GetIl2CppMethod(klass, false, "OnTemplateLoadedInternal", "System.Void", "UITKInternal.TemplateResourceHandleBase", "UnityEngine.UIElements.VisualTreeAsset", "UnityEngine.UIElements.VisualElement");
+		NativeMethodInfoPtr_Setup_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "Setup", "System.Void");
+	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 813703, XrefRangeEnd = 813717, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -327,17 +352,17 @@ public static partial class VisualTreeAssetExtensions
 	}
 
 	/// <summary>
-	/// A generic static field gives one resolved native method pointer for each closed T. It stays
-	/// zero until something fills it.
+	/// A generic static field gives one resolved native method pointer for each closed T, made from
+	/// the open handle on first use.
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_Create_Private_Static_T_AssetReferenceT_1_VisualTreeAsset_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Create_Private_Static_T_AssetReferenceT_1_VisualTreeAsset_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Instantiate_Public_Static_T_AssetReferenceT_1_VisualTreeAsset_MultiTemplateResourceHandle_Action_1_T_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Instantiate_Public_Static_T_AssetReferenceT_1_VisualTreeAsset_MultiTemplateResourceHandle_Action_1_T_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	/// <summary>
@@ -350,21 +375,21 @@ public static partial class VisualTreeAssetExtensions
 
 	private sealed class MethodInfoStoreGeneric_Instantiate_Public_Static_T_AssetReferenceT_1_VisualTreeAsset_TemplateResourceHandle_Action_1_VisualElement_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Instantiate_Public_Static_T_AssetReferenceT_1_VisualTreeAsset_TemplateResourceHandle_Action_1_VisualElement_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Instantiate_Public_Static_T_AssetReferenceT_1_VisualTreeAsset_Action_1_ValueTuple_2_TemplateResourceHandle_T_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Instantiate_Public_Static_T_AssetReferenceT_1_VisualTreeAsset_Action_1_ValueTuple_2_TemplateResourceHandle_T_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Q_Public_Static_T_VisualTreeAsset_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Q_Public_Static_T_VisualTreeAsset_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Q_Public_Static_T_VisualTreeAsset_TemplateResourceHandle_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Q_Public_Static_T_VisualTreeAsset_TemplateResourceHandle_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 }

@@ -65,6 +65,59 @@ namespace RenriNo.Metrics
         private static readonly nint NativeMethodInfoPtr_Method_Internal_Static_Void_byref_Event_0;
         private static readonly nint NativeMethodInfoPtr_Method_Internal_Static_Void_byref_Event_Units_0;
 
+        static Metrics()
+        {
+            nint klass = IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo.Metrics", "Metrics");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeFieldInfoPtr__Logger_k__BackingField = IL2CPP.GetIl2CppField(klass, "<Logger>k__BackingField");
+            NativeFieldInfoPtr__CurrentPath_k__BackingField = IL2CPP.GetIl2CppField(klass, "<CurrentPath>k__BackingField");
+            NativeFieldInfoPtr_s_id = IL2CPP.GetIl2CppField(klass, "s_id");
+            NativeFieldInfoPtr_s_state = IL2CPP.GetIl2CppField(klass, "s_state");
+            NativeFieldInfoPtr_s_startTimestamp = IL2CPP.GetIl2CppField(klass, "s_startTimestamp");
+            NativeFieldInfoPtr_s_resetEvent = IL2CPP.GetIl2CppField(klass, "s_resetEvent");
+            NativeFieldInfoPtr_s_events = IL2CPP.GetIl2CppField(klass, "s_events");
+            NativeFieldInfoPtr_s_writer = IL2CPP.GetIl2CppField(klass, "s_writer");
+            NativeFieldInfoPtr_s_thread = IL2CPP.GetIl2CppField(klass, "s_thread");
+            NativeFieldInfoPtr_s_markers = IL2CPP.GetIl2CppField(klass, "s_markers");
+            NativeFieldInfoPtr_s_gauges = IL2CPP.GetIl2CppField(klass, "s_gauges");
+            NativeFieldInfoPtr_s_timers = IL2CPP.GetIl2CppField(klass, "s_timers");
+            NativeFieldInfoPtr_s_histograms = IL2CPP.GetIl2CppField(klass, "s_histograms");
+            NativeFieldInfoPtr_s_eventLimitGauge = IL2CPP.GetIl2CppField(klass, "s_eventLimitGauge");
+            NativeFieldInfoPtr_s_eventProcessedGauge = IL2CPP.GetIl2CppField(klass, "s_eventProcessedGauge");
+            NativeFieldInfoPtr_s_eventMemoryGauge = IL2CPP.GetIl2CppField(klass, "s_eventMemoryGauge");
+            NativeFieldInfoPtr_s_eventProcessedTimer = IL2CPP.GetIl2CppField(klass, "s_eventProcessedTimer");
+            NativeFieldInfoPtr_s_totalAllocatedMemory = IL2CPP.GetIl2CppField(klass, "s_totalAllocatedMemory");
+            NativeFieldInfoPtr_s_totalReservedMemory = IL2CPP.GetIl2CppField(klass, "s_totalReservedMemory");
+            NativeFieldInfoPtr_s_totalUnusedReservedMemory = IL2CPP.GetIl2CppField(klass, "s_totalUnusedReservedMemory");
+            NativeFieldInfoPtr_s_tempAllocatedMemory = IL2CPP.GetIl2CppField(klass, "s_tempAllocatedMemory");
+            NativeFieldInfoPtr_s_monoHeapSize = IL2CPP.GetIl2CppField(klass, "s_monoHeapSize");
+            NativeFieldInfoPtr_s_monoHeapUsed = IL2CPP.GetIl2CppField(klass, "s_monoHeapUsed");
+            NativeFieldInfoPtr_s_deltaTime = IL2CPP.GetIl2CppField(klass, "s_deltaTime");
+            NativeFieldInfoPtr_s_totalSystemUsedMemory = IL2CPP.GetIl2CppField(klass, "s_totalSystemUsedMemory");
+            NativeFieldInfoPtr_s_cpuFrameTime = IL2CPP.GetIl2CppField(klass, "s_cpuFrameTime");
+            NativeFieldInfoPtr_s_cpuMainThreadFrameTime = IL2CPP.GetIl2CppField(klass, "s_cpuMainThreadFrameTime");
+            NativeFieldInfoPtr_s_cpuRenderThreadFrameTime = IL2CPP.GetIl2CppField(klass, "s_cpuRenderThreadFrameTime");
+            NativeFieldInfoPtr_s_gpuFrameTime = IL2CPP.GetIl2CppField(klass, "s_gpuFrameTime");
+            NativeFieldInfoPtr_s_metricsTickable = IL2CPP.GetIl2CppField(klass, "s_metricsTickable");
+            NativeFieldInfoPtr_s_injectGatherFailure = IL2CPP.GetIl2CppField(klass, "s_injectGatherFailure");
+            NativeFieldInfoPtr_s_injectGatherThreadCallbackFailure = IL2CPP.GetIl2CppField(klass, "s_injectGatherThreadCallbackFailure");
+            NativeMethodInfoPtr_get_Logger_Private_Static_get_ILogger_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_Logger", "Microsoft.Extensions.Logging.ILogger");
+            NativeMethodInfoPtr_Now_Public_Static_Int64_0 = IL2CPP.GetIl2CppMethod(klass, false, "Now", "System.Int64");
+            NativeMethodInfoPtr_GetOrAddTimer_Public_Static_Timer_String_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetOrAddTimer", "RenriNo.Metrics.Timer", "System.String", "System.String", "System.String");
+            NativeMethodInfoPtr_GetOrAddTimer_Public_Static_Timer_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetOrAddTimer", "RenriNo.Metrics.Timer", "System.String", "System.String");
+            NativeMethodInfoPtr_get_Gauges_Public_Static_get_IEnumerable_1_KeyValuePair_2_Key_Gauge_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_Gauges", "System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<RenriNo.Metrics.Key,RenriNo.Metrics.Gauge>>");
+            NativeMethodInfoPtr_get_Timers_Public_Static_get_IEnumerable_1_KeyValuePair_2_Key_Timer_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_Timers", "System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<RenriNo.Metrics.Key,RenriNo.Metrics.Timer>>");
+            NativeMethodInfoPtr_get_Histograms_Public_Static_get_IEnumerable_1_KeyValuePair_2_Key_Histogram_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_Histograms", "System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<RenriNo.Metrics.Key,RenriNo.Metrics.Histogram>>");
+            NativeMethodInfoPtr_get_GaugesCount_Public_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_GaugesCount", "System.Int32");
+            NativeMethodInfoPtr_get_TimersCount_Public_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_TimersCount", "System.Int32");
+            NativeMethodInfoPtr_get_HistogramsCount_Public_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_HistogramsCount", "System.Int32");
+            NativeMethodInfoPtr_GatherThreadCallback_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "GatherThreadCallback", "System.Void");
+            NativeMethodInfoPtr_Gather_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "Gather", "System.Void");
+            NativeMethodInfoPtr_Queue_Internal_Static_Void_byref_Event_1 = IL2CPP.GetIl2CppMethod(klass, false, "Queue", "System.Void", "RenriNo.Metrics.Metrics/Event&");
+            NativeMethodInfoPtr_NextId_Internal_Static_Int64_0 = IL2CPP.GetIl2CppMethod(klass, false, "NextId", "System.Int64");
+            NativeMethodInfoPtr_get_CurrentState_Public_Static_get_State_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_CurrentState", "RenriNo.Metrics.Metrics/State");
+        }
+
         /// <summary>
         /// Every native call goes through here. The instance argument is 0 because all targets are
         /// static. A managed exception thrown natively is rethrown on this side, so callers never
@@ -151,6 +204,22 @@ namespace RenriNo.Metrics
             private static readonly nint NativeMethodInfoPtr_FromGauge_Public_Static_Event_Gauge_Int64_GaugeOp_String_0;
             private static readonly nint NativeMethodInfoPtr_FromTimer_Public_Static_Event_Timer_Int64_String_0;
             private static readonly nint NativeMethodInfoPtr_FromHistogram_Public_Static_Event_Histogram_Double_String_0;
+
+            static Event()
+            {
+                Il2CppClassPointerStore<Event>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("RenriNo.dll", "RenriNo.Metrics", "Metrics"), "Event");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Event>.NativeClassPtr);
+                NativeFieldInfoPtr_Kind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Event>.NativeClassPtr, "Kind");
+                NativeFieldInfoPtr_Key = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Event>.NativeClassPtr, "Key");
+                NativeFieldInfoPtr_Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Event>.NativeClassPtr, "Id");
+                NativeFieldInfoPtr_Timestamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Event>.NativeClassPtr, "Timestamp");
+                NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Event>.NativeClassPtr, "Value");
+                NativeFieldInfoPtr_Metric = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Event>.NativeClassPtr, "Metric");
+                NativeFieldInfoPtr_Tag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Event>.NativeClassPtr, "Tag");
+                NativeMethodInfoPtr_Register_Public_Static_Event_byref_Key_Gauge_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Event>.NativeClassPtr, false, "Register", "RenriNo.Metrics.Metrics/Event", "RenriNo.Metrics.Key&", "RenriNo.Metrics.Gauge");
+                NativeMethodInfoPtr_Register_Public_Static_Event_byref_Key_Timer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Event>.NativeClassPtr, false, "Register", "RenriNo.Metrics.Metrics/Event", "RenriNo.Metrics.Key&", "RenriNo.Metrics.Timer");
+                NativeMethodInfoPtr_Register_Public_Static_Event_byref_Key_Histogram_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Event>.NativeClassPtr, false, "Register", "RenriNo.Metrics.Metrics/Event", "RenriNo.Metrics.Key&", "RenriNo.Metrics.Histogram");
+            }
 
             public Event(nint pointer) : base(pointer) { }
 
