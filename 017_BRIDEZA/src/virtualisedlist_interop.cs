@@ -48,37 +48,6 @@ public unsafe partial class VirtualisedList : UnityEngine.UIElements.VisualEleme
 
 	private static readonly nint NativeMethodInfoPtr_set_RebindItem_Public_set_Void_RebindItemFunc_0;
 
-	static VirtualisedList()
-	{
-		Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRIDEZA.dll", "BRIDEZA", "VirtualisedList");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr);
-		NativeMethodInfoPtr_get_OnElementInteracted_Public_get_Action_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "get_OnElementInteracted", "System.Action<System.Int32>");
-		NativeMethodInfoPtr_set_OnElementInteracted_Public_set_Void_Action_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "set_OnElementInteracted", "System.Void", "System.Action<System.Int32>");
-		NativeMethodInfoPtr_get_OnActiveElementsChanged_Public_get_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "get_OnActiveElementsChanged", "System.Action");
-		NativeMethodInfoPtr_set_OnActiveElementsChanged_Public_set_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "set_OnActiveElementsChanged", "System.Void", "System.Action");
-		NativeMethodInfoPtr_get_VirtualisedElementHandlesSubmitEvents_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "get_VirtualisedElementHandlesSubmitEvents", "System.Boolean");
-		NativeMethodInfoPtr_get_DragMultiselectionManager_Public_get_DragMultiselectionManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "get_DragMultiselectionManager", "BRIDEZA.DragMultiselectionManager");
-		NativeMethodInfoPtr_get_ScrollView_Public_get_SIScrollView_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "get_ScrollView", "BRIDEZA.SIScrollView");
-		NativeMethodInfoPtr_get_DropGroup_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "get_DropGroup", "System.String");
-		NativeMethodInfoPtr_set_DropGroup_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "set_DropGroup", "System.Void", "System.String");
-		NativeMethodInfoPtr_get_MakeItem_Public_get_MakeItemFunc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "get_MakeItem", "BRIDEZA.VirtualisedList/MakeItemFunc");
-		NativeMethodInfoPtr_set_MakeItem_Public_set_Void_MakeItemFunc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "set_MakeItem", "System.Void", "BRIDEZA.VirtualisedList/MakeItemFunc");
-		NativeMethodInfoPtr_get_MoveItem_Public_get_MoveItemFunc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "get_MoveItem", "BRIDEZA.VirtualisedList/MoveItemFunc");
-		NativeMethodInfoPtr_set_MoveItem_Public_set_Void_MoveItemFunc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "set_MoveItem", "System.Void", "BRIDEZA.VirtualisedList/MoveItemFunc");
-		NativeMethodInfoPtr_get_AddItem_Public_get_AddItemFunc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "get_AddItem", "BRIDEZA.VirtualisedList/AddItemFunc");
-		NativeMethodInfoPtr_set_AddItem_Public_set_Void_AddItemFunc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "set_AddItem", "System.Void", "BRIDEZA.VirtualisedList/AddItemFunc");
-		NativeMethodInfoPtr_get_RemoveItem_Public_get_RemoveItemFunc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "get_RemoveItem", "BRIDEZA.VirtualisedList/RemoveItemFunc");
-		NativeMethodInfoPtr_set_RemoveItem_Public_set_Void_RemoveItemFunc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "set_RemoveItem", "System.Void", "BRIDEZA.VirtualisedList/RemoveItemFunc");
-		NativeMethodInfoPtr_get_DestroyItem_Public_get_DestroyItemFunc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "get_DestroyItem", "BRIDEZA.VirtualisedList/DestroyItemFunc");
-		NativeMethodInfoPtr_set_DestroyItem_Public_set_Void_DestroyItemFunc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "set_DestroyItem", "System.Void", "BRIDEZA.VirtualisedList/DestroyItemFunc");
-		NativeMethodInfoPtr_get_TrackItemCreation_Public_Static_get_MakeItemLeakTrackerFunc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "get_TrackItemCreation", "BRIDEZA.VirtualisedList/MakeItemLeakTrackerFunc");
-		NativeMethodInfoPtr_get_TrackItemDestruction_Public_Static_get_DestroyItemLeakTrackeFunc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "get_TrackItemDestruction", "BRIDEZA.VirtualisedList/DestroyItemLeakTrackeFunc");
-		NativeMethodInfoPtr_get_BindItem_Public_get_BindItemFunc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "get_BindItem", "BRIDEZA.VirtualisedList/BindItemFunc");
-		NativeMethodInfoPtr_set_BindItem_Public_set_Void_BindItemFunc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "set_BindItem", "System.Void", "BRIDEZA.VirtualisedList/BindItemFunc");
-		NativeMethodInfoPtr_get_RebindItem_Public_get_RebindItemFunc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "get_RebindItem", "BRIDEZA.VirtualisedList/RebindItemFunc");
-		NativeMethodInfoPtr_set_RebindItem_Public_set_Void_RebindItemFunc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VirtualisedList>.NativeClassPtr, false, "set_RebindItem", "System.Void", "BRIDEZA.VirtualisedList/RebindItemFunc");
-	}
-
 	/// <summary>
 	/// Callback taking an Int32 that runs when a row is interacted with; get and set go straight to
 	/// the native property, so no copy is kept on the managed side.

@@ -133,7 +133,7 @@ namespace Game.Tests
         }
     
         [Fact]
-        public void BetweenIntIntWorksOutWhetherItsInputsStoredValueLiesInTheInclusiveRange_AsItIsNow_AndExecutesAsItsBaseDoes()
+        public void BetweenIntIntWorksOutWhetherItsInputsStoredValueLiesInTheInclusiveRange_AndExecutesAsItsBaseDoes()
         {
             NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Socket>.NativeClassPtr, 100663473), (self, args) => IntPtr.Zero); // the host's Socket.Name setter
             var node = new GeneralVisualFunction_BetweenIntInt
