@@ -346,7 +346,7 @@ namespace FM.UI
                     downEvt.target = AutoPlay.Instance.m_root;
                     AutoPlay.Instance.m_root.SendEvent(downEvt);
 
-                    using var keyUp = KeyboardEvent.GetPooled((char)0, kc, default, TryResolveEventModifiers(step.EventModifiers));
+                    using var keyUp = KeyUpEvent.GetPooled((char)0, kc, default, TryResolveEventModifiers(step.EventModifiers));
                     keyUp.target = AutoPlay.Instance.m_root;
                     AutoPlay.Instance.m_root.SendEvent(keyUp);
                 }
