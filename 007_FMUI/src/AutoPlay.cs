@@ -249,9 +249,8 @@ namespace FM.UI
             float mouseDeltaX = targetPos.x - FNMouse.current.position.ReadValue().x;
             float mouseDeltaY = targetPos.y - FNMouse.current.position.ReadValue().y;
             
-            // Delta is the remaining distance over the target time, scaled by the target frame
-            // rate. A 50 px gap, a 0.5 s target and 60 fps give a delta of 6000.
-            Vector2 deltaVector = new Vector2((mouseDeltaX / m_targetDataPointTime) * Application.targetFrameRate, (mouseDeltaY / m_targetDataPointTime) * Application.targetFrameRate);
+            // Delta is the move this call makes: from the pointer to targetPos, set just below.
+            Vector2 deltaVector = new Vector2(mouseDeltaX, mouseDeltaY);
             InputState.Change(FNMouse.current.delta, deltaVector);
             
             Vector2 moveVector = targetPos;
@@ -296,8 +295,9 @@ namespace FM.UI
                 case AutoPlayState.Playing: {
                     // Linear interpolation from the segment start toward the current data point.
                     // With a start X of 100, a target X of 300, a segment length of 0.5 s and 0.25
-                    // s elapsed, X = 100 + 200 / 0.5 * 0.25 = 200.
-                    ProcessMouseMove(new Vector2((((float)m_currentPlayedRun.Data[m_currentPlayedRunDataIndex].X - m_lastDataPointX) / m_targetDataPointTime * m_clickTimer) + m_lastDataPointX, (((float)m_currentPlayedRun.Data[m_currentPlayedRunDataIndex].Y - m_lastDataPointY) / m_targetDataPointTime * m_clickTimer) + m_lastDataPointY), false);
+                    // s elapsed, X = 100 + 200 / 0.5 * 0.25 = 200. A segment of zero length is
+                    // not interpolated; the point is placed below in the same frame.
+                    if ( m_targetDataPointTime > 0f ) ProcessMouseMove(new Vector2((((float)m_currentPlayedRun.Data[m_currentPlayedRunDataIndex].X - m_lastDataPointX) / m_targetDataPointTime * m_clickTimer) + m_lastDataPointX, (((float)m_currentPlayedRun.Data[m_currentPlayedRunDataIndex].Y - m_lastDataPointY) / m_targetDataPointTime * m_clickTimer) + m_lastDataPointY), false);
                     
                     m_clickTimer += Time.deltaTime;
                     // A point's Time is the gap since the point before (as recorded), so the

@@ -178,6 +178,39 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AutoPlay_PlaybackInjectsTheDeltaOfThePointersMove_AlsoOverAZeroGap()
+        {
+            string folder = Directory.CreateTempSubdirectory().FullName;
+            string[] saved = Environment.GetCommandLineArgs();
+            GameObject[] objects = Array.Empty<GameObject>();
+            try
+            {
+                (var autoPlay, _, _, objects) = Scene(folder);
+                EngineLoop.Frame();
+                // A click in the frame after a point is recorded with a zero gap.
+                File.WriteAllText(Path.Combine(folder, "Run_zero.json"),
+                    "{\"Name\":\"Run_zero\",\"Data\":[{\"Time\":0,\"X\":0,\"Y\":0},{\"Time\":0.3,\"X\":90,\"Y\":0},{\"Time\":0,\"X\":200,\"Y\":0}]}");
+                MoveMouse(0, 0);
+
+                autoPlay.PlayRun("Run_zero");
+                while (autoPlay.ProgressMessage.EndsWith("Playing Recorded Run"))
+                {
+                    float x = Mouse.current.position.ReadValue().x;
+                    EngineLoop.Frame();
+                    // The pointer only moves right, by at most the frame's move.
+                    Assert.InRange(Mouse.current.delta.ReadValue().x, 0f, Mouse.current.position.ReadValue().x - x);
+                }
+                Assert.Equal(new Vector2(200, 0), Mouse.current.position.ReadValue());
+            }
+            finally
+            {
+                Array.ForEach(objects, UnityEngine.Object.Destroy);
+                CommandLine.SetValue(null, saved);
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void AutoPlay_PlayFlagMovesThePointerAtRandomOverTheCamera()
         {
             string folder = Directory.CreateTempSubdirectory().FullName;
