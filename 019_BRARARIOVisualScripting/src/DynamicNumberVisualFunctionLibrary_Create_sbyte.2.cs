@@ -32,6 +32,8 @@ namespace BRARARIO.VisualScripting
 			
 			// data outputs
 			m_dataOutDynamicNumber = CreateDataOutput<Core.DynamicNumber>("Dynamic Number");
+			m_dataInputs = new() { m_dataInValue };
+			m_dataOutputs = new() { m_dataOutDynamicNumber };
 		}
 		/// <summary>
 		/// Dereferences m_dataInValue, so it must run only after Setup has created that socket.

@@ -33,13 +33,6 @@ namespace BRARARIO.VisualScripting
 		public GeneralVisualFunction_BetweenIntInt() : base(ClassInjector.DerivedConstructorPointer<GeneralVisualFunction_BetweenIntInt>())
 		{
 			ClassInjector.DerivedConstructorBody(this);
-			// This node has a single exec output and no async or delegate outputs.
-			m_outputExecutes = new() { m_execOutExecOutput };
-			m_asyncExecutes = new() { };
-			m_outputDelegates = new() { };
-			// DataInputs exposes the inputs in this order: value, min, max.
-			m_dataInputs = new() { m_dataInValue, m_dataInMin, m_dataInMax };
-			m_dataOutputs = new() { m_dataOutBoolean };
 		}
 
 		/// <summary>
@@ -83,6 +76,13 @@ namespace BRARARIO.VisualScripting
 			// so it follows the inputs' current values.
 			m_dataOutBoolean.Accessor = context => m_dataInValue.Accessor(context) >= m_dataInMin.Accessor(context) 
 				&& m_dataInValue.Accessor(context) <= m_dataInMax.Accessor(context);
+			// This node has a single exec output and no async or delegate outputs.
+			m_outputExecutes = new() { m_execOutExecOutput };
+			m_asyncExecutes = new() { };
+			m_outputDelegates = new() { };
+			// DataInputs exposes the inputs in this order: value, min, max.
+			m_dataInputs = new() { m_dataInValue, m_dataInMin, m_dataInMax };
+			m_dataOutputs = new() { m_dataOutBoolean };
 		}
 
 		public override void ExecuteInternal(Blackboard<DataID> context)

@@ -150,6 +150,8 @@ namespace Game.Tests
             node.m_dataInValue.DefaultValue = 5;
             node.Setup();
             Assert.True(node.m_dataOutBoolean.GetValue(context));
+            Assert.Equal(new[] { node.m_dataInValue.Pointer, node.m_dataInMin.Pointer, node.m_dataInMax.Pointer }, node.DataInputs.Select(socket => socket.Pointer));
+            Assert.Equal(node.m_execOutExecOutput.Pointer, node.OutputExecutes.Single().Pointer); // the sockets the node was restored with, not nulls
 
             node.m_dataInValue.DefaultValue = 6; // changed after setup: the result follows it
             Assert.False(node.m_dataOutBoolean.GetValue(context));
