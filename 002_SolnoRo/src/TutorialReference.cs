@@ -199,7 +199,7 @@ namespace SolnoRo
             {
                 return false;
             }
-            return ID == tutorialID.ID;
+            return TutorialID == tutorialID.TutorialID;
         }
         public override bool HasClashingName(TutorialIDDefinition other)
         {
@@ -207,7 +207,7 @@ namespace SolnoRo
             {
                 return false;
             }
-            return ID == tutorialID.ID;
+            return Name == tutorialID.Name;
         }
 
         public void SetupEvents(VisualElement target)
