@@ -94,7 +94,7 @@ public sealed class SIDualProgressBar : VisualElement
             m_currentBar.style.width = new StyleLength(StyleKeyword.Null);
             m_previousBar.style.width = new StyleLength(StyleKeyword.Null);
             // For example, past 80 and current 50 give the current bar 50 and the previous bar 30.
-            // Past 50 and current 80 give the same split.
+            // Past 50 and current 80 give the current bar 80 and the previous bar 30.
             if (pastValue > currentValue)
             {
                 // the smaller bar is the current value
@@ -104,7 +104,7 @@ public sealed class SIDualProgressBar : VisualElement
             }
             else
             {
-                m_currentBar.style.width = new StyleLength(pastValue);
+                m_currentBar.style.width = new StyleLength(currentValue);
                 m_previousBar.style.width = new StyleLength(currentValue - pastValue);
             }
             UpdateBarColours(pastValue, currentValue);

@@ -34,6 +34,12 @@ namespace Game.Tests
             Assert.Equal(new[] { "pos-primary", "thinBar" }, current.GetClasses().ToArray());
             Assert.Equal(new[] { "pos-secondary", "thinBar" }, previous.GetClasses().ToArray());
 
+            // After an increase the current bar holds the new width, which the next update reads as its past width.
+            bar.UpdateBars(50f, 80f, false);
+
+            Assert.Equal(80f, current.resolvedStyle.width);
+            Assert.Equal(30f, previous.style.width.value.value);
+
             bar.UpdateBars(20f, -40f, false);
 
             Assert.Equal(-40f, current.style.width.value.value);
