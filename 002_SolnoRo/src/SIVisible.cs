@@ -92,9 +92,9 @@ namespace SolnoRo
         public BindingPath StyleClassBindingToApplyOnVisible { get; set; } = "";
         #endregion
         /// <summary>
-        /// These flags are fixed and do not follow the AlwaysBindChildren attribute.
+        /// IsOverrider is fixed; AlwaysBindChildren follows the AlwaysBindChildren attribute.
         /// </summary>
-        public IBindableElement.Flags BindableFlags => IBindableElement.Flags.IsOverrider | IBindableElement.Flags.AlwaysBindChildren;
+        public IBindableElement.Flags BindableFlags => IBindableElement.Flags.IsOverrider | (m_alwaysBindChildren ? IBindableElement.Flags.AlwaysBindChildren : IBindableElement.Flags.None);
 
         // private
         private Binder m_binder;
