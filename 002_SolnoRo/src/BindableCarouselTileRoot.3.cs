@@ -185,11 +185,11 @@ namespace SolnoRo
                             int? currentIndex = carouselPrevious.PageCount > 0 ? carouselPrevious.GetPageIndex( carouselPrevious.CurrentPage ) : null;
                             int enabledPageCountPlusOne = carouselPrevious.EnabledPageCount + 1;
 
-                            // EnabledPageCount + 1 - 1 equals EnabledPageCount. With 2 enabled
-                            // pages, a previous tile sitting on index 4 is moved back to index 2.
+                            // EnabledPageCount + 1 - 2 is the last enabled page. With 2 enabled
+                            // pages, a previous tile sitting on index 4 is moved back to index 1.
                             // A tile with no pages gives a null index and is left alone.
-                            if( currentIndex != null && currentIndex > enabledPageCountPlusOne - 1 )
-                                carouselPrevious.NavigateToPage( enabledPageCountPlusOne - 1, false );
+                            if( currentIndex != null && currentIndex > enabledPageCountPlusOne - 2 )
+                                carouselPrevious.NavigateToPage( enabledPageCountPlusOne - 2, false );
                         }
                         else
                         {
@@ -198,8 +198,8 @@ namespace SolnoRo
                                 currentIndex = carouselPrevious.GetPageIndex( carouselPrevious.CurrentPage );
                             int enabledPageCountPlusOne = carouselPrevious.EnabledPageCount + 1;
 
-                            if( currentIndex != null && currentIndex > enabledPageCountPlusOne - 1 )
-                                carouselPrevious.NavigateToPage( enabledPageCountPlusOne - 1, false );
+                            if( currentIndex != null && currentIndex > enabledPageCountPlusOne - 2 )
+                                carouselPrevious.NavigateToPage( enabledPageCountPlusOne - 2, false );
                         }
                     }
                 }
