@@ -994,7 +994,6 @@ namespace BRIDEZA
             m_dragScrollState = 0;
 
             // End the item drag.
-            m_dragIndex = -1;
             if (m_isDragging && element != null)
             {
                 m_dragVisuals.SetActive(false);
@@ -1010,6 +1009,7 @@ namespace BRIDEZA
 
             // Move the active items to their destination.
             MoveItems(element);
+            m_dragIndex = -1;
 
             m_dragMultiselectionManager.Clear();
             element.RegisterCallback<PointerMoveEvent>(OnExecuteStartDrag);

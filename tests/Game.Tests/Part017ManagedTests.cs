@@ -272,14 +272,15 @@ namespace Game.Tests
         {
             var (list, rows) = ListOfRows();
             var dragged = rows[1];
-            var moves = new List<(int, int)>();
-            list.MoveItem = (from, to) => moves.Add((from, to));
+            var moves = new List<(int, int, int)>();
+            // The list's active view starts, until its next layout, at the slot the item moves to.
+            list.MoveItem = (from, to) => moves.Add((from, to, list.ActiveView.Min));
 
             Drag(list, 1, 60);
             Assert.Empty(moves);
 
             Drag(list, 1, 225);
-            Assert.Equal(new[] { (1, 4) }, moves);
+            Assert.Equal(new[] { (1, 4, 4) }, moves);
             Assert.Same(dragged, rows[1]);
         }
 
