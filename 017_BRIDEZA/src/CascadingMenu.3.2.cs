@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using ObdaLio;
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.UIElements;
 using static BRIDEZA.CascadingMenu;
@@ -56,6 +57,9 @@ public sealed partial class CascadingMenu : VisualElement
                 return this.m_list;
             }
         }
+
+        //The handlers BindEntryElement registered on each element, removed when the element is unbound.
+        private static readonly ConditionalWeakTable<VisualElement, Action> s_registeredCallbacks = new();
 
         //The maximum height this folder can be.
         public float MaximumDesiredHeight => 400f;
@@ -220,7 +224,13 @@ public sealed partial class CascadingMenu : VisualElement
             if (res == null)
                 return;
             MenuDescription.EntryID childEntry = entry.ID;
-            entryElement.RegisterCallback<MouseEnterEvent>(delegate (MouseEnterEvent evt)
+            Action unregister = null;
+            void Register<T>(EventCallback<T> callback) where T : EventBase<T>, new()
+            {
+                entryElement.RegisterCallback(callback);
+                unregister += () => entryElement.UnregisterCallback(callback);
+            }
+            Register<MouseEnterEvent>(delegate (MouseEnterEvent evt)
             {
                 controller.LastMouseEntry = entry.ID;
                 FloatingElement folderAnchor = controller.GetFolderAnchor(this, res);
@@ -268,7 +278,7 @@ public sealed partial class CascadingMenu : VisualElement
                     return;
                 }
             });
-            entryElement.RegisterCallback<FocusEvent>(delegate (FocusEvent _)
+            Register<FocusEvent>(delegate (FocusEvent _)
             {
                 if (controller.m_openFolders.Count <= 0)
                 {
@@ -288,7 +298,7 @@ public sealed partial class CascadingMenu : VisualElement
                 controller.m_openFolders[controller.m_openFolders.Count - 1].View.focusable = true;
                 controller.ResetFocusDelay();
             });
-            entryElement.RegisterCallback<MouseLeaveEvent>(delegate (MouseLeaveEvent evt)
+            Register<MouseLeaveEvent>(delegate (MouseLeaveEvent evt)
             {
                 if (controller.m_openFolders.Count == 0)
                 {
@@ -308,11 +318,11 @@ public sealed partial class CascadingMenu : VisualElement
                 }
                 controller.FocusOutSoft();
             });
-            entryElement.RegisterCallback<MouseLeaveEvent>(delegate (MouseLeaveEvent evt)
+            Register<MouseLeaveEvent>(delegate (MouseLeaveEvent evt)
             {
                 res.visible = false;
             });
-            entryElement.RegisterCallback<FocusOutEvent>(delegate (FocusOutEvent _)
+            Register<FocusOutEvent>(delegate (FocusOutEvent _)
             {
                 if (controller.m_openFolders.Count <= 0)
                 {
@@ -325,25 +335,29 @@ public sealed partial class CascadingMenu : VisualElement
                 }
                 controller.ResetFocusDelay();
             });
+            s_registeredCallbacks.AddOrUpdate(entryElement, unregister);
         }
 
         //Called when the visible index of an element changes, so we can undo any changes.
         private static unsafe void UnbindEntryElement(VisualElement element, int index)
         {
-            // Passing null callbacks here does not refer to the delegates registered in
-            // BindEntryElement, so this relies on the interop callback semantics to clear them.
+            // The handlers registered in BindEntryElement above are removed through the removal it
+            // kept for the element. The null callbacks below do not refer to the delegates the
+            // menu's BindEntryElement registered, so they rely on the interop callback semantics
+            // to clear them.
             EntryElement entryElement = (EntryElement)element;
             // userData is cleared so a recycled element carries no data from its previous entry.
             entryElement.userData = null;
-            entryElement.UnregisterCallback<MouseEnterEvent>(new EventCallback<MouseEnterEvent>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
-            entryElement.UnregisterCallback<MouseLeaveEvent>(new EventCallback<MouseLeaveEvent>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
+            if (s_registeredCallbacks.TryGetValue(entryElement, out var unregister))
+            {
+                s_registeredCallbacks.Remove(entryElement);
+                unregister();
+            }
             entryElement.UnregisterCallback<ChangeEvent<bool>>(new EventCallback<ChangeEvent<bool>>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
             entryElement.UnregisterCallback<MouseDownEvent>(new EventCallback<MouseDownEvent>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
             entryElement.UnregisterCallback<ContextClickEvent>(new EventCallback<ContextClickEvent>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
             entryElement.UnregisterCallback<ChangeEvent<float>>(new EventCallback<ChangeEvent<float>>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
             entryElement.UnregisterCallback<ChangeEvent<Il2CppSystem.Object>>(new EventCallback<ChangeEvent<Il2CppSystem.Object>>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
-            entryElement.UnregisterCallback<FocusEvent>(new EventCallback<FocusEvent>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
-            entryElement.UnregisterCallback<FocusOutEvent>(new EventCallback<FocusOutEvent>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
         }
 
         //Keeps the list view in sync when its children change.
