@@ -353,11 +353,15 @@ public sealed partial class CascadingMenu : VisualElement
                 s_registeredCallbacks.Remove(entryElement);
                 unregister();
             }
+            entryElement.UnregisterCallback<MouseEnterEvent>(new EventCallback<MouseEnterEvent>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
+            entryElement.UnregisterCallback<MouseLeaveEvent>(new EventCallback<MouseLeaveEvent>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
             entryElement.UnregisterCallback<ChangeEvent<bool>>(new EventCallback<ChangeEvent<bool>>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
             entryElement.UnregisterCallback<MouseDownEvent>(new EventCallback<MouseDownEvent>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
             entryElement.UnregisterCallback<ContextClickEvent>(new EventCallback<ContextClickEvent>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
             entryElement.UnregisterCallback<ChangeEvent<float>>(new EventCallback<ChangeEvent<float>>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
             entryElement.UnregisterCallback<ChangeEvent<Il2CppSystem.Object>>(new EventCallback<ChangeEvent<Il2CppSystem.Object>>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
+            entryElement.UnregisterCallback<FocusEvent>(new EventCallback<FocusEvent>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
+            entryElement.UnregisterCallback<FocusOutEvent>(new EventCallback<FocusOutEvent>(null, IntPtr.Zero), TrickleDown.NoTrickleDown);
         }
 
         //Keeps the list view in sync when its children change.
