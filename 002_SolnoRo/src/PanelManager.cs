@@ -68,7 +68,7 @@ namespace SolnoRo
                 return _layers.Length;
             }
         }
-        public Il2CppReferenceArray<LayerInfo> Layers
+        public LayerInfo[] Layers
         {
             get
             {
