@@ -108,7 +108,7 @@ namespace SolnoRo
             int bindID = root.BindingID;
 
             // IDs in m_ribbonButtonIds use the shared button template; any other ID gets a button
-            // only when an override entry has a matching WorldButtonID, and gets none otherwise.
+            // only when the override definitions hold an entry under that ID, and gets none otherwise.
             if (m_ribbonButtonIds.Contains(bindID))
             {
                 InstantiateButton(m_buttonTemplate, bindID, true);
@@ -120,22 +120,16 @@ namespace SolnoRo
                     return;
                 }
 
-                var buttons = ButtonOverrideData.Buttons;
+                var buttons = ButtonOverrideData.RibbonButtonOverrideDataDefinitions;
 
                 if (buttons == null)
                 {
                     return;
                 }
 
-                foreach (var button in buttons)
+                if (buttons.TryGetValue(bindID, out var button))
                 {
-                    if (button.WorldButtonID == bindID)
-                    {
-                        InstantiateButton(button.AssetReference, bindID);
-                        // Only the first override entry with a given ID is used, so later
-                        // duplicates are ignored.
-                        break;
-                    }
+                    InstantiateButton(button.UXMLToUse, bindID);
                 }
             }
         }
