@@ -63,6 +63,14 @@ namespace SolnoRo
             public override void Deserialize(Il2CppSystem.Object obj)
             {
                 base.Deserialize(obj);
+                var e = (Ribbon)obj;
+                if (ShouldWriteAttributeValue(ButtonOverrideData_UxmlAttributeFlags)) e.ButtonOverrideData = ButtonOverrideData;
+                if (ShouldWriteAttributeValue(ButtonTemplate_UxmlAttributeFlags)) e.ButtonTemplate = ButtonTemplate;
+                if (ShouldWriteAttributeValue(RowParamName_UxmlAttributeFlags)) e.RowParamName = RowParamName;
+                if (ShouldWriteAttributeValue(RibbonDataPath_UxmlAttributeFlags)) e.RibbonDataPath = RibbonDataPath;
+                if (ShouldWriteAttributeValue(SelectionBindingPath_UxmlAttributeFlags)) e.SelectionBindingPath = SelectionBindingPath;
+                if (ShouldWriteAttributeValue(SelectFirstItem_UxmlAttributeFlags)) e.SelectFirstItem = SelectFirstItem;
+                if (ShouldWriteAttributeValue(TextStyle_UxmlAttributeFlags)) e.TextStyle = TextStyle;
             }
 
             public UxmlSerializedData() : base()
