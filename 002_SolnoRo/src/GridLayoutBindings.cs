@@ -69,15 +69,9 @@ public class GridLayoutBindings : ISerializationCallbackReceiver
 
         foreach (var gridElementData in m_gridElementBindingData)
         {
-            if (gridElementData.bindingLookup != null)
-            {
-                foreach (var binding in gridElementData.bindingLookup.m_keys.GetExternalEnumerator())
-                {
-                    // Dictionary.Add throws on a duplicate key, so two entries sharing a
-                    // gridElementType must not map the same binding.
-                    GridElementSpecificBindingsLookup.Add((gridElementData.gridElementType, binding), gridElementData.bindingLookup[binding]);
-                }
-            }
+            // Dictionary.Add throws on a duplicate key, so two entries must not share a
+            // DescriptionAndMapping.
+            GridElementSpecificBindingsLookup.Add(gridElementData.DescriptionAndMapping, (gridElementData.BindingPath, gridElementData.IsDynamic));
 
             if (gridElementData.visibilityLookup != null)
             {
