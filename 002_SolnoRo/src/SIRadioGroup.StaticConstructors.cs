@@ -42,7 +42,7 @@ public sealed partial class SIRadioGroup
 		Il2CppClassPointerStore<SIRadioGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "SIRadioGroup");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SIRadioGroup>.NativeClassPtr);
 		var klass = Il2CppClassPointerStore<SIRadioGroup>.NativeClassPtr;
-		NativeFieldInfoPtr__NumOfAlternateRows_k__BackingField = IL2CPP.GetIl2CppField(klass, "_NumOfAlternateRows_k__BackingField");
+		NativeFieldInfoPtr__NumOfAlternateRows_k__BackingField = IL2CPP.GetIl2CppField(klass, "<NumOfAlternateRows>k__BackingField");
 		NativeFieldInfoPtr_containerUssClassName = IL2CPP.GetIl2CppField(klass, "containerUssClassName");
 		NativeFieldInfoPtr_itemActiveUssClassName = IL2CPP.GetIl2CppField(klass, "itemActiveUssClassName");
 		NativeFieldInfoPtr_itemFirstUssClassName = IL2CPP.GetIl2CppField(klass, "itemFirstUssClassName");
@@ -61,7 +61,7 @@ public sealed partial class SIRadioGroup
 		NativeMethodInfoPtr_RebuildButtons_Private_Void_List_1_TypedValue_0 = IL2CPP.GetIl2CppMethod(klass, false, "RebuildButtons", null);
 		NativeMethodInfoPtr_UnbindFromData_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "UnbindFromData", null);
 		NativeMethodInfoPtr_UpdateRadioButtons_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "UpdateRadioButtons", null);
-		NativeMethodInfoPtr__RebuildButtons_b__130_0_Private_Void_GeometryChangedEvent_0 = IL2CPP.GetIl2CppMethod(klass, false, "_RebuildButtons_b__130_0", null);
+		NativeMethodInfoPtr__RebuildButtons_b__130_0_Private_Void_GeometryChangedEvent_0 = IL2CPP.GetIl2CppMethod(klass, false, "<RebuildButtons>b__130_0", null);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, ".ctor", null);
 		NativeMethodInfoPtr_get_AlternateRows_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_AlternateRows", null);
 		NativeMethodInfoPtr_get_Key_Public_Virtual_Final_New_get_Key_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_Key", null);

@@ -68,6 +68,27 @@ namespace Game.Tests
         private sealed class DragPayload : Il2CppSystem.Object, BRIDEZA.IDragDropPayload { }
 
         [Fact]
+        public unsafe void RadioGroup_ReachesItsBackingFieldAndLambdaUnderTheirRuntimeNames()
+        {
+            // The host's part: the row count in the auto-property's backing field and the geometry
+            // handler RebuildButtons registers, both under the names the compiler gives them.
+            var klass = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "SIRadioGroup");
+            var group = Il2CppObjectPool.Get<SIRadioGroup>(IL2CPP.il2cpp_object_new(klass));
+            *(int*)(group.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, "<NumOfAlternateRows>k__BackingField"))) = 3;
+            var receiver = IntPtr.Zero;
+            NativeRuntime.RegisterBody(IL2CPP.GetIl2CppMethod(klass, false, "<RebuildButtons>b__130_0", null), (self, args) =>
+            {
+                receiver = self;
+                return IntPtr.Zero;
+            });
+
+            group._RebuildButtons_b__130_0(null);
+
+            Assert.Equal(3, group._NumOfAlternateRows_k__BackingField);
+            Assert.Equal(group.Pointer, receiver);
+        }
+
+        [Fact]
         public void GridSelector_LayoutAttributesSetTheFieldsTheRuntimeReads()
         {
             var grid = Il2CppObjectPool.Get<GridSelector>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GridSelector>.NativeClassPtr));
