@@ -62,8 +62,8 @@ public partial class Bindings
 		Il2CppClassPointerStore<Bindings>.NativeClassPtr = IL2CPP.GetIl2CppClass("SolnoRo.dll", "SolnoRo", "Bindings");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Bindings>.NativeClassPtr);
 		var klass = Il2CppClassPointerStore<Bindings>.NativeClassPtr;
-		NativeFieldInfoPtr__Logger_k__BackingField = IL2CPP.GetIl2CppField(klass, "_Logger_k__BackingField");
-		NativeFieldInfoPtr__RootKey_k__BackingField = IL2CPP.GetIl2CppField(klass, "_RootKey_k__BackingField");
+		NativeFieldInfoPtr__Logger_k__BackingField = IL2CPP.GetIl2CppField(klass, "<Logger>k__BackingField");
+		NativeFieldInfoPtr__RootKey_k__BackingField = IL2CPP.GetIl2CppField(klass, "<RootKey>k__BackingField");
 		NativeFieldInfoPtr_m_aliases = IL2CPP.GetIl2CppField(klass, "m_aliases");
 		NativeFieldInfoPtr_m_callbackPartitions = IL2CPP.GetIl2CppField(klass, "m_callbackPartitions");
 		NativeFieldInfoPtr_m_changeCallback = IL2CPP.GetIl2CppField(klass, "m_changeCallback");
